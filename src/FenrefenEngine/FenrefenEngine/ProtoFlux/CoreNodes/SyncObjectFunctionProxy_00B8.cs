@@ -1,0 +1,155 @@
+using FenrefenEngine;
+using FenrefenEngine.ProtoFlux;
+using ProtoFlux.Core;
+using ProtoFlux.Nodes.FenrefenEngine;
+using ProtoFlux.Runtimes.Execution;
+using System;
+
+#pragma warning disable CS0109
+
+namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Value inputs are T0, T1, T2 and T6, each constrained to unmanaged; T3, T4, T5 and T7 are object
+/// inputs, and the result is always an object output.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
+[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+public class SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T6 : unmanaged
+{
+    public override Type NodeType => typeof(SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+    public new SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
+
+    public override INode? NodeInstance => TypedNodeInstance;
+
+    public override N Instantiate<N>()
+    {
+        // A proxy holds at most one node instance, so a second call throws rather than replacing
+        // the one already tracked.
+        if (TypedNodeInstance != null)
+            throw new InvalidOperationException("Node has already been instantiated");
+        var node = new SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        TypedNodeInstance = node;
+        // The cast yields null, not an exception, when N is not a base of this node type.
+        return node as N;
+    }
+
+    protected override void AssociateInstanceInternal(INode node)
+    {
+        if (node is SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance)
+        {
+            TypedNodeInstance = instance;
+            return;
+        }
+        // A node of any other closed generic type is rejected, even one with the same name and
+        // different type arguments.
+        throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+    }
+
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+
+    public SyncRef<INodeValueOutput<T0>> Arg0;
+
+    public SyncRef<INodeValueOutput<T1>> Arg1;
+
+    public SyncRef<INodeValueOutput<T2>> Arg2;
+
+    public SyncRef<INodeObjectOutput<T3>> Arg3;
+
+    public SyncRef<INodeObjectOutput<T4>> Arg4;
+
+    public SyncRef<INodeObjectOutput<T5>> Arg5;
+
+    public SyncRef<INodeValueOutput<T6>> Arg6;
+
+    public SyncRef<INodeObjectOutput<T7>> Arg7;
+
+    public NodeObjectOutput<TResult> Result;
+
+    public override int NodeInputCount => base.NodeInputCount + 8;
+
+    public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+    protected override ISyncRef? GetInputInternal(ref int index)
+    {
+        // The base consumes its own inputs first and lowers index past them, so the cases below
+        // are relative to this class's first argument.
+        var result = base.GetInputInternal(ref index);
+        if (result != null)
+            return result;
+        switch (index)
+        {
+            case 0: return Arg0;
+            case 1: return Arg1;
+            case 2: return Arg2;
+            case 3: return Arg3;
+            case 4: return Arg4;
+            case 5: return Arg5;
+            case 6: return Arg6;
+            case 7: return Arg7;
+            default:
+                // Subtracting all eight lets a derived class continue the count from zero after
+                // these inputs.
+                index -= 8;
+                return null;
+        }
+    }
+
+    protected override INodeOutput? GetOutputInternal(ref int index)
+    {
+        var result = base.GetOutputInternal(ref index);
+        if (result != null)
+            return result;
+        if (index == 0)
+            return Result;
+        // Lowering by one keeps the shared index in step for any outputs declared after Result.
+        index -= 1;
+        return null;
+    }
+
+    public override string NodeName => "Function Proxy";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeValueOutput<T0>>();
+        Arg1 = new SyncRef<INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+        Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+        Arg6 = new SyncRef<INodeValueOutput<T6>>();
+        Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+        Result = new NodeObjectOutput<TResult>();
+    }
+
+    /// <summary>
+    /// The order must match InitializeSyncMembers and the base members: indices 0 to 4 are
+    /// inherited, 5 to 12 are Arg0 to Arg7, and 13 is Result, so anything outside 0 to 13 throws.
+    /// </summary>
+    public override ISyncMember GetSyncMember(int index) => index switch
+    {
+        0 => persistent,
+        1 => updateOrder,
+        2 => EnabledField,
+        3 => Next,
+        4 => Method,
+        5 => Arg0,
+        6 => Arg1,
+        7 => Arg2,
+        8 => Arg3,
+        9 => Arg4,
+        10 => Arg5,
+        11 => Arg6,
+        12 => Arg7,
+        13 => Result,
+        _ => throw new ArgumentOutOfRangeException()
+    };
+
+    public new static SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+        => new SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+}

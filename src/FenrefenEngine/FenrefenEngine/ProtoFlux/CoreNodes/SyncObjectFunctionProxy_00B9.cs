@@ -1,0 +1,154 @@
+using FenrefenEngine;
+using FenrefenEngine.ProtoFlux;
+using ProtoFlux.Core;
+using ProtoFlux.Nodes.FenrefenEngine;
+using ProtoFlux.Runtimes.Execution;
+using System;
+
+#pragma warning disable CS0109
+
+namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Only T1, T2 and T6 are value inputs here; T0, T3, T4, T5 and T7 are object references, which is
+/// the sole difference from the other variants.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
+[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+public class SyncObjectFunctionProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T1 : unmanaged where T2 : unmanaged where T6 : unmanaged
+{
+    public override Type NodeType => typeof(SyncObjectFunctionProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+    public new SyncObjectFunctionProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
+
+    public override INode? NodeInstance => TypedNodeInstance;
+
+    public override N Instantiate<N>()
+    {
+        // Instantiating twice throws, so ClearInstance must run before a fresh node can be
+        // created.
+        if (TypedNodeInstance != null)
+            throw new InvalidOperationException("Node has already been instantiated");
+        var node = new SyncObjectFunctionProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        TypedNodeInstance = node;
+        return node as N;
+    }
+
+    protected override void AssociateInstanceInternal(INode node)
+    {
+        if (node is SyncObjectFunctionProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance)
+        {
+            TypedNodeInstance = instance;
+            return;
+        }
+        // Any node that is not this exact closed generic type is refused, so the typed instance
+        // never holds a mismatched node.
+        throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+    }
+
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+
+    public SyncRef<INodeObjectOutput<T0>> Arg0;
+
+    public SyncRef<INodeValueOutput<T1>> Arg1;
+
+    public SyncRef<INodeValueOutput<T2>> Arg2;
+
+    public SyncRef<INodeObjectOutput<T3>> Arg3;
+
+    public SyncRef<INodeObjectOutput<T4>> Arg4;
+
+    public SyncRef<INodeObjectOutput<T5>> Arg5;
+
+    public SyncRef<INodeValueOutput<T6>> Arg6;
+
+    public SyncRef<INodeObjectOutput<T7>> Arg7;
+
+    public NodeObjectOutput<TResult> Result;
+
+    public override int NodeInputCount => base.NodeInputCount + 8;
+
+    public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+    protected override ISyncRef? GetInputInternal(ref int index)
+    {
+        // Base inputs come first; on return, index has already been lowered by the base's input
+        // count, making case 0 Arg0.
+        var result = base.GetInputInternal(ref index);
+        if (result != null)
+            return result;
+        switch (index)
+        {
+            case 0: return Arg0;
+            case 1: return Arg1;
+            case 2: return Arg2;
+            case 3: return Arg3;
+            case 4: return Arg4;
+            case 5: return Arg5;
+            case 6: return Arg6;
+            case 7: return Arg7;
+            default:
+                // Eight is removed so callers below this class in the chain see an index relative
+                // to their own inputs.
+                index -= 8;
+                return null;
+        }
+    }
+
+    protected override INodeOutput? GetOutputInternal(ref int index)
+    {
+        var result = base.GetOutputInternal(ref index);
+        if (result != null)
+            return result;
+        if (index == 0)
+            return Result;
+        // One is removed for Result so later outputs are counted from zero.
+        index -= 1;
+        return null;
+    }
+
+    public override string NodeName => "Function Proxy";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+        Arg1 = new SyncRef<INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+        Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+        Arg6 = new SyncRef<INodeValueOutput<T6>>();
+        Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+        Result = new NodeObjectOutput<TResult>();
+    }
+
+    /// <summary>
+    /// Indices 0 to 4 belong to the base; 5 to 12 map Arg0 to Arg7 in declaration order and 13 is
+    /// Result, and any other index throws.
+    /// </summary>
+    public override ISyncMember GetSyncMember(int index) => index switch
+    {
+        0 => persistent,
+        1 => updateOrder,
+        2 => EnabledField,
+        3 => Next,
+        4 => Method,
+        5 => Arg0,
+        6 => Arg1,
+        7 => Arg2,
+        8 => Arg3,
+        9 => Arg4,
+        10 => Arg5,
+        11 => Arg6,
+        12 => Arg7,
+        13 => Result,
+        _ => throw new ArgumentOutOfRangeException()
+    };
+
+    public new static SyncObjectFunctionProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+        => new SyncObjectFunctionProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+}

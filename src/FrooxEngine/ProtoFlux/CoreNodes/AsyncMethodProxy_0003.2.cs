@@ -1,0 +1,134 @@
+using System;
+using FrooxEngine;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Six-argument binding reusing the name of the five-argument one; T0 and T1 are object outputs, T2
+/// to T5 unmanaged values.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.ExtendedValue)]
+[Category(["ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"])]
+public class AsyncMethodProxy_0003<T0, T1, T2, T3, T4, T5> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task>>
+	where T2 : unmanaged
+	where T3 : unmanaged
+	where T4 : unmanaged
+	where T5 : unmanaged
+{
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+	public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2, T3, T4, T5>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+
+	public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// Instantiating twice throws; ClearInstance resets the binding so a fresh node can be
+		// made.
+		if (this.TypedNodeInstance != null)
+		{
+			throw new global::System.InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2, T3, T4, T5> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2, T3, T4, T5>();
+		this.TypedNodeInstance = instance;
+		return instance as N;
+	}
+
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		// Only the exact six-argument generic type is accepted, not the five-argument class of the
+		// same name.
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2, T3, T4, T5> instance)
+		{
+			this.TypedNodeInstance = instance;
+			return;
+		}
+		throw new global::System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2, T3, T4, T5>));
+	}
+
+	public override void ClearInstance()
+	{
+		this.TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 6;
+
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
+	{
+		// Base inputs come first, so index zero in the switch below is Arg0 only after the base
+		// has declined the index.
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+		case 0:
+			return this.Arg0;
+		case 1:
+			return this.Arg1;
+		case 2:
+			return this.Arg2;
+		case 3:
+			return this.Arg3;
+		case 4:
+			return this.Arg4;
+		case 5:
+			return this.Arg5;
+		default:
+			// Removes this class's six inputs from the index so outer code sees how far past the
+			// end it was; 8 becomes 2.
+			index -= 6;
+			return null;
+		}
+	}
+
+	public override string NodeName => "Async Method Proxy";
+
+	public AsyncMethodProxy_0003()
+	{
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		this.Arg0 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+		this.Arg1 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+		this.Arg2 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+		this.Arg3 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+		this.Arg4 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+		this.Arg5 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+	}
+
+	/// <summary>
+	/// Positions are the wire and save order: base members 0 to 4, then Arg0 to Arg5 at 5 to 10.
+	/// Changing the order breaks existing data.
+	/// </summary>
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
+	{
+		0 => this.persistent, 
+		1 => this.updateOrder, 
+		2 => this.EnabledField, 
+		3 => this.Next, 
+		4 => this.Method, 
+		5 => this.Arg0, 
+		6 => this.Arg1, 
+		7 => this.Arg2, 
+		8 => this.Arg3, 
+		9 => this.Arg4, 
+		10 => this.Arg5, 
+		_ => throw new global::System.ArgumentOutOfRangeException(), 
+	};
+
+	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2, T3, T4, T5> __New()
+	{
+		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2, T3, T4, T5>();
+	}
+}

@@ -1,0 +1,194 @@
+using Elements.Core;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using ProtoFlux.Runtimes.Execution;
+using System;
+using System.Threading.Tasks;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Value inputs are used for the unmanaged arguments T0, T2, T3, T4, T6 and T7, and object inputs
+/// for T1 and T5, which have no constraint.
+/// </summary>
+[GenericTypes((GenericTypesAttribute.Group)3)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class AsyncMethodProxy_0022<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>>
+	where T0 : unmanaged
+	where T2 : unmanaged
+	where T3 : unmanaged
+	where T4 : unmanaged
+	where T6 : unmanaged
+	where T7 : unmanaged
+{
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+
+	// This is the runtime node type that the wrapper builds and checks against, and it must match
+	// the delegate's argument order.
+	public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0022<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0022<
+		T0,
+		T1,
+		T2,
+		T3,
+		T4,
+		T5,
+		T6,
+		T7> TypedNodeInstance { get; private set; }
+
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// Each wrapper owns at most one runtime node, so a second call fails until ClearInstance
+		// resets it.
+		if (TypedNodeInstance != null)
+			throw new System.InvalidOperationException("Node has already been instantiated");
+
+		var inst = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0022<
+			T0,
+			T1,
+			T2,
+			T3,
+			T4,
+			T5,
+			T6,
+			T7>();
+
+		TypedNodeInstance = inst;
+
+		return inst as N;
+	}
+
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		// A node of any other type or generic arity is rejected, which keeps TypedNodeInstance
+		// exactly in step with NodeType.
+		var typedNodeInstance = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0022<
+			T0,
+			T1,
+			T2,
+			T3,
+			T4,
+			T5,
+			T6,
+			T7>;
+
+		if (typedNodeInstance != null)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+
+		throw new System.ArgumentException(
+			"Node instance is not of type " +
+			typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0022<
+				T0,
+				T1,
+				T2,
+				T3,
+				T4,
+				T5,
+				T6,
+				T7>)
+		);
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// The eight argument inputs follow the base inputs, so a base with 2 inputs gives a total of
+	// 10.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// The base consumes its inputs first and lowers index by its count, so index 0 here is
+		// Arg0.
+		var r = base.GetInputInternal(ref index);
+		if (r != null)
+			return r;
+
+		switch (index)
+		{
+			case 0:
+				return Arg0;
+			case 1:
+				return Arg1;
+			case 2:
+				return Arg2;
+			case 3:
+				return Arg3;
+			case 4:
+				return Arg4;
+			case 5:
+				return Arg5;
+			case 6:
+				return Arg6;
+			case 7:
+				return Arg7;
+			default:
+				// If no argument matched, the index is shifted past these eight so that a derived
+				// class would see its inputs starting at 0.
+				index -= 8;
+				return null;
+		}
+	}
+
+	public override string NodeName => "Async Method Proxy";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+		Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
+	}
+
+	// Indices 0 to 4 are the base members and 5 to 12 are the arguments in order, so reordering
+	// them would change which stored member each slot maps to.
+	public override ISyncMember GetSyncMember(int index) =>
+		index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Next,
+			4 => Method,
+			5 => Arg0,
+			6 => Arg1,
+			7 => Arg2,
+			8 => Arg3,
+			9 => Arg4,
+			10 => Arg5,
+			11 => Arg6,
+			12 => Arg7,
+			_ => throw new ArgumentOutOfRangeException()
+		};
+
+	public static AsyncMethodProxy_0022<
+		T0,
+		T1,
+		T2,
+		T3,
+		T4,
+		T5,
+		T6,
+		T7> __New() => new();
+}

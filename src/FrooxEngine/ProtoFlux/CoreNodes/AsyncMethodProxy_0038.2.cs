@@ -1,0 +1,153 @@
+using System;
+using System.Threading.Tasks;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Eight-argument variant of the same layout: arguments 0, 1, 2, 6 and 7 are unmanaged value
+/// outputs, and 3, 4 and 5 are object outputs.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.ValueOutGeneric)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class AsyncMethodProxy_0038<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T6 : unmanaged where T7 : unmanaged
+{
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0038<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0038<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// Each binding owns at most one runtime node; calling this again before ClearInstance
+		// throws.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0038<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0038<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = instance;
+		// The result is null when N is not a type the new node converts to, although the node is
+		// still stored as the instance.
+		return instance as N;
+	}
+
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		// Only a node of exactly this closed generic type can be attached; any other node throws
+		// and leaves the current instance unchanged.
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0038<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0038<T0, T1, T2, T3, T4, T5, T6, T7>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// Eight inputs follow the base inputs, one per case in GetInputInternal, so both places must
+	// change together.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// When the base does not own the index, it has already subtracted its own input count, so
+		// Arg0 is case 0 here.
+		ISyncRef input = base.GetInputInternal(ref index);
+		if (input != null)
+		{
+			return input;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			// An index beyond these eight is passed on reduced by eight; for example, an index of
+			// 10 left after the base becomes 2.
+			index -= 8;
+			return null;
+		}
+	}
+
+	public override string NodeName => "Async Method Proxy";
+
+	public AsyncMethodProxy_0038()
+	{
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+		Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		// Synchronized members are listed in a fixed order, base members at 0 to 4 and arguments
+		// at 5 to 12; changing the order shifts every later index.
+		return index switch
+		{
+			0 => base.persistent, 
+			1 => base.updateOrder, 
+			2 => base.EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Arg6, 
+			12 => Arg7, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public static AsyncMethodProxy_0038<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+	{
+		return new AsyncMethodProxy_0038<T0, T1, T2, T3, T4, T5, T6, T7>();
+	}
+}

@@ -1,0 +1,145 @@
+using System;
+using System.Threading.Tasks;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Binding for a seven-argument async method: arguments 0, 1, 2 and 6 are unmanaged and bind to
+/// value outputs, while 3, 4 and 5 bind to object outputs.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.ValueOutGeneric)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class AsyncMethodProxy_0038<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T6 : unmanaged
+{
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0038<T0, T1, T2, T3, T4, T5, T6>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0038<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// Each binding owns at most one runtime node, so a second call throws rather than silently
+		// replacing the node the graph already holds.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0038<T0, T1, T2, T3, T4, T5, T6> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0038<T0, T1, T2, T3, T4, T5, T6>();
+		TypedNodeInstance = instance;
+		return instance as N;
+	}
+
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		// Attaching an existing node requires the exact same closed generic type, so a node with
+		// other type arguments is rejected instead of being bound.
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0038<T0, T1, T2, T3, T4, T5, T6> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0038<T0, T1, T2, T3, T4, T5, T6>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// Seven argument inputs are added after the inputs the base class declares; this count must
+	// match the cases handled in GetInputInternal.
+	public override int NodeInputCount => base.NodeInputCount + 7;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// The base consumes its own inputs first and lowers index past them, so the cases below
+		// count from zero at Arg0.
+		ISyncRef input = base.GetInputInternal(ref index);
+		if (input != null)
+		{
+			return input;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		default:
+			// Subtracting seven lets a derived class keep counting from zero after these inputs,
+			// as happens with the base inputs above.
+			index -= 7;
+			return null;
+		}
+	}
+
+	public override string NodeName => "Async Method Proxy";
+
+	public AsyncMethodProxy_0038()
+	{
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		// This order is the synchronized member order; indices 0 to 4 belong to the base, and
+		// inserting or reordering entries shifts every later index.
+		return index switch
+		{
+			0 => base.persistent, 
+			1 => base.updateOrder, 
+			2 => base.EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Arg6, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public static AsyncMethodProxy_0038<T0, T1, T2, T3, T4, T5, T6> __New()
+	{
+		return new AsyncMethodProxy_0038<T0, T1, T2, T3, T4, T5, T6>();
+	}
+}

@@ -1,0 +1,85 @@
+using System;
+using System.Threading.Tasks;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using System.Runtime.CompilerServices;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Binds the node to an async method taking eight arguments. T2, T4 and T7 must be unmanaged
+/// because their inputs read from value outputs; the other five read from object outputs.
+/// </summary>
+[GenericTypes((GenericTypesAttribute.Group)3)]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+public class AsyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>>
+    where T2 : unmanaged
+    where T4 : unmanaged
+    where T7 : unmanaged
+{
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7>);
+    public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+    public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+    public override N Instantiate<N>()
+    {
+        // Only one node instance may exist per binding; ClearInstance must run before a second
+        // Instantiate.
+        if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = node;
+        // Returns null rather than throwing when N is not a base of the node type, though the
+        // instance is still stored.
+        return node as N;
+    }
+    protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+    {
+        // Rejects a node whose type arguments differ, so TypedNodeInstance always matches
+        // NodeType.
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7> typedNode) TypedNodeInstance = typedNode;
+        else throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7>));
+    }
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+    /// <summary>
+    /// The base inputs come first, then Arg0 to Arg7, so a global index of base count plus 3
+    /// selects Arg3.
+    /// </summary>
+    public override int NodeInputCount => base.NodeInputCount + 8;
+    /// <summary>
+    /// Index is shared along the inheritance chain. The base consumes its own slots first and
+    /// leaves the remainder for this switch.
+    /// </summary>
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+        ISyncRef input = base.GetInputInternal(ref index);
+        if (input is not null) return input;
+        switch (index)
+        {
+            case 0: return Arg0;
+            case 1: return Arg1;
+            case 2: return Arg2;
+            case 3: return Arg3;
+            case 4: return Arg4;
+            case 5: return Arg5;
+            case 6: return Arg6;
+            case 7: return Arg7;
+            default:
+                // Subtracts the eight inputs owned here, so any derived class sees the index
+                // relative to its own inputs.
+                index -= 8;
+                return null;
+        }
+    }
+    public override string NodeName => "Async Method Proxy";
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Threading.Tasks;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using System.Runtime.CompilerServices;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Binds a node to an async method with seven arguments. T0, T1 and T4 must be unmanaged to match
+/// their value-output inputs; T2, T3, T5 and T6 use object outputs.
+/// </summary>
+[GenericTypes((GenericTypesAttribute.Group)3)]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+public class AsyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>>
+    where T0 : unmanaged
+    where T1 : unmanaged
+    where T4 : unmanaged
+{
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6>);
+    public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+    public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+    public override N Instantiate<N>()
+    {
+        // Instantiating a second time while an instance exists throws; clear the instance first.
+        if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6>();
+        TypedNodeInstance = node;
+        // If N is not compatible with the created node, the caller gets null while the node stays
+        // stored.
+        return node as N;
+    }
+    protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+    {
+        // Only the exact closed generic type is accepted, so an eight-argument variant cannot be
+        // attached here.
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6> typedNode) TypedNodeInstance = typedNode;
+        else throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6>));
+    }
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+    /// <summary>
+    /// Adds seven inputs after the base inputs; keep this count equal to the cases in
+    /// GetInputInternal.
+    /// </summary>
+    public override int NodeInputCount => base.NodeInputCount + 7;
+    /// <summary>
+    /// The base resolves its own inputs first and lowers index by its count. Here 0 to 6 map to
+    /// Arg0 to Arg6.
+    /// </summary>
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+        ISyncRef input = base.GetInputInternal(ref index);
+        if (input is not null) return input;
+        switch (index)
+        {
+            case 0: return Arg0;
+            case 1: return Arg1;
+            case 2: return Arg2;
+            case 3: return Arg3;
+            case 4: return Arg4;
+            case 5: return Arg5;
+            case 6: return Arg6;
+            default:
+                // For out-of-range indices, subtracts seven so that a caller further down can
+                // continue the lookup.
+                index -= 7;
+                return null;
+        }
+    }
+    public override string NodeName => "Async Method Proxy";
+}

@@ -1,0 +1,81 @@
+using System;
+using System.Threading.Tasks;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using System.Runtime.CompilerServices;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Eight-argument form of AsyncMethodProxy_006D, adding Arg7 as a value input. T1, T4 and T7 must
+/// be unmanaged.
+/// </summary>
+[GenericTypes((GenericTypesAttribute.Group)3)]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+public class AsyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>>
+    where T1 : unmanaged
+    where T4 : unmanaged
+    where T7 : unmanaged
+{
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7>);
+    public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+    public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+    public override N Instantiate<N>()
+    {
+        // A second Instantiate throws while an instance is held; ClearInstance resets this.
+        if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = node;
+        // An incompatible N produces null, while the stored instance remains.
+        return node as N;
+    }
+    protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+    {
+        // Rejects the seven-argument variant and any other node type with an ArgumentException.
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7> typedNode) TypedNodeInstance = typedNode;
+        else throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7>));
+    }
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+    /// <summary>
+    /// Base inputs come first, then eight arguments. For example, base count plus 7 is Arg7.
+    /// </summary>
+    public override int NodeInputCount => base.NodeInputCount + 8;
+    /// <summary>
+    /// The base lookup runs first and reduces index by its own inputs, then 0 to 7 map to Arg0 to
+    /// Arg7.
+    /// </summary>
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+        ISyncRef input = base.GetInputInternal(ref index);
+        if (input is not null) return input;
+        switch (index)
+        {
+            case 0: return Arg0;
+            case 1: return Arg1;
+            case 2: return Arg2;
+            case 3: return Arg3;
+            case 4: return Arg4;
+            case 5: return Arg5;
+            case 6: return Arg6;
+            case 7: return Arg7;
+            default:
+                // Subtracts eight from an unmatched index so that the lookup can continue relative
+                // to the next owner's inputs.
+                index -= 8;
+                return null;
+        }
+    }
+    public override string NodeName => "Async Method Proxy";
+}

@@ -1,0 +1,130 @@
+using System;
+using FrooxEngine;
+using ProtoFlux.Core;
+using System.Threading.Tasks;
+using Elements.Core;
+using FrooxEngine.ProtoFlux;
+
+#pragma warning disable CS0169
+#pragma warning disable CS1591
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Eight-argument "C" shape. T0, T1 and the added T7 are unmanaged value inputs; T2 to T6 are
+/// object inputs.
+/// </summary>
+[GenericTypes((GenericTypesAttribute.Group)3)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class AsyncMethodProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>>
+    where T0 : unmanaged
+    where T1 : unmanaged
+    where T7 : unmanaged
+{
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+    public override INode NodeInstance => TypedNodeInstance;
+
+    // Creates the node once. Repeating the call throws until ClearInstance resets it. An N that
+    // does not match gives null.
+    public override N Instantiate<N>()
+    {
+        if (TypedNodeInstance != null)
+            throw new InvalidOperationException("Node has already been instantiated");
+        var tempVar = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = tempVar;
+        return tempVar as N;
+    }
+
+    // Rejects any node that is not exactly this eight-parameter instantiation.
+    protected override void AssociateInstanceInternal(INode node)
+    {
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7> typedInstance)
+            TypedNodeInstance = typedInstance;
+        else
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7>));
+    }
+
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+
+    public SyncRef<INodeValueOutput<T0>> Arg0;
+    public SyncRef<INodeValueOutput<T1>> Arg1;
+    public SyncRef<INodeObjectOutput<T2>> Arg2;
+    public SyncRef<INodeObjectOutput<T3>> Arg3;
+    public SyncRef<INodeObjectOutput<T4>> Arg4;
+    public SyncRef<INodeObjectOutput<T5>> Arg5;
+    public SyncRef<INodeObjectOutput<T6>> Arg6;
+    public SyncRef<INodeValueOutput<T7>> Arg7;
+    // Eight inputs follow the base inputs, matching the eight switch cases below.
+    public override int NodeInputCount => base.NodeInputCount + 8;
+
+    // The base takes its inputs first; local 0 to 7 then select Arg0 to Arg7.
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+        var member = base.GetInputInternal(ref index);
+        if (member != null)
+            return member;
+
+        switch (index)
+        {
+            case 0: return Arg0;
+            case 1: return Arg1;
+            case 2: return Arg2;
+            case 3: return Arg3;
+            case 4: return Arg4;
+            case 5: return Arg5;
+            case 6: return Arg6;
+            case 7: return Arg7;
+            // Subtracts eight so a derived class continues its own numbering from zero. Null
+            // signals a miss.
+            default:
+                index -= 8;
+                return null;
+        }
+    }
+
+    public override string NodeName => "Async Method Proxy";
+
+    // Base members come first, then Arg0 to Arg7 in index order.
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeValueOutput<T0>>();
+        Arg1 = new SyncRef<INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+        Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+        Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+        Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+        Arg7 = new SyncRef<INodeValueOutput<T7>>();
+    }
+
+    // Indexes 0 to 4 are the base members and 5 to 12 are Arg0 to Arg7. The order defines member
+    // identity, and any index past 12 throws.
+    public override ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+            case 0: return persistent;
+            case 1: return updateOrder;
+            case 2: return EnabledField;
+            case 3: return Next;
+            case 4: return Method;
+            case 5: return Arg0;
+            case 6: return Arg1;
+            case 7: return Arg2;
+            case 8: return Arg3;
+            case 9: return Arg4;
+            case 10: return Arg5;
+            case 11: return Arg6;
+            case 12: return Arg7;
+            default: throw new ArgumentOutOfRangeException();
+        }
+    }
+
+    public static AsyncMethodProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7> __New() => new AsyncMethodProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7>();
+}

@@ -1,0 +1,162 @@
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using System;
+using System.Threading.Tasks;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Eight-argument binding where T1 and T7 are value types, so Arg1 and Arg7 take value outputs.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class AsyncMethodProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T1 : unmanaged where T7 : unmanaged
+{
+	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+
+	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+
+	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+
+	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+
+	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+
+	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+
+	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+
+	// T7 is constrained to unmanaged, so the last argument also reads from a value output.
+	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	// Creating a second runtime node without ClearInstance throws; the new node becomes the typed
+	// instance.
+	public override N Instantiate<N>()
+	{
+		if ((object)TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7> __instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = __instance;
+		return __instance as N;
+	}
+
+	// Rejects nodes not of the matching eight-argument runtime type with an ArgumentException.
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7> __instance = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7>;
+		if (__instance != null)
+		{
+			TypedNodeInstance = __instance;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// Eight argument inputs follow the base inputs, one more than the seven-argument variants.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	// After the base handles its inputs, index 0 to 7 maps to Arg0 to Arg7 in order.
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		ISyncRef result = base.GetInputInternal(ref index);
+		if (result != null)
+		{
+			return result;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			// Out-of-range indices are reduced by eight so a caller can continue past these
+			// inputs.
+			index -= 8;
+			return null;
+		}
+	}
+
+	public override string NodeName => "Async Method Proxy";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+		Arg7 = new SyncRef<INodeValueOutput<T7>>();
+	}
+
+	// Five inherited members come first, so Arg0 sits at index 5 and Arg7 at 12; reordering would
+	// shift synchronized data.
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0:
+			return persistent;
+		case 1:
+			return updateOrder;
+		case 2:
+			return EnabledField;
+		case 3:
+			return Next;
+		case 4:
+			return Method;
+		case 5:
+			return Arg0;
+		case 6:
+			return Arg1;
+		case 7:
+			return Arg2;
+		case 8:
+			return Arg3;
+		case 9:
+			return Arg4;
+		case 10:
+			return Arg5;
+		case 11:
+			return Arg6;
+		case 12:
+			return Arg7;
+		default:
+			// Indices outside 0 to 12 throw.
+			throw new ArgumentOutOfRangeException();
+		}
+	}
+
+	public static AsyncMethodProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+	{
+		return new AsyncMethodProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7>();
+	}
+}

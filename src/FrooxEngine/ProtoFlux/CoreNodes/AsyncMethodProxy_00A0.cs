@@ -1,0 +1,156 @@
+using System;
+using System.Threading.Tasks;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+[GenericTypes((GenericTypesAttribute.Group)3)]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+public class AsyncMethodProxy_00A0<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T6 : unmanaged
+{
+    public SyncRef<INodeValueOutput<T0>> Arg0;
+
+    public SyncRef<INodeValueOutput<T1>> Arg1;
+
+    public SyncRef<INodeValueOutput<T2>> Arg2;
+
+    public SyncRef<INodeValueOutput<T3>> Arg3;
+
+    public SyncRef<INodeValueOutput<T4>> Arg4;
+
+    public SyncRef<INodeObjectOutput<T5>> Arg5;
+
+    public SyncRef<INodeValueOutput<T6>> Arg6;
+
+    public SyncRef<INodeObjectOutput<T7>> Arg7;
+
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00A0<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00A0<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+
+    public override INode NodeInstance => TypedNodeInstance;
+
+    /// <summary>
+    /// A binding creates its runtime node once; repeated calls throw until ClearInstance.
+    /// </summary>
+    public override N Instantiate<N>()
+    {
+        if (TypedNodeInstance != null)
+        {
+            throw new InvalidOperationException("Node has already been instantiated");
+        }
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00A0<T0, T1, T2, T3, T4, T5, T6, T7> item = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00A0<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = item;
+        return item as N;
+    }
+
+    protected override void AssociateInstanceInternal(INode node)
+    {
+        // Associating a node of any other type throws, so the typed instance always has the
+        // declared node type.
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00A0<T0, T1, T2, T3, T4, T5, T6, T7> item)
+        {
+            TypedNodeInstance = item;
+            return;
+        }
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00A0<T0, T1, T2, T3, T4, T5, T6, T7>));
+    }
+
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+
+    /// <summary>
+    /// The eight Arg inputs follow the inputs declared by the base.
+    /// </summary>
+    public override int NodeInputCount => base.NodeInputCount + 8;
+
+    /// <summary>
+    /// The base reduces index past its own inputs; here 0 to 7 select Arg0 to Arg7 and larger
+    /// values are reduced by 8 before null is returned.
+    /// </summary>
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+        ISyncRef inputInternal = base.GetInputInternal(ref index);
+        if (inputInternal != null)
+        {
+            return inputInternal;
+        }
+        switch (index)
+        {
+            case 0:
+                return Arg0;
+            case 1:
+                return Arg1;
+            case 2:
+                return Arg2;
+            case 3:
+                return Arg3;
+            case 4:
+                return Arg4;
+            case 5:
+                return Arg5;
+            case 6:
+                return Arg6;
+            case 7:
+                return Arg7;
+            default:
+                index -= 8;
+                return null;
+        }
+    }
+
+    public override string NodeName => "Async Method Proxy";
+
+    public AsyncMethodProxy_00A0()
+    {
+    }
+
+    /// <summary>
+    /// Args are created after the base members, in the index order used by GetSyncMember.
+    /// </summary>
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeValueOutput<T0>>();
+        Arg1 = new SyncRef<INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<INodeValueOutput<T3>>();
+        Arg4 = new SyncRef<INodeValueOutput<T4>>();
+        Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+        Arg6 = new SyncRef<INodeValueOutput<T6>>();
+        Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+    }
+
+    /// <summary>
+    /// With five base members first, Arg0 sits at index 5 and Arg7 at 12; other indices throw.
+    /// </summary>
+    public override ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Next,
+            4 => Method,
+            5 => Arg0,
+            6 => Arg1,
+            7 => Arg2,
+            8 => Arg3,
+            9 => Arg4,
+            10 => Arg5,
+            11 => Arg6,
+            12 => Arg7,
+            _ => throw new ArgumentOutOfRangeException(),
+        };
+    }
+
+    public static AsyncMethodProxy_00A0<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+    {
+        return new AsyncMethodProxy_00A0<T0, T1, T2, T3, T4, T5, T6, T7>();
+    }
+}

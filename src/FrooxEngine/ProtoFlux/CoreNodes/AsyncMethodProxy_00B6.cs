@@ -1,0 +1,156 @@
+using System;
+using System.Threading.Tasks;
+using Renderite.Shared;
+using Elements.Core;
+using Elements.Quantity;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
+using FrooxEngine.ProtoFlux.Runtimes;
+using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux.Bindings;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
+{
+    /// <summary>
+    /// Binds the runtime async proxy node to the data model. Arguments 0, 3 and 6 are unmanaged and
+    /// wired through value outputs, the rest through object outputs. Each pairing of constraints
+    /// with output kinds must match the runtime node's own.
+    /// </summary>
+    [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+    [GenericTypes(GenericTypesAttribute.Group.Unmanaged)]
+    public class AsyncMethodProxy_00B6<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>>
+        where T0 : unmanaged
+        where T3 : unmanaged
+        where T6 : unmanaged
+    {
+        // The runtime node type this binding creates and accepts. It must name the same generic
+        // arguments as this class.
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00B6<T0, T1, T2, T3, T4, T5, T6, T7>);
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+        public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00B6<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+        public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+        // Only one runtime node may exist per binding. Call ClearInstance before instantiating
+        // again. The "as N" cast yields null if N is not a type the node can convert to.
+        public override N Instantiate<N>()
+        {
+            if (TypedNodeInstance != null) {
+                throw new InvalidOperationException("Node has already been instantiated");
+            }
+            var inst = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00B6<T0, T1, T2, T3, T4, T5, T6, T7>();
+            TypedNodeInstance = inst;
+            return inst as N;
+        }
+        // Attaches a node created elsewhere. Any other node type is rejected so that
+        // TypedNodeInstance always has the exact runtime type.
+        protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+        {
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00B6<T0, T1, T2, T3, T4, T5, T6, T7> match) {
+                TypedNodeInstance = match;
+            }
+            else {
+                throw new ArgumentException("Node instance is not of type "+typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00B6<T0, T1, T2, T3, T4, T5, T6, T7>));
+            }
+        }
+        public override void ClearInstance()
+        {
+            TypedNodeInstance = null;
+        }
+        // The eight argument inputs come after the base inputs, so the count grows by exactly 8.
+        public override int NodeInputCount => base.NodeInputCount + 8;
+        // The index is shared across the class chain. The base consumes its own inputs first, and
+        // what is left indexes Arg0 to Arg7 here.
+        protected override ISyncRef GetInputInternal(ref int index)
+        {
+            var res = base.GetInputInternal(ref index);
+            if (res != null) return res;
+            switch (index) {
+            case 0:
+                return Arg0;
+            case 1:
+                return Arg1;
+            case 2:
+                return Arg2;
+            case 3:
+                return Arg3;
+            case 4:
+                return Arg4;
+            case 5:
+                return Arg5;
+            case 6:
+                return Arg6;
+            case 7:
+                return Arg7;
+            default:
+                // Out of range here: subtracting this class's 8 inputs lets the caller keep
+                // counting. For example, a remaining 10 becomes 2.
+                index -= 8;
+                return null;
+            }
+        }
+        public override string NodeName => "Async Method Proxy";
+        // The base members are created first so the arguments follow them in the sync member
+        // order.
+        protected override void InitializeSyncMembers()
+        {
+            base.InitializeSyncMembers();
+            Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+            Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+            Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+            Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+            Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+            Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+            Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+            Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
+        }
+        // These indices are the persisted sync member order: five base members (0 to 4), then Arg0
+        // to Arg7 at 5 to 12. Reordering would break the mapping of saved data.
+        public override ISyncMember GetSyncMember(int index)
+        {
+            switch (index) {
+            case 0:
+                return persistent;
+            case 1:
+                return updateOrder;
+            case 2:
+                return EnabledField;
+            case 3:
+                return Next;
+            case 4:
+                return Method;
+            case 5:
+                return Arg0;
+            case 6:
+                return Arg1;
+            case 7:
+                return Arg2;
+            case 8:
+                return Arg3;
+            case 9:
+                return Arg4;
+            case 10:
+                return Arg5;
+            case 11:
+                return Arg6;
+            case 12:
+                return Arg7;
+            default:
+                throw new ArgumentOutOfRangeException();
+            }
+        }
+        public static AsyncMethodProxy_00B6<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+        {
+            return new AsyncMethodProxy_00B6<T0, T1, T2, T3, T4, T5, T6, T7>();
+        }
+    }
+}

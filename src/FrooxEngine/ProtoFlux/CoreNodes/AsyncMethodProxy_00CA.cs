@@ -1,0 +1,157 @@
+using System;
+using System.Threading.Tasks;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Arguments whose type is constrained to unmanaged (T0, T2, T4, T5) are wired through value
+/// outputs; all others go through object outputs. Changing a constraint means changing the matching
+/// Arg field and its initializer too.
+/// </summary>
+[GenericTypes((GenericTypesAttribute.Group)3)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class AsyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T0 : unmanaged where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged
+{
+    public override Type NodeType
+    {
+        get
+        {
+            return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7>);
+        }
+    }
+
+    // Stays null until Instantiate or AssociateInstanceInternal sets it, and again after
+    // ClearInstance.
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+
+    public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+
+    public override N Instantiate<N>()
+    {
+        // Only one runtime node may exist per binding, so a second call throws instead of
+        // replacing it.
+        if (TypedNodeInstance != null)
+        {
+            throw new InvalidOperationException("Node has already been instantiated");
+        }
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = val;
+        // If N does not match the node type, this returns null, but the node is still stored.
+        return (object)TypedNodeInstance as N;
+    }
+
+    protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+    {
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7> val = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7>;
+        // A null node also fails this cast and throws here.
+        if (val == null)
+        {
+            throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7>)}");
+        }
+        TypedNodeInstance = val;
+    }
+
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+
+    // The eight added inputs must match cases 0 to 7 in GetInputInternal.
+    public override int NodeInputCount => base.NodeInputCount + 8;
+
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+        // The base consumes its own inputs first and leaves index relative to this class's inputs.
+        ISyncRef inputInternal = base.GetInputInternal(ref index);
+        if (inputInternal != null)
+        {
+            return inputInternal;
+        }
+        switch (index)
+        {
+            case 0:
+                return Arg0;
+            case 1:
+                return Arg1;
+            case 2:
+                return Arg2;
+            case 3:
+                return Arg3;
+            case 4:
+                return Arg4;
+            case 5:
+                return Arg5;
+            case 6:
+                return Arg6;
+            case 7:
+                return Arg7;
+            default:
+                // Subtracting 8 keeps the running index correct for any further lookup. For
+                // example, 10 becomes 2.
+                index -= 8;
+                return null;
+        }
+    }
+
+    public override string NodeName => "Async Method Proxy";
+
+    protected override void InitializeSyncMembers()
+    {
+        // The base members must exist before the argument refs are created.
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+        Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+        Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+        Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+        Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+        Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        // This order is the saved and synced layout. Arg0 is always 5 and Arg7 is 12, so
+        // reordering or inserting entries breaks existing data.
+        return index switch
+        {
+            0 => ((ComponentBase<Component>)this).persistent, 
+            1 => ((ComponentBase<Component>)this).updateOrder, 
+            2 => ((ComponentBase<Component>)this).EnabledField, 
+            3 => Next, 
+            4 => Method, 
+            5 => Arg0, 
+            6 => Arg1, 
+            7 => Arg2, 
+            8 => Arg3, 
+            9 => Arg4, 
+            10 => Arg5, 
+            11 => Arg6, 
+            12 => Arg7, 
+            _ => throw new ArgumentOutOfRangeException(), 
+        };
+    }
+
+    public static AsyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+    {
+        return new AsyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7>();
+    }
+}

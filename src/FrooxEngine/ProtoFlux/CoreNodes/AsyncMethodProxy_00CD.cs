@@ -1,0 +1,154 @@
+using System;
+using System.Threading.Tasks;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Only T1, T4 and T5 are unmanaged and use value outputs, so T0 and T2 go through object outputs
+/// here.
+/// </summary>
+[GenericTypes((GenericTypesAttribute.Group)3)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class AsyncMethodProxy_00CD<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T1 : unmanaged where T4 : unmanaged where T5 : unmanaged
+{
+    public override Type NodeType
+    {
+        get
+        {
+            return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CD<T0, T1, T2, T3, T4, T5, T6, T7>);
+        }
+    }
+
+    // This stays null until a node is created or associated, and is cleared by ClearInstance.
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CD<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+
+    public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+
+    public override N Instantiate<N>()
+    {
+        // Instantiating twice throws instead of swapping in a new node.
+        if (TypedNodeInstance != null)
+        {
+            throw new InvalidOperationException("Node has already been instantiated");
+        }
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CD<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CD<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = val;
+        // If N does not fit, this yields null, although the node remains stored.
+        return (object)TypedNodeInstance as N;
+    }
+
+    protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+    {
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CD<T0, T1, T2, T3, T4, T5, T6, T7> val = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CD<T0, T1, T2, T3, T4, T5, T6, T7>;
+        // A null argument fails the cast as well and throws.
+        if (val == null)
+        {
+            throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CD<T0, T1, T2, T3, T4, T5, T6, T7>)}");
+        }
+        TypedNodeInstance = val;
+    }
+
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+
+    // The count must stay equal to the eight cases in GetInputInternal.
+    public override int NodeInputCount => base.NodeInputCount + 8;
+
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+        // The base inputs are looked up first, and index is adjusted to this class's range.
+        ISyncRef inputInternal = base.GetInputInternal(ref index);
+        if (inputInternal != null)
+        {
+            return inputInternal;
+        }
+        switch (index)
+        {
+            case 0:
+                return Arg0;
+            case 1:
+                return Arg1;
+            case 2:
+                return Arg2;
+            case 3:
+                return Arg3;
+            case 4:
+                return Arg4;
+            case 5:
+                return Arg5;
+            case 6:
+                return Arg6;
+            case 7:
+                return Arg7;
+            default:
+                // Subtracting 8 lets a caller continue past these inputs. For example, 8 becomes
+                // 0.
+                index -= 8;
+                return null;
+        }
+    }
+
+    public override string NodeName => "Async Method Proxy";
+
+    protected override void InitializeSyncMembers()
+    {
+        // The base members are set up before the argument refs.
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+        Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+        Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+        Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+        Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+        Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        // This is a fixed layout for saving and syncing, with Next at 3, Method at 4 and the
+        // arguments at 5 to 12. Changing it breaks existing data.
+        return index switch
+        {
+            0 => ((ComponentBase<Component>)this).persistent, 
+            1 => ((ComponentBase<Component>)this).updateOrder, 
+            2 => ((ComponentBase<Component>)this).EnabledField, 
+            3 => Next, 
+            4 => Method, 
+            5 => Arg0, 
+            6 => Arg1, 
+            7 => Arg2, 
+            8 => Arg3, 
+            9 => Arg4, 
+            10 => Arg5, 
+            11 => Arg6, 
+            12 => Arg7, 
+            _ => throw new ArgumentOutOfRangeException(), 
+        };
+    }
+
+    public static AsyncMethodProxy_00CD<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+    {
+        return new AsyncMethodProxy_00CD<T0, T1, T2, T3, T4, T5, T6, T7>();
+    }
+}

@@ -1,0 +1,157 @@
+using System;
+using FrooxEngine;
+using ProtoFlux.Core;
+using ProtoFlux.Nodes;
+using ProtoFlux.Nodes.Core;
+using ProtoFlux.Nodes.FrooxEngine;
+using ProtoFlux.Nodes.FrooxEngine.Assets;
+using ProtoFlux.Runtimes.Execution;
+using ProtoFlux.Runtimes.Execution.Nodes;
+using System.Threading.Tasks;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Binds an async method proxy node whose delegate takes eight arguments; only T3 is unmanaged, so
+/// Arg3 is the one value input and the other seven are object inputs.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.Actions)]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+public class AsyncMethodProxy_00F7<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T3 : unmanaged
+{
+    public SyncRef<INodeObjectOutput<T0>> Arg0;
+
+    public SyncRef<INodeObjectOutput<T1>> Arg1;
+
+    public SyncRef<INodeObjectOutput<T2>> Arg2;
+
+    /// <summary>
+    /// Value output rather than object output, matching the unmanaged constraint on T3.
+    /// </summary>
+    public SyncRef<INodeValueOutput<T3>> Arg3;
+
+    public SyncRef<INodeObjectOutput<T4>> Arg4;
+
+    public SyncRef<INodeObjectOutput<T5>> Arg5;
+
+    public SyncRef<INodeObjectOutput<T6>> Arg6;
+
+    public SyncRef<INodeObjectOutput<T7>> Arg7;
+
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F7<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F7<T0, T1, T2, T3, T4, T5, T6, T7>? TypedNodeInstance { get; private set; }
+
+    public override INode? NodeInstance => TypedNodeInstance;
+
+    /// <summary>
+    /// Creates the node once per binding; a second call throws until ClearInstance resets the
+    /// tracked instance. Returns null if N is not compatible with the node type.
+    /// </summary>
+    public override N? Instantiate<N>()
+    {
+        if (TypedNodeInstance is not null)
+        {
+            throw new InvalidOperationException("Node has already been instantiated");
+        }
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F7<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F7<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = instance;
+        return instance as N;
+    }
+
+    /// <summary>
+    /// Adopts an existing node only when its generic arguments match exactly; any other node type
+    /// is rejected with an ArgumentException.
+    /// </summary>
+    protected override void AssociateInstanceInternal(INode node)
+    {
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F7<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+        {
+            TypedNodeInstance = typedNodeInstance;
+            return;
+        }
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F7<T0, T1, T2, T3, T4, T5, T6, T7>));
+    }
+
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+
+    /// <summary>
+    /// Eight argument inputs follow the inputs declared by the base class.
+    /// </summary>
+    public override int NodeInputCount => base.NodeInputCount + 8;
+
+    /// <summary>
+    /// Index is shared with the base class. When the base does not claim it, index is already
+    /// relative to these eight inputs, so 0 maps to Arg0. On a miss the eight are subtracted so a
+    /// caller can continue into further inputs.
+    /// </summary>
+    protected override ISyncRef? GetInputInternal(ref int index)
+    {
+        ISyncRef inputInternal = base.GetInputInternal(ref index);
+        if (inputInternal != null)
+        {
+            return inputInternal;
+        }
+        switch (index)
+        {
+            case 0: return Arg0;
+            case 1: return Arg1;
+            case 2: return Arg2;
+            case 3: return Arg3;
+            case 4: return Arg4;
+            case 5: return Arg5;
+            case 6: return Arg6;
+            case 7: return Arg7;
+            default:
+                index -= 8;
+                return null;
+        }
+    }
+
+    public override string NodeName => "Async Method Proxy";
+
+    /// <summary>
+    /// Base members are created first, so their sync member slots come before the arguments.
+    /// </summary>
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+        Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+        Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+        Arg3 = new SyncRef<INodeValueOutput<T3>>();
+        Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+        Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+        Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+        Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+    }
+
+    /// <summary>
+    /// Order must match initialization: base members take 0 to 4 and Arg0 to Arg7 take 5 to 12. Any
+    /// other index throws.
+    /// </summary>
+    public override ISyncMember GetSyncMember(int index) => index switch
+    {
+        0 => persistent, 
+        1 => updateOrder, 
+        2 => EnabledField, 
+        3 => Next, 
+        4 => Method, 
+        5 => Arg0, 
+        6 => Arg1, 
+        7 => Arg2, 
+        8 => Arg3, 
+        9 => Arg4, 
+        10 => Arg5, 
+        11 => Arg6, 
+        12 => Arg7, 
+        _ => throw new ArgumentOutOfRangeException(), 
+    };
+
+    public static AsyncMethodProxy_00F7<T0, T1, T2, T3, T4, T5, T6, T7> __New() => new AsyncMethodProxy_00F7<T0, T1, T2, T3, T4, T5, T6, T7>();
+}

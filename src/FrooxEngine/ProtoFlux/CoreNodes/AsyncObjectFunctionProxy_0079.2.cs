@@ -1,0 +1,129 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Threading.Tasks;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using Renderite.Shared;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Editor proxy for an async function taking eight arguments; T1, T2 and T7 are unmanaged and bind
+/// to value outputs, the rest bind to object outputs.
+/// </summary>
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+[GenericTypes(GenericTypesAttribute.Group.C)]
+public class AsyncObjectFunctionProxy_0079<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>>
+	where T1 : unmanaged
+	where T2 : unmanaged
+	where T7 : unmanaged
+{
+	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+
+	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+
+	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+
+	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+
+	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+
+	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+
+	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+
+	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+
+	public readonly NodeObjectOutput<TResult> Result;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0079<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0079<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
+
+	public override INode? NodeInstance => TypedNodeInstance;
+
+	public override string NodeName => "Async Function Proxy";
+
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		// The instance is stored before it is returned, so a second call throws even if the cast
+		// to N yields null.
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0079<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0079<T0, T1, T2, T3, T4, T5, T6, T7, TResult>());
+		// Returns null rather than throwing when N is not compatible with the created node type.
+		return instance as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// Any node of another type, or of the same generic with other type arguments, is rejected
+		// and the current instance is left as it was.
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0079<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0079<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	/// <summary>
+	/// Eight argument inputs follow the base class inputs; this count must match the cases in
+	/// GetInputInternal.
+	/// </summary>
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef? GetInputInternal(ref int index)
+	{
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		// At this point index is relative to this class, because the base call has already
+		// subtracted its own input count.
+		switch (index)
+		{
+			case 0: return Arg0;
+			case 1: return Arg1;
+			case 2: return Arg2;
+			case 3: return Arg3;
+			case 4: return Arg4;
+			case 5: return Arg5;
+			case 6: return Arg6;
+			case 7: return Arg7;
+			default:
+				// Shifts the index past this class's eight inputs so that a subclass can go on
+				// resolving it; for example, index 10 becomes 2.
+				index -= 8;
+				return null;
+		}
+	}
+
+	protected override INodeOutput? GetOutputInternal(ref int index)
+	{
+		INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// Removes the single Result slot from the index, so a caller can continue into outputs
+		// declared further down.
+		index -= 1;
+		return null;
+	}
+}

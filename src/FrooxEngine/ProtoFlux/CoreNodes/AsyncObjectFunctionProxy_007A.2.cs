@@ -1,0 +1,128 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Threading.Tasks;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using Renderite.Shared;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// An eight-argument variant that shares its name with the seven-argument class and differs only in
+/// arity; T0, T2 and T7 are unmanaged and bind to value outputs.
+/// </summary>
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+[GenericTypes(GenericTypesAttribute.Group.C)]
+public class AsyncObjectFunctionProxy_007A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>>
+	where T0 : unmanaged
+	where T2 : unmanaged
+	where T7 : unmanaged
+{
+	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+
+	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+
+	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+
+	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+
+	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+
+	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+
+	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+
+	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+
+	public readonly NodeObjectOutput<TResult> Result;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_007A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_007A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
+
+	public override INode? NodeInstance => TypedNodeInstance;
+
+	public override string NodeName => "Async Function Proxy";
+
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		// The field is set before the cast, so the once-only guard holds even when the cast to N
+		// returns null.
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_007A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_007A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>());
+		return instance as N;
+	}
+
+	/// <summary>
+	/// Only this exact nine-parameter generic is accepted; the seven-argument class of the same
+	/// name is rejected.
+	/// </summary>
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_007A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_007A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	/// <summary>
+	/// Eight argument inputs come after the base ones and must match cases 0 through 7 in
+	/// GetInputInternal.
+	/// </summary>
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef? GetInputInternal(ref int index)
+	{
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		// The index is already offset past the base inputs by the call above.
+		switch (index)
+		{
+			case 0: return Arg0;
+			case 1: return Arg1;
+			case 2: return Arg2;
+			case 3: return Arg3;
+			case 4: return Arg4;
+			case 5: return Arg5;
+			case 6: return Arg6;
+			case 7: return Arg7;
+			default:
+				// Removes this class's eight slots from the index; for example, index 8 becomes 0
+				// for the next level.
+				index -= 8;
+				return null;
+		}
+	}
+
+	protected override INodeOutput? GetOutputInternal(ref int index)
+	{
+		INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// Consumes the single Result slot and passes a remaining index on, reduced by one.
+		index -= 1;
+		return null;
+	}
+}

@@ -1,0 +1,117 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Threading.Tasks;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using Renderite.Shared;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Editor proxy for an async function taking seven arguments; only T2 is unmanaged and bound to a
+/// value output, while the others bind to object outputs.
+/// </summary>
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+[GenericTypes(GenericTypesAttribute.Group.C)]
+public class AsyncObjectFunctionProxy_007B<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>>
+	where T2 : unmanaged
+{
+	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+
+	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+
+	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+
+	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+
+	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+
+	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+
+	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+
+	public readonly NodeObjectOutput<TResult> Result;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_007B<T0, T1, T2, T3, T4, T5, T6, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_007B<T0, T1, T2, T3, T4, T5, T6, TResult>? TypedNodeInstance { get; private set; }
+
+	public override INode? NodeInstance => TypedNodeInstance;
+
+	public override string NodeName => "Async Function Proxy";
+
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		// Storing the instance makes this method usable only once until ClearInstance resets it.
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_007B<T0, T1, T2, T3, T4, T5, T6, TResult> instance = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_007B<T0, T1, T2, T3, T4, T5, T6, TResult>());
+		return instance as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// A mismatched node throws and leaves TypedNodeInstance unchanged.
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_007B<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_007B<T0, T1, T2, T3, T4, T5, T6, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	/// <summary>
+	/// Seven inputs are added after the base inputs; this count must agree with the switch cases.
+	/// </summary>
+	public override int NodeInputCount => base.NodeInputCount + 7;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef? GetInputInternal(ref int index)
+	{
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		// Index is local to this class once the base lookup has subtracted its own count.
+		switch (index)
+		{
+			case 0: return Arg0;
+			case 1: return Arg1;
+			case 2: return Arg2;
+			case 3: return Arg3;
+			case 4: return Arg4;
+			case 5: return Arg5;
+			case 6: return Arg6;
+			default:
+				// Subtracts seven for subclasses; for example, index 7 becomes 0.
+				index -= 7;
+				return null;
+		}
+	}
+
+	protected override INodeOutput? GetOutputInternal(ref int index)
+	{
+		INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// The Result slot is consumed, and higher indices continue, reduced by one.
+		index -= 1;
+		return null;
+	}
+}

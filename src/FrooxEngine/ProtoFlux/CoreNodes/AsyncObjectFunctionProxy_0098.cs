@@ -1,0 +1,126 @@
+using System;
+using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Same binding scheme, with T0, T1, T2, T5 and T6 as value inputs. Every other argument is an
+/// object input.
+/// </summary>
+[GenericTypes((GenericTypesAttribute.Group)3)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class AsyncObjectFunctionProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T5 : unmanaged where T6 : unmanaged
+{
+	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+
+	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+
+	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+
+	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+
+	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+
+	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+
+	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+
+	public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
+
+	public readonly NodeObjectOutput<TResult> Result;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	public override string NodeName => "Async Function Proxy";
+
+	public override N Instantiate<N>()
+	{
+		// A second instantiation throws, so call ClearInstance first to bind a fresh node.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// Only this exact generic node type is accepted. Anything else throws and the existing
+		// binding is kept.
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
+		{
+			TypedNodeInstance = typedNode;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	// Base inputs are resolved first. Only once the base returns null does the shifted index
+	// select among Arg0..Arg7.
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			// For an index past the eight local slots, 8 is removed. For example, 10 leaves 2 for
+			// the next class down.
+			index -= 8;
+			return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		// Output 0 after the base outputs is Result. Any higher index is reduced by one and yields
+		// null here.
+		if (index == 0)
+		{
+			return Result;
+		}
+		index--;
+		return null;
+	}
+}

@@ -1,0 +1,180 @@
+using System;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using Elements.Core;
+using Renderite.Shared;
+using System.Runtime.InteropServices;
+using Elements.Data;
+using Elements.Assets;
+using FrooxEngine;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// A variant in which T1 to T4 and T6 are unmanaged value arguments, while T0, T5 and T7 are object
+/// references.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes((GenericTypesAttribute.Group)3)]
+public class AsyncObjectFunctionProxy_00A1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T6 : unmanaged
+{
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+
+	public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+
+	public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00A1<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00A1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+
+	// A wrapper creates at most one node, and a repeated call throws InvalidOperationException.
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new global::System.InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00A1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncObjectFunctionProxy_00A = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00A1<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = asyncObjectFunctionProxy_00A;
+		// The "as" cast yields null if N is incompatible with the created node.
+		return asyncObjectFunctionProxy_00A as N;
+	}
+
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		// Accepts only a node of exactly this generic type. Anything else throws, and the current
+		// instance stays unchanged.
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00A1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new global::System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00A1<T0, T1, T2, T3, T4, T5, T6, T7, TResult>).ToString());
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// Eight argument inputs are added after the base inputs, and this count must equal the number
+	// of cases handled in GetInputInternal.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	// After the base call, the index is relative to this class, so 0 means Arg0.
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
+	{
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			// An unmatched index is reduced by 8 so that lookups continue past these inputs.
+			index -= 8;
+			return null;
+		}
+	}
+
+	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+	{
+		global::FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// Skips past the single Result output when the index is not 0.
+		index--;
+		return null;
+	}
+
+	public override string NodeName => "Async Function Proxy";
+
+	public AsyncObjectFunctionProxy_00A1()
+	{
+	}
+
+	// Runs after the base initialization. The value or object kind of each argument must match its
+	// declared field.
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+		Arg1 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+		Arg2 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+		Arg3 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+		Arg4 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+		Arg5 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+		Arg6 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+		Arg7 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
+		Result = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
+	}
+
+	// The order is 0 to 4 for the base members, 5 to 12 for Arg0 to Arg7, and 13 for Result. Any
+	// reordering changes which member an index selects.
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Arg6, 
+			12 => Arg7, 
+			13 => Result, 
+			_ => throw new global::System.ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00A1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	{
+		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00A1<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+	}
+}

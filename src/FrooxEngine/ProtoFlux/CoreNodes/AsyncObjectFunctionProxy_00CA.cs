@@ -1,0 +1,146 @@
+#pragma warning disable CS0105
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using System;
+using System.Threading.Tasks;
+using Elements.Core;
+using System.Runtime.CompilerServices;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
+using Elements.Assets;
+using System.Runtime;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// T0, T2, T4 and T5 are unmanaged value inputs; T1, T3, T6 and T7 are object inputs. Each
+/// position's where clause must match its SyncRef type.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.Objects)]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+public class AsyncObjectFunctionProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T0 : unmanaged where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged
+{
+    public SyncRef<INodeValueOutput<T0>> Arg0;
+    public SyncRef<INodeObjectOutput<T1>> Arg1;
+    public SyncRef<INodeValueOutput<T2>> Arg2;
+    public SyncRef<INodeObjectOutput<T3>> Arg3;
+    public SyncRef<INodeValueOutput<T4>> Arg4;
+    public SyncRef<INodeValueOutput<T5>> Arg5;
+    public SyncRef<INodeObjectOutput<T6>> Arg6;
+    public SyncRef<INodeObjectOutput<T7>> Arg7;
+    public NodeObjectOutput<TResult> Result;
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public override INode NodeInstance => TypedNodeInstance;
+    public override N Instantiate<N>() where N : class
+    {
+        // A second Instantiate without ClearInstance throws, so one binding never holds two nodes.
+        if (TypedNodeInstance != null)
+            throw new InvalidOperationException("Node has already been instantiated");
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        TypedNodeInstance = instance;
+        // The return is null if N is not assignable from the node type.
+        return instance as N;
+    }
+
+    protected override void AssociateInstanceInternal(INode node)
+    {
+        // Any other node type throws, leaving the current instance as it was.
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance)
+        {
+            TypedNodeInstance = instance;
+            return;
+        }
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+    }
+
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+
+    public override int NodeInputCount => base.NodeInputCount + 8;
+    public override int NodeOutputCount => base.NodeOutputCount + 1;
+    /// <summary>
+    /// The base's inputs take the lower indices, so this switch sees an index already reduced by
+    /// them.
+    /// </summary>
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+        ISyncRef func = base.GetInputInternal(ref index);
+        if (func != null)
+            return func;
+        switch (index)
+        {
+            case 0: return Arg0;
+            case 1: return Arg1;
+            case 2: return Arg2;
+            case 3: return Arg3;
+            case 4: return Arg4;
+            case 5: return Arg5;
+            case 6: return Arg6;
+            case 7: return Arg7;
+            default:
+                // Lowering by 8 means, for example, a remaining 9 becomes 1 for the next lookup.
+                index -= 8;
+                return null;
+        }
+    }
+
+    protected override INodeOutput GetOutputInternal(ref int index)
+    {
+        INodeOutput func = base.GetOutputInternal(ref index);
+        if (func != null)
+            return func;
+        if (index == 0)
+            return Result;
+        // Lowering by one keeps the index consistent with the single Result output.
+        index--;
+        return null;
+    }
+
+    public override string NodeName => "Async Function Proxy";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeValueOutput<T0>>();
+        Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+        Arg2 = new SyncRef<INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<INodeValueOutput<T4>>();
+        Arg5 = new SyncRef<INodeValueOutput<T5>>();
+        Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+        Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+        Result = new NodeObjectOutput<TResult>();
+    }
+
+    /// <summary>
+    /// Sync member layout: base at 0–4, Arg0–Arg7 at 5–12, Result at 13. The order must match
+    /// across saves.
+    /// </summary>
+    public override ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+            case 0: return persistent;
+            case 1: return updateOrder;
+            case 2: return EnabledField;
+            case 3: return Next;
+            case 4: return Method;
+            case 5: return Arg0;
+            case 6: return Arg1;
+            case 7: return Arg2;
+            case 8: return Arg3;
+            case 9: return Arg4;
+            case 10: return Arg5;
+            case 11: return Arg6;
+            case 12: return Arg7;
+            case 13: return Result;
+            default: throw new ArgumentOutOfRangeException();
+        }
+    }
+    public static new AsyncObjectFunctionProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+    {
+        return new AsyncObjectFunctionProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+    }
+}

@@ -1,0 +1,151 @@
+using System;
+using System.Threading.Tasks;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Variant with T0 as an object and T1..T4 as unmanaged value arguments, followed by object-typed
+/// T5..T7 and an object result. Each input's output interface must match its constraint.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.Tuples)]
+public class AsyncObjectFunctionProxy_00E1<T0,T1,T2,T3,T4,T5,T6,T7,TResult> : DataModelAsyncMethodProxy<System.Func<T0,T1,T2,T3,T4,T5,T6,T7,System.Threading.Tasks.Task<TResult>>> 
+	where T1 : unmanaged
+	where T2 : unmanaged
+	where T3 : unmanaged
+	where T4 : unmanaged
+{
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeValueOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T7>> Arg7;
+	public NodeObjectOutput<TResult> Result;
+	
+
+    public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E1<T0,T1,T2,T3,T4,T5,T6,T7,TResult>);
+	
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E1<T0,T1,T2,T3,T4,T5,T6,T7,TResult> TypedNodeInstance
+    {
+        get;
+        private set;
+    }
+    public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+    // One runtime node per component. Instantiating again throws until ClearInstance runs, and a
+    // wrong N gives null rather than an exception.
+    public override N Instantiate<N>()
+    {
+        if(TypedNodeInstance is not null) 
+			throw new InvalidOperationException("Node has already been instantiated");
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E1<T0,T1,T2,T3,T4,T5,T6,T7,TResult>();
+        TypedNodeInstance = node;
+        return node as N;
+    }
+    protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node) 
+	{
+        // Binds an existing node only if it matches these exact type arguments. Otherwise it
+        // throws and TypedNodeInstance is unchanged.
+        if(node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E1<T0,T1,T2,T3,T4,T5,T6,T7,TResult> casted)
+        {
+            TypedNodeInstance = casted;
+            return;
+        }
+        throw new ArgumentException("Node instance is not of type "+typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E1<T0,T1,T2,T3,T4,T5,T6,T7,TResult>));
+    }
+
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+
+	// Adds eight inputs and one output on top of the base proxy. GetInputInternal and
+	// GetOutputInternal must cover the same number of slots.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+	
+    // The base resolves its own indices first. The remainder 0..7 selects an argument, and beyond
+    // that 8 is subtracted so callers can continue, e.g. 12 leaves 4.
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+		var baseResult = base.GetInputInternal(ref index);
+		if(baseResult != null) return baseResult;
+		switch(index)
+		{
+            
+			case 0: return Arg0;
+			case 1: return Arg1;
+			case 2: return Arg2;
+			case 3: return Arg3;
+			case 4: return Arg4;
+			case 5: return Arg5;
+			case 6: return Arg6;
+			case 7: return Arg7;
+			default: index -= 8; break;
+		}
+		
+		return null;
+    }
+    protected override INodeOutput GetOutputInternal(ref int index)
+    {
+		var baseResult = base.GetOutputInternal(ref index);
+		if(baseResult != null) return baseResult;
+		switch(index)
+		{
+            
+			case 0: return Result;
+			default: index -= 1; break;
+		}
+		
+		return null;
+    }
+    public override string NodeName => "Async Function Proxy";
+	
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+		Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+		Result = new NodeObjectOutput<TResult>();
+    }
+
+    // Indices 0..4 are the inherited members, 5..12 the arguments in order, and 13 is Result.
+    // Out-of-range values throw, so adding a field means extending this list in step.
+    public override ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+            case 0: return persistent;
+            case 1: return updateOrder;
+            case 2: return EnabledField;
+            case 3: return Next;
+            case 4: return Method;
+            case 5: return Arg0;
+            case 6: return Arg1;
+            case 7: return Arg2;
+            case 8: return Arg3;
+            case 9: return Arg4;
+            case 10: return Arg5;
+            case 11: return Arg6;
+            case 12: return Arg7;
+            case 13: return Result;
+            default: throw new ArgumentOutOfRangeException();
+        }
+    }
+	public static AsyncObjectFunctionProxy_00E1<T0,T1,T2,T3,T4,T5,T6,T7,TResult> __New()
+    {
+        return new AsyncObjectFunctionProxy_00E1<T0,T1,T2,T3,T4,T5,T6,T7,TResult>();
+    }
+}

@@ -1,0 +1,165 @@
+using System;
+using System.Threading.Tasks;
+using FrooxEngine;
+using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// T0 to T3 are unmanaged and read through value outputs. T4 to T7 and TResult are passed as
+/// objects.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.Object)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class AsyncObjectFunctionProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged
+{
+	// Value outputs for the first four arguments follow from their unmanaged constraints. Keep the
+	// field types, the constraints and InitializeSyncMembers in step.
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
+
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
+
+	public SyncRef<INodeObjectOutput<T7>> Arg7;
+
+	public NodeObjectOutput<TResult> Result;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// Instantiating twice throws, so the node must first be released with ClearInstance or
+		// replaced through AssociateInstanceInternal.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = obj;
+		return obj as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		// Any node that is not this exact closed generic type is rejected, including one with
+		// different type arguments.
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// The base class resolves its own inputs first and decrements the index past them. The
+		// switch below therefore sees positions local to this class.
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			// A miss leaves the index reduced by the 8 inputs declared here, so an index of 9
+			// comes out as 1 for a derived lookup.
+			index -= 8;
+			return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		index--;
+		return null;
+	}
+
+	public override string NodeName => "Async Function Proxy";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+		Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+		Result = new NodeObjectOutput<TResult>();
+	}
+
+	// The fixed layout is the five base members at 0 to 4, then Arg0 to Arg7 at 5 to 12, then
+	// Result at 13. Anything higher throws.
+	public override ISyncMember GetSyncMember(int index) => index switch
+	{
+		0 => persistent, 
+		1 => updateOrder, 
+		2 => EnabledField, 
+		3 => Next, 
+		4 => Method, 
+		5 => Arg0, 
+		6 => Arg1, 
+		7 => Arg2, 
+		8 => Arg3, 
+		9 => Arg4, 
+		10 => Arg5, 
+		11 => Arg6, 
+		12 => Arg7, 
+		13 => Result, 
+		_ => throw new ArgumentOutOfRangeException(), 
+	};
+
+	public static AsyncObjectFunctionProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New() => new AsyncObjectFunctionProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+}

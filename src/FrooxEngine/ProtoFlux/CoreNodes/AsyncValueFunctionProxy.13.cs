@@ -1,0 +1,205 @@
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Runtime binding for a six-argument async function. T0-T2 are unmanaged and read from value
+/// outputs. T3-T5 carry no constraint and read from object outputs. The single result is an
+/// unmanaged value.
+/// </summary>
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.DataModelTypes)]
+[global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task<TResult>>>
+	where T0 : unmanaged
+	where T1 : unmanaged
+	where T2 : unmanaged
+	where TResult : unmanaged
+{
+	public override global::System.Type NodeType
+	{
+		get
+		{
+			return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
+		}
+	}
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+	public override global::ProtoFlux.Core.INode NodeInstance
+	{
+		get
+		{
+			return TypedNodeInstance;
+		}
+	}
+
+	/// <summary>
+	/// Throws if a runtime node already exists. Call ClearInstance before creating another. The
+	/// returned value is null when N cannot hold the created node, though the node is kept.
+	/// </summary>
+	public override N Instantiate<N>()
+	{
+		if (this.TypedNodeInstance != null)
+		{
+			throw new global::System.InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> result = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
+		this.TypedNodeInstance = result;
+		return result as N;
+	}
+
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		// Only this exact closed generic type is accepted. Anything else throws, and the stored
+		// instance stays as it was.
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> node2)
+		{
+			this.TypedNodeInstance = node2;
+			return;
+		}
+		throw new global::System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		this.TypedNodeInstance = null;
+	}
+
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+	public readonly global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult> Result;
+	public override int NodeInputCount
+	{
+		get
+		{
+			// Adds this node's six inputs to the base count. This must match the cases in
+			// GetInputInternal.
+			return 6 + base.NodeInputCount;
+		}
+	}
+	public override int NodeOutputCount
+	{
+		get
+		{
+			return 1 + base.NodeOutputCount;
+		}
+	}
+
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
+	{
+		global::FrooxEngine.ISyncRef baseResult;
+		// The base checks its own inputs first and reduces index by its own count. Zero here
+		// always means Arg0.
+		baseResult = base.GetInputInternal(ref index);
+		if (baseResult != null)
+		{
+			return baseResult;
+		}
+		switch (index)
+		{
+		case 0:
+			return this.Arg0;
+		case 1:
+			return this.Arg1;
+		case 2:
+			return this.Arg2;
+		case 3:
+			return this.Arg3;
+		case 4:
+			return this.Arg4;
+		case 5:
+			return this.Arg5;
+		default:
+			// Shifts past the six inputs so a further override sees indices starting at zero.
+			index = index - 6;
+			break;
+		}
+		return null;
+	}
+
+	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+	{
+		global::FrooxEngine.ProtoFlux.INodeOutput baseResult;
+		baseResult = base.GetOutputInternal(ref index);
+		if (baseResult != null)
+		{
+			return baseResult;
+		}
+		switch (index)
+		{
+		case 0:
+			return this.Result;
+		default:
+			index = index - 1;
+			break;
+		}
+		return null;
+	}
+
+	public override string NodeName
+	{
+		get
+		{
+			return "Async Function Proxy";
+		}
+	}
+
+	public AsyncValueFunctionProxy()
+	{
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		// Base members are created before the arguments, in the same order they are indexed.
+		base.InitializeSyncMembers();
+		this.Arg0 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+		this.Arg1 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+		this.Arg2 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+		this.Arg3 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+		this.Arg4 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+		this.Arg5 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+		this.Result = new global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult>();
+	}
+
+	/// <summary>
+	/// Member order: 0-4 inherited, 5-10 Arg0-Arg5, 11 Result. Changing this order changes which
+	/// member each index returns. Indices above 11 throw.
+	/// </summary>
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0:
+			return this.persistent;
+		case 1:
+			return this.updateOrder;
+		case 2:
+			return this.EnabledField;
+		case 3:
+			return this.Next;
+		case 4:
+			return this.Method;
+		case 5:
+			return this.Arg0;
+		case 6:
+			return this.Arg1;
+		case 7:
+			return this.Arg2;
+		case 8:
+			return this.Arg3;
+		case 9:
+			return this.Arg4;
+		case 10:
+			return this.Arg5;
+		case 11:
+			return this.Result;
+		default:
+			throw new global::System.ArgumentOutOfRangeException();
+		}
+	}
+
+	public static AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> __New()
+	{
+		return new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
+	}
+}

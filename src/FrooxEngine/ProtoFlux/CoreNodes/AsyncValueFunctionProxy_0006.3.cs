@@ -1,0 +1,158 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Threading.Tasks;
+using System.Runtime.Versioning;
+using System.ComponentModel;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using Elements.Core;
+using Elements.Assets;
+using Elements.Quantity;
+using Renderite.Shared;
+
+#nullable restore
+#pragma warning disable 1591
+#pragma warning disable 8618
+#pragma warning disable 0169
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Seven-argument variant: arguments 0 and 3 to 6 are value outputs, 1 and 2 object outputs.
+/// </summary>
+[global::ProtoFlux.Runtimes.Execution.Nodes.GenericTypes(global::ProtoFlux.Runtimes.Execution.Nodes.GenericTypesAttribute.Group.VALUE)]
+[global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+public class AsyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task<TResult>>>
+	where T0 : unmanaged
+	where T3 : unmanaged
+	where T4 : unmanaged
+	where T5 : unmanaged
+	where T6 : unmanaged
+	where TResult : unmanaged
+{
+	public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// A second Instantiate without ClearInstance throws.
+		if (TypedNodeInstance is not null)
+			throw new global::System.InvalidOperationException("Node has already been instantiated");
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult> node = new();
+		TypedNodeInstance = node;
+		// The as cast yields null for an incompatible N although the node remains bound.
+		return node as N;
+	}
+
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		// Only this exact generic shape is accepted; anything else throws ArgumentException.
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new global::System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+	public readonly NodeValueOutput<TResult> Result;
+
+	public override int NodeInputCount => base.NodeInputCount + 7;
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	/// <summary>
+	/// Base inputs occupy the lowest indices; index arrives already reduced by them.
+	/// </summary>
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		var parentInput = base.GetInputInternal(ref index);
+		if (parentInput is not null)
+			return parentInput;
+		switch (index)
+		{
+		case 0: return Arg0;
+		case 1: return Arg1;
+		case 2: return Arg2;
+		case 3: return Arg3;
+		case 4: return Arg4;
+		case 5: return Arg5;
+		case 6: return Arg6;
+		default:
+			// Seven inputs here, so local index 9 leaves 2 for a subclass.
+			index -= 7;
+			return null;
+		}
+	}
+
+	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+	{
+		var parentOutput = base.GetOutputInternal(ref index);
+		if (parentOutput is not null)
+			return parentOutput;
+		switch (index)
+		{
+		case 0: return Result;
+		default:
+			// Keeps the shared index consistent for outputs declared below this level.
+			index -= 1;
+			return null;
+		}
+	}
+
+	public override string NodeName => "Async Function Proxy";
+
+    protected override void InitializeSyncMembers()
+	{
+			base.InitializeSyncMembers();
+			Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+			Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+			Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+			Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+			Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+			Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+			Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+			Result = new global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult>();
+	}
+	/// <summary>
+	/// Base members sit at 0 to 4, Arg0 to Arg6 at 5 to 11, Result at 12; any out-of-range index
+	/// throws.
+	/// </summary>
+	public override ISyncMember GetSyncMember(int index) => index switch
+	{
+		0 => persistent,
+		1 => updateOrder,
+		2 => EnabledField,
+		3 => Next,
+		4 => Method,
+		5 => Arg0,
+		6 => Arg1,
+		7 => Arg2,
+		8 => Arg3,
+		9 => Arg4,
+		10 => Arg5,
+		11 => Arg6,
+		12 => Result,
+		_ => throw new global::System.ArgumentOutOfRangeException()
+	};
+
+	public static AsyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+	{
+		return new AsyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult>();
+	}
+}

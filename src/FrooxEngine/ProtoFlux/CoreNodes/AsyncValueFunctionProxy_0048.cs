@@ -1,0 +1,181 @@
+using System;
+using System.Threading.Tasks;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using ProtoFlux.Nodes;
+using ProtoFlux.Nodes.Core;
+using ProtoFlux.Nodes.FrooxEngine;
+using FrooxEngine.ProtoFlux.CoreNodes;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
+{
+	/// <summary>
+	/// Binding for a seven-argument async proxy node. Value inputs are T0, T1, T2, T4 and T5, and
+	/// object inputs are T3 and T6. The value or object wiring of each Arg must agree with the
+	/// unmanaged constraints on the class.
+	/// </summary>
+	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+	[GenericTypes((GenericTypesAttribute.Group)3)]
+	public class AsyncValueFunctionProxy_0048<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged where TResult : unmanaged
+	{
+		public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0048<T0, T1, T2, T3, T4, T5, T6, TResult>);
+		
+		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0048<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+		
+		public override N Instantiate<N>()
+		{
+			if (TypedNodeInstance != null)
+			{
+				// Prevents a second instantiation from replacing the live node. ClearInstance must
+				// be called first.
+				throw new System.InvalidOperationException("Node has already been instantiated");
+			}
+			var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0048<T0, T1, T2, T3, T4, T5, T6, TResult>();
+			this.TypedNodeInstance = node;
+			// Yields null when N does not fit, although the node has already been recorded in
+			// TypedNodeInstance.
+			return node as N;
+		}
+
+		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+		{
+			// Only the exact generic node type is accepted. Null or mismatched nodes throw without
+			// changing the stored instance.
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0048<T0, T1, T2, T3, T4, T5, T6, TResult> castInstance)
+			{
+				this.TypedNodeInstance = castInstance;
+			}
+			else
+			{
+				throw new System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0048<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
+			}
+		}
+
+		public override void ClearInstance()
+		{
+			this.TypedNodeInstance = null;
+		}
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult> Result;
+		
+		// The seven added inputs must stay in step with the cases 0..6 below.
+		public override int NodeInputCount => base.NodeInputCount + 7;
+		
+		public override int NodeOutputCount => base.NodeOutputCount + 1;
+		
+		protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
+		{
+			// The base resolves its inputs first and reduces index past them, so the switch sees
+			// an index local to this class.
+			global::FrooxEngine.ISyncRef syncRef = base.GetInputInternal(ref index);
+			if (syncRef != null)
+			{
+				return syncRef;
+			}
+			switch (index)
+			{
+			case 0:
+				return Arg0;
+			case 1:
+				return Arg1;
+			case 2:
+				return Arg2;
+			case 3:
+				return Arg3;
+			case 4:
+				return Arg4;
+			case 5:
+				return Arg5;
+			case 6:
+				return Arg6;
+			default:
+				// Removes this class's seven inputs on a miss, leaving a remainder for a derived
+				// layer. For example, 9 becomes 2.
+				index -= 7;
+				return null;
+			}
+		}
+		
+		protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+		{
+			global::FrooxEngine.ProtoFlux.INodeOutput nodeOutput = base.GetOutputInternal(ref index);
+			if (nodeOutput != null)
+			{
+				return nodeOutput;
+			}
+			if (index == 0)
+			{
+				return Result;
+			}
+			// Skips the one Result output, so an unmatched index shrinks by 1.
+			index--;
+			return null;
+		}
+		
+		public override string NodeName => "Async Function Proxy";
+		
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			this.Arg0 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+			this.Arg1 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+			this.Arg2 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+			this.Arg3 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+			this.Arg4 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+			this.Arg5 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+			this.Arg6 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+			this.Result = new global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult>();
+		}
+		
+		// Positional layout is five base members at 0..4, then Arg0..Arg6 at 5..11, then Result at
+		// 12. This order must follow InitializeSyncMembers.
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+		{
+			switch (index)
+			{
+			case 0:
+				return this.persistent;
+			case 1:
+				return this.updateOrder;
+			case 2:
+				return this.EnabledField;
+			case 3:
+				return this.Next;
+			case 4:
+				return this.Method;
+			case 5:
+				return this.Arg0;
+			case 6:
+				return this.Arg1;
+			case 7:
+				return this.Arg2;
+			case 8:
+				return this.Arg3;
+			case 9:
+				return this.Arg4;
+			case 10:
+				return this.Arg5;
+			case 11:
+				return this.Arg6;
+			case 12:
+				return this.Result;
+			default:
+				// Indices outside 0..12 throw.
+				throw new System.ArgumentOutOfRangeException();
+			}
+		}
+		
+		public new static AsyncValueFunctionProxy_0048<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+		{
+			return new AsyncValueFunctionProxy_0048<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		}
+	}
+}

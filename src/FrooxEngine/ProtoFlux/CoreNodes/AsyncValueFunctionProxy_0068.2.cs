@@ -1,0 +1,180 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Shares its name with the seven-argument form and differs by arity; the extra T7 is unmanaged and
+/// binds to a value output.
+/// </summary>
+[GenericTypes((GenericTypesAttribute.Group)3)]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+public class AsyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T4 : unmanaged where T7 : unmanaged where TResult : unmanaged
+{
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
+
+	public SyncRef<INodeValueOutput<T4>> Arg4;
+
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
+
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
+
+	public SyncRef<INodeValueOutput<T7>> Arg7;
+
+	public NodeValueOutput<TResult> Result;
+
+	public override Type NodeType
+	{
+		get
+		{
+			return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+		}
+	}
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	/// <summary>
+	/// Single-instance rule: a second call throws until ClearInstance resets the binding.
+	/// </summary>
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = instance;
+		// Null for an incompatible N, yet TypedNodeInstance is already set.
+		return instance as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		// Only the exact closed generic type is accepted; other nodes throw and leave the current
+		// instance unchanged.
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		// Base inputs come first; on a miss eight are subtracted, e.g. a remaining index of 10
+		// becomes 2.
+		switch (index)
+		{
+			case 0:
+				return Arg0;
+			case 1:
+				return Arg1;
+			case 2:
+				return Arg2;
+			case 3:
+				return Arg3;
+			case 4:
+				return Arg4;
+			case 5:
+				return Arg5;
+			case 6:
+				return Arg6;
+			case 7:
+				return Arg7;
+			default:
+				index -= 8;
+				return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// One local output, so a miss subtracts exactly one.
+		index--;
+		return null;
+	}
+
+	public override string NodeName => "Async Function Proxy";
+
+	public AsyncValueFunctionProxy_0068()
+	{
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+		Arg7 = new SyncRef<INodeValueOutput<T7>>();
+		Result = new NodeValueOutput<TResult>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		// Eight arguments span 5 to 12, shifting Result to 13 compared with the seven-argument
+		// form.
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Arg6, 
+			12 => Arg7, 
+			13 => Result, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public static AsyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	{
+		return new AsyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+	}
+}

@@ -1,0 +1,171 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Seven-argument binding; T0, T1, T2 and T4 are unmanaged and bind to value outputs.
+/// </summary>
+[GenericTypes((GenericTypesAttribute.Group)3)]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+public class AsyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T4 : unmanaged where TResult : unmanaged
+{
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
+
+	public SyncRef<INodeValueOutput<T4>> Arg4;
+
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
+
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
+
+	public NodeValueOutput<TResult> Result;
+
+	public override Type NodeType
+	{
+		get
+		{
+			return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult>);
+		}
+	}
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	/// <summary>
+	/// Throws if an instance already exists, so repeated instantiation needs ClearInstance first.
+	/// </summary>
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		TypedNodeInstance = instance;
+		// An incompatible N gives null while the new instance remains recorded.
+		return instance as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		// A mismatched node throws and leaves the current instance unchanged.
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 7;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		// Base inputs take the lower indices; with seven arguments a miss subtracts 7, e.g. a
+		// remaining index of 9 becomes 2.
+		switch (index)
+		{
+			case 0:
+				return Arg0;
+			case 1:
+				return Arg1;
+			case 2:
+				return Arg2;
+			case 3:
+				return Arg3;
+			case 4:
+				return Arg4;
+			case 5:
+				return Arg5;
+			case 6:
+				return Arg6;
+			default:
+				index -= 7;
+				return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// Subtracting one keeps the index relative for any outer lookup.
+		index--;
+		return null;
+	}
+
+	public override string NodeName => "Async Function Proxy";
+
+	public AsyncValueFunctionProxy_0068()
+	{
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+		Result = new NodeValueOutput<TResult>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		// Base members 0 to 4, arguments 5 to 11, Result 12; anything else throws.
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Arg6, 
+			12 => Result, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public static AsyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+	{
+		return new AsyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult>();
+	}
+}

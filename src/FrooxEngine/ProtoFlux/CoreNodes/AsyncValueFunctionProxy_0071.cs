@@ -1,0 +1,190 @@
+using System;
+using System.Threading.Tasks;
+using FrooxEngine;
+using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Each argument's slot kind follows its generic constraint: unmanaged parameters (T1, T2, T3, T7)
+/// link to value outputs, the rest to object outputs.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.STRUCTS)]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+public class AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>>
+	where T1 : unmanaged
+	where T2 : unmanaged
+	where T3 : unmanaged
+	where T7 : unmanaged
+	where TResult : unmanaged
+{
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeValueOutput<T7>> Arg7;
+
+	/// <summary>
+	/// The single output; its value comes from the awaited Task&lt;TResult&gt; of the bound method.
+	/// </summary>
+	public NodeValueOutput<TResult> Result;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	/// <summary>
+	/// Only one node instance may exist per proxy; call ClearInstance before instantiating again.
+	/// </summary>
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult> AsyncValueFunctionProxy_0071;
+		TypedNodeInstance = (AsyncValueFunctionProxy_0071 = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult>());
+		// Returns null if N is not a base of the concrete node type, though the instance is still
+		// stored.
+		return AsyncValueFunctionProxy_0071 as N;
+	}
+
+	/// <summary>
+	/// Rejects any node whose closed generic type differs, so a mismatched argument list never gets
+	/// linked.
+	/// </summary>
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	/// <summary>
+	/// Base inputs come first; index is passed by ref so each level subtracts what it owns. With
+	/// two base inputs, overall index 5 arrives here as 3 and yields Arg3.
+	/// </summary>
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			// Shifts past these eight inputs so a derived class sees its own index starting at
+			// zero.
+			index -= 8;
+			return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// Shifts past the one Result output for any derived class.
+		index--;
+		return null;
+	}
+
+	public override string NodeName => "Async Function Proxy";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+		Arg7 = new SyncRef<INodeValueOutput<T7>>();
+		Result = new NodeValueOutput<TResult>();
+	}
+
+	/// <summary>
+	/// This order fixes the sync member indices, five base members then Arg0 to Arg7 then Result;
+	/// reordering changes how stored and replicated data map to fields.
+	/// </summary>
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0:
+			return persistent;
+		case 1:
+			return updateOrder;
+		case 2:
+			return EnabledField;
+		case 3:
+			return Next;
+		case 4:
+			return Method;
+		case 5:
+			return Arg0;
+		case 6:
+			return Arg1;
+		case 7:
+			return Arg2;
+		case 8:
+			return Arg3;
+		case 9:
+			return Arg4;
+		case 10:
+			return Arg5;
+		case 11:
+			return Arg6;
+		case 12:
+			return Arg7;
+		case 13:
+			return Result;
+		default:
+			throw new ArgumentOutOfRangeException();
+		}
+	}
+}

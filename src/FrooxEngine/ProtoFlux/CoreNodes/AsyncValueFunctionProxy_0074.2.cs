@@ -1,0 +1,168 @@
+using System;
+using System.Threading.Tasks;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Eight-argument overload of the _0074 layout. It adds T7 as an unmanaged value input and keeps
+/// T0, T1 and T3 as value inputs, with the other arguments as object inputs.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.Unmanaged)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class AsyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T7 : unmanaged where TResult : unmanaged
+{
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
+
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
+
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
+
+	public SyncRef<INodeValueOutput<T7>> Arg7;
+
+	public NodeValueOutput<TResult> Result;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	// Throws if a node already exists, and ClearInstance must run first to replace it. N must be
+	// assignable from the node type or the result is null.
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = typedNodeInstance;
+		return typedNodeInstance as N;
+	}
+
+	// Accepts only the eight-argument node type, even though the type shares its name with the
+	// seven-argument variant.
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// Eight argument inputs follow the base inputs and must stay equal to the switch cases below.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		ISyncRef syncRef = base.GetInputInternal(ref index);
+		if (syncRef != null)
+		{
+			return syncRef;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			// A miss subtracts the eight local slots. For example, 11 becomes 3.
+			index -= 8;
+			return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// The single Result output is subtracted when the index lies beyond it.
+		index--;
+		return null;
+	}
+
+	public override string NodeName => "Async Function Proxy";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+		Arg7 = new SyncRef<INodeValueOutput<T7>>();
+		Result = new NodeValueOutput<TResult>();
+	}
+
+	// Serialized member order: base members at 0 to 4, Arg0 to Arg7 at 5 to 12 and Result at 13.
+	// Keep this stable, since other indexes throw.
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Arg6, 
+			12 => Arg7, 
+			13 => Result, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public static AsyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	{
+		return new AsyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+	}
+}

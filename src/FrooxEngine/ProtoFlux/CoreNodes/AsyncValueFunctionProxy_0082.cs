@@ -1,0 +1,192 @@
+using System;
+using System.Threading.Tasks;
+using Elements.Core;
+using FrooxEngine;
+using ProtoFlux.Core;
+using ProtoFlux.Runtimes.Execution;
+using ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Nodes.Core;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Binds the runtime node of the same name; T1 and T7 may be reference types and use object
+/// outputs, while T0 and T2 to T6 are unmanaged and use value outputs.
+/// </summary>
+[GenericTypes((GenericTypesAttribute.Group)3)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class AsyncValueFunctionProxy_0082<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged where TResult : unmanaged
+{
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
+
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+
+	public SyncRef<INodeValueOutput<T4>> Arg4;
+
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+
+	public SyncRef<INodeValueOutput<T6>> Arg6;
+
+	public SyncRef<INodeObjectOutput<T7>> Arg7;
+
+	public NodeValueOutput<TResult> Result;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0082<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0082<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	// Creates the runtime node once; a repeat call before ClearInstance throws rather than
+	// orphaning the linked node.
+	public override N Instantiate<N>() where N : class
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0082<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0082<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = typedNodeInstance;
+		// Gives null when N cannot be cast to, with TypedNodeInstance already assigned.
+		return typedNodeInstance as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// Only a node with these exact type arguments can be linked; any other node throws.
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0082<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy_0082)
+		{
+			TypedNodeInstance = asyncValueFunctionProxy_0082;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0082<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	// Base inputs are matched first and index arrives already reduced by their count, so case 0 is
+	// Arg0.
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			// Subtracts the eight inputs owned here so a further level can number its own from
+			// zero.
+			index -= 8;
+			return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// One output, Result, is consumed at this level before passing on.
+		index -= 1;
+		return null;
+	}
+
+	public override string NodeName => "Async Function Proxy";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<INodeValueOutput<T5>>();
+		Arg6 = new SyncRef<INodeValueOutput<T6>>();
+		Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+		Result = new NodeValueOutput<TResult>();
+	}
+
+	// Inherited members fill 0 to 4 and the arguments follow from 5; lookup is by position, so
+	// field order and these cases must stay in step.
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0:
+			return ((ComponentBase<Component>)this).persistent;
+		case 1:
+			return ((ComponentBase<Component>)this).updateOrder;
+		case 2:
+			return ((ComponentBase<Component>)this).EnabledField;
+		case 3:
+			return Next;
+		case 4:
+			return Method;
+		case 5:
+			return Arg0;
+		case 6:
+			return Arg1;
+		case 7:
+			return Arg2;
+		case 8:
+			return Arg3;
+		case 9:
+			return Arg4;
+		case 10:
+			return Arg5;
+		case 11:
+			return Arg6;
+		case 12:
+			return Arg7;
+		case 13:
+			return Result;
+		default:
+			throw new ArgumentOutOfRangeException();
+		}
+	}
+
+	// Creates the component unlinked; TypedNodeInstance is null until Instantiate or
+	// AssociateInstanceInternal runs.
+	public static AsyncValueFunctionProxy_0082<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	{
+		return new AsyncValueFunctionProxy_0082<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+	}
+}

@@ -1,0 +1,206 @@
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using System;
+using FrooxEngine;
+using ProtoFlux.Runtimes.Execution;
+using ProtoFlux.Core;
+using Elements.Core;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
+using Renderite.Shared;
+using System.Threading.Tasks;
+
+#pragma warning disable CS1591
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Same proxy shape, but here T0, T1, T3, T4 and T6 are unmanaged and use value outputs. T2, T5 and
+/// T7 use object outputs.
+/// </summary>
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+[GenericTypes(GenericTypesAttribute.Group.ID00A)]
+public class AsyncValueFunctionProxy_00A4<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, System.Threading.Tasks.Task<TResult>>>
+    where T0 : unmanaged
+    where T1 : unmanaged
+    where T3 : unmanaged
+    where T4 : unmanaged
+    where T6 : unmanaged
+    where TResult : unmanaged
+{
+	/// <summary>
+	/// T0 is unmanaged, so this input links to a value output. An object output would not fit.
+	/// </summary>
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+	/// <summary>
+	/// The result is always a value output, which requires TResult to be unmanaged.
+	/// </summary>
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult> Result;
+
+	/// <summary>
+	/// This is the runtime node class with the same name in FrooxEngine.ProtoFlux.CoreNodes.
+	/// </summary>
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00A4<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00A4<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// A second call without ClearInstance throws instead of replacing the existing node.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00A4<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00A4<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = node;
+		return node as N;
+	}
+
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00A4<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
+		{
+			TypedNodeInstance = typedNode;
+			return;
+		}
+		// The type check is exact to these generic arguments. A mismatched node is never stored.
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00A4<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	/// <summary>
+	/// The base inputs come first. Local indices 0-7 select Arg0-Arg7. For example, with 3 base
+	/// inputs, global index 10 arrives as 7 and returns Arg7.
+	/// </summary>
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		ISyncRef input = base.GetInputInternal(ref index);
+		if (input != null)
+		{
+			return input;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		}
+		// Shifting by the 8 local inputs keeps the index relative for any subclass.
+		index -= 8;
+		return null;
+	}
+
+	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+	{
+		global::FrooxEngine.ProtoFlux.INodeOutput output = base.GetOutputInternal(ref index);
+		if (output != null)
+		{
+			return output;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// One output slot is consumed here before the index is passed on.
+		index--;
+		return null;
+	}
+
+	public override string NodeName => "Async Function Proxy";
+
+	public AsyncValueFunctionProxy_00A4()
+	{
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+		Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
+		Result = new global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult>();
+	}
+
+	/// <summary>
+	/// Indices 0-4 are the base members and 5-13 are this type's, in declaration order. The order
+	/// must stay stable for replication.
+	/// </summary>
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0:
+			return persistent;
+		case 1:
+			return updateOrder;
+		case 2:
+			return EnabledField;
+		case 3:
+			return Next;
+		case 4:
+			return Method;
+		case 5:
+			return Arg0;
+		case 6:
+			return Arg1;
+		case 7:
+			return Arg2;
+		case 8:
+			return Arg3;
+		case 9:
+			return Arg4;
+		case 10:
+			return Arg5;
+		case 11:
+			return Arg6;
+		case 12:
+			return Arg7;
+		case 13:
+			return Result;
+		default:
+			throw new ArgumentOutOfRangeException();
+		}
+	}
+
+	/// <summary>
+	/// Static factory for creating the proxy without a reflection constructor call.
+	/// </summary>
+	public static FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00A4<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	{
+		return new FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00A4<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+	}
+}

@@ -1,0 +1,115 @@
+using FrooxEngine.ProtoFlux;
+using System;
+using System.Threading.Tasks;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
+{
+    /// <summary>
+    /// Binds the variant where inputs 0, 3, 4 and 5 and the result are unmanaged values and inputs
+    /// 1, 2, 6 and 7 are object references.
+    /// </summary>
+    [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
+    [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+    public class AsyncValueFunctionProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T0 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where TResult : unmanaged
+    {
+        /// <summary>
+        /// Value slots here carry unmanaged types and object slots carry the remainder, matching
+        /// the constraints.
+        /// </summary>
+        public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+        public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+        public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+        public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+        public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+        public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+        public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+        public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
+
+        public readonly NodeValueOutput<TResult> Result;
+
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+        public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+        public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+        /// <summary>
+        /// Creates the node once; repeat calls throw until ClearInstance resets it.
+        /// </summary>
+        public override N Instantiate<N>()
+        {
+            if (TypedNodeInstance != null)
+                throw new InvalidOperationException("Node has already been instantiated");
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            TypedNodeInstance = node;
+            // A null result means N is incompatible, not that creation failed.
+            return node as N;
+        }
+
+        protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+        {
+            // Links an existing node only when its type matches exactly; otherwise throws
+            // ArgumentException.
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
+            {
+                TypedNodeInstance = typedNode;
+                return;
+            }
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+        }
+
+        public override void ClearInstance()
+        {
+            TypedNodeInstance = null;
+        }
+
+        /// <summary>
+        /// The eight inputs come after the base's inputs in the overall numbering.
+        /// </summary>
+        public override int NodeInputCount => base.NodeInputCount + 8;
+
+        public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+        /// <summary>
+        /// Base slots are resolved first; a non-null base result wins.
+        /// </summary>
+        protected override ISyncRef GetInputInternal(ref int index)
+        {
+            ISyncRef baseResult = base.GetInputInternal(ref index);
+            if (baseResult is not null)
+                return baseResult;
+            switch (index)
+            {
+                case 0: return Arg0;
+                case 1: return Arg1;
+                case 2: return Arg2;
+                case 3: return Arg3;
+                case 4: return Arg4;
+                case 5: return Arg5;
+                case 6: return Arg6;
+                case 7: return Arg7;
+            }
+            // Subtracting eight keeps index relative for any override further down.
+            index -= 8;
+            return null;
+        }
+
+        protected override INodeOutput GetOutputInternal(ref int index)
+        {
+            INodeOutput baseResult = base.GetOutputInternal(ref index);
+            if (baseResult is not null)
+                return baseResult;
+            // The one local output is the value result at relative index 0.
+            if (index == 0)
+            {
+                return Result;
+            }
+            index -= 1;
+            return null;
+        }
+
+
+
+        public override string NodeName => "Async Function Proxy";
+    }
+
+}

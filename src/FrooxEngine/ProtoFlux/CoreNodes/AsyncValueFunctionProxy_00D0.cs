@@ -1,0 +1,128 @@
+using System;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+[GenericTypes(GenericTypesAttribute.Group.Vectors)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public partial class AsyncValueFunctionProxy_00D0<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>>
+    where T0 : unmanaged
+    where T1 : unmanaged
+    where T2 : unmanaged
+    where T3 : unmanaged
+    where T5 : unmanaged
+    where TResult : unmanaged
+{
+    // T0 to T3 and T5 are unmanaged, so these arguments bind to value outputs.
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+    // T4, T6 and T7 have no unmanaged constraint, so they bind to object outputs.
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+    // TResult is unmanaged, so the awaited result is a value output.
+    public global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult> Result;
+    public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D0<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D0<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+    public override N Instantiate<N>()
+    {
+        // Instantiating a second time throws; ClearInstance must run first.
+        if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D0<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        TypedNodeInstance = node;
+        // If N does not match the created node type, the cast gives null rather than throwing.
+        return node as N;
+    }
+    protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+    {
+        // Only this exact closed generic node type can be attached; any other node throws an
+        // ArgumentException.
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D0<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
+        {
+            TypedNodeInstance = typedNode;
+            return;
+        }
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D0<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+    }
+    public override void ClearInstance() => TypedNodeInstance = null;
+    // The eight argument inputs come after the inputs counted by the base class.
+    public override int NodeInputCount => base.NodeInputCount + 8;
+    public override int NodeOutputCount => base.NodeOutputCount + 1;
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+        // By this point the base has consumed its own inputs and rebased index, so index zero maps
+        // to Arg0.
+        var result = base.GetInputInternal(ref index);
+        if (result != null) return result;
+        switch (index)
+        {
+            case 0: return Arg0;
+            case 1: return Arg1;
+            case 2: return Arg2;
+            case 3: return Arg3;
+            case 4: return Arg4;
+            case 5: return Arg5;
+            case 6: return Arg6;
+            case 7: return Arg7;
+        }
+        // Rebasing by eight keeps numbering consistent for a class derived from this one.
+        index -= 8;
+        return null;
+    }
+    protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+    {
+        var result = base.GetOutputInternal(ref index);
+        if (result != null) return result;
+        // After the base outputs, index zero is the result.
+        if (index == 0) return Result;
+        index -= 1;
+        return null;
+    }
+    public override string NodeName => $"Async Function Proxy";
+    public AsyncValueFunctionProxy_00D0()
+    {
+    }
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        // The reference kinds here must match the field declarations: value outputs for unmanaged
+        // arguments and object outputs otherwise.
+        Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+        Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+        Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+        Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+        Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+        Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
+        Result = new global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult>();
+    }
+    // The indexes are stable: the base members take 0 to 4, the arguments take 5 to 12 in order,
+    // and the result is 13; any other index throws.
+    public override ISyncMember GetSyncMember(int index)
+        => index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Next,
+            4 => Method,
+            5 => Arg0,
+            6 => Arg1,
+            7 => Arg2,
+            8 => Arg3,
+            9 => Arg4,
+            10 => Arg5,
+            11 => Arg6,
+            12 => Arg7,
+            13 => Result,
+            _ => throw new ArgumentOutOfRangeException()
+    };
+    public static AsyncValueFunctionProxy_00D0<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+    {
+        return new FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D0<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+    }
+}

@@ -1,0 +1,175 @@
+using System;
+using System.Threading.Tasks;
+using FrooxEngine.ProtoFlux;
+using Elements.Core;
+using FrooxEngine;
+using ProtoFlux.Core;
+using ProtoFlux.Runtimes.Execution;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Wraps the runtime node of the same name; the unmanaged constraints on T2, T3, T4 and TResult
+/// must match the runtime node's, since each unmanaged argument is wired as a value output and the
+/// rest as object outputs.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.RecordArgs)]
+public class AsyncValueFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where TResult : unmanaged
+{
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
+
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
+
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+
+	public SyncRef<INodeValueOutput<T4>> Arg4;
+
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
+
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
+
+	public SyncRef<INodeObjectOutput<T7>> Arg7;
+
+	public NodeValueOutput<TResult> Result;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// Only one node instance per wrapper; a second call throws instead of silently replacing
+		// the linked node.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult> result = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = result;
+		// The "as" cast yields null rather than throwing when N is not a type this node can be
+		// viewed as.
+		return result as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// Links an existing node, such as one rebuilt on load; any other node type throws rather
+		// than leaving the wrapper unlinked.
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// The base class consumes its own inputs first and lowers index by its count, so index 0
+		// here means Arg0.
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			// Subtracting our eight inputs lets a derived class continue the same counting scheme;
+			// for example, index 10 leaves 2 for the next level.
+			index -= 8;
+			return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		// After the base outputs, index 0 is Result; any higher index is reduced by one for
+		// whoever asks next.
+		if (index == 0)
+		{
+			return Result;
+		}
+		index--;
+		return null;
+	}
+
+	public override string NodeName => "Async Function Proxy";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+        Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+        Arg2 = new SyncRef<INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<INodeValueOutput<T3>>();
+        Arg4 = new SyncRef<INodeValueOutput<T4>>();
+        Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+        Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+        Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+        Result = new NodeValueOutput<TResult>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        // This order defines how members are saved and synchronized; reordering or inserting
+        // breaks existing saved data. Indexes 0 to 4 are base members, 5 to 12 are Arg0 to Arg7
+        // and 13 is Result.
+        return index switch
+        {
+            0 => persistent, 
+            1 => updateOrder, 
+            2 => EnabledField, 
+            3 => Next, 
+            4 => Method, 
+            5 => Arg0, 
+            6 => Arg1, 
+            7 => Arg2, 
+            8 => Arg3, 
+            9 => Arg4, 
+            10 => Arg5, 
+            11 => Arg6, 
+            12 => Arg7, 
+            13 => Result, 
+            _ => throw new ArgumentOutOfRangeException(), 
+        };
+    }
+
+    public static AsyncValueFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+        => new AsyncValueFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+}

@@ -1,0 +1,192 @@
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using System;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Binds a node taking eight arguments and returning Task&lt;TResult&gt;; value-typed parameters
+/// (T2, T3, T4, T6) must be unmanaged and are wired through value outputs, the rest through object
+/// outputs.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes((GenericTypesAttribute.Group)3)]
+public class AsyncObjectFunctionProxy_00A3<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T6 : unmanaged
+{
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
+
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
+
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+
+	public SyncRef<INodeValueOutput<T4>> Arg4;
+
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
+
+	public SyncRef<INodeValueOutput<T6>> Arg6;
+
+	public SyncRef<INodeObjectOutput<T7>> Arg7;
+
+	public NodeObjectOutput<TResult> Result;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00A3<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00A3<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// A binding owns at most one node; instantiating twice throws rather than silently
+		// replacing the linked node.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00A3<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00A3<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// Linking accepts only this exact closed generic node type, so the argument kinds and
+		// order must match this binding.
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00A3<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		string name = typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00A3<T0, T1, T2, T3, T4, T5, T6, T7, TResult>).ToString();
+		throw new ArgumentException("Node instance is not of type " + name);
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// The eight arguments follow whatever inputs the base declares, so their indices start after
+	// the base count.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// The base consumes its inputs first and lowers index by its own count, leaving index
+		// relative to Arg0 here.
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			// Out-of-range indices are reduced by eight so a derived class can continue counting
+			// from zero past Arg7.
+			index -= 8;
+			return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// Same relative-index scheme as inputs: one output consumed, e.g. index 3 leaves 2 for the
+		// next level.
+		index--;
+		return null;
+	}
+
+	public override string NodeName => "Async Function Proxy";
+	protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+        Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+        Arg2 = new SyncRef<INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<INodeValueOutput<T3>>();
+        Arg4 = new SyncRef<INodeValueOutput<T4>>();
+        Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+        Arg6 = new SyncRef<INodeValueOutput<T6>>();
+        Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+        Result = new NodeObjectOutput<TResult>();
+    }
+
+    // Fixed order: five base members at 0 to 4, then Arg0 to Arg7 at 5 to 12 and Result at 13;
+    // reordering changes how saved or synchronised data maps to members.
+    public override ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+            case 0:
+                return persistent;
+            case 1:
+                return updateOrder;
+            case 2:
+                return EnabledField;
+            case 3:
+                return Next;
+            case 4:
+                return Method;
+            case 5:
+                return Arg0;
+            case 6:
+                return Arg1;
+            case 7:
+                return Arg2;
+            case 8:
+                return Arg3;
+            case 9:
+                return Arg4;
+            case 10:
+                return Arg5;
+            case 11:
+                return Arg6;
+            case 12:
+                return Arg7;
+            case 13:
+                return Result;
+            default:
+                // Anything beyond 13, or negative, throws since there are exactly fourteen
+                // members.
+                throw new ArgumentOutOfRangeException();
+        }
+    }
+
+    public static AsyncObjectFunctionProxy_00A3<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+    {
+        return new AsyncObjectFunctionProxy_00A3<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+    }
+}

@@ -1,0 +1,144 @@
+using System;
+
+using System.Threading.Tasks;
+using ProtoFlux.Core;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using Elements.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
+{
+	/// <summary>
+	/// Six-argument variant. Arg3 is an object input with no unmanaged constraint on T3; every
+	/// other argument and the result are unmanaged.
+	/// </summary>
+	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+	[GenericTypes(GenericTypesAttribute.Group.ELEMENTS)]
+	public class AsyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult> : DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged where TResult : unmanaged
+	{
+		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult>);
+		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+		// Creates the node at most once. Repeating the call throws until ClearInstance clears the
+		// instance.
+		public override N Instantiate<N>()
+		{
+			if (TypedNodeInstance != null)
+			{
+				throw new InvalidOperationException("Node has already been instantiated");
+			}
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult>();
+			TypedNodeInstance = node;
+			return node as N;
+		}
+
+		// Links an existing node of exactly this generic type. Anything else, including null,
+		// throws ArgumentException.
+		protected override void AssociateInstanceInternal(INode node)
+		{
+			if((node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult>) is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult> typed)
+			{
+				TypedNodeInstance = typed;
+			}
+			else
+			{
+				throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
+			}
+		}
+
+		public override void ClearInstance()
+		{
+			TypedNodeInstance = null;
+		}
+
+		public override int NodeInputCount => base.NodeInputCount + 6;
+
+		public override int NodeOutputCount => base.NodeOutputCount + 1;
+		// Indices are relative to the end of the base inputs. Here 0 to 5 are the arguments;
+		// otherwise 6 is subtracted and null returned so outer levels see a shifted index.
+		protected sealed override ISyncRef GetInputInternal(ref int index)
+		{
+			if(base.GetInputInternal(ref index) is ISyncRef baseInput)
+			{
+				return baseInput;
+			}
+			switch(index)
+			{
+				case 0:
+					return Arg0;
+				case 1:
+					return Arg1;
+				case 2:
+					return Arg2;
+				case 3:
+					return Arg3;
+				case 4:
+					return Arg4;
+				case 5:
+					return Arg5;
+				default:
+					index -= 6;
+					return null;
+			}
+		}
+
+		// After the base outputs, index 0 is Result; a miss subtracts 1 and returns null.
+		protected sealed override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+		{
+			if(base.GetOutputInternal(ref index) is global::FrooxEngine.ProtoFlux.INodeOutput baseOutput)
+			{
+				return baseOutput;
+			}
+			if(index == 0)
+			{
+				return Result;
+			}
+			index -= 1;
+			return null;
+		}
+
+
+		public override string NodeName => "Async Function Proxy";
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult> Result;
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+			Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+			Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+			Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+			Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+			Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+			Result = new global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult>();
+		}
+
+		// The slot order must not change: five inherited members, Arg0 to Arg5 at 5 to 10, and
+		// Result at 11.
+		public override ISyncMember GetSyncMember(int index)
+		{
+			switch (index)
+			{
+				case 0: return persistent;
+				case 1: return updateOrder;
+				case 2: return EnabledField;
+				case 3: return Next;
+				case 4: return Method;
+				case 5: return Arg0;
+				case 6: return Arg1;
+				case 7: return Arg2;
+				case 8: return Arg3;
+				case 9: return Arg4;
+				case 10: return Arg5;
+				case 11: return Result;
+				default: throw new ArgumentOutOfRangeException();
+			}
+		}
+		public static AsyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult> __New() { return new AsyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult>(); }
+	}
+}

@@ -1,0 +1,169 @@
+using Elements.Core;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using System;
+using System.Threading.Tasks;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Value slots are T0, T3, T5 and T6, which carry the unmanaged constraint; T1, T2, T4, T7 and the
+/// result use object outputs.
+/// </summary>
+[GenericTypes((GenericTypesAttribute.Group)3)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class AsyncObjectFunctionProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T0 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged
+{
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
+
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
+
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+
+	public SyncRef<INodeValueOutput<T6>> Arg6;
+
+	public SyncRef<INodeObjectOutput<T7>> Arg7;
+
+	public NodeObjectOutput<TResult> Result;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// Each binding holds a single runtime node, so a repeat call throws until ClearInstance
+		// resets it.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7, TResult>());
+		// If N cannot hold the node this returns null, but the instance stays stored and blocks
+		// another call.
+		return instance as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		// Null or a node of any other type is refused here and the existing instance is kept.
+		throw new ArgumentException("Node instance is not of type " + $"{typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// The inherited inputs come first; the base lowers index by its count so Arg0 always maps
+		// to local 0.
+		if (base.GetInputInternal(ref index) is ISyncRef result)
+		{
+			return result;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			// Removing 8 hands a relative index onward; for example 8 becomes 0 for the next
+			// level.
+			index -= 8;
+			return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		if (base.GetOutputInternal(ref index) is INodeOutput result)
+		{
+			return result;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// Consumes Result's one slot so outputs after it are counted from zero.
+		index -= 1;
+		return null;
+	}
+
+	public override string NodeName => "Async Function Proxy";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeValueOutput<T5>>();
+		Arg6 = new SyncRef<INodeValueOutput<T6>>();
+		Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+		Result = new NodeObjectOutput<TResult>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		// The first five members are inherited and 5 to 13 follow field order; this numbering
+		// identifies synced members and must not shift.
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Arg6, 
+			12 => Arg7, 
+			13 => Result, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public static AsyncObjectFunctionProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	{
+		return new AsyncObjectFunctionProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+	}
+}

@@ -1,0 +1,145 @@
+using System;
+using System.Net.Mail;
+using System.Threading.Tasks;
+using SkyFrost.Base.Models;
+using TwitchLib.Client.Enums;
+using Elements.Assets;
+using ProtoFlux.Nodes.FrooxEngine;
+using ProtoFlux.Core;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Nodes.Core;
+using SharpPipe;
+using Elements.Quantity;
+using Elements.Data;
+using Awwdio;
+using Elements.Core;
+
+#pragma warning disable CS0109
+#pragma warning disable CS1591
+#pragma warning disable CS1573
+#pragma warning disable CS0105
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Seven-argument variant: T0, T4 and T6 are object inputs, while T1, T2, T3 and T5 are value
+/// inputs and must be unmanaged.
+/// </summary>
+[GenericTypes((GenericTypesAttribute.Group)3)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class AsyncObjectFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>>
+    where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged
+{
+    public SyncRef<INodeObjectOutput<T0>> Arg0;
+    public SyncRef<INodeValueOutput<T1>> Arg1;
+    public SyncRef<INodeValueOutput<T2>> Arg2;
+    public SyncRef<INodeValueOutput<T3>> Arg3;
+    public SyncRef<INodeObjectOutput<T4>> Arg4;
+    public SyncRef<INodeValueOutput<T5>> Arg5;
+    public SyncRef<INodeObjectOutput<T6>> Arg6;
+    public NodeObjectOutput<TResult> Result;
+
+    // Must agree with the runtime type built in Instantiate and matched in
+    // AssociateInstanceInternal.
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+    public override INode NodeInstance => TypedNodeInstance;
+
+    public override N Instantiate<N>()
+    {
+        // Guards against creating a second runtime node for the same component.
+        if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
+
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        this.TypedNodeInstance = node;
+        // Returns null for an incompatible N although TypedNodeInstance is already assigned.
+        return node as N;
+    }
+
+    protected override void AssociateInstanceInternal(INode node)
+    {
+        // Rejects a node of any other type with ArgumentException.
+        if(node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, TResult> instance) TypedNodeInstance = instance;
+        else throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
+    }
+
+    public override void ClearInstance() { TypedNodeInstance = null; }
+
+    public override int NodeInputCount => base.NodeInputCount + 7;
+    public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+        // Base inputs are resolved first; the local switch sees only the remaining index.
+        var result = base.GetInputInternal(ref index);
+        if (result != null) return result;
+
+        switch (index)
+        {
+            case 0: return Arg0;
+            case 1: return Arg1;
+            case 2: return Arg2;
+            case 3: return Arg3;
+            case 4: return Arg4;
+            case 5: return Arg5;
+            case 6: return Arg6;
+        }
+        // Deducts the seven local inputs on a miss, e.g. 7 becomes 0 for the next consumer.
+        index = index - 7;
+        return null;
+    }
+
+    protected override INodeOutput GetOutputInternal(ref int index)
+    {
+        var result = base.GetOutputInternal(ref index);
+        if (result != null) return result;
+
+        // One added output, placed after the base outputs.
+        if (index == 0) return Result;
+        index = index - 1;
+        return null;
+    }
+
+    public override string NodeName => "Async Function Proxy";
+
+    public AsyncObjectFunctionProxy_0051()
+    {
+    }
+    
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+        Arg1 = new SyncRef<INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<INodeValueOutput<T3>>();
+        Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+        Arg5 = new SyncRef<INodeValueOutput<T5>>();
+        Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+        Result = new NodeObjectOutput<TResult>();
+    }
+
+    // Indices 0 to 4 are base members, 5 to 11 are Arg0 to Arg6 and 12 is Result; out-of-range
+    // throws.
+    public override ISyncMember GetSyncMember(int index) => index switch
+    {
+        0 => persistent,
+        1 => updateOrder,
+        2 => EnabledField,
+        3 => Next,
+        4 => Method,
+        5 => Arg0,
+        6 => Arg1,
+        7 => Arg2,
+        8 => Arg3,
+        9 => Arg4,
+        10 => Arg5,
+        11 => Arg6,
+        12 => Result,
+        _ => throw new ArgumentOutOfRangeException()
+    };
+
+    public static new AsyncObjectFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+        => new AsyncObjectFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, TResult>();
+}

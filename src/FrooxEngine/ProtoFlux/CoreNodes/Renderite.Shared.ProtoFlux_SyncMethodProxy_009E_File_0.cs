@@ -1,0 +1,171 @@
+using System;
+using ProtoFlux.Core;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
+{
+	/// <summary>
+	/// Editor wrapper for a method proxy of eight arguments. Arg0, Arg5 and Arg6 are value slots
+	/// because their types are unmanaged. The other arguments use object slots.
+	/// </summary>
+	[GenericTypes(GenericTypesAttribute.Group.Group3)]
+	[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+	public class SyncMethodProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>>
+		where T0 : unmanaged
+		where T5 : unmanaged
+		where T6 : unmanaged
+	{
+		public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+
+		public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+
+		public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+
+		public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+
+		public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+
+		public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+
+		public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+
+		public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
+
+		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+		public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+
+		public override INode NodeInstance => TypedNodeInstance;
+
+		/// <summary>
+		/// This method creates the runtime node only once. A second call throws until ClearInstance
+		/// resets the instance. The result is null if N does not match the node type.
+		/// </summary>
+		public override N Instantiate<N>()
+		{
+			if (TypedNodeInstance != null)
+			{
+				throw new InvalidOperationException("Node has already been instantiated");
+			}
+			global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7>();
+			TypedNodeInstance = instance;
+			return instance as N;
+		}
+
+		/// <summary>
+		/// This method accepts only a node of this exact generic type. Any other node throws and
+		/// leaves the current instance as it was.
+		/// </summary>
+		protected override void AssociateInstanceInternal(INode node)
+		{
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+			{
+				TypedNodeInstance = typedNodeInstance;
+				return;
+			}
+			throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7>));
+		}
+
+		public override void ClearInstance()
+		{
+			TypedNodeInstance = null;
+		}
+
+		public override int NodeInputCount => base.NodeInputCount + 8;
+
+		/// <summary>
+		/// Base slots are resolved first. After that, indexes 0 to 7 map to Arg0 to Arg7. Past that
+		/// range, 8 is subtracted so the caller can continue, so 9 becomes 1.
+		/// </summary>
+		protected override ISyncRef GetInputInternal(ref int index)
+		{
+			ISyncRef inputInternal = base.GetInputInternal(ref index);
+			if (inputInternal != null)
+			{
+				return inputInternal;
+			}
+			switch (index)
+			{
+			default:
+				index -= 8;
+				return null;
+			case 0:
+				return Arg0;
+			case 1:
+				return Arg1;
+			case 2:
+				return Arg2;
+			case 3:
+				return Arg3;
+			case 4:
+				return Arg4;
+			case 5:
+				return Arg5;
+			case 6:
+				return Arg6;
+			case 7:
+				return Arg7;
+			}
+		}
+
+		public override string NodeName => "Method Proxy";
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			Arg0 = new SyncRef<INodeValueOutput<T0>>();
+			Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+			Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+			Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+			Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+			Arg5 = new SyncRef<INodeValueOutput<T5>>();
+			Arg6 = new SyncRef<INodeValueOutput<T6>>();
+			Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+		}
+
+		/// <summary>
+		/// The indexes are fixed: 0 to 4 are the base members and 5 to 12 are Arg0 to Arg7.
+		/// Changing this order changes which member each index names.
+		/// </summary>
+		public override ISyncMember GetSyncMember(int index)
+		{
+			switch (index)
+			{
+			case 0:
+				return persistent;
+			case 1:
+				return updateOrder;
+			case 2:
+				return EnabledField;
+			case 3:
+				return Next;
+			case 4:
+				return Method;
+			case 5:
+				return Arg0;
+			case 6:
+				return Arg1;
+			case 7:
+				return Arg2;
+			case 8:
+				return Arg3;
+			case 9:
+				return Arg4;
+			case 10:
+				return Arg5;
+			case 11:
+				return Arg6;
+			case 12:
+				return Arg7;
+			default:
+				throw new ArgumentOutOfRangeException();
+			}
+		}
+
+		public static SyncMethodProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+		{
+			return new SyncMethodProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7>();
+		}
+	}
+}

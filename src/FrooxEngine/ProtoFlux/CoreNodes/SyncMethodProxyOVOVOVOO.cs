@@ -1,0 +1,141 @@
+using System;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// In OVOVOVOO only T1, T3 and T5 are value inputs and need unmanaged. T0, T2, T4, T6 and T7 are
+/// object inputs.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.SyncMemberValue)]
+[Category(["ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"])]
+public class SyncMethodProxyOVOVOVOO<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T1 : unmanaged where T3 : unmanaged where T5 : unmanaged
+{
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T7>> Arg7;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxyOVOVOVOO<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxyOVOVOVOO<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	/// <summary>
+	/// A second call without ClearInstance throws. The new node is returned through "as", so asking
+	/// for an unrelated N yields null.
+	/// </summary>
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxyOVOVOVOO<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy = new();
+		TypedNodeInstance = syncMethodProxy;
+		return syncMethodProxy as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxyOVOVOVOO<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxyOVOVOVOO<T0, T1, T2, T3, T4, T5, T6, T7>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	/// <summary>
+	/// This count must stay equal to the number of argument cases below, since wiring walks inputs
+	/// by this total.
+	/// </summary>
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// The base inputs are resolved first and shrink index by their own count. What remains is
+		// relative to Arg0.
+		ISyncRef syncRefInternal = base.GetInputInternal(ref index);
+		if (syncRefInternal != null)
+		{
+			return syncRefInternal;
+		}
+
+		switch (index)
+		{
+			case 0: return Arg0;
+			case 1: return Arg1;
+			case 2: return Arg2;
+			case 3: return Arg3;
+			case 4: return Arg4;
+			case 5: return Arg5;
+			case 6: return Arg6;
+			case 7: return Arg7;
+			default:
+				// Indexes beyond Arg7 are handed back reduced by eight so a caller can keep
+				// walking. For example, 10 becomes 2.
+				index -= 8;
+				return null;
+		}
+	}
+
+	public override string NodeName => "Method Proxy";
+
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeValueOutput<T5>>();
+		Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+		Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+	}
+
+	/// <summary>
+	/// The slot order is fixed: five base members, then Arg0 to Arg7 at 5 to 12. Any change
+	/// renumbers synced members.
+	/// </summary>
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Arg6, 
+			12 => Arg7, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public static SyncMethodProxyOVOVOVOO<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+	{
+		return new SyncMethodProxyOVOVOVOO<T0, T1, T2, T3, T4, T5, T6, T7>();
+	}
+}

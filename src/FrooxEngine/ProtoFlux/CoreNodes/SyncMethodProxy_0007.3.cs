@@ -1,0 +1,148 @@
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+#pragma warning disable CS0109
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Seven-argument variant: three object outputs followed by four unmanaged value outputs.
+/// </summary>
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+[GenericTypes(GenericTypesAttribute.Group.Value)]
+public class SyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6>> where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged
+{
+	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+
+	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+
+	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+
+	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+
+	public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+
+	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+
+	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// Only one instance can be bound at a time, and a repeat call throws.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6>();
+		TypedNodeInstance = instance;
+		return instance as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// The node must be this exact closed generic type, or the call throws.
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	/// <summary>
+	/// The input count equals the base count plus seven argument slots, and it must agree with the
+	/// cases in GetInputInternal.
+	/// </summary>
+	public override int NodeInputCount => base.NodeInputCount + 7;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// Base inputs are tried first, and their count has already been taken off index on return.
+		ISyncRef input = base.GetInputInternal(ref index);
+		if (input != null)
+		{
+			return input;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		default:
+			// Leaves the remaining offset for any further subclass; for example, 9 becomes 2.
+			index -= 7;
+			return null;
+		}
+	}
+
+	public override string NodeName => "Method Proxy";
+
+	/// <summary>
+	/// Readonly fields are written through a reference once, after base initialization.
+	/// </summary>
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Unsafe.AsRef(in Arg0) = new SyncRef<INodeObjectOutput<T0>>();
+		Unsafe.AsRef(in Arg1) = new SyncRef<INodeObjectOutput<T1>>();
+		Unsafe.AsRef(in Arg2) = new SyncRef<INodeObjectOutput<T2>>();
+		Unsafe.AsRef(in Arg3) = new SyncRef<INodeValueOutput<T3>>();
+		Unsafe.AsRef(in Arg4) = new SyncRef<INodeValueOutput<T4>>();
+		Unsafe.AsRef(in Arg5) = new SyncRef<INodeValueOutput<T5>>();
+		Unsafe.AsRef(in Arg6) = new SyncRef<INodeValueOutput<T6>>();
+	}
+
+	/// <summary>
+	/// Arguments occupy indices 5-11 after the five inherited members, and any other index throws.
+	/// </summary>
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => ((ComponentBase<Component>)this).persistent, 
+			1 => ((ComponentBase<Component>)this).updateOrder, 
+			2 => ((ComponentBase<Component>)this).EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Arg6, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public static SyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6> __New()
+	{
+		return new SyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6>();
+	}
+}

@@ -1,0 +1,162 @@
+using System;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Eight-argument variant with object outputs at 0 and 4. Unlike the eight-argument
+/// SyncMethodProxy_0010 binding, T0 here is also unconstrained because it links to an object
+/// output.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+public class SyncMethodProxy_0011<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
+{
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+
+    public override Type NodeType => typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0011<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0011<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+
+    public override INode NodeInstance => (INode) this.TypedNodeInstance;
+
+    /// <summary>
+    /// The runtime node is created at most once per binding, and repeat calls throw. When N is
+    /// incompatible, the result is null.
+    /// </summary>
+    public override N Instantiate<N>()
+    {
+        if (this.TypedNodeInstance != null)
+            throw new InvalidOperationException("Node has already been instantiated");
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0011<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0011<T0, T1, T2, T3, T4, T5, T6, T7>();
+        this.TypedNodeInstance = instance;
+        return (object) instance as N;
+    }
+
+    /// <summary>
+    /// The node must be exactly the eight-argument type with matching type arguments, otherwise
+    /// ArgumentException is thrown.
+    /// </summary>
+    protected override void AssociateInstanceInternal(INode node)
+    {
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0011<T0, T1, T2, T3, T4, T5, T6, T7> instance)
+        {
+            this.TypedNodeInstance = instance;
+        }
+        else
+        {
+            string description = typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0011<T0, T1, T2, T3, T4, T5, T6, T7>).ToString();
+            throw new ArgumentException("Node instance is not of type " + description);
+        }
+    }
+
+    public override void ClearInstance() => this.TypedNodeInstance = (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0011<T0, T1, T2, T3, T4, T5, T6, T7>) null;
+
+    /// <summary>
+    /// Adds eight argument inputs after the base inputs. This must agree with the eight cases
+    /// below.
+    /// </summary>
+    public override int NodeInputCount => base.NodeInputCount + 8;
+
+    /// <summary>
+    /// The base consumes its slots first. The remaining index 0 to 7 selects Arg0 to Arg7.
+    /// </summary>
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+        ISyncRef inputInternal = base.GetInputInternal(ref index);
+        if (inputInternal != null)
+            return inputInternal;
+        switch (index)
+        {
+            case 0:
+                return (ISyncRef) this.Arg0;
+            case 1:
+                return (ISyncRef) this.Arg1;
+            case 2:
+                return (ISyncRef) this.Arg2;
+            case 3:
+                return (ISyncRef) this.Arg3;
+            case 4:
+                return (ISyncRef) this.Arg4;
+            case 5:
+                return (ISyncRef) this.Arg5;
+            case 6:
+                return (ISyncRef) this.Arg6;
+            case 7:
+                return (ISyncRef) this.Arg7;
+            default:
+                // This removes eight slots from the index. For example, 12 leaves as 4 for the
+                // next range.
+                index -= 8;
+                return (ISyncRef) null;
+        }
+    }
+
+    public override string NodeName => "Method Proxy";
+
+    public SyncMethodProxy_0011()
+    {
+    }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        this.Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+        this.Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+        this.Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+        this.Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+        this.Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+        this.Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+        this.Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+        this.Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
+    }
+
+    /// <summary>
+    /// Indices 0 to 4 are base members and 5 to 12 are Arg0 to Arg7. Anything outside 0 to 12
+    /// throws.
+    /// </summary>
+    public override ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+            case 0:
+                return (ISyncMember) this.persistent;
+            case 1:
+                return (ISyncMember) this.updateOrder;
+            case 2:
+                return (ISyncMember) this.EnabledField;
+            case 3:
+                return (ISyncMember) this.Next;
+            case 4:
+                return (ISyncMember) this.Method;
+            case 5:
+                return (ISyncMember) this.Arg0;
+            case 6:
+                return (ISyncMember) this.Arg1;
+            case 7:
+                return (ISyncMember) this.Arg2;
+            case 8:
+                return (ISyncMember) this.Arg3;
+            case 9:
+                return (ISyncMember) this.Arg4;
+            case 10:
+                return (ISyncMember) this.Arg5;
+            case 11:
+                return (ISyncMember) this.Arg6;
+            case 12:
+                return (ISyncMember) this.Arg7;
+            default:
+                throw new ArgumentOutOfRangeException();
+        }
+    }
+
+    public static SyncMethodProxy_0011<T0, T1, T2, T3, T4, T5, T6, T7> __New() => new SyncMethodProxy_0011<T0, T1, T2, T3, T4, T5, T6, T7>();
+}

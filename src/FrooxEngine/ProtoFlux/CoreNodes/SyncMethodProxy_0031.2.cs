@@ -1,0 +1,159 @@
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Seven-argument variant of 0031. T0, T4 and T5 are object outputs, and T1–T3 and T6 are unmanaged
+/// value outputs.
+/// </summary>
+[global::ProtoFlux.Core.GenericTypes(global::ProtoFlux.Core.GenericTypesAttribute.Group.EnginePrimitives)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6>>
+	where T1 : unmanaged
+	where T2 : unmanaged
+	where T3 : unmanaged
+	where T6 : unmanaged
+{
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+
+	// This is the runtime node type in FrooxEngine.ProtoFlux.CoreNodes, not this binding class.
+	public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance
+	{
+		get; private set;
+	}
+
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+
+	// Creation is allowed once per binding. Repeating it without ClearInstance throws.
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new global::System.InvalidOperationException("Node has already been instantiated");
+		}
+
+		var obj = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6>();
+		TypedNodeInstance = obj;
+		// A null result means N did not match, yet TypedNodeInstance already holds the node.
+		return obj as N;
+	}
+
+	// Only a node of exactly this seven-argument 0031 type is linked. Anything else throws.
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6> typedInstance)
+		{
+			TypedNodeInstance = typedInstance;
+			return;
+		}
+
+		throw new global::System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6>)?.ToString());
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 7;
+
+	// The index has already been lowered past the base inputs when the local switch runs.
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
+	{
+		global::FrooxEngine.ISyncRef result = base.GetInputInternal(ref index);
+		if (result != null)
+		{
+			return result;
+		}
+
+		switch (index)
+		{
+			case 0:
+				return Arg0;
+			case 1:
+				return Arg1;
+			case 2:
+				return Arg2;
+			case 3:
+				return Arg3;
+			case 4:
+				return Arg4;
+			case 5:
+				return Arg5;
+			case 6:
+				return Arg6;
+			default:
+				// Seven is subtracted on a miss. For example, 7 becomes 0 for the next resolver.
+				index -= 7;
+				return null;
+		}
+	}
+
+	public override string NodeName => "Method Proxy";
+
+	public SyncMethodProxy_0031()
+	{
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+		Arg1 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+		Arg2 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+		Arg3 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+		Arg4 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+		Arg5 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+		Arg6 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+	}
+
+	// Indexes 0–4 are the inherited members, 5–11 are Arg0–Arg6, and any other index throws.
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+			case 0:
+				return persistent;
+			case 1:
+				return updateOrder;
+			case 2:
+				return EnabledField;
+			case 3:
+				return Next;
+			case 4:
+				return Method;
+			case 5:
+				return Arg0;
+			case 6:
+				return Arg1;
+			case 7:
+				return Arg2;
+			case 8:
+				return Arg3;
+			case 9:
+				return Arg4;
+			case 10:
+				return Arg5;
+			case 11:
+				return Arg6;
+			default:
+				throw new global::System.ArgumentOutOfRangeException();
+		}
+	}
+
+	public static SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6> __New()
+	{
+		return new SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6>();
+	}
+}

@@ -1,0 +1,176 @@
+using System;
+using ProtoFlux.Core;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Runtimes.Execution;
+
+#pragma warning disable CS0108, CS0114, CS1591
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+[GenericTypes(GenericTypesAttribute.Group.SignedIntegersWithCustom | GenericTypesAttribute.Group.Enums)]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+public partial class SyncMethodProxy_004C<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6>>
+	where T0 : unmanaged
+	where T1 : unmanaged
+	where T4 : unmanaged
+	where T5 : unmanaged
+{
+	/// <summary>
+	/// The runtime node shares this name and these type arguments, but it lives in the global
+	/// FrooxEngine.ProtoFlux.CoreNodes namespace.
+	/// </summary>
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_004C<T0, T1, T2, T3, T4, T5, T6>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_004C<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	/// <summary>
+	/// The unmanaged T0, T1, T4 and T5 link to value outputs. T2, T3 and T6 link to object outputs,
+	/// which follows the where clauses.
+	/// </summary>
+	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+
+			public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+
+			public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+
+			public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+
+			public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+
+			public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+
+			public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+
+
+	/// <summary>
+	/// Only one runtime node may exist per proxy. This throws if one exists, until ClearInstance
+	/// runs.
+	/// </summary>
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_004C<T0, T1, T2, T3, T4, T5, T6> node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_004C<T0, T1, T2, T3, T4, T5, T6>();
+		TypedNodeInstance = node;
+		// This is null when N does not fit the node, and TypedNodeInstance stays set anyway.
+		return node as N;
+	}
+
+	/// <summary>
+	/// This attaches an existing node of exactly this generic type. Anything else throws rather
+	/// than binding.
+	/// </summary>
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_004C<T0, T1, T2, T3, T4, T5, T6> typedNode)
+		{
+			TypedNodeInstance = typedNode;
+			return;
+		}
+
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_004C<T0, T1, T2, T3, T4, T5, T6>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	/// <summary>
+	/// This must equal the seven cases handled in GetInputInternal.
+	/// </summary>
+	public override int NodeInputCount => base.NodeInputCount + 7;
+
+#pragma warning disable CS8764
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// The base inputs are checked first. The index, passed by reference, arrives here as
+		// whatever base left.
+		ISyncRef? baseResult = base.GetInputInternal(ref index);
+        if (baseResult != null)
+        {
+            return baseResult;
+        }
+        switch (index)
+		{
+			case 0:
+				return Arg0;
+			case 1:
+				return Arg1;
+			case 2:
+				return Arg2;
+			case 3:
+				return Arg3;
+			case 4:
+				return Arg4;
+			case 5:
+				return Arg5;
+			case 6:
+				return Arg6;
+		}
+
+		// Seven is subtracted when nothing matched, so the caller continues with the remainder.
+		// For example, 8 gives null and leaves 1.
+		index -= 7;
+		return null;
+	}
+#pragma warning restore CS8764
+
+	public override string NodeName => "Method Proxy";
+
+	public SyncMethodProxy_004C() : base()
+	{
+	}
+
+	/// <summary>
+	/// Initializes the sync member fields of this component.
+	/// </summary>
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+				Arg0 = new SyncRef<INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<INodeValueOutput<T5>>();
+		Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+	}
+
+	/// <summary>
+	/// The sync member order is fixed. Indices 0 to 4 are base members and the arguments occupy 5
+	/// to 11, so any insertion shifts later indices.
+	/// </summary>
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+			case 0: return persistent;
+			case 1: return updateOrder;
+			case 2: return EnabledField;
+			case 3: return Next;
+			case 4: return Method;
+			case 5: return Arg0;
+			case 6: return Arg1;
+			case 7: return Arg2;
+			case 8: return Arg3;
+			case 9: return Arg4;
+			case 10: return Arg5;
+			case 11: return Arg6;
+			default:
+				throw new ArgumentOutOfRangeException();
+		}
+	}
+
+
+	public new static SyncMethodProxy_004C<T0, T1, T2, T3, T4, T5, T6> __New()
+	{
+		return new SyncMethodProxy_004C<T0, T1, T2, T3, T4, T5, T6>();
+	}
+}

@@ -1,0 +1,165 @@
+using System;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
+{
+	/// <summary>
+	/// Automatically generated proxy class for node <see cref="T:FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_005D`8" />
+	/// </summary>
+	[GenericTypes(GenericTypesAttribute.Group.TypesFromLastGenericParameter)]
+	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+	public class SyncMethodProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T1 : unmanaged where T5 : unmanaged where T7 : unmanaged
+	{
+		/// <inheritdoc />
+		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+		/// <summary>
+		/// Typed instance of the node, use this to manipulate the node instance
+		/// </summary>
+		public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+
+		/// <inheritdoc />
+		public override INode NodeInstance => TypedNodeInstance;
+
+		/// <inheritdoc />
+		public override N Instantiate<N>()
+		{
+			// Only one node per proxy; an existing instance makes this throw instead of being
+			// overwritten.
+			if (TypedNodeInstance != null)
+			{
+				throw new InvalidOperationException("Node has already been instantiated");
+			}
+			// Stored before the cast, so a wrong N yields null while the node is still held.
+			global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7>();
+			TypedNodeInstance = obj;
+			return obj as N;
+		}
+
+		/// <inheritdoc />
+		protected override void AssociateInstanceInternal(INode node)
+		{
+			// Accepts only the eight-argument type with these exact type arguments, otherwise
+			// throws and leaves the field as it was.
+			if (!(node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance))
+			{
+				throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7>));
+			}
+			TypedNodeInstance = typedNodeInstance;
+		}
+
+		/// <inheritdoc />
+		public override void ClearInstance()
+		{
+			TypedNodeInstance = null;
+		}
+
+		/// <inheritdoc />
+		public override int NodeInputCount => base.NodeInputCount + 8;
+
+		/// <inheritdoc />
+		protected override ISyncRef GetInputInternal(ref int index)
+		{
+			// Base inputs take the lowest indices; index arrives here already reduced by the base
+			// count.
+			ISyncRef input = base.GetInputInternal(ref index);
+			if (input != null)
+			{
+				return input;
+			}
+			// Relative 0 to 7 map to Arg0 to Arg7 in declaration order.
+			switch (index)
+			{
+			case 0:
+				return Arg0;
+			case 1:
+				return Arg1;
+			case 2:
+				return Arg2;
+			case 3:
+				return Arg3;
+			case 4:
+				return Arg4;
+			case 5:
+				return Arg5;
+			case 6:
+				return Arg6;
+			case 7:
+				return Arg7;
+			default:
+				// Eight slots are consumed so an index past this class stays relative for the
+				// caller; relative 8 becomes 0.
+				index -= 8;
+				return null;
+			}
+		}
+
+		/// <inheritdoc />
+		public override string NodeName => "Method Proxy";
+
+		// T1, T5 and T7 are unmanaged and use value outputs; T0, T2, T3, T4 and T6 use object
+		// outputs.
+		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+
+		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+
+		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+
+		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+
+		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+
+		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+
+		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+
+		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+
+		/// <inheritdoc />
+		protected override void InitializeSyncMembers()
+		{
+			// The base members are created before the arguments, matching their lower indices in
+			// GetSyncMember.
+			base.InitializeSyncMembers();
+			Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+			Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+			Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+			Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+			Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+			Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+			Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+			Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
+		}
+
+		/// <inheritdoc />
+		public override ISyncMember GetSyncMember(int index)
+		{
+			// Five base members at 0 to 4, then Arg0 to Arg7 at 5 to 12; out-of-range indices
+			// throw.
+			return index switch
+			{
+				0 => base.persistent, 
+				1 => base.updateOrder, 
+				2 => ((ComponentBase<Component>)this).EnabledField, 
+				3 => Next, 
+				4 => Method, 
+				5 => Arg0, 
+				6 => Arg1, 
+				7 => Arg2, 
+				8 => Arg3, 
+				9 => Arg4, 
+				10 => Arg5, 
+				11 => Arg6, 
+				12 => Arg7, 
+				_ => throw new ArgumentOutOfRangeException(), 
+			};
+		}
+
+		public static SyncMethodProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+		{
+			return new SyncMethodProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7>();
+		}
+	}
+}

@@ -1,0 +1,158 @@
+#pragma warning disable
+using global::System;
+using global::System.Reflection;
+using global::System.Collections.Generic;
+using global::Elements.Assets;
+using global::Awwdio;
+using global::Elements.Core;
+using global::FrooxEngine;
+using global::FrooxEngine.CommonAvatar;
+using global::FrooxEngine.Undo;
+using global::FrooxEngine.UIX;
+using global::Renderite.Shared;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+/// <summary>
+/// Data-model binding for an eight-argument method proxy node. T0, T2 and T7 must be unmanaged
+/// because they arrive through value outputs; the rest arrive through object outputs.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.AB)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class SyncMethodProxy_007A<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<System.Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T0 : unmanaged where T2 : unmanaged where T7 : unmanaged
+{
+	// Each input's output kind must match its type parameter's constraint, value outputs for
+	// unmanaged types and object outputs otherwise.
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+	public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_007A<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_007A<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance
+	{
+		get;
+		private set;
+	}
+
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+	// At most one runtime node per binding; a second call throws until ClearInstance resets the
+	// slot. The result is null when N is not assignable from the node type.
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new System.InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_007A<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_007A = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_007A<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = syncMethodProxy_007A;
+		return syncMethodProxy_007A as N;
+	}
+
+	// Rejects any node that is not exactly this closed generic type, so TypedNodeInstance never
+	// holds a mismatched node.
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_007A<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_007A<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// The eight arguments follow the inputs declared by the base class.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+	// The index is relative: the base consumes its own inputs first and reduces index by their
+	// count. When the index is past the eight arguments, it is reduced by 8 and null is returned
+	// so a derived caller can continue counting.
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+
+		case 1:
+			return Arg1;
+
+		case 2:
+			return Arg2;
+
+		case 3:
+			return Arg3;
+
+		case 4:
+			return Arg4;
+
+		case 5:
+			return Arg5;
+
+		case 6:
+			return Arg6;
+
+		case 7:
+			return Arg7;
+		}
+		// Example: an index of 10 after the base leaves 2 beyond this range for the next level.
+		index -= 8;
+		return null;
+	}
+
+	public override string NodeName => "Method Proxy";
+	public SyncMethodProxy_007A()
+	{
+	}
+	// Base members are created first so their sync indices stay ahead of the arguments.
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+		Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
+	}
+
+	// Indices are fixed: 0 to 4 are base members and 5 to 12 are Arg0 to Arg7. Reordering them
+	// changes how saved and synced data maps onto the fields. Any other index throws.
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => this.persistent,
+			1 => this.updateOrder,
+			2 => this.EnabledField,
+			3 => Next,
+			4 => Method,
+			5 => Arg0,
+			6 => Arg1,
+			7 => Arg2,
+			8 => Arg3,
+			9 => Arg4,
+			10 => Arg5,
+			11 => Arg6,
+			12 => Arg7,
+			_ => throw new System.ArgumentOutOfRangeException(),
+		};
+	}
+	public static SyncMethodProxy_007A<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+	{
+		return new SyncMethodProxy_007A<T0, T1, T2, T3, T4, T5, T6, T7>();
+	}
+}

@@ -1,0 +1,164 @@
+using System;
+using Elements.Core;
+using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Wraps an eight-argument Action; Arg3, Arg4 and Arg6 are value inputs because T3, T4 and T6 are
+/// unmanaged, and the rest are object inputs. The input slot order must match the Action's
+/// parameter order.
+/// </summary>
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+[GenericTypes((GenericTypesAttribute.Group)3)]
+public class SyncMethodProxy_00A7<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>>
+    where T3 : unmanaged
+    where T4 : unmanaged
+    where T6 : unmanaged
+{
+    public SyncRef<INodeObjectOutput<T0>> Arg0;
+
+    public SyncRef<INodeObjectOutput<T1>> Arg1;
+
+    public SyncRef<INodeObjectOutput<T2>> Arg2;
+
+    public SyncRef<INodeValueOutput<T3>> Arg3;
+
+    public SyncRef<INodeValueOutput<T4>> Arg4;
+
+    public SyncRef<INodeObjectOutput<T5>> Arg5;
+
+    public SyncRef<INodeValueOutput<T6>> Arg6;
+
+    public SyncRef<INodeObjectOutput<T7>> Arg7;
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00A7<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00A7<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+
+    public override INode NodeInstance => TypedNodeInstance;
+
+    /// <summary>
+    /// Only one runtime node may be created per component. A second call throws instead of
+    /// replacing the linked node. If N is not a type this node converts to, the result is null, but
+    /// the node is still stored.
+    /// </summary>
+    public override N Instantiate<N>()
+    {
+        if (TypedNodeInstance is not null)
+        {
+            throw new InvalidOperationException("Node has already been instantiated");
+        }
+        var typedNode = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00A7<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = typedNode;
+        return typedNode as N;
+    }
+
+    /// <summary>
+    /// Links an existing runtime node. Any node of a different closed generic type is rejected, so
+    /// the component never points at a mismatched node.
+    /// </summary>
+    protected override void AssociateInstanceInternal(INode node)
+    {
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00A7<T0, T1, T2, T3, T4, T5, T6, T7> typedNode)
+        {
+            TypedNodeInstance = typedNode;
+            return;
+        }
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00A7<T0, T1, T2, T3, T4, T5, T6, T7>));
+    }
+
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+
+    /// <summary>
+    /// The eight argument slots come after the inputs of the base class.
+    /// </summary>
+    public override int NodeInputCount => base.NodeInputCount + 8;
+
+    /// <summary>
+    /// The base class goes first and lowers index by its own input count. The index left over is
+    /// then 0 to 7 for Arg0 to Arg7. For example, with two base inputs, index 5 reaches here as 3
+    /// and returns Arg3.
+    /// </summary>
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+        if (base.GetInputInternal(ref index) is ISyncRef syncRef)
+        {
+            return syncRef;
+        }
+        switch (index)
+        {
+            case 0:
+                return Arg0;
+            case 1:
+                return Arg1;
+            case 2:
+                return Arg2;
+            case 3:
+                return Arg3;
+            case 4:
+                return Arg4;
+            case 5:
+                return Arg5;
+            case 6:
+                return Arg6;
+            case 7:
+                return Arg7;
+            default:
+                // Takes off this class's eight slots so that a caller further down the chain sees
+                // an index relative to its own inputs.
+                index -= 8;
+                return null;
+        }
+    }
+
+    public override string NodeName => "Method Proxy";
+
+    /// <summary>
+    /// The base members have to exist before the argument refs. The order here follows the argument
+    /// order.
+    /// </summary>
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+        Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+        Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+        Arg3 = new SyncRef<INodeValueOutput<T3>>();
+        Arg4 = new SyncRef<INodeValueOutput<T4>>();
+        Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+        Arg6 = new SyncRef<INodeValueOutput<T6>>();
+        Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+    }
+
+    /// <summary>
+    /// This fixed order lists the five base members first, then Arg0 to Arg7 at 5 to 12. Changing
+    /// the numbering changes the order the editor sees. Any index above 12 or below 0 throws.
+    /// </summary>
+    public override ISyncMember GetSyncMember(int index) =>
+        index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Next,
+            4 => Method,
+            5 => Arg0,
+            6 => Arg1,
+            7 => Arg2,
+            8 => Arg3,
+            9 => Arg4,
+            10 => Arg5,
+            11 => Arg6,
+            12 => Arg7,
+            _ => throw new ArgumentOutOfRangeException()
+        };
+
+    public static SyncMethodProxy_00A7<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+    {
+        return new SyncMethodProxy_00A7<T0, T1, T2, T3, T4, T5, T6, T7>();
+    }
+}

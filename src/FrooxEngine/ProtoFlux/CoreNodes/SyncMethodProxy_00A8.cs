@@ -1,0 +1,162 @@
+using System;
+using Elements.Core;
+using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Wraps an eight-argument Action; T0, T1, T2, T4 and T6 are unmanaged and wired as value inputs,
+/// while Arg3, Arg5 and Arg7 are object inputs. The slot order must follow the Action's parameters.
+/// </summary>
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+[GenericTypes((GenericTypesAttribute.Group)3)]
+public class SyncMethodProxy_00A8<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>>
+    where T0 : unmanaged
+    where T1 : unmanaged
+    where T2 : unmanaged
+    where T4 : unmanaged
+    where T6 : unmanaged
+{
+    public SyncRef<INodeValueOutput<T0>> Arg0;
+
+    public SyncRef<INodeValueOutput<T1>> Arg1;
+
+    public SyncRef<INodeValueOutput<T2>> Arg2;
+
+    public SyncRef<INodeObjectOutput<T3>> Arg3;
+
+    public SyncRef<INodeValueOutput<T4>> Arg4;
+
+    public SyncRef<INodeObjectOutput<T5>> Arg5;
+
+    public SyncRef<INodeValueOutput<T6>> Arg6;
+
+    public SyncRef<INodeObjectOutput<T7>> Arg7;
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00A8<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00A8<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+
+    public override INode NodeInstance => TypedNodeInstance;
+
+    /// <summary>
+    /// Only one runtime node may be created per component, and a repeat call throws. The result is
+    /// null if N does not match, but the node stays stored.
+    /// </summary>
+    public override N Instantiate<N>()
+    {
+        if (TypedNodeInstance is not null)
+        {
+            throw new InvalidOperationException("Node has already been instantiated");
+        }
+        var typedNode = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00A8<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = typedNode;
+        return typedNode as N;
+    }
+
+    /// <summary>
+    /// Links an existing runtime node. Any other node type is rejected with an exception rather
+    /// than being stored.
+    /// </summary>
+    protected override void AssociateInstanceInternal(INode node)
+    {
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00A8<T0, T1, T2, T3, T4, T5, T6, T7> typedNode)
+        {
+            TypedNodeInstance = typedNode;
+            return;
+        }
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00A8<T0, T1, T2, T3, T4, T5, T6, T7>));
+    }
+
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+
+    /// <summary>
+    /// These eight argument slots are added after the base class's inputs.
+    /// </summary>
+    public override int NodeInputCount => base.NodeInputCount + 8;
+
+    /// <summary>
+    /// The base class consumes its own slots first and lowers index by their count. What remains, 0
+    /// to 7, picks Arg0 to Arg7. For example, with two base inputs, index 4 maps to Arg2.
+    /// </summary>
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+        if (base.GetInputInternal(ref index) is ISyncRef syncRef)
+        {
+            return syncRef;
+        }
+        switch (index)
+        {
+            case 0:
+                return Arg0;
+            case 1:
+                return Arg1;
+            case 2:
+                return Arg2;
+            case 3:
+                return Arg3;
+            case 4:
+                return Arg4;
+            case 5:
+                return Arg5;
+            case 6:
+                return Arg6;
+            case 7:
+                return Arg7;
+            default:
+                // Shifts past this class's eight slots so callers further down the chain get a
+                // relative index.
+                index -= 8;
+                return null;
+        }
+    }
+
+    public override string NodeName => "Method Proxy";
+
+    /// <summary>
+    /// The base members are created before the argument refs, which are created in argument order.
+    /// </summary>
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeValueOutput<T0>>();
+        Arg1 = new SyncRef<INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<INodeValueOutput<T4>>();
+        Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+        Arg6 = new SyncRef<INodeValueOutput<T6>>();
+        Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+    }
+
+    /// <summary>
+    /// The five base members take 0 to 4, then Arg0 to Arg7 take 5 to 12. This numbering fixes the
+    /// order the editor sees. Any index out of range throws.
+    /// </summary>
+    public override ISyncMember GetSyncMember(int index) =>
+        index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Next,
+            4 => Method,
+            5 => Arg0,
+            6 => Arg1,
+            7 => Arg2,
+            8 => Arg3,
+            9 => Arg4,
+            10 => Arg5,
+            11 => Arg6,
+            12 => Arg7,
+            _ => throw new ArgumentOutOfRangeException()
+        };
+
+    public static SyncMethodProxy_00A8<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+    {
+        return new SyncMethodProxy_00A8<T0, T1, T2, T3, T4, T5, T6, T7>();
+    }
+}

@@ -1,0 +1,152 @@
+using System;
+using System.Runtime.CompilerServices;
+using Elements.Core;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Variant where T1, T2 and T6 are unmanaged value outputs and the other arguments are object
+/// outputs.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class SyncMethodProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T1 : unmanaged where T2 : unmanaged where T6 : unmanaged
+{
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
+
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
+
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
+
+	public SyncRef<INodeValueOutput<T6>> Arg6;
+
+	public SyncRef<INodeObjectOutput<T7>> Arg7;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	// Only one node may be created; repeat calls throw until ClearInstance. A mismatched N yields
+	// null.
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = obj;
+		return obj as N;
+	}
+
+	// Attaches only a node of this exact generic type; any other throws ArgumentException.
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7> typedNode)
+		{
+			TypedNodeInstance = typedNode;
+			return;
+		}
+		throw new ArgumentException(string.Concat("Node instance is not of type ", typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7>)));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// Eight argument inputs are appended after the base class's inputs.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	// The index arrives already rebased past the base inputs, so 0 is Arg0 and 7 is Arg7.
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+			case 0:
+				return Arg0;
+			case 1:
+				return Arg1;
+			case 2:
+				return Arg2;
+			case 3:
+				return Arg3;
+			case 4:
+				return Arg4;
+			case 5:
+				return Arg5;
+			case 6:
+				return Arg6;
+			case 7:
+				return Arg7;
+			default:
+				// Outside the arguments; subtracting eight leaves the index relative for any
+				// deeper level, e.g. 8 becomes 0.
+				index -= 8;
+				return null;
+		}
+	}
+
+	public override string NodeName => "Method Proxy";
+
+	public SyncMethodProxy_00B9()
+	{
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<INodeValueOutput<T6>>();
+		Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+	}
+
+	// Fixed positions: 0 to 4 inherited, 5 to 12 are Arg0 to Arg7. Changing the order changes what
+	// each index means; others throw.
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Arg6, 
+			12 => Arg7, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public static SyncMethodProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+	{
+		return new SyncMethodProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7>();
+	}
+}

@@ -1,0 +1,157 @@
+using System;
+using Elements.Core;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Adapter for an eight-argument method. Arguments constrained to unmanaged (T0, T2, T4, T5) bind
+/// through value outputs; the rest (T1, T3, T6, T7) bind through object outputs, so each wire type
+/// must match its constraint.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.Full)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class SyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T0 : unmanaged where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged
+{
+    public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+
+    public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+
+    public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+
+    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+
+    public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+
+    public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+
+    public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+
+    public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
+
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance
+    {
+        get;
+        private set;
+    }
+
+    public override INode NodeInstance => TypedNodeInstance;
+
+    public override N Instantiate<N>()
+    {
+        // Only one runtime node may be created per adapter; a second call throws until
+        // ClearInstance resets it.
+        if (TypedNodeInstance != null)
+        {
+            throw new InvalidOperationException("Node has already been instantiated");
+        }
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = instance;
+        // The cast yields null when N is not a type the created node can be viewed as, yet the
+        // instance stays recorded.
+        return instance as N;
+    }
+
+    protected override void AssociateInstanceInternal(INode node)
+    {
+        // Accepts only this exact generic node type with the same eight type arguments; any other
+        // node throws instead of being stored.
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+        {
+            TypedNodeInstance = typedNodeInstance;
+            return;
+        }
+        throw new ArgumentException($"Node instance is not of type {$"{typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7>)}"}");
+    }
+
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+
+    // Adds the eight argument inputs after whatever inputs the base exposes.
+    public override int NodeInputCount => base.NodeInputCount + 8;
+
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+        // The base consumes its own inputs first and lowers index by its count, so here 0 means
+        // Arg0.
+        ISyncRef input = base.GetInputInternal(ref index);
+        if (input != null)
+        {
+            return input;
+        }
+        switch (index)
+        {
+        case 0:
+            return Arg0;
+        case 1:
+            return Arg1;
+        case 2:
+            return Arg2;
+        case 3:
+            return Arg3;
+        case 4:
+            return Arg4;
+        case 5:
+            return Arg5;
+        case 6:
+            return Arg6;
+        case 7:
+            return Arg7;
+        default:
+            // Shifting by eight lets a caller further down the chain continue counting past these
+            // inputs; for example, index 10 leaves as 2.
+            index -= 8;
+            return null;
+        }
+    }
+
+    public override string NodeName => "Method Proxy";
+
+    protected override void InitializeSyncMembers()
+    {
+        // Base members must exist before the argument references are created, matching the member
+        // order below.
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeValueOutput<T0>>();
+        Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+        Arg2 = new SyncRef<INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<INodeValueOutput<T4>>();
+        Arg5 = new SyncRef<INodeValueOutput<T5>>();
+        Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+        Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        // This order is the stored and synchronized layout: base members take 0 to 4 and arguments
+        // take 5 to 12. Reordering or inserting entries shifts every later index.
+        return index switch
+        {
+            0 => base.persistent,
+            1 => base.updateOrder,
+            2 => base.EnabledField,
+            3 => Next,
+            4 => Method,
+            5 => Arg0,
+            6 => Arg1,
+            7 => Arg2,
+            8 => Arg3,
+            9 => Arg4,
+            10 => Arg5,
+            11 => Arg6,
+            12 => Arg7,
+            _ => throw new ArgumentOutOfRangeException(),
+        };
+    }
+
+    public static SyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+    {
+        return new SyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7>();
+    }
+}

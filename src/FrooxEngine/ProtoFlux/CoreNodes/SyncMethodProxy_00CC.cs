@@ -1,0 +1,152 @@
+using System;
+using Elements.Core;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Value outputs serve the unmanaged T0, T1, T4 and T5. Object outputs serve T2, T3, T6 and T7, and
+/// the inputs must be wired with those kinds.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.Full)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class SyncMethodProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged where T5 : unmanaged
+{
+    public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+
+    public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+
+    public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+
+    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+
+    public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+
+    public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+
+    public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+
+    public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
+
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance
+    {
+        get;
+        private set;
+    }
+
+    public override INode NodeInstance => TypedNodeInstance;
+
+    public override N Instantiate<N>()
+    {
+        // Creation is allowed only once while a node is held; call ClearInstance first to create
+        // another.
+        if (TypedNodeInstance != null)
+        {
+            throw new InvalidOperationException("Node has already been instantiated");
+        }
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = instance;
+        // Gives null when N is incompatible with the node, while the node stays stored.
+        return instance as N;
+    }
+
+    protected override void AssociateInstanceInternal(INode node)
+    {
+        // Links only a node with this exact type and these type arguments; anything else throws.
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+        {
+            TypedNodeInstance = typedNodeInstance;
+            return;
+        }
+        throw new ArgumentException($"Node instance is not of type {$"{typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7>)}"}");
+    }
+
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+
+    // Base input count plus the eight argument slots.
+    public override int NodeInputCount => base.NodeInputCount + 8;
+
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+        // The base answers its own slots and rebases index, leaving 0 to 7 for the arguments.
+        ISyncRef input = base.GetInputInternal(ref index);
+        if (input != null)
+        {
+            return input;
+        }
+        switch (index)
+        {
+        case 0:
+            return Arg0;
+        case 1:
+            return Arg1;
+        case 2:
+            return Arg2;
+        case 3:
+            return Arg3;
+        case 4:
+            return Arg4;
+        case 5:
+            return Arg5;
+        case 6:
+            return Arg6;
+        case 7:
+            return Arg7;
+        default:
+            // Rebases the index past these eight inputs for the caller; for example, 11 returns as
+            // 3.
+            index -= 8;
+            return null;
+        }
+    }
+
+    public override string NodeName => "Method Proxy";
+
+    protected override void InitializeSyncMembers()
+    {
+        // Base members come first so the argument references follow them in order.
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeValueOutput<T0>>();
+        Arg1 = new SyncRef<INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+        Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<INodeValueOutput<T4>>();
+        Arg5 = new SyncRef<INodeValueOutput<T5>>();
+        Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+        Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        // Index order fixes the synchronized layout: 0 to 4 belong to the base and 5 to 12 hold
+        // the arguments in order. Any reordering shifts every later slot.
+        return index switch
+        {
+            0 => base.persistent,
+            1 => base.updateOrder,
+            2 => base.EnabledField,
+            3 => Next,
+            4 => Method,
+            5 => Arg0,
+            6 => Arg1,
+            7 => Arg2,
+            8 => Arg3,
+            9 => Arg4,
+            10 => Arg5,
+            11 => Arg6,
+            12 => Arg7,
+            _ => throw new ArgumentOutOfRangeException(),
+        };
+    }
+
+    public static SyncMethodProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+    {
+        return new SyncMethodProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7>();
+    }
+}

@@ -1,0 +1,150 @@
+using System;
+using Elements.Core;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Only T1, T4 and T5 must be unmanaged and read through value outputs; T0, T2, T3, T6 and T7 read
+/// through object outputs.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.Full)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class SyncMethodProxy_00CD<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T1 : unmanaged where T4 : unmanaged where T5 : unmanaged
+{
+    public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+
+    public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+
+    public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+
+    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+
+    public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+
+    public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+
+    public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+
+    public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
+
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00CD<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00CD<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance
+    {
+        get;
+        private set;
+    }
+
+    public override INode NodeInstance => TypedNodeInstance;
+
+    public override N Instantiate<N>()
+    {
+        // Refuses to create a second node while one is held; ClearInstance clears the slot.
+        if (TypedNodeInstance != null)
+        {
+            throw new InvalidOperationException("Node has already been instantiated");
+        }
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00CD<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = instance;
+        // The node is recorded even when the cast to N fails and null is returned.
+        return instance as N;
+    }
+
+    protected override void AssociateInstanceInternal(INode node)
+    {
+        // Rejects any node not of this exact closed generic type with ArgumentException.
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00CD<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+        {
+            TypedNodeInstance = typedNodeInstance;
+            return;
+        }
+        throw new ArgumentException($"Node instance is not of type {$"{typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00CD<T0, T1, T2, T3, T4, T5, T6, T7>)}"}");
+    }
+
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+
+    // Eight argument inputs are appended to those of the base.
+    public override int NodeInputCount => base.NodeInputCount + 8;
+
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+        // When the base does not match, index has already been reduced by the base count.
+        ISyncRef input = base.GetInputInternal(ref index);
+        if (input != null)
+        {
+            return input;
+        }
+        switch (index)
+        {
+        case 0:
+            return Arg0;
+        case 1:
+            return Arg1;
+        case 2:
+            return Arg2;
+        case 3:
+            return Arg3;
+        case 4:
+            return Arg4;
+        case 5:
+            return Arg5;
+        case 6:
+            return Arg6;
+        case 7:
+            return Arg7;
+        default:
+            // Passes on an index lowered by eight; for example, 8 becomes 0 for the next consumer.
+            index -= 8;
+            return null;
+        }
+    }
+
+    public override string NodeName => "Method Proxy";
+
+    protected override void InitializeSyncMembers()
+    {
+        // Base members are set up before Arg0 to Arg7, mirroring the member order.
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+        Arg1 = new SyncRef<INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+        Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<INodeValueOutput<T4>>();
+        Arg5 = new SyncRef<INodeValueOutput<T5>>();
+        Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+        Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        // The persisted member order has the base at 0 to 4 and the arguments at 5 to 12. Moving
+        // an entry breaks the mapping for all later ones.
+        return index switch
+        {
+            0 => base.persistent,
+            1 => base.updateOrder,
+            2 => base.EnabledField,
+            3 => Next,
+            4 => Method,
+            5 => Arg0,
+            6 => Arg1,
+            7 => Arg2,
+            8 => Arg3,
+            9 => Arg4,
+            10 => Arg5,
+            11 => Arg6,
+            12 => Arg7,
+            _ => throw new ArgumentOutOfRangeException(),
+        };
+    }
+
+    public static SyncMethodProxy_00CD<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+    {
+        return new SyncMethodProxy_00CD<T0, T1, T2, T3, T4, T5, T6, T7>();
+    }
+}

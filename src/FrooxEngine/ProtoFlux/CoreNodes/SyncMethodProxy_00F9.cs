@@ -1,0 +1,151 @@
+using System;
+using Elements.Core;
+using FrooxEngine.CommonAvatar;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using FrooxEngine.UIX;
+using ProtoFlux.Core;
+
+
+#pragma warning disable 1591
+#pragma warning disable 618
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Eight-argument variant where arguments 1 and 2 are plain values, so T1 and T2 must be unmanaged.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.GroupC)]
+public class SyncMethodProxy_00F9<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T1 : unmanaged where T2 : unmanaged
+{
+    // Arg0 and arguments 3 to 7 link to object outputs with no type constraint.
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F9<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F9<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+    public override INode NodeInstance => TypedNodeInstance;
+    public override N Instantiate<N>()
+    {
+        // One component owns at most one runtime node; a second call throws rather than replacing
+        // it.
+        if (TypedNodeInstance != null)
+            throw new InvalidOperationException("Node has already been instantiated");
+        var tmp = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F9<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = tmp;
+        // The "as" cast gives null, not an exception, when N does not match the created node.
+        return tmp as N;
+    }
+    protected override void AssociateInstanceInternal(INode node)
+    {
+        // Binding requires the exact node type with the same eight type arguments; otherwise it
+        // throws.
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F9<T0, T1, T2, T3, T4, T5, T6, T7> casted)
+        {
+            TypedNodeInstance = casted;
+            return;
+        }
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F9<T0, T1, T2, T3, T4, T5, T6, T7>)}");
+    }
+
+    // After clearing, Instantiate may run again.
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+    // Argument inputs come after the base inputs, eight of them.
+    public override int NodeInputCount => base.NodeInputCount + 8;
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+        // The base resolves its indices first; only a miss leaves index relative to the arguments.
+        var input = base.GetInputInternal(ref index);
+        if (input != null)
+            return input;
+        switch (index)
+        {
+            case 0:
+                return Arg0;
+            case 1:
+                return Arg1;
+            case 2:
+                return Arg2;
+            case 3:
+                return Arg3;
+            case 4:
+                return Arg4;
+            case 5:
+                return Arg5;
+            case 6:
+                return Arg6;
+            case 7:
+                return Arg7;
+        }
+
+        // On a miss, index drops by eight so later lookups stay relative to what follows.
+        index -= 8;
+        return null;
+    }
+
+    public override string NodeName => "Method Proxy";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+        Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+        Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+        Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+        Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
+    }
+    // 0 to 4 are base members and 5 to 12 are Arg0 to Arg7; this order must match
+    // InitializeSyncMembers, and larger indices throw.
+    public override ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+            case 0:
+                return persistent;
+            case 1:
+                return updateOrder;
+            case 2:
+                return EnabledField;
+            case 3:
+                return Next;
+            case 4:
+                return Method;
+            case 5:
+                return Arg0;
+            case 6:
+                return Arg1;
+            case 7:
+                return Arg2;
+            case 8:
+                return Arg3;
+            case 9:
+                return Arg4;
+            case 10:
+                return Arg5;
+            case 11:
+                return Arg6;
+            case 12:
+                return Arg7;
+            default:
+                throw new ArgumentOutOfRangeException();
+        }
+    }
+    public static SyncMethodProxy_00F9<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+    {
+        return new SyncMethodProxy_00F9<T0, T1, T2, T3, T4, T5, T6, T7>();
+    }
+
+}

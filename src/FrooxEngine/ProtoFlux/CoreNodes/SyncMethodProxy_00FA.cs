@@ -1,0 +1,150 @@
+using System;
+using Elements.Core;
+using FrooxEngine.CommonAvatar;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using FrooxEngine.UIX;
+using ProtoFlux.Core;
+
+
+#pragma warning disable 1591
+#pragma warning disable 618
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Eight-argument variant where arguments 0 and 2 are plain values, so T0 and T2 must be unmanaged.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.GroupC)]
+public class SyncMethodProxy_00FA<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T0 : unmanaged where T2 : unmanaged
+{
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+    // Arg1 and arguments 3 to 7 link to object outputs with no type constraint.
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00FA<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00FA<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+    public override INode NodeInstance => TypedNodeInstance;
+    public override N Instantiate<N>()
+    {
+        // One component owns at most one runtime node; calling twice throws rather than replacing
+        // it.
+        if (TypedNodeInstance != null)
+            throw new InvalidOperationException("Node has already been instantiated");
+        var tmp = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00FA<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = tmp;
+        // The "as" cast yields null, not an exception, if N does not match the created node.
+        return tmp as N;
+    }
+    protected override void AssociateInstanceInternal(INode node)
+    {
+        // Only a node of this exact type and the same eight type arguments binds; anything else
+        // throws.
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00FA<T0, T1, T2, T3, T4, T5, T6, T7> casted)
+        {
+            TypedNodeInstance = casted;
+            return;
+        }
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00FA<T0, T1, T2, T3, T4, T5, T6, T7>)}");
+    }
+
+    // Clearing allows Instantiate to create a new node.
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+    // Eight argument inputs are added after the base inputs.
+    public override int NodeInputCount => base.NodeInputCount + 8;
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+        // The base consumes its indices first; a miss leaves index relative to the arguments.
+        var input = base.GetInputInternal(ref index);
+        if (input != null)
+            return input;
+        switch (index)
+        {
+            case 0:
+                return Arg0;
+            case 1:
+                return Arg1;
+            case 2:
+                return Arg2;
+            case 3:
+                return Arg3;
+            case 4:
+                return Arg4;
+            case 5:
+                return Arg5;
+            case 6:
+                return Arg6;
+            case 7:
+                return Arg7;
+        }
+
+        // On a miss, index is reduced by eight so the caller continues past these inputs.
+        index -= 8;
+        return null;
+    }
+
+    public override string NodeName => "Method Proxy";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+        Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+        Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+        Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+        Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+        Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
+    }
+    // Base members occupy 0 to 4, arguments 5 to 12 in order; 13 or above throws.
+    public override ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+            case 0:
+                return persistent;
+            case 1:
+                return updateOrder;
+            case 2:
+                return EnabledField;
+            case 3:
+                return Next;
+            case 4:
+                return Method;
+            case 5:
+                return Arg0;
+            case 6:
+                return Arg1;
+            case 7:
+                return Arg2;
+            case 8:
+                return Arg3;
+            case 9:
+                return Arg4;
+            case 10:
+                return Arg5;
+            case 11:
+                return Arg6;
+            case 12:
+                return Arg7;
+            default:
+                throw new ArgumentOutOfRangeException();
+        }
+    }
+    public static SyncMethodProxy_00FA<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+    {
+        return new SyncMethodProxy_00FA<T0, T1, T2, T3, T4, T5, T6, T7>();
+    }
+
+}

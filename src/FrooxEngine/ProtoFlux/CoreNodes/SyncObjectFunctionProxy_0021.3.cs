@@ -1,0 +1,180 @@
+using System;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+[GenericTypes(GenericTypesAttribute.Group.WithoutEnums)]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+public class SyncObjectFunctionProxy_0021<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T6 : unmanaged where T7 : unmanaged
+{
+	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+
+	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+
+	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+
+	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+
+	public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+
+	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+
+	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+
+	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+
+	public readonly NodeObjectOutput<TResult> Result;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0021<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0021<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	/// <summary>
+	/// Binds exactly one runtime node. A second call throws unless ClearInstance has released the
+	/// current one.
+	/// </summary>
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		var result = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0021<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = result;
+		return result as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// Rejects any node that is not this exact eight-argument type, so TypedNodeInstance is
+		// either null or correctly typed.
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0021<T0, T1, T2, T3, T4, T5, T6, T7, TResult> sync)
+		{
+			TypedNodeInstance = sync;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0021<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount
+	{
+		get
+		{
+			// This must stay equal to the eight switch cases and the eight argument slots in
+			// GetSyncMember.
+			return base.NodeInputCount + 8;
+		}
+	}
+
+	public override int NodeOutputCount
+	{
+		get
+		{
+			return base.NodeOutputCount + 1;
+		}
+	}
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		ISyncRef result;
+		// Base inputs take the lowest indices. If the base has 1 input, overall index 8 arrives as
+		// 7 and returns Arg7.
+		if ((result = base.GetInputInternal(ref index)) != null)
+		{
+			return result;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			// Eight is subtracted on a miss so a subclass can resolve the remainder against its
+			// own inputs.
+			index -= 8;
+			return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		INodeOutput result;
+		if ((result = base.GetOutputInternal(ref index)) != null)
+		{
+			return result;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// The single Result output is skipped so any further outputs index from zero.
+		index--;
+		return null;
+	}
+
+	public override string NodeName => "Function Proxy";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<INodeValueOutput<T6>>();
+		Arg7 = new SyncRef<INodeValueOutput<T7>>();
+		Result = new NodeObjectOutput<TResult>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		// The base members are at 0 to 4, Arg0 to Arg7 at 5 to 12, and Result at 13. This order
+		// must follow the field declarations.
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Arg6, 
+			12 => Arg7, 
+			13 => Result, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public static SyncObjectFunctionProxy_0021<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	{
+		return new SyncObjectFunctionProxy_0021<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+	}
+}

@@ -1,0 +1,158 @@
+using System;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Binds a six-argument function where Arg1 and Arg2 are unmanaged values and Arg0, Arg3, Arg4 and
+/// Arg5 are read through object outputs.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class SyncObjectFunctionProxy_0039<T0, T1, T2, T3, T4, T5, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, TResult>> where T1 : unmanaged where T2 : unmanaged
+{
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
+
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
+
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
+
+	public NodeObjectOutput<TResult> Result;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0039<T0, T1, T2, T3, T4, T5, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0039<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// One node per binding; a repeat call throws until ClearInstance resets it.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0039<T0, T1, T2, T3, T4, T5, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0039<T0, T1, T2, T3, T4, T5, TResult>();
+		TypedNodeInstance = instance;
+		// The node is stored even when the cast to N yields null.
+		return instance as N;
+	}
+
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0039<T0, T1, T2, T3, T4, T5, TResult> instance)
+		{
+			TypedNodeInstance = instance;
+			return;
+		}
+		// Only a node of exactly this generic type is accepted.
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0039<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 6;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	// After the base inputs, 0 to 5 map to Arg0 to Arg5; a miss subtracts 6 so the remaining index
+	// counts past these inputs.
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		default:
+			index -= 6;
+			return null;
+		}
+	}
+
+	// Result is output 0 after the base outputs; a miss subtracts 1.
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		index--;
+		return null;
+	}
+
+	public override string NodeName => "Function Proxy";
+
+	public SyncObjectFunctionProxy_0039()
+	{
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		// Base members must exist before the arguments fill slots 5 onward.
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+		Result = new NodeObjectOutput<TResult>();
+	}
+
+	// Slots 0 to 4 are base members, 5 to 10 are Arg0 to Arg5 and 11 is Result; the order fixes
+	// each member's index, and above 11 throws.
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => base.persistent, 
+			1 => base.updateOrder, 
+			2 => base.EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Result, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public static SyncObjectFunctionProxy_0039<T0, T1, T2, T3, T4, T5, TResult> __New()
+	{
+		return new SyncObjectFunctionProxy_0039<T0, T1, T2, T3, T4, T5, TResult>();
+	}
+}

@@ -1,0 +1,135 @@
+using System;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using Elements.Core;
+using ProtoFlux.Core;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.ProtoFluxCoreNodes)]
+public class SyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T7 : unmanaged
+{
+// Arg0 links to an object output because T0 carries no unmanaged constraint.
+public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+public readonly NodeObjectOutput<TResult> Result;
+public override Type NodeType
+{
+get
+{
+return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+}
+}
+public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance
+{
+get;
+private set;
+}
+public override INode NodeInstance
+{
+get
+{
+return TypedNodeInstance;
+}
+}
+public override N Instantiate<N>()
+{
+// A second call throws until ClearInstance is called.
+if (TypedNodeInstance != null)
+{
+throw new InvalidOperationException("Node has already been instantiated");
+}
+var result = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+TypedNodeInstance = result;
+return result as N;
+}
+protected override void AssociateInstanceInternal(INode node)
+{
+// A null node fails the cast and throws, as a node of another type does.
+var casted = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+if (casted != null)
+{
+TypedNodeInstance = casted;
+return;
+}
+throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+}
+public override void ClearInstance()
+{
+TypedNodeInstance = null;
+}
+public override int NodeInputCount
+{
+get
+{
+// This must stay equal to the eight cases handled in GetInputInternal.
+return base.NodeInputCount + 8;
+}
+}
+public override int NodeOutputCount
+{
+get
+{
+return base.NodeOutputCount + 1;
+}
+}
+protected override ISyncRef GetInputInternal(ref int index)
+{
+// The base class resolves the lowest indices first. After a null result, index counts from Arg0.
+var result = base.GetInputInternal(ref index);
+if (result != null)
+{
+return result;
+}
+switch (index)
+{
+case 0:
+return Arg0;
+case 1:
+return Arg1;
+case 2:
+return Arg2;
+case 3:
+return Arg3;
+case 4:
+return Arg4;
+case 5:
+return Arg5;
+case 6:
+return Arg6;
+case 7:
+return Arg7;
+default:
+// Shifting by 8 passes the leftover index on. For example, a relative index of 8 becomes 0.
+index -= 8;
+return null;
+}
+}
+protected override INodeOutput GetOutputInternal(ref int index)
+{
+var result = base.GetOutputInternal(ref index);
+if (result != null)
+{
+return result;
+}
+if (index == 0)
+{
+return Result;
+}
+// Only Result is contributed, so the shift is 1.
+index -= 1;
+return null;
+}
+public override string NodeName
+{
+get
+{
+return "Function Proxy";
+}
+}
+}

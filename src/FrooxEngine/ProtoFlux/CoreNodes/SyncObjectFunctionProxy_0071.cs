@@ -1,0 +1,135 @@
+using System;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using Elements.Core;
+using ProtoFlux.Core;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.ProtoFluxCoreNodes)]
+public class SyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged
+{
+// Arg0 has no unmanaged constraint here, so it is an object input. Inputs 1 to 3 are value inputs
+// and inputs 4 to 6 are object inputs.
+public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+public readonly NodeObjectOutput<TResult> Result;
+public override Type NodeType
+{
+get
+{
+return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult>);
+}
+}
+public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance
+{
+get;
+private set;
+}
+public override INode NodeInstance
+{
+get
+{
+return TypedNodeInstance;
+}
+}
+public override N Instantiate<N>()
+{
+// Instantiating twice throws rather than replacing the node. ClearInstance resets this.
+if (TypedNodeInstance != null)
+{
+throw new InvalidOperationException("Node has already been instantiated");
+}
+var result = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult>();
+TypedNodeInstance = result;
+return result as N;
+}
+protected override void AssociateInstanceInternal(INode node)
+{
+// Both a null node and a node of another type end in the ArgumentException below.
+var casted = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult>;
+if (casted != null)
+{
+TypedNodeInstance = casted;
+return;
+}
+throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
+}
+public override void ClearInstance()
+{
+TypedNodeInstance = null;
+}
+public override int NodeInputCount
+{
+get
+{
+// This must equal the number of cases in GetInputInternal, which is Arg0 through Arg6.
+return base.NodeInputCount + 7;
+}
+}
+public override int NodeOutputCount
+{
+get
+{
+return base.NodeOutputCount + 1;
+}
+}
+protected override ISyncRef GetInputInternal(ref int index)
+{
+// The base class gets the first indices. A null result means index now counts from this class's
+// first input.
+var result = base.GetInputInternal(ref index);
+if (result != null)
+{
+return result;
+}
+switch (index)
+{
+case 0:
+return Arg0;
+case 1:
+return Arg1;
+case 2:
+return Arg2;
+case 3:
+return Arg3;
+case 4:
+return Arg4;
+case 5:
+return Arg5;
+case 6:
+return Arg6;
+default:
+// Indices past Arg6 are shifted down by 7. For example, a relative index of 8 becomes 1 for the
+// next lookup.
+index -= 7;
+return null;
+}
+}
+protected override INodeOutput GetOutputInternal(ref int index)
+{
+var result = base.GetOutputInternal(ref index);
+if (result != null)
+{
+return result;
+}
+if (index == 0)
+{
+return Result;
+}
+// Only Result is added, so the shift is 1.
+index -= 1;
+return null;
+}
+public override string NodeName
+{
+get
+{
+return "Function Proxy";
+}
+}
+}

@@ -1,0 +1,193 @@
+using Elements.Core;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using System;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Same layout as the other eight-argument proxies, except that T0 is unconstrained here and is
+/// wired through an object output.
+/// </summary>
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+[GenericTypes(GenericTypesAttribute.Group.Group3)]
+public class SyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T1 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged
+{
+	/// <summary>
+	/// T0 and T2 have no unmanaged constraint, so they take object outputs, while T1 and T3 to T6
+	/// take value outputs.
+	/// </summary>
+	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+
+	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+
+	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+
+	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+
+	public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+
+	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+
+	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+
+	public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
+
+	public readonly NodeObjectOutput<TResult> Result;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	/// <summary>
+	/// Throws if a runtime node already exists. ClearInstance must run first.
+	/// </summary>
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
+		{
+			TypedNodeInstance = typedNode;
+			return;
+		}
+		// Attaching a node of a different type throws instead of leaving TypedNodeInstance stale.
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	/// <summary>
+	/// The base class claims the lower indices and shifts index down. Only the remainder is mapped
+	/// to Arg0 to Arg7.
+	/// </summary>
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			// Reduces the index by this level's eight inputs so that any further override can keep
+			// resolving from zero.
+			index -= 8;
+			return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// Skips past the single Result output on a miss.
+		index--;
+		return null;
+	}
+
+	public override string NodeName => "Function Proxy";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<INodeValueOutput<T5>>();
+		Arg6 = new SyncRef<INodeValueOutput<T6>>();
+		Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+		Result = new NodeObjectOutput<TResult>();
+	}
+
+	/// <summary>
+	/// Index 5 is the first argument and 13 is Result. This numbering must stay aligned with
+	/// InitializeSyncMembers and the field order.
+	/// </summary>
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0:
+			return persistent;
+		case 1:
+			return updateOrder;
+		case 2:
+			return EnabledField;
+		case 3:
+			return Next;
+		case 4:
+			return Method;
+		case 5:
+			return Arg0;
+		case 6:
+			return Arg1;
+		case 7:
+			return Arg2;
+		case 8:
+			return Arg3;
+		case 9:
+			return Arg4;
+		case 10:
+			return Arg5;
+		case 11:
+			return Arg6;
+		case 12:
+			return Arg7;
+		case 13:
+			return Result;
+		default:
+			throw new ArgumentOutOfRangeException();
+		}
+	}
+
+	public static SyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	{
+		return new SyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+	}
+}

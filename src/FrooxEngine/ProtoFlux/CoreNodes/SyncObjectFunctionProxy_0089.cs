@@ -1,0 +1,201 @@
+using System;
+using System.Runtime.CompilerServices;
+using Elements.Core;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using ProtoFlux.Core;
+using ProtoFlux.Nodes.FrooxEngine.Assets;
+using ProtoFlux.Nodes.FrooxEngine.Avatar;
+using ProtoFlux.Nodes.FrooxEngine.Components;
+using ProtoFlux.Nodes.FrooxEngine.Camera;
+using ProtoFlux.Nodes.FrooxEngine.Display;
+using ProtoFlux.Nodes.FrooxEngine.DotNetCSharp;
+using ProtoFlux.Nodes.FrooxEngine.Enumerations;
+using ProtoFlux.Nodes.FrooxEngine.Interaction;
+using ProtoFlux.Nodes.FrooxEngine.Input;
+using ProtoFlux.Nodes.FrooxEngine.Job;
+using ProtoFlux.Nodes.FrooxEngine.Legacy;
+using ProtoFlux.Nodes.FrooxEngine.Locomotion;
+using ProtoFlux.Nodes.FrooxEngine.Material;
+using ProtoFlux.Nodes.FrooxEngine.Math;
+using ProtoFlux.Nodes.FrooxEngine.Media;
+using ProtoFlux.Nodes.FrooxEngine.Networking;
+using ProtoFlux.Nodes.FrooxEngine.Physics;
+using ProtoFlux.Nodes.FrooxEngine.Rendering;
+using ProtoFlux.Nodes.FrooxEngine.Runtimes;
+using ProtoFlux.Nodes.FrooxEngine.Slots;
+using ProtoFlux.Nodes.FrooxEngine.Streams;
+using ProtoFlux.Nodes.FrooxEngine.Strings;
+using ProtoFlux.Nodes.FrooxEngine.Time;
+using ProtoFlux.Nodes.FrooxEngine.Users;
+using ProtoFlux.Nodes.FrooxEngine.Variables;
+using ProtoFlux.Nodes.FrooxEngine.Video;
+using ProtoFlux.Nodes.FrooxEngine.ProtoFlux;
+using ProtoFlux.Nodes.FrooxEngine.ProtoFlux.Runtimes.Execution;
+using ProtoFlux.Nodes.FrooxEngine.ProtoFlux.Bindings;
+using ProtoFlux.Nodes.FrooxEngine.ProtoFlux.Debug;
+using ProtoFlux.Nodes.FrooxEngine.ProtoFlux.CoreNodes;
+using ProtoFlux.Nodes.FrooxEngine.ProtoFlux.String;
+using ProtoFlux.Nodes.FrooxEngine.ProtoFlux.Runtimes;
+using ProtoFlux.Runtimes.Execution;
+using ProtoFlux.Runtimes.Execution.Nodes;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Input;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
+/// <summary>
+/// Same layout as the other proxies, except Arg0 is an object output here. Only arguments 1, 2, 4,
+/// 5 and 6 are unmanaged value inputs, and arguments 0, 3 and 7 and the result have no constraint.
+/// </summary>
+[global::FrooxEngine.GenericTypesAttribute(global::FrooxEngine.GenericTypesAttribute.Group.Group3), global::FrooxEngine.CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+public class SyncObjectFunctionProxy_0089<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T1 : unmanaged where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged {
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+	public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+
+	public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0089<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0089<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+
+	/// <summary>
+	/// Throws if a runtime node is already held. The returned cast yields null when N does not
+	/// match this node type.
+	/// </summary>
+	public override N Instantiate<N>() {
+		if (TypedNodeInstance != null) {
+			throw new global::System.InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0089<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0089<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = typedInstance;
+		return typedInstance as N;
+	}
+
+	/// <summary>
+	/// Accepts only this exact generic node type. Any other node, including null, throws and keeps
+	/// the previous instance.
+	/// </summary>
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node) {
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0089<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0089<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+		if (typedInstance != null) {
+			TypedNodeInstance = typedInstance;
+			return;
+		}
+
+		throw new global::System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0089<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+	}
+
+	public override void ClearInstance() {
+		TypedNodeInstance = null;
+	}
+
+	/// <summary>
+	/// Eight inputs and one output are added on top of the base counts. These must stay in step
+	/// with the index mapping below.
+	/// </summary>
+	public override int NodeInputCount => base.NodeInputCount + 8;
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	/// <summary>
+	/// The base class resolves its own inputs first and lowers the index by their number, so case 0
+	/// here is Arg0.
+	/// </summary>
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index) {
+		global::FrooxEngine.ISyncRef result = base.GetInputInternal(ref index);
+		if (result != null) {
+			return result;
+		}
+		switch (index) {
+			case 0:
+				return Arg0;
+			case 1:
+				return Arg1;
+			case 2:
+				return Arg2;
+			case 3:
+				return Arg3;
+			case 4:
+				return Arg4;
+			case 5:
+				return Arg5;
+			case 6:
+				return Arg6;
+			case 7:
+				return Arg7;
+			// An index past the eight arguments is reduced by 8 and gives null, so an enclosing
+			// lookup can continue with the remainder.
+			default: {
+				index -= 8;
+				return null;
+			}
+		}
+	}
+
+	/// <summary>
+	/// The Result is local output 0 once the base outputs are skipped. Other indices are reduced by
+	/// one and give null.
+	/// </summary>
+	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index) {
+		global::FrooxEngine.ProtoFlux.INodeOutput result = base.GetOutputInternal(ref index);
+		if (result != null) {
+			return result;
+		}
+
+		if (index == 0) {
+			return Result;
+		}
+		index -= 1;
+		return null;
+	}
+
+	public override string NodeName => "Function Proxy";
+
+	public SyncObjectFunctionProxy_0089()
+	{
+	}
+	/// <summary>
+	/// The base sync members must be created before the arguments so the member order stays stable.
+	/// </summary>
+	protected override void InitializeSyncMembers() {
+		base.InitializeSyncMembers();
+		Arg0 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+		Arg1 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+		Arg2 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+		Arg3 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+		Arg4 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+		Arg5 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+		Arg6 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+		Arg7 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
+		Result = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
+	}
+	/// <summary>
+	/// Indices 0 to 4 are base members, 5 to 12 are Arg0 to Arg7, and 13 is Result. This order
+	/// identifies members, so any reordering breaks stored data. Out-of-range indices throw.
+	/// </summary>
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index switch {
+		0 => persistent,
+		1 => updateOrder,
+		2 => EnabledField,
+		3 => Next,
+		4 => Method,
+		5 => Arg0,
+		6 => Arg1,
+		7 => Arg2,
+		8 => Arg3,
+		9 => Arg4,
+		10 => Arg5,
+		11 => Arg6,
+		12 => Arg7,
+		13 => Result,
+		_ => throw new global::System.ArgumentOutOfRangeException()
+	};
+
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0089<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New() {
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0089<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+	}}
+}

@@ -1,0 +1,157 @@
+using System;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Binding for the eight-argument Function Proxy node. T0, T1, T5 and T6 are unmanaged and arrive
+/// through value outputs; T2, T3, T4 and T7 arrive through object outputs, and the result is always
+/// an object output.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndObjects)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class SyncObjectFunctionProxy_009C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T1 : unmanaged where T5 : unmanaged where T6 : unmanaged
+{
+	public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_009C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	/// <summary>
+	/// Gets the typed instance of this node. This can be used to access event outputs.
+	/// </summary>
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_009C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+
+	// Throws if a node is already held, so each binding creates at most one runtime node. Call
+	// ClearInstance first to create a new one.
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_009C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = node;
+		// The node is stored even when the cast to N fails, so a wrong N returns null and a later
+		// call still throws.
+		return node as N;
+	}
+
+	// Accepts only this exact closed generic node type. Any other node throws and leaves the
+	// current instance unchanged.
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_009C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typed)
+		{
+			TypedNodeInstance = typed;
+		}
+		else
+		{
+			throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_009C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+		}
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// Eight inputs come after the base inputs, so they must stay in the same order as the switch
+	// in GetInputInternal.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+	public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+	// The index is shared with the base class. The base consumes its own slots first, and here 0
+	// to 7 map to Arg0 to Arg7.
+	protected override global::FrooxEngine.ISyncRef? GetInputInternal(ref int index)
+	{
+		global::FrooxEngine.ISyncRef? v = base.GetInputInternal(ref index);
+		if (v != null)
+		{
+			return v;
+		}
+		switch (index)
+		{
+		case 0: return Arg0;
+		case 1: return Arg1;
+		case 2: return Arg2;
+		case 3: return Arg3;
+		case 4: return Arg4;
+		case 5: return Arg5;
+		case 6: return Arg6;
+		case 7: return Arg7;
+		default:
+			// A miss subtracts this class's eight slots so that a caller can keep searching
+			// further along the chain. For example, a remaining index of 10 comes back as 2.
+			index -= 8;
+			return null;
+		}
+	}
+
+	// The single Result output follows the base outputs. A miss subtracts one from the index.
+	protected override global::FrooxEngine.ProtoFlux.INodeOutput? GetOutputInternal(ref int index)
+	{
+		global::FrooxEngine.ProtoFlux.INodeOutput? v = base.GetOutputInternal(ref index);
+		if (v != null)
+		{
+			return v;
+		}
+		switch (index)
+		{
+		case 0: return Result;
+		default:
+			index -= 1;
+			return null;
+		}
+	}
+	
+	public override string NodeName => "Function Proxy";
+
+	public SyncObjectFunctionProxy_009C() : base() { }
+
+	// The base members must be created first, because GetSyncMember indexes them ahead of the
+	// arguments.
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+		Arg1 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+		Arg2 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+		Arg3 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+		Arg4 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+		Arg5 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+		Arg6 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+		Arg7 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
+		Result = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
+	}
+
+	// The base members take 0 to 4, Arg0 to Arg7 take 5 to 12, and Result takes 13. Changing this
+	// order changes the numbering that each member is looked up by.
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
+	{
+		0 => persistent,
+		1 => updateOrder,
+		2 => EnabledField,
+		3 => Next,
+		4 => Method,
+		5 => Arg0,
+		6 => Arg1,
+		7 => Arg2,
+		8 => Arg3,
+		9 => Arg4,
+		10 => Arg5,
+		11 => Arg6,
+		12 => Arg7,
+		13 => Result,
+		_ => throw new ArgumentOutOfRangeException()
+	};
+	
+	public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_009C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New() => new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_009C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+}

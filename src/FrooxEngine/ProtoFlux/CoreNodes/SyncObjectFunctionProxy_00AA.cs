@@ -1,0 +1,190 @@
+using System;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
+{
+	/// <summary>
+	/// This variant alternates argument kinds: even arguments (T0, T2, T4, T6) are unmanaged value
+	/// inputs, and odd ones are object inputs.
+	/// </summary>
+	[GenericTypes(GenericTypesAttribute.Group.Object)]
+	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+	public class SyncObjectFunctionProxy_00AA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T2 : unmanaged where T4 : unmanaged where T6 : unmanaged
+	{
+		public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+
+		public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+
+		public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+
+		public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+
+		public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+
+		public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+
+		public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+
+		public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
+
+		public readonly NodeObjectOutput<TResult> Result;
+
+		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00AA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+		public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00AA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance
+		{
+			get;
+			private set;
+		}
+
+		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+
+		public override N Instantiate<N>()
+		{
+			if (TypedNodeInstance != null)
+			{
+				// The guard prevents a second runtime node from silently replacing the bound one.
+				throw new InvalidOperationException("Node has already been instantiated");
+			}
+			global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00AA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncObjectFunctionProxy_00AA = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00AA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+			TypedNodeInstance = syncObjectFunctionProxy_00AA;
+			// A mismatched N makes this return null while the instance remains assigned.
+			return syncObjectFunctionProxy_00AA as N;
+		}
+
+		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+		{
+			// A node of any other closed generic type is refused with ArgumentException.
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00AA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+			{
+				TypedNodeInstance = typedNodeInstance;
+				return;
+			}
+			throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00AA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		}
+
+		public override void ClearInstance()
+		{
+			TypedNodeInstance = null;
+		}
+
+		public override int NodeInputCount => base.NodeInputCount + 8;
+
+		public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+		protected override ISyncRef GetInputInternal(ref int index)
+		{
+			// Inherited inputs take the lowest indices, and the base call rebases index for the
+			// local switch.
+			ISyncRef inputInternal = base.GetInputInternal(ref index);
+			if (inputInternal != null)
+			{
+				return inputInternal;
+			}
+			switch (index)
+			{
+			case 0:
+				return Arg0;
+			case 1:
+				return Arg1;
+			case 2:
+				return Arg2;
+			case 3:
+				return Arg3;
+			case 4:
+				return Arg4;
+			case 5:
+				return Arg5;
+			case 6:
+				return Arg6;
+			case 7:
+				return Arg7;
+			default:
+				// Consuming the 8 local slots leaves the remainder for deeper overrides; for
+				// example, an incoming 12 becomes 4.
+				index -= 8;
+				return null;
+			}
+		}
+
+		protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+		{
+			global::FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
+			if (outputInternal != null)
+			{
+				return outputInternal;
+			}
+			if (index == 0)
+			{
+				return Result;
+			}
+			// Decrementing by exactly one keeps this in step with the single added output.
+			index--;
+			return null;
+		}
+
+		public override string NodeName => "Function Proxy";
+
+		public SyncObjectFunctionProxy_00AA()
+		{
+		}
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+			Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+			Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+			Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+			Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+			Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+			Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+			Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
+			Result = new NodeObjectOutput<TResult>();
+		}
+
+		public override ISyncMember GetSyncMember(int index)
+		{
+			// The order is persisted and replicated, so entries must not be reordered. Indices 0
+			// to 4 are base members, 5 to 12 are Arg0 to Arg7, and 13 is Result.
+			switch (index)
+			{
+			case 0:
+				return persistent;
+			case 1:
+				return updateOrder;
+			case 2:
+				return EnabledField;
+			case 3:
+				return Next;
+			case 4:
+				return Method;
+			case 5:
+				return Arg0;
+			case 6:
+				return Arg1;
+			case 7:
+				return Arg2;
+			case 8:
+				return Arg3;
+			case 9:
+				return Arg4;
+			case 10:
+				return Arg5;
+			case 11:
+				return Arg6;
+			case 12:
+				return Arg7;
+			case 13:
+				return Result;
+			default:
+				throw new ArgumentOutOfRangeException();
+			}
+		}
+
+		public static SyncObjectFunctionProxy_00AA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+		{
+			return new SyncObjectFunctionProxy_00AA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		}
+	}
+}

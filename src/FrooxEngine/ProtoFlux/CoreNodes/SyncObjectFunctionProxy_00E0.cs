@@ -1,0 +1,216 @@
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Binding for an eight-argument function node. Arg0 to Arg4 are value inputs and Arg5 to Arg7 are
+/// object inputs. That is why only T0 to T4 carry the unmanaged constraint.
+/// </summary>
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.EnginePrimitives)]
+[global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+public class SyncObjectFunctionProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged
+{
+  public override global::System.Type NodeType
+  {
+    get
+    {
+      return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    }
+  }
+
+  public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+
+  public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+
+  public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+
+  public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+
+  public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+
+  public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+
+  public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+
+  public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+
+  public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+
+  public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+  public override global::ProtoFlux.Core.INode NodeInstance
+  {
+    get
+    {
+      return TypedNodeInstance;
+    }
+  }
+
+  /// <summary>
+  /// Only one runtime node may be bound at a time. A second call throws until ClearInstance resets
+  /// it.
+  /// </summary>
+  public override N Instantiate<N>()
+  {
+    if(TypedNodeInstance != null)
+      throw new global::System.InvalidOperationException("Node has already been instantiated");
+    // new instance
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+    TypedNodeInstance = instance;
+    // Returns null rather than throwing when N is not a type this node can be cast to.
+    return instance as N;
+  }
+
+  /// <summary>
+  /// Binds an existing runtime node instead of creating one. Any other node type is rejected with
+  /// ArgumentException.
+  /// </summary>
+  protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+  {
+    if(node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7, TResult> n)
+    {
+      TypedNodeInstance = n;
+      return;
+    }
+    throw new global::System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+  }
+
+  public override void ClearInstance()
+  {
+    TypedNodeInstance = null;
+  }
+
+  public override int NodeInputCount
+  {
+    get
+    {
+      // Must stay equal to the number of cases handled in GetInputInternal, eight here.
+      return 8 + base.NodeInputCount;
+    }
+  }
+
+  public override int NodeOutputCount
+  {
+    get
+    {
+      return 1 + base.NodeOutputCount;
+    }
+  }
+
+  /// <summary>
+  /// The base class is asked first. Only indices it does not claim are treated as this class's own,
+  /// with 0 meaning Arg0.
+  /// </summary>
+  protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
+  {
+    global::FrooxEngine.ISyncRef __result = base.GetInputInternal(ref index);
+    if(__result != null)
+      return __result;
+    switch(index)
+    {
+      case 0:
+      return Arg0;
+      case 1:
+      return Arg1;
+      case 2:
+      return Arg2;
+      case 3:
+      return Arg3;
+      case 4:
+      return Arg4;
+      case 5:
+      return Arg5;
+      case 6:
+      return Arg6;
+      case 7:
+      return Arg7;
+      default:
+      // Out of range, so the index is moved past this class's eight slots. For example, 10 leaves
+      // 2 for whatever handles it next.
+      index -= 8;
+      return null;
+    }
+  }
+
+  protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+  {
+    global::FrooxEngine.ProtoFlux.INodeOutput __result = base.GetOutputInternal(ref index);
+    if(__result != null)
+      return __result;
+    if(index == 0)
+      return Result;
+    // Moves past the single Result slot, in the same way the input lookup moves past its eight.
+    index -= 1;
+    return null;
+  }
+
+  public override string NodeName
+  {
+    get
+    {
+      return "Function Proxy";
+    }
+  }
+
+  protected override void InitializeSyncMembers()
+  {
+    base.InitializeSyncMembers();
+    Arg0 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+    Arg1 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+    Arg2 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+    Arg3 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+    Arg4 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+    Arg5 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+    Arg6 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+    Arg7 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
+    Result = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
+  }
+
+  /// <summary>
+  /// Fixed listing order used for saving: five inherited members, then Arg0 to Arg7, then Result,
+  /// for 14 in total. Reordering changes which member each stored index refers to.
+  /// </summary>
+  public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+  {
+    switch(index)
+    {
+      case 0:
+      return persistent;
+      case 1:
+      return updateOrder;
+      case 2:
+      return EnabledField;
+      case 3:
+      return Next;
+      case 4:
+      return Method;
+      case 5:
+      return Arg0;
+      case 6:
+      return Arg1;
+      case 7:
+      return Arg2;
+      case 8:
+      return Arg3;
+      case 9:
+      return Arg4;
+      case 10:
+      return Arg5;
+      case 11:
+      return Arg6;
+      case 12:
+      return Arg7;
+      case 13:
+      return Result;
+      default:
+      // Any index outside 0 to 13 is an error rather than a null member.
+      throw new global::System.ArgumentOutOfRangeException();
+    }
+  }
+  
+  /// <summary>
+  /// [FOR SERIALIZATION PURPOSES ONLY -- DO NOT USE]
+  /// </summary>
+  public new static global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+  {
+    return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+  }
+}

@@ -1,0 +1,213 @@
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Variant with object inputs at Arg0, Arg1 and Arg5 to Arg7. Only T2 to T4 are value inputs and
+/// constrained to unmanaged.
+/// </summary>
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.EnginePrimitives)]
+[global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+public class SyncObjectFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged
+{
+  public override global::System.Type NodeType
+  {
+    get
+    {
+      return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    }
+  }
+
+  public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+
+  public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+
+  public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+
+  public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+
+  public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+
+  public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+
+  public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+
+  public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+
+  public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+
+  public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+  public override global::ProtoFlux.Core.INode NodeInstance
+  {
+    get
+    {
+      return TypedNodeInstance;
+    }
+  }
+
+  /// <summary>
+  /// Throws if a node is already bound, so creation happens once per binding until ClearInstance.
+  /// </summary>
+  public override N Instantiate<N>()
+  {
+    if(TypedNodeInstance != null)
+      throw new global::System.InvalidOperationException("Node has already been instantiated");
+    // new instance
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+    TypedNodeInstance = instance;
+    // The as-cast gives null instead of an exception when N does not match.
+    return instance as N;
+  }
+
+  /// <summary>
+  /// Binds an existing node of exactly this generic type. Other node types cause ArgumentException.
+  /// </summary>
+  protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+  {
+    if(node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult> n)
+    {
+      TypedNodeInstance = n;
+      return;
+    }
+    throw new global::System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+  }
+
+  public override void ClearInstance()
+  {
+    TypedNodeInstance = null;
+  }
+
+  public override int NodeInputCount
+  {
+    get
+    {
+      // Eight inputs added to the base count. It must match the cases in GetInputInternal.
+      return 8 + base.NodeInputCount;
+    }
+  }
+
+  public override int NodeOutputCount
+  {
+    get
+    {
+      return 1 + base.NodeOutputCount;
+    }
+  }
+
+  /// <summary>
+  /// Lets the base class claim its inputs first. Otherwise the index is relative to this class and
+  /// maps 0 to 7 onto Arg0 to Arg7.
+  /// </summary>
+  protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
+  {
+    global::FrooxEngine.ISyncRef __result = base.GetInputInternal(ref index);
+    if(__result != null)
+      return __result;
+    switch(index)
+    {
+      case 0:
+      return Arg0;
+      case 1:
+      return Arg1;
+      case 2:
+      return Arg2;
+      case 3:
+      return Arg3;
+      case 4:
+      return Arg4;
+      case 5:
+      return Arg5;
+      case 6:
+      return Arg6;
+      case 7:
+      return Arg7;
+      default:
+      // Not one of the eight, so the index is reduced by eight. For example, 11 becomes 3.
+      index -= 8;
+      return null;
+    }
+  }
+
+  protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+  {
+    global::FrooxEngine.ProtoFlux.INodeOutput __result = base.GetOutputInternal(ref index);
+    if(__result != null)
+      return __result;
+    if(index == 0)
+      return Result;
+    // The index is reduced by one for the single Result output.
+    index -= 1;
+    return null;
+  }
+
+  public override string NodeName
+  {
+    get
+    {
+      return "Function Proxy";
+    }
+  }
+
+  protected override void InitializeSyncMembers()
+  {
+    base.InitializeSyncMembers();
+    Arg0 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+    Arg1 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+    Arg2 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+    Arg3 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+    Arg4 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+    Arg5 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+    Arg6 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+    Arg7 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
+    Result = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
+  }
+
+  /// <summary>
+  /// Member order for saving is the base's five members at 0 to 4, Arg0 to Arg7 at 5 to 12, and
+  /// Result at 13. Changing it changes how stored indices map to members.
+  /// </summary>
+  public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+  {
+    switch(index)
+    {
+      case 0:
+      return persistent;
+      case 1:
+      return updateOrder;
+      case 2:
+      return EnabledField;
+      case 3:
+      return Next;
+      case 4:
+      return Method;
+      case 5:
+      return Arg0;
+      case 6:
+      return Arg1;
+      case 7:
+      return Arg2;
+      case 8:
+      return Arg3;
+      case 9:
+      return Arg4;
+      case 10:
+      return Arg5;
+      case 11:
+      return Arg6;
+      case 12:
+      return Arg7;
+      case 13:
+      return Result;
+      default:
+      // Indices past 13 are invalid and throw.
+      throw new global::System.ArgumentOutOfRangeException();
+    }
+  }
+  
+  /// <summary>
+  /// [FOR SERIALIZATION PURPOSES ONLY -- DO NOT USE]
+  /// </summary>
+  public new static global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+  {
+    return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+  }
+}

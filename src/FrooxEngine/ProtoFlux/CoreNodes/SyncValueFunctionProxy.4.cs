@@ -1,0 +1,206 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Immutable;
+using System.Runtime.CompilerServices;
+using Elements.Core;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine;
+using ProtoFlux.Core;
+
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
+{
+	/// <summary>
+	/// Binding for a function proxy taking three inputs. Arg0 and Arg1 use object outputs because
+	/// they are unconstrained; Arg2 and the result are unmanaged and use value outputs.
+	/// </summary>
+	[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+	[GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
+	public class SyncValueFunctionProxy<T0, T1, T2, TResult> : DataModelMethodProxy<global::System.Func<T0, T1, T2, TResult>> where T2 : unmanaged where TResult : unmanaged
+	{
+		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+
+		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+
+		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+
+		public readonly global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult> Result;
+
+		public override Type NodeType
+		{
+			get
+			{
+				return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, TResult>);
+			}
+		}
+
+		public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, TResult> TypedNodeInstance { get; private set; }
+
+		public override global::ProtoFlux.Core.INode NodeInstance
+		{
+			get
+			{
+				return TypedNodeInstance;
+			}
+		}
+
+		/// <summary>
+		/// A node can be created once; further calls throw until ClearInstance runs. A mismatched N
+		/// returns null.
+		/// </summary>
+		public override N Instantiate<N>()
+		{
+			if (TypedNodeInstance != null)
+			{
+				throw new InvalidOperationException("Node has already been instantiated");
+			}
+			var typedNode = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, TResult>();
+			TypedNodeInstance = typedNode;
+			return typedNode as N;
+		}
+		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+		{
+			// Only this exact closed generic node type is accepted, and a mismatch leaves the
+			// instance untouched.
+			if(node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, TResult> typedNode)
+			{
+				TypedNodeInstance = typedNode;
+			}
+			else
+			{
+				throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, TResult>)?.ToString());
+			}
+		}
+		public override void ClearInstance()
+		{
+			TypedNodeInstance = null;
+		}
+
+		public override int NodeInputCount
+		{
+			get
+			{
+				// The three argument inputs follow the base inputs.
+				return base.NodeInputCount + 3;
+			}
+		}
+
+		public override int NodeOutputCount
+		{
+			get
+			{
+				return base.NodeOutputCount + 1;
+			}
+		}
+
+		protected override ISyncRef GetInputInternal(ref int index)
+		{
+			// The base consumes its slots first and reduces the index to a position relative to
+			// Arg0.
+			ISyncRef result = base.GetInputInternal(ref index);
+			if (result != null)
+			{
+				return result;
+			}
+			switch (index)
+			{
+				case 0:
+				{
+					return Arg0;
+				}
+				case 1:
+				{
+					return Arg1;
+				}
+				case 2:
+				{
+					return Arg2;
+				}
+				default:
+				{
+					// Three inputs are consumed here, so for example 4 becomes 1 on a miss.
+					index = index - 3;
+					break;
+				}
+			}
+			return null;
+		}
+
+		protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+		{
+			global::FrooxEngine.ProtoFlux.INodeOutput result = base.GetOutputInternal(ref index);
+			if (result != null)
+			{
+				return result;
+			}
+			switch (index)
+			{
+				case 0:
+				{
+					return Result;
+				}
+				default:
+				{
+					// One output is consumed, so an unmatched index drops by one.
+					index = index - 1;
+					break;
+				}
+			}
+			return null;
+		}
+
+		public override string NodeName
+		{
+			get
+			{
+				return "Function Proxy";
+			}
+		}
+
+		protected override void InitializeSyncMembers()
+		{
+			// The base runs first so its members precede the arguments.
+			base.InitializeSyncMembers();
+			Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+			Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+			Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+			Result = new global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult>();
+		}
+
+		/// <summary>
+		/// Indices 0 to 4 are the base members, 5 to 7 are Arg0 through Arg2, and 8 is Result. Any
+		/// other index throws.
+		/// </summary>
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+		{
+			switch (index)
+			{
+				case 0:
+				return persistent;
+				case 1:
+				return updateOrder;
+				case 2:
+				return EnabledField;
+				case 3:
+				return Next;
+				case 4:
+				return Method;
+				case 5:
+				return Arg0;
+				case 6:
+				return Arg1;
+				case 7:
+				return Arg2;
+				case 8:
+				return Result;
+				default:
+				throw new ArgumentOutOfRangeException();
+			}
+		}
+
+		public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, TResult> __New()
+		{
+			return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, TResult>();
+		}
+	}
+}

@@ -1,0 +1,163 @@
+using System;
+using Elements.Core;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using ProtoFlux.Runtimes.Execution;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Seven input variant: inputs 1 and 4 are object outputs, while inputs 0, 2, 3, 5 and 6 and the
+/// result must be unmanaged.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.ExtraType)]
+public class SyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>>
+	where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged where TResult : unmanaged
+{
+	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+
+	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+
+	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+
+	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+
+	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+
+	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+
+	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+
+	public readonly NodeValueOutput<TResult> Result;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// Only one node per proxy; instantiating again throws.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult> syncValueFunctionProxy_0012 = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		TypedNodeInstance = syncValueFunctionProxy_0012;
+		return syncValueFunctionProxy_0012 as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// Requires the exact generic node type, otherwise throws.
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + $"{typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// Seven local inputs follow those of the base.
+	public override int NodeInputCount => base.NodeInputCount + 7;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// Base inputs are resolved first, and the index is lowered past them.
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		default:
+			// Subtracting seven lets the index chain on for deriving classes.
+			index -= 7;
+			return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		// The result is local output 0; a miss decrements the index.
+		if (index == 0)
+		{
+			return Result;
+		}
+		index--;
+		return null;
+	}
+
+	public override string NodeName => "Function Proxy";
+
+	protected override void InitializeSyncMembers()
+	{
+		// Base members are initialized before the arguments, following the index table order.
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeValueOutput<T5>>();
+		Arg6 = new SyncRef<INodeValueOutput<T6>>();
+		Result = new NodeValueOutput<TResult>();
+	}
+
+	public new static SyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+	{
+		return new SyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		// Base members take 0 to 4 and Arg0 to Arg6 take 5 to 11, putting the result at 12; this
+		// order must stay fixed for stored data.
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Arg6, 
+			12 => Result, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+}

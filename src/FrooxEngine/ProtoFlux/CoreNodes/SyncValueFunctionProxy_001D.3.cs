@@ -1,0 +1,118 @@
+using System;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.Common)]
+public class SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T1 : unmanaged where T5 : unmanaged where T6 : unmanaged where TResult : unmanaged
+{
+	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+
+	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+
+	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+
+	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+
+	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+
+	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+
+	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+
+	public readonly NodeValueOutput<TResult> Result;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// A binding owns at most one runtime node, so a repeat call throws until ClearInstance
+		// resets it.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult> syncValueFunctionProxy_001D = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		TypedNodeInstance = syncValueFunctionProxy_001D;
+		return syncValueFunctionProxy_001D as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult> syncValueFunctionProxy_001D = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult>;
+		// Any mismatched node type throws, which keeps TypedNodeInstance and NodeType consistent
+		// with each other.
+		if (syncValueFunctionProxy_001D != null)
+		{
+			TypedNodeInstance = syncValueFunctionProxy_001D;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// The seven inputs are listed after the base inputs. The count, the switch cases and the miss
+	// offset must all agree.
+	public override int NodeInputCount => base.NodeInputCount + 7;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// If the base owns the slot it is returned at once. Otherwise index has already been
+		// reduced to a position inside this level.
+		if (base.GetInputInternal(ref index) is ISyncRef result)
+		{
+			return result;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		default:
+			// On a miss, seven is taken off the index for derived levels. For example, index 9
+			// becomes 2.
+			index -= 7;
+			return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		if (base.GetOutputInternal(ref index) is INodeOutput result)
+		{
+			return result;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// One slot is removed for Result, leaving a relative output index.
+		index--;
+		return null;
+	}
+
+	public override string NodeName => "Function Proxy";
+}

@@ -1,0 +1,121 @@
+using System;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.Common)]
+public class SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T1 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged where TResult : unmanaged
+{
+	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+
+	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+
+	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+
+	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+
+	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+
+	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+
+	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+
+	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+
+	public readonly NodeValueOutput<TResult> Result;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// Instantiation is one-shot, so a repeat call throws rather than orphaning the node that
+		// already exists.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy_001D = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = syncValueFunctionProxy_001D;
+		return syncValueFunctionProxy_001D as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy_001D = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+		// A node of the wrong type throws, so a failed attach never clears an existing instance.
+		if (syncValueFunctionProxy_001D != null)
+		{
+			TypedNodeInstance = syncValueFunctionProxy_001D;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// The eight inputs come after the base inputs. Adding an argument requires changing this
+	// count, the switch and the offset on a miss together.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// The base call consumes its slots and rebases index, so the cases here count from Arg0.
+		if (base.GetInputInternal(ref index) is ISyncRef result)
+		{
+			return result;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			// On a miss, eight is taken off so deeper levels receive a relative index. For
+			// example, 10 becomes 2.
+			index -= 8;
+			return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		if (base.GetOutputInternal(ref index) is INodeOutput result)
+		{
+			return result;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// The one output is subtracted so that output indexing stays relative, in the same way as
+		// the inputs.
+		index--;
+		return null;
+	}
+
+	public override string NodeName => "Function Proxy";
+}

@@ -1,0 +1,109 @@
+using System;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.Common)]
+public class SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, TResult>> where T1 : unmanaged where TResult : unmanaged
+{
+	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+
+	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+
+	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+
+	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+
+	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+
+	public readonly NodeValueOutput<TResult> Result;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// Only one runtime node may exist per binding, so a second call throws instead of
+		// replacing the first instance.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, TResult> syncValueFunctionProxy_001D = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, TResult>();
+		TypedNodeInstance = syncValueFunctionProxy_001D;
+		return syncValueFunctionProxy_001D as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, TResult> syncValueFunctionProxy_001D = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, TResult>;
+		// A node of any other generic shape is rejected, so TypedNodeInstance never holds a
+		// mismatched type.
+		if (syncValueFunctionProxy_001D != null)
+		{
+			TypedNodeInstance = syncValueFunctionProxy_001D;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_001D<T0, T1, T2, T3, T4, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// The base inputs come first, and these five follow them in order Arg0 to Arg4.
+	public override int NodeInputCount => base.NodeInputCount + 5;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// The base consumes its own slots first and lowers index by its count, so index 0 here
+		// means Arg0.
+		if (base.GetInputInternal(ref index) is ISyncRef result)
+		{
+			return result;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		default:
+			// On a miss, index is lowered by five so that a derived caller sees indices past this
+			// level's inputs. For example, 7 becomes 2.
+			index -= 5;
+			return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		if (base.GetOutputInternal(ref index) is INodeOutput result)
+		{
+			return result;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// The single Result slot is taken off the remaining index in the same way the inputs are.
+		index--;
+		return null;
+	}
+
+	public override string NodeName => "Function Proxy";
+}

@@ -1,0 +1,94 @@
+using System;
+using Elements.Core;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Eight-argument variant. Arguments 3 and 5 bind to object outputs and all the others, including 6
+/// and 7, bind to unmanaged value outputs.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.Helpers)]
+public class SyncValueFunctionProxy_0028<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0,T1,T2,T3,T4,T5,T6,T7,TResult>>
+    where T0 : unmanaged
+    where T1 : unmanaged
+    where T2 : unmanaged
+    where T4 : unmanaged
+    where T6 : unmanaged
+    where T7 : unmanaged
+    where TResult : unmanaged
+{
+    public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+    public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+    public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+    public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+    public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+    public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+    public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+    public readonly NodeValueOutput<TResult> Result;
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0028<T0,T1,T2,T3,T4,T5,T6,T7,TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0028<T0,T1,T2,T3,T4,T5,T6,T7,TResult>? TypedNodeInstance { get; private set; }
+    public override INode? NodeInstance => TypedNodeInstance;
+    public override N? Instantiate<N>() where N : class
+    {
+        // Instantiating twice without ClearInstance throws, so at most one runtime node is bound.
+        if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
+
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0028<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+
+        TypedNodeInstance = instance;
+
+        // A failed cast to N returns null, but TypedNodeInstance still holds the new node.
+        return instance as N;
+    }
+    protected override void AssociateInstanceInternal(INode node)
+    {
+        // A node of any other type is rejected with ArgumentException, and the current binding is
+        // left untouched.
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0028<T0,T1,T2,T3,T4,T5,T6,T7,TResult> typedInstance) TypedNodeInstance = typedInstance;
+        else throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0028<T0,T1,T2,T3,T4,T5,T6,T7,TResult>));
+    }
+    public override void ClearInstance() => TypedNodeInstance = null;
+
+    // The added count must stay equal to the number of switch cases, here eight.
+    public override int NodeInputCount => base.NodeInputCount + 8;
+    public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+    protected override ISyncRef? GetInputInternal(ref int index)
+    {
+        // The base consumes its inputs first and shifts index, so Arg0 is at relative index 0.
+        if (base.GetInputInternal(ref index) is { } baseInput) return baseInput;
+        switch (index)
+        {
+            case 0: return Arg0;
+            case 1: return Arg1;
+            case 2: return Arg2;
+            case 3: return Arg3;
+            case 4: return Arg4;
+            case 5: return Arg5;
+            case 6: return Arg6;
+            case 7: return Arg7;
+            
+            default:
+                // On a miss, eight is subtracted so the index stays relative for deeper overrides.
+                // For example, index 10 leaves 2.
+                index -= 8;
+                break;
+        }
+        return null;
+    }
+    protected override INodeOutput? GetOutputInternal(ref int index)
+    {
+        if (base.GetOutputInternal(ref index) is { } baseOutput) return baseOutput;
+        // One result output follows the base outputs, and a miss lowers index by one.
+        if (index == 0) return Result;
+        index--;
+        return null;
+    }
+
+    public override string NodeName => "Function Proxy";
+}

@@ -1,0 +1,92 @@
+using System;
+using Elements.Core;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Binding component for a runtime Function Proxy node over a six-argument method returning an
+/// unmanaged value. Arguments 3 and 5 have no unmanaged constraint, so they bind to object outputs
+/// and the rest to value outputs.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.Helpers)]
+public class SyncValueFunctionProxy_0028<T0, T1, T2, T3, T4, T5, TResult> : DataModelMethodProxy<Func<T0,T1,T2,T3,T4,T5,TResult>>
+    where T0 : unmanaged
+    where T1 : unmanaged
+    where T2 : unmanaged
+    where T4 : unmanaged
+    where TResult : unmanaged
+{
+    public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+    public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+    public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+    public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+    public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+    public readonly NodeValueOutput<TResult> Result;
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0028<T0,T1,T2,T3,T4,T5,TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0028<T0,T1,T2,T3,T4,T5,TResult>? TypedNodeInstance { get; private set; }
+    public override INode? NodeInstance => TypedNodeInstance;
+    public override N? Instantiate<N>() where N : class
+    {
+        // Only one runtime node may be bound at a time; ClearInstance must run before another
+        // Instantiate.
+        if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
+
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0028<T0, T1, T2, T3, T4, T5, TResult>();
+
+        TypedNodeInstance = instance;
+
+        // The node is stored even when it is not an N, so the caller gets null while the binding
+        // stays set.
+        return instance as N;
+    }
+    protected override void AssociateInstanceInternal(INode node)
+    {
+        // Binding a node of any other closed generic type throws rather than leaving a stale or
+        // mismatched instance.
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0028<T0,T1,T2,T3,T4,T5,TResult> typedInstance) TypedNodeInstance = typedInstance;
+        else throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0028<T0,T1,T2,T3,T4,T5,TResult>));
+    }
+    public override void ClearInstance() => TypedNodeInstance = null;
+
+    public override int NodeInputCount => base.NodeInputCount + 6;
+    public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+    protected override ISyncRef? GetInputInternal(ref int index)
+    {
+        // Base inputs come first; the base consumes its share of index, so case 0 here is the
+        // first argument after them.
+        if (base.GetInputInternal(ref index) is { } baseInput) return baseInput;
+        switch (index)
+        {
+            case 0: return Arg0;
+            case 1: return Arg1;
+            case 2: return Arg2;
+            case 3: return Arg3;
+            case 4: return Arg4;
+            case 5: return Arg5;
+            
+            default:
+                // On a miss, six is subtracted so a derived class sees its own inputs starting at
+                // zero. For example, index 8 leaves 2.
+                index -= 6;
+                break;
+        }
+        return null;
+    }
+    protected override INodeOutput? GetOutputInternal(ref int index)
+    {
+        if (base.GetOutputInternal(ref index) is { } baseOutput) return baseOutput;
+        // The single result comes after any base outputs. On a miss index drops by one so later
+        // outputs also start at zero.
+        if (index == 0) return Result;
+        index--;
+        return null;
+    }
+
+    public override string NodeName => "Function Proxy";
+}

@@ -1,0 +1,90 @@
+using System;
+using Elements.Core;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Seven-argument variant. Arguments 0, 3 and 5 bind to object outputs, and 1, 2, 4 and 6 bind to
+/// unmanaged value outputs.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.Helpers)]
+public class SyncValueFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0,T1,T2,T3,T4,T5,T6,TResult>>
+    where T1 : unmanaged
+    where T2 : unmanaged
+    where T4 : unmanaged
+    where T6 : unmanaged
+    where TResult : unmanaged
+{
+    public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+    public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+    public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+    public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+    public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+    public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+    public readonly NodeValueOutput<TResult> Result;
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0029<T0,T1,T2,T3,T4,T5,T6,TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0029<T0,T1,T2,T3,T4,T5,T6,TResult>? TypedNodeInstance { get; private set; }
+    public override INode? NodeInstance => TypedNodeInstance;
+    public override N? Instantiate<N>() where N : class
+    {
+        // Only one runtime node may be bound at a time; a second Instantiate throws until
+        // ClearInstance runs.
+        if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
+
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, TResult>();
+
+        TypedNodeInstance = instance;
+
+        // The node remains stored even when "as N" yields null for the caller.
+        return instance as N;
+    }
+    protected override void AssociateInstanceInternal(INode node)
+    {
+        // A mismatched node type throws ArgumentException and leaves TypedNodeInstance as it was.
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0029<T0,T1,T2,T3,T4,T5,T6,TResult> typedInstance) TypedNodeInstance = typedInstance;
+        else throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0029<T0,T1,T2,T3,T4,T5,T6,TResult>));
+    }
+    public override void ClearInstance() => TypedNodeInstance = null;
+
+    // This must agree with the seven switch cases below.
+    public override int NodeInputCount => base.NodeInputCount + 7;
+    public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+    protected override ISyncRef? GetInputInternal(ref int index)
+    {
+        // The base is tried first and lowers index past its own inputs.
+        if (base.GetInputInternal(ref index) is { } baseInput) return baseInput;
+        switch (index)
+        {
+            case 0: return Arg0;
+            case 1: return Arg1;
+            case 2: return Arg2;
+            case 3: return Arg3;
+            case 4: return Arg4;
+            case 5: return Arg5;
+            case 6: return Arg6;
+            
+            default:
+                // On a miss, seven is subtracted so derived classes see zero-based indices. For
+                // example, index 8 becomes 1.
+                index -= 7;
+                break;
+        }
+        return null;
+    }
+    protected override INodeOutput? GetOutputInternal(ref int index)
+    {
+        if (base.GetOutputInternal(ref index) is { } baseOutput) return baseOutput;
+        // The single result follows the base outputs, and a miss lowers index by one.
+        if (index == 0) return Result;
+        index--;
+        return null;
+    }
+
+    public override string NodeName => "Function Proxy";
+}

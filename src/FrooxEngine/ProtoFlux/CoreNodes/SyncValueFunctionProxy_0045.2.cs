@@ -1,0 +1,212 @@
+using System;
+using SkyFrost.Base;
+using Elements.Core;
+using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine;
+
+#pragma warning disable CS0109
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Function Proxy
+///
+/// Shorthand for creating function proxies.
+/// </summary>
+/// <typeparam name="T0">
+/// A reference type must be assigned
+/// </typeparam>
+/// <typeparam name="T1">
+/// A unmanaged type must be assigned
+/// </typeparam>
+/// <typeparam name="T2">
+/// A reference type must be assigned
+/// </typeparam>
+/// <typeparam name="T3">
+/// A unmanaged type must be assigned
+/// </typeparam>
+/// <typeparam name="T4">
+/// A unmanaged type must be assigned
+/// </typeparam>
+/// <typeparam name="T5">
+/// A unmanaged type must be assigned
+/// </typeparam>
+/// <typeparam name="T6">
+/// A reference type must be assigned
+/// </typeparam>
+/// <typeparam name="T7">
+/// A unmanaged type must be assigned
+/// </typeparam>
+/// <typeparam name="TResult">
+/// A unmanaged type must be assigned
+/// </typeparam>
+[GenericTypes(GenericTypesAttribute.Group.Common)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class SyncValueFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, T7, TResult> :
+	DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
+	where T1 : unmanaged
+	where T3 : unmanaged
+	where T4 : unmanaged
+	where T5 : unmanaged
+	where T7 : unmanaged
+	where TResult : unmanaged
+{
+	// T0, T2 and T6 use object outputs, while T1, T3, T4, T5 and T7 use value outputs. This must
+	// stay in step with the where clauses.
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+
+	// The result is member index 13 and output index 0 within this class.
+	public readonly NodeValueOutput<TResult> Result;
+
+	/// <summary>
+	/// Returns the type of the represented node
+	/// </summary>
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	/// <summary>
+	/// Returns the Protoflux Node Instance
+	/// </summary>
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+	/// <summary>
+	/// Returns the Protoflux Node Instance
+	/// </summary>
+	public override INode NodeInstance => TypedNodeInstance;
+
+	/// <summary>
+	/// Instantiates the related Protoflux Node
+	/// </summary>
+	public override N Instantiate<N>()
+	{
+		// Creating a second node is refused rather than allowed to orphan the first one.
+		if (TypedNodeInstance != null)
+			throw new InvalidOperationException("Node has already been instantiated");
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = node;
+		return node as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// The cast requires the exact 9-parameter node type. A mismatch throws.
+		var typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+		if (typedNode != null) 
+		{
+			TypedNodeInstance = typedNode;
+			return;
+		}
+		throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// The 8 inputs come after the base inputs. For example, if the base has 0 inputs, the range is
+	// 0 to 7.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// The base range is resolved first, and index is reduced by the base count.
+		var baseReturn = base.GetInputInternal(ref index);
+		if (baseReturn != null)
+			return baseReturn;
+		switch (index)
+		{
+			case 0: return Arg0;
+			case 1: return Arg1;
+			case 2: return Arg2;
+			case 3: return Arg3;
+			case 4: return Arg4;
+			case 5: return Arg5;
+			case 6: return Arg6;
+			case 7: return Arg7;
+			default: 
+				// Subtracting 8 lets a chained caller keep counting past this class. For example,
+				// 12 becomes 4.
+				index -= 8; 
+				return null;
+		}
+	}
+
+	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+	{
+		ISyncMember baseReturn = base.GetOutputInternal(ref index);
+		if (baseReturn != null) 
+			return (global::FrooxEngine.ProtoFlux.INodeOutput)baseReturn;
+		switch (index)
+		{
+			case 0: return Result;
+			default: 
+				// The single output is passed over by subtracting 1.
+				index -= 1; 
+				return null;
+		}
+	}
+
+	/// <summary>
+	/// Returns the name of the proxy
+	/// </summary>
+	public override string NodeName => "Function Proxy";
+
+	protected override void InitializeSyncMembers()
+	{
+		// Base members are created first, so that indices 0 to 4 stay valid.
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+		Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+		Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
+		Result = new NodeValueOutput<TResult>();
+	}
+
+	// Entries 5 to 12 are the arguments and 13 is Result. Any other index throws
+	// ArgumentOutOfRangeException.
+	public override ISyncMember GetSyncMember(int index) => index switch
+	{
+		0 => persistent, 
+		1 => updateOrder, 
+		2 => EnabledField, 
+		3 => Next, 
+		4 => Method, 
+		5 => Arg0,
+		6 => Arg1,
+		7 => Arg2,
+		8 => Arg3,
+		9 => Arg4,
+		10 => Arg5,
+		11 => Arg6,
+		12 => Arg7,
+		13 => Result,
+		_ => throw new ArgumentOutOfRangeException()
+	};
+
+	// This returns a fresh proxy whose node is still unset.
+	public static SyncValueFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	{
+		return new SyncValueFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+	}
+}

@@ -1,0 +1,205 @@
+using System;
+using SkyFrost.Base;
+using Elements.Core;
+using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine;
+
+#pragma warning disable CS0109
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Function Proxy
+///
+/// Shorthand for creating function proxies.
+/// </summary>
+/// <typeparam name="T0">
+/// A reference type must be assigned
+/// </typeparam>
+/// <typeparam name="T1">
+/// A unmanaged type must be assigned
+/// </typeparam>
+/// <typeparam name="T2">
+/// A reference type must be assigned
+/// </typeparam>
+/// <typeparam name="T3">
+/// A unmanaged type must be assigned
+/// </typeparam>
+/// <typeparam name="T4">
+/// A unmanaged type must be assigned
+/// </typeparam>
+/// <typeparam name="T5">
+/// A unmanaged type must be assigned
+/// </typeparam>
+/// <typeparam name="T6">
+/// A reference type must be assigned
+/// </typeparam>
+/// <typeparam name="TResult">
+/// A unmanaged type must be assigned
+/// </typeparam>
+[GenericTypes(GenericTypesAttribute.Group.Common)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class SyncValueFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, TResult> :
+	DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>>
+	where T1 : unmanaged
+	where T3 : unmanaged
+	where T4 : unmanaged
+	where T5 : unmanaged
+	where TResult : unmanaged
+{
+	// Unlike _0044, T0 is a reference type here, so Arg0 binds to an object output. T2 and T6 do
+	// too.
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+
+	// The single value output is listed at member index 12.
+	public readonly NodeValueOutput<TResult> Result;
+
+	/// <summary>
+	/// Returns the type of the represented node
+	/// </summary>
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, TResult>);
+
+	/// <summary>
+	/// Returns the Protoflux Node Instance
+	/// </summary>
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+
+	/// <summary>
+	/// Returns the Protoflux Node Instance
+	/// </summary>
+	public override INode NodeInstance => TypedNodeInstance;
+
+	/// <summary>
+	/// Instantiates the related Protoflux Node
+	/// </summary>
+	public override N Instantiate<N>()
+	{
+		// A proxy holds one node for its lifetime, until ClearInstance is called. A repeated call
+		// throws.
+		if (TypedNodeInstance != null)
+			throw new InvalidOperationException("Node has already been instantiated");
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		TypedNodeInstance = node;
+		return node as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// Only a node of this exact generic type is accepted. Anything else throws
+		// ArgumentException.
+		var typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, TResult>;
+		if (typedNode != null) 
+		{
+			TypedNodeInstance = typedNode;
+			return;
+		}
+		throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// The 7 inputs come after the base inputs. For example, if the base has 1 input, Arg6 is at
+	// index 7.
+	public override int NodeInputCount => base.NodeInputCount + 7;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// The base handles its own range first and rebases index by ref.
+		var baseReturn = base.GetInputInternal(ref index);
+		if (baseReturn != null)
+			return baseReturn;
+		switch (index)
+		{
+			case 0: return Arg0;
+			case 1: return Arg1;
+			case 2: return Arg2;
+			case 3: return Arg3;
+			case 4: return Arg4;
+			case 5: return Arg5;
+			case 6: return Arg6;
+			default: 
+				// After a miss, the index moves past these 7 inputs, so for example 8 becomes 1.
+				index -= 7; 
+				return null;
+		}
+	}
+
+	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+	{
+		ISyncMember baseReturn = base.GetOutputInternal(ref index);
+		if (baseReturn != null) 
+			return (global::FrooxEngine.ProtoFlux.INodeOutput)baseReturn;
+		switch (index)
+		{
+			case 0: return Result;
+			default: 
+				// The one output is skipped by subtracting 1.
+				index -= 1; 
+				return null;
+		}
+	}
+
+	/// <summary>
+	/// Returns the name of the proxy
+	/// </summary>
+	public override string NodeName => "Function Proxy";
+
+	protected override void InitializeSyncMembers()
+	{
+		// The base must initialize first, because the member table places its fields at 0 to 4.
+		base.InitializeSyncMembers();
+		// The object and value outputs must follow the constraints: T0, T2 and T6 are reference
+		// types, and the rest are unmanaged.
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+		Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+		Result = new NodeValueOutput<TResult>();
+	}
+
+	// The member order is fixed: base fields at 0 to 4, Arg0 to Arg6 at 5 to 11, and Result at 12.
+	public override ISyncMember GetSyncMember(int index) => index switch
+	{
+		0 => persistent, 
+		1 => updateOrder, 
+		2 => EnabledField, 
+		3 => Next, 
+		4 => Method, 
+		5 => Arg0,
+		6 => Arg1,
+		7 => Arg2,
+		8 => Arg3,
+		9 => Arg4,
+		10 => Arg5,
+		11 => Arg6,
+		12 => Result,
+		_ => throw new ArgumentOutOfRangeException()
+	};
+
+	// This factory returns a proxy that has no node yet.
+	public static SyncValueFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+	{
+		return new SyncValueFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, TResult>();
+	}
+}

@@ -1,0 +1,169 @@
+using System;
+using System.Runtime.CompilerServices;
+using Elements.Core;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Binding for a seven-argument function proxy whose result is a plain value; Arg0 and Arg4 are
+/// value inputs, the rest object inputs, matching the unmanaged constraints on T0, T4 and TResult.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.TGcPrimitives)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class SyncValueFunctionProxy_006E<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T0 : unmanaged where T4 : unmanaged where TResult : unmanaged
+{
+	// Value input because T0 is unmanaged; swapping it to an object output would no longer match
+	// the node's argument kind.
+	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+
+	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+
+	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+
+	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+
+	public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+
+	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+
+	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+
+	public readonly NodeValueOutput<TResult> Result;
+
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_006E<T0, T1, T2, T3, T4, T5, T6, TResult>);
+
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_006E<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// A binding owns at most one node; a second call throws rather than replacing the node
+		// already linked.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_006E<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_006E<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		TypedNodeInstance = instance;
+		// Yields null when N is not compatible with the created node, even though
+		// TypedNodeInstance is already set.
+		return instance as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// Accepts only the exact closed generic node type; any other node, including one with
+		// different type arguments, throws.
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_006E<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_006E<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 7;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// Base inputs come first and consume part of index; only what remains is matched against
+		// Arg0 to Arg6.
+		ISyncRef syncRef = base.GetInputInternal(ref index);
+		if (syncRef != null)
+		{
+			return syncRef;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		default:
+			// Subtracts this level's seven inputs so a caller can keep walking with the leftover
+			// index; for index 9, 2 is left.
+			index -= 7;
+			return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		INodeOutput nodeOutput = base.GetOutputInternal(ref index);
+		if (nodeOutput != null)
+		{
+			return nodeOutput;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// Reduces the index by the single output here so the remaining count carries on past this
+		// level.
+		index--;
+		return null;
+	}
+
+	public override string NodeName => "Function Proxy";
+
+	// Base members must exist before these fields, and each field here must be created before
+	// GetSyncMember or the input lookups read it.
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+		Result = new NodeValueOutput<TResult>();
+	}
+
+	// Positions 0 to 4 are the inherited members and 5 onward follow declaration order; reordering
+	// changes which slot each stored member maps to.
+	public override ISyncMember GetSyncMember(int index) => index switch
+	{
+		0 => persistent, 
+		1 => updateOrder, 
+		2 => EnabledField, 
+		3 => Next, 
+		4 => Method, 
+		5 => Arg0, 
+		6 => Arg1, 
+		7 => Arg2, 
+		8 => Arg3, 
+		9 => Arg4, 
+		10 => Arg5, 
+		11 => Arg6, 
+		12 => Result, 
+		_ => throw new ArgumentOutOfRangeException(), 
+	};
+
+	public static SyncValueFunctionProxy_006E<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+	{
+		return new SyncValueFunctionProxy_006E<T0, T1, T2, T3, T4, T5, T6, TResult>();
+	}
+}

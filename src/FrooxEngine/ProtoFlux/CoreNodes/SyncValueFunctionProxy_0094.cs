@@ -1,0 +1,204 @@
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Binds the eight-argument function-proxy node to a synchronized component. Arguments 0, 1, 3, 5
+/// and 6 are constrained to unmanaged types and use value outputs; arguments 2, 4 and 7 have no
+/// constraint and use object outputs. The result is always a value output.
+/// </summary>
+[GenericTypes((GenericTypesAttribute.Group)3)]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+public class SyncValueFunctionProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged where TResult : unmanaged
+{
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+
+    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+
+    public readonly global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult> Result;
+
+    public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+    public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
+
+    public override global::ProtoFlux.Core.INode? NodeInstance => TypedNodeInstance;
+
+    /// <summary>
+    /// Only one runtime node may exist per component. A second call throws until ClearInstance
+    /// runs.
+    /// </summary>
+    public override N Instantiate<N>()
+    {
+        if (TypedNodeInstance != null)
+        {
+            throw new global::System.InvalidOperationException("Node has already been instantiated");
+        }
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        TypedNodeInstance = node;
+        // The as-cast returns null when N is not a base of the node type, but TypedNodeInstance
+        // has already been set by then.
+        return node as N;
+    }
+
+    /// <summary>
+    /// Links an existing runtime node. It must be this exact closed generic type; anything else,
+    /// including null, throws.
+    /// </summary>
+    protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+    {
+        var typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+        if (typedNode != null)
+        {
+            TypedNodeInstance = typedNode;
+            return;
+        }
+        throw new global::System.ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+    }
+
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+
+    /// <summary>
+    /// This must equal the number of cases handled in GetInputInternal.
+    /// </summary>
+    public override int NodeInputCount => base.NodeInputCount + 8;
+
+    public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+    /// <summary>
+    /// Indexes are relative. The base class takes the first slots and lowers index by its own count
+    /// when it finds nothing. With two base inputs, index 3 reaches here as 1 and yields Arg1.
+    /// </summary>
+    protected override global::FrooxEngine.ISyncRef? GetInputInternal(ref int index)
+    {
+        var result = base.GetInputInternal(ref index);
+        if (result != null)
+        {
+            return result;
+        }
+        switch (index)
+        {
+            case 0:
+                return Arg0;
+            case 1:
+                return Arg1;
+            case 2:
+                return Arg2;
+            case 3:
+                return Arg3;
+            case 4:
+                return Arg4;
+            case 5:
+                return Arg5;
+            case 6:
+                return Arg6;
+            case 7:
+                return Arg7;
+        }
+        // On a miss, the eight slots are subtracted so a subclass can resolve the remainder. Index
+        // 10 leaves here as 2.
+        index -= 8;
+        return null;
+    }
+
+    /// <summary>
+    /// This has the same relative-index scheme as the inputs, but with a single slot. Index 0 after
+    /// the base is Result; otherwise the index drops by 1.
+    /// </summary>
+    protected override global::FrooxEngine.ProtoFlux.INodeOutput? GetOutputInternal(ref int index)
+    {
+        var result = base.GetOutputInternal(ref index);
+        if (result != null)
+        {
+            return result;
+        }
+        if (index == 0)
+        {
+            return Result;
+        }
+        index -= 1;
+        return null;
+    }
+
+    public override string NodeName => "Function Proxy";
+
+    public SyncValueFunctionProxy_0094()
+    {
+    }
+
+    /// <summary>
+    /// The base members are created first so their sync order comes before the arguments and the
+    /// result.
+    /// </summary>
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+        Arg1 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+        Arg2 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+        Arg3 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+        Arg4 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+        Arg5 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+        Arg6 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+        Arg7 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
+        Result = new global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult>();
+    }
+
+    /// <summary>
+    /// This order is the persisted and networked member layout. Base members take 0 to 4, Arg0 to
+    /// Arg7 take 5 to 12 and Result takes 13. Reordering breaks saved data and peers.
+    /// </summary>
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+            case 0:
+                return persistent;
+            case 1:
+                return updateOrder;
+            case 2:
+                return EnabledField;
+            case 3:
+                return Next;
+            case 4:
+                return Method;
+            case 5:
+                return Arg0;
+            case 6:
+                return Arg1;
+            case 7:
+                return Arg2;
+            case 8:
+                return Arg3;
+            case 9:
+                return Arg4;
+            case 10:
+                return Arg5;
+            case 11:
+                return Arg6;
+            case 12:
+                return Arg7;
+            case 13:
+                return Result;
+            default:
+                throw new global::System.ArgumentOutOfRangeException();
+        }
+    }
+
+    public static new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+    {
+        return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+    }
+}

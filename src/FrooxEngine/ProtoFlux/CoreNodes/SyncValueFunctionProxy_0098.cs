@@ -1,0 +1,132 @@
+using System;
+using Elements.Core;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Binding for a function proxy whose arguments 0, 1, 2, 5 and 6 are unmanaged values read through
+/// value outputs, while arguments 3, 4 and 7 may be any type and are read through object outputs.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.GENERIC_ARITY7)]
+public class SyncValueFunctionProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
+  where T0 : unmanaged
+  where T1 : unmanaged
+  where T2 : unmanaged
+  where T5 : unmanaged
+  where T6 : unmanaged
+  where TResult : unmanaged
+{
+  public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+  public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+  public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+  public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+  public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+  public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+  public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+  public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
+  public readonly NodeValueOutput<TResult> Result;
+
+  public override Type NodeType => typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+  public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+
+  public override N Instantiate<N>()
+  {
+    // Only one runtime node may be created per binding; a second call throws instead of replacing
+    // the linked instance.
+    if ((object) this.TypedNodeInstance != null)
+      throw new InvalidOperationException("Node has already been instantiated");
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7, TResult> functionProxy0098 =
+      new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+    this.TypedNodeInstance = functionProxy0098;
+    // The cast uses "as", so a caller asking for an unrelated N gets null rather than an
+    // exception, yet the instance is still stored.
+    return (object) functionProxy0098 as N;
+  }
+
+  protected override void AssociateInstanceInternal(INode node)
+  {
+    // Linking to an existing node requires the exact closed generic type; any other node,
+    // including null, throws with the expected type name.
+    if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7, TResult> functionProxy0098)
+    {
+      this.TypedNodeInstance = functionProxy0098;
+    }
+    else
+    {
+      string name = typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7, TResult>).ToString();
+      throw new ArgumentException("Node instance is not of type " + name);
+    }
+  }
+
+  public override void ClearInstance() => this.TypedNodeInstance = (global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7, TResult>) null;
+
+  // Eight inputs are added after those of the base class, so input indices here start at the base
+  // count.
+  public override int NodeInputCount => base.NodeInputCount + 8;
+
+  public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+  protected override ISyncRef GetInputInternal(ref int index)
+  {
+    ISyncRef inputInternal = base.GetInputInternal(ref index);
+    // The base class consumes the leading indices and reduces index past its own slots; only a
+    // null from it means the index falls into this node's range.
+    switch (inputInternal != null ? 0 : 1)
+    {
+      case 0:
+        return inputInternal;
+      default:
+        switch (index)
+        {
+          case 0:
+            return (ISyncRef) this.Arg0;
+          case 1:
+            return (ISyncRef) this.Arg1;
+          case 2:
+            return (ISyncRef) this.Arg2;
+          case 3:
+            return (ISyncRef) this.Arg3;
+          case 4:
+            return (ISyncRef) this.Arg4;
+          case 5:
+            return (ISyncRef) this.Arg5;
+          case 6:
+            return (ISyncRef) this.Arg6;
+          case 7:
+            return (ISyncRef) this.Arg7;
+          default:
+            // Out of range, index is shifted past these eight slots so a caller can keep walking
+            // further levels; for example 10 becomes 2.
+            index -= 8;
+            return (ISyncRef) null;
+        }
+    }
+  }
+
+  protected override INodeOutput GetOutputInternal(ref int index)
+  {
+    INodeOutput outputInternal = base.GetOutputInternal(ref index);
+    // The single result sits at local index 0; any larger index is decremented by one and yields
+    // null.
+    switch (outputInternal != null ? 0 : (index == 0 ? 1 : 2))
+    {
+      case 0:
+        return outputInternal;
+      case 1:
+        return (INodeOutput) this.Result;
+      default:
+        --index;
+        return (INodeOutput) null;
+    }
+  }
+
+  public override string NodeName => "Function Proxy";
+}

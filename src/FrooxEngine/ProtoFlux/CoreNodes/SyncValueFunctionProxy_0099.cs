@@ -1,0 +1,126 @@
+using System;
+using Elements.Core;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Same layout as the previous binding except argument 0 is an unconstrained type read through an
+/// object output, so T0 carries no unmanaged constraint.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.GENERIC_ARITY7)]
+public class SyncValueFunctionProxy_0099<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
+  where T1 : unmanaged
+  where T2 : unmanaged
+  where T5 : unmanaged
+  where T6 : unmanaged
+  where TResult : unmanaged
+{
+  public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+  public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+  public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+  public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+  public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+  public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+  public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+  public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
+  public readonly NodeValueOutput<TResult> Result;
+
+  public override Type NodeType => typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0099<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+  public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0099<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+
+  public override N Instantiate<N>()
+  {
+    // Instantiating twice throws, which keeps exactly one runtime node per binding.
+    if ((object) this.TypedNodeInstance != null)
+      throw new InvalidOperationException("Node has already been instantiated");
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0099<T0, T1, T2, T3, T4, T5, T6, T7, TResult> functionProxy0099 =
+      new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0099<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+    this.TypedNodeInstance = functionProxy0099;
+    // "as" returns null when N does not match, but the new instance is already recorded.
+    return (object) functionProxy0099 as N;
+  }
+
+  protected override void AssociateInstanceInternal(INode node)
+  {
+    // Only the exact matching closed generic node type is accepted; anything else, null included,
+    // throws.
+    if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0099<T0, T1, T2, T3, T4, T5, T6, T7, TResult> functionProxy0099)
+    {
+      this.TypedNodeInstance = functionProxy0099;
+    }
+    else
+    {
+      string name = typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0099<T0, T1, T2, T3, T4, T5, T6, T7, TResult>).ToString();
+      throw new ArgumentException("Node instance is not of type " + name);
+    }
+  }
+
+  public override void ClearInstance() => this.TypedNodeInstance = (global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0099<T0, T1, T2, T3, T4, T5, T6, T7, TResult>) null;
+
+  // Eight argument slots follow the base class inputs.
+  public override int NodeInputCount => base.NodeInputCount + 8;
+
+  public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+  protected override ISyncRef GetInputInternal(ref int index)
+  {
+    ISyncRef inputInternal = base.GetInputInternal(ref index);
+    // A non-null result means the base class owned this index; otherwise index has already been
+    // reduced by the base slot count.
+    switch (inputInternal != null ? 0 : 1)
+    {
+      case 0:
+        return inputInternal;
+      default:
+        switch (index)
+        {
+          case 0:
+            return (ISyncRef) this.Arg0;
+          case 1:
+            return (ISyncRef) this.Arg1;
+          case 2:
+            return (ISyncRef) this.Arg2;
+          case 3:
+            return (ISyncRef) this.Arg3;
+          case 4:
+            return (ISyncRef) this.Arg4;
+          case 5:
+            return (ISyncRef) this.Arg5;
+          case 6:
+            return (ISyncRef) this.Arg6;
+          case 7:
+            return (ISyncRef) this.Arg7;
+          default:
+            // Shifting by eight lets callers keep searching later slots; an index of 9 becomes 1.
+            index -= 8;
+            return (ISyncRef) null;
+        }
+    }
+  }
+
+  protected override INodeOutput GetOutputInternal(ref int index)
+  {
+    INodeOutput outputInternal = base.GetOutputInternal(ref index);
+    // Result is output 0 in local numbering; other indices are decremented by one and return null.
+    switch (outputInternal != null ? 0 : (index == 0 ? 1 : 2))
+    {
+      case 0:
+        return outputInternal;
+      case 1:
+        return (INodeOutput) this.Result;
+      default:
+        --index;
+        return (INodeOutput) null;
+    }
+  }
+
+  public override string NodeName => "Function Proxy";
+}

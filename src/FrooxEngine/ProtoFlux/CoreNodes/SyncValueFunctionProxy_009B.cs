@@ -1,0 +1,123 @@
+using System;
+using Elements.Core;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Arguments 0, 1, 3, 4 and 7 are object outputs with unconstrained types; only 2, 5, 6 and the
+/// result need to be unmanaged.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.GENERIC_ARITY7)]
+public class SyncValueFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
+  where T2 : unmanaged
+  where T5 : unmanaged
+  where T6 : unmanaged
+  where TResult : unmanaged
+{
+  public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+  public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+  public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+  public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+  public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+  public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+  public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+  public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
+  public readonly NodeValueOutput<TResult> Result;
+
+  public override Type NodeType => typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+  public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+
+  public override N Instantiate<N>()
+  {
+    // Guards against creating a second runtime node while one is already linked.
+    if ((object) this.TypedNodeInstance != null)
+      throw new InvalidOperationException("Node has already been instantiated");
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> functionProxy009B =
+      new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+    this.TypedNodeInstance = functionProxy009B;
+    // With an incompatible N this returns null even though the node has been stored.
+    return (object) functionProxy009B as N;
+  }
+
+  protected override void AssociateInstanceInternal(INode node)
+  {
+    // The node must be exactly this closed generic type; any other type or null throws.
+    if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> functionProxy009B)
+    {
+      this.TypedNodeInstance = functionProxy009B;
+    }
+    else
+    {
+      string name = typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>).ToString();
+      throw new ArgumentException("Node instance is not of type " + name);
+    }
+  }
+
+  public override void ClearInstance() => this.TypedNodeInstance = (global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>) null;
+
+  // Adds the eight argument slots to the base class input count.
+  public override int NodeInputCount => base.NodeInputCount + 8;
+
+  public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+  protected override ISyncRef GetInputInternal(ref int index)
+  {
+    ISyncRef inputInternal = base.GetInputInternal(ref index);
+    // Only when the base class returns null is index inside this node's own range.
+    switch (inputInternal != null ? 0 : 1)
+    {
+      case 0:
+        return inputInternal;
+      default:
+        switch (index)
+        {
+          case 0:
+            return (ISyncRef) this.Arg0;
+          case 1:
+            return (ISyncRef) this.Arg1;
+          case 2:
+            return (ISyncRef) this.Arg2;
+          case 3:
+            return (ISyncRef) this.Arg3;
+          case 4:
+            return (ISyncRef) this.Arg4;
+          case 5:
+            return (ISyncRef) this.Arg5;
+          case 6:
+            return (ISyncRef) this.Arg6;
+          case 7:
+            return (ISyncRef) this.Arg7;
+          default:
+            // Index moves past these eight slots so lookup can continue; 12 becomes 4.
+            index -= 8;
+            return (ISyncRef) null;
+        }
+    }
+  }
+
+  protected override INodeOutput GetOutputInternal(ref int index)
+  {
+    INodeOutput outputInternal = base.GetOutputInternal(ref index);
+    // The result is the only local output, at index 0; others decrement index and give null.
+    switch (outputInternal != null ? 0 : (index == 0 ? 1 : 2))
+    {
+      case 0:
+        return outputInternal;
+      case 1:
+        return (INodeOutput) this.Result;
+      default:
+        --index;
+        return (INodeOutput) null;
+    }
+  }
+
+  public override string NodeName => "Function Proxy";
+}

@@ -1,0 +1,194 @@
+using Elements.Core;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using System;
+
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
+{
+    /// <summary>
+    /// T1 is unconstrained here, so Arg1 takes an object output while Arg0 takes a value output.
+    /// The remaining layout matches the sibling bindings, with T2, T6 and T7 as object inputs.
+    /// </summary>
+    [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+    [GenericTypes((GenericTypesAttribute.Group)3)]
+    public class SyncValueFunctionProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
+        where T0 : unmanaged
+        where T3 : unmanaged
+        where T4 : unmanaged
+        where T5 : unmanaged
+        where TResult : unmanaged
+    {
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+        public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+        public override INode NodeInstance => TypedNodeInstance;
+
+        // Refuses to create a second node while one is held. The returned cast is null when N does
+        // not fit, and the node stays stored in that case too.
+        public override N Instantiate<N>()
+        {
+            if (TypedNodeInstance != null)
+            {
+                throw new InvalidOperationException("Node has already been instantiated");
+            }
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            TypedNodeInstance = node;
+            return (node as N);
+        }
+
+        // Associates an externally created node. A type mismatch or null throws, and
+        // TypedNodeInstance is not touched.
+        protected override void AssociateInstanceInternal(INode node)
+        {
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance)
+            {
+                TypedNodeInstance = typedInstance;
+                return;
+            }
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+        }
+
+        public override void ClearInstance()
+        {
+            TypedNodeInstance = null;
+        }
+
+        public override int NodeInputCount => base.NodeInputCount + 8;
+
+        public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+        // Input indexing continues after the base inputs. The base lowers the index by its own
+        // count, and indexes beyond these eight arguments are lowered by 8 more before null is
+        // returned.
+        protected override ISyncRef GetInputInternal(ref int index)
+        {
+            ISyncRef syncRef = base.GetInputInternal(ref index);
+            if (syncRef != null)
+            {
+                return syncRef;
+            }
+
+            switch (index)
+            {
+                case 0:
+                    return Arg0;
+                case 1:
+                    return Arg1;
+                case 2:
+                    return Arg2;
+                case 3:
+                    return Arg3;
+                case 4:
+                    return Arg4;
+                case 5:
+                    return Arg5;
+                case 6:
+                    return Arg6;
+                case 7:
+                    return Arg7;
+            }
+            index -= 8;
+            return null;
+        }
+
+        // A single Result slot follows the base outputs. Misses lower the index by 1.
+        protected override INodeOutput GetOutputInternal(ref int index)
+        {
+            INodeOutput syncRef = base.GetOutputInternal(ref index);
+            if (syncRef != null)
+            {
+                return syncRef;
+            }
+
+            switch (index)
+            {
+                case 0:
+                    return Result;
+            }
+            index -= 1;
+            return null;
+        }
+
+        public override string NodeName => "Function Proxy";
+
+        public SyncRef<INodeValueOutput<T0>> Arg0;
+
+        public SyncRef<INodeObjectOutput<T1>> Arg1;
+
+        public SyncRef<INodeObjectOutput<T2>> Arg2;
+
+        public SyncRef<INodeValueOutput<T3>> Arg3;
+
+        public SyncRef<INodeValueOutput<T4>> Arg4;
+
+        public SyncRef<INodeValueOutput<T5>> Arg5;
+
+        public SyncRef<INodeObjectOutput<T6>> Arg6;
+
+        public SyncRef<INodeObjectOutput<T7>> Arg7;
+
+        public NodeValueOutput<TResult> Result;
+
+        // Calling the base first keeps the base members ahead of the arguments in sync order.
+        protected override void InitializeSyncMembers()
+        {
+            base.InitializeSyncMembers();
+            Arg0 = new SyncRef<INodeValueOutput<T0>>();
+            Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+            Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+            Arg3 = new SyncRef<INodeValueOutput<T3>>();
+            Arg4 = new SyncRef<INodeValueOutput<T4>>();
+            Arg5 = new SyncRef<INodeValueOutput<T5>>();
+            Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+            Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+            Result = new NodeValueOutput<TResult>();
+        }
+
+        // The numbering must not change because saved and synced data refer to members by index.
+        // Index 5 is Arg0 and 13 is Result, and out-of-range indexes throw.
+        public override ISyncMember GetSyncMember(int index)
+        {
+
+            switch (index)
+            {
+                case 0:
+                    return persistent;
+                case 1:
+                    return updateOrder;
+                case 2:
+                    return EnabledField;
+                case 3:
+                    return Next;
+                case 4:
+                    return Method;
+                case 5:
+                    return Arg0;
+                case 6:
+                    return Arg1;
+                case 7:
+                    return Arg2;
+                case 8:
+                    return Arg3;
+                case 9:
+                    return Arg4;
+                case 10:
+                    return Arg5;
+                case 11:
+                    return Arg6;
+                case 12:
+                    return Arg7;
+                case 13:
+                    return Result;
+                default:
+                    throw new ArgumentOutOfRangeException();
+            }
+        }
+
+        public static SyncValueFunctionProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+        {
+            return new SyncValueFunctionProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        }
+    }
+}

@@ -1,0 +1,150 @@
+using System;
+using Elements.Assets;
+using Elements.Core;
+using Elements.Data;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using Awwdio;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Same layout as the value variant, except that Arg0 is an object output here and T0 is
+/// unconstrained. Arg1 to Arg3 and the result stay value-typed.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.FixedPointTypes)]
+public class SyncValueFunctionProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where TResult : unmanaged
+{
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+	public readonly global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult> Result;
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+	public override N Instantiate<N>()
+	{
+		// Instantiating a second time while a node is bound throws; the binding has to be cleared
+		// first.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = instance;
+		// A failed cast to N returns null, yet TypedNodeInstance remains set.
+		return instance as N;
+	}
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		// A null or differently typed node throws and does not replace the current binding.
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+	}
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+	// Has to agree with the eight switch cases below.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// The base inputs are resolved first, and they shift index down by their count before this
+		// switch reads it.
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		int localIndex = index;
+		switch (localIndex)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			// Passes a local index on past these eight inputs; for example 9 becomes 1.
+			index = localIndex - 8;
+			return null;
+		}
+	}
+	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+	{
+		global::FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// One output here, so an index beyond it is passed on reduced by one.
+		index--;
+		return null;
+	}
+	public override string NodeName => "Function Proxy";
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+		Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
+		Result = new global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult>();
+	}
+	public override ISyncMember GetSyncMember(int index)
+	{
+		// Indices 0 to 4 are the base members, 5 to 12 are Arg0 to Arg7 and 13 is Result. Code
+		// that addresses members by index depends on this order.
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Arg6, 
+			12 => Arg7, 
+			13 => Result, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+	public static SyncValueFunctionProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	{
+		return new SyncValueFunctionProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+	}
+}

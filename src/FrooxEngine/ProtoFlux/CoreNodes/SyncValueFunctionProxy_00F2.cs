@@ -1,0 +1,151 @@
+using System;
+using Elements.Assets;
+using Elements.Core;
+using Elements.Data;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using Awwdio;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Variant in which only Arg1 among the first four is an object output. Arg0, Arg2 and Arg3 are
+/// value outputs, and so is the result.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.FixedPointTypes)]
+public class SyncValueFunctionProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where TResult : unmanaged
+{
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+	public readonly global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult> Result;
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+	public override N Instantiate<N>()
+	{
+		// Rejects a second instantiation until ClearInstance resets the binding.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = instance;
+		// The node is recorded before the cast, so a null return still leaves it bound.
+		return instance as N;
+	}
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		// Only the exact generic node type is accepted. Anything else throws and the prior binding
+		// is kept.
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+	}
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+	// Kept equal to the number of Arg cases in GetInputInternal.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// Base inputs take the lowest indices. Whatever index remains is already local to this
+		// class.
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		int localIndex = index;
+		switch (localIndex)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			// Subtracts the eight inputs owned here; for example index 8 becomes 0 for the next
+			// level.
+			index = localIndex - 8;
+			return null;
+		}
+	}
+	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+	{
+		global::FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// Removes this class's single output from the index before passing it on.
+		index--;
+		return null;
+	}
+	public override string NodeName => "Function Proxy";
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+		Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
+		Result = new global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult>();
+	}
+	public override ISyncMember GetSyncMember(int index)
+	{
+		// Fixed slot order: base members 0 to 4, arguments 5 to 12 and Result 13. Changing it
+		// shifts every index-based lookup.
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Arg6, 
+			12 => Arg7, 
+			13 => Result, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+	public static SyncValueFunctionProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	{
+		return new SyncValueFunctionProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+	}
+}

@@ -1,0 +1,148 @@
+using System;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using ProtoFlux.Core;
+using System.Threading.Tasks;
+namespace FrooxEngine.ProtoFlux.CoreNodes;
+/// <summary>
+/// Bridge for an eight-argument async method proxy; value inputs for T0, T1, T5, T6 and T7 are
+/// restricted to unmanaged types, while T2 to T4 go through object outputs.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.OutputStructs)]
+public class AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T0 : unmanaged where T1 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
+{
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
+
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
+
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+
+	public SyncRef<INodeValueOutput<T6>> Arg6;
+
+	public SyncRef<INodeValueOutput<T7>> Arg7;
+
+	public override Type NodeType => typeof(AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+	public AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// Instantiate may run only once per bridge; ClearInstance must run before another node can
+		// be created.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> asyncMethodProxy_1C = new AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = asyncMethodProxy_1C;
+		return asyncMethodProxy_1C as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// Binding accepts only this exact generic instantiation; any other node type throws rather
+		// than leaving a mismatched instance.
+		if (node is AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// Adds the eight Arg inputs after the base inputs; must match the number of cases in
+	// GetInputInternal.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	// The base consumes its own inputs first and leaves index relative to what remains, so here 0
+	// means Arg0; past Arg7 the index is reduced by 8 for any further lookup.
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			index -= 8;
+			return null;
+		}
+	}
+
+	public override string NodeName => "Async Method Proxy";
+
+	// Base members are created first so the Arg references follow them, matching the GetSyncMember
+	// order.
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeValueOutput<T5>>();
+		Arg6 = new SyncRef<INodeValueOutput<T6>>();
+		Arg7 = new SyncRef<INodeValueOutput<T7>>();
+	}
+
+	// Index order defines the saved and synchronized member layout: the five base members at 0 to
+	// 4, then Arg0 to Arg7 at 5 to 12. Reordering breaks existing data.
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Arg6, 
+			12 => Arg7, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public static AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+	{
+		return new AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7>();
+	}
+}

@@ -1,0 +1,141 @@
+using System;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using ProtoFlux.Core;
+using System.Threading.Tasks;
+namespace FrooxEngine.ProtoFlux.CoreNodes;
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.OutputStructs)]
+public class AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T1 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
+{
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
+
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
+
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
+
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+
+	public SyncRef<INodeValueOutput<T6>> Arg6;
+
+	public SyncRef<INodeValueOutput<T7>> Arg7;
+
+	public override Type NodeType => typeof(AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+	public AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// A bridge holds at most one node; a repeat call without ClearInstance throws
+		// InvalidOperationException.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> asyncMethodProxy_1D = new AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = asyncMethodProxy_1D;
+		return asyncMethodProxy_1D as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// Binding to a node of any other type throws instead of silently leaving the instance
+		// unset.
+		if (node is AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// Eight Arg inputs after the base ones; must match the eight cases below.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	// The base resolves its own inputs first and shifts index; 0 to 7 then map to Arg0 to Arg7,
+	// and a larger index is reduced by 8, for example 10 becomes 2.
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			index -= 8;
+			return null;
+		}
+	}
+
+	public override string NodeName => "Async Method Proxy";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeValueOutput<T5>>();
+		Arg6 = new SyncRef<INodeValueOutput<T6>>();
+		Arg7 = new SyncRef<INodeValueOutput<T7>>();
+	}
+
+	// Persisted member order: base members 0 to 4, Arg0 to Arg7 at 5 to 12; reordering invalidates
+	// saved data.
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Arg6, 
+			12 => Arg7, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public static AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+	{
+		return new AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7>();
+	}
+}

@@ -1,0 +1,165 @@
+using System;
+using System.Threading.Tasks;
+using Elements.Core;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+#pragma warning disable CS0169
+
+namespace FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Binds an eight-argument async method as a node. Arg3 and Arg6 link to object outputs, every
+/// other argument to value outputs, matching which type parameters are constrained to unmanaged.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.Tasks)]
+[Category(["ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"])]
+public class AsyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged where T7 : unmanaged
+{
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeValueOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeValueOutput<T7>> Arg7;
+
+	public override Type NodeType => typeof(AsyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+	public new AsyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6, T7>? TypedNodeInstance { get; private set; }
+
+	public override INode? NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// A binding holds at most one live node. A second call throws until ClearInstance resets
+		// the field.
+		if (TypedNodeInstance is not null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+
+		// The same node is stored and returned. If N is not a type it converts to, the caller gets
+		// null while the node stays recorded.
+		return (TypedNodeInstance = new AsyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6, T7>()) as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// This accepts only this exact closed generic type, so a node with different type
+		// arguments is rejected.
+		if (node is AsyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6, T7> instance)
+		{
+			TypedNodeInstance = instance;
+			return;
+		}
+
+		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	/// <summary>
+	/// The index is shared with the base class. Base inputs come first and the base shifts the
+	/// index past its own inputs, so zero here means Arg0.
+	/// </summary>
+	protected override ISyncRef? GetInputInternal(ref int index)
+	{
+		ISyncRef? inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal is not null)
+		{
+			return inputInternal;
+		}
+
+		switch (index)
+		{
+			case 0:
+				return Arg0;
+			case 1:
+				return Arg1;
+			case 2:
+				return Arg2;
+			case 3:
+				return Arg3;
+			case 4:
+				return Arg4;
+			case 5:
+				return Arg5;
+			case 6:
+				return Arg6;
+			case 7:
+				return Arg7;
+			default:
+				// This shifts the index past these eight inputs so a further caller sees the
+				// remainder. For example, 10 leaves 2.
+				index -= 8;
+				return null;
+		}
+	}
+
+	public override string NodeName => "Async Method Proxy";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<INodeValueOutput<T5>>();
+		Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+		Arg7 = new SyncRef<INodeValueOutput<T7>>();
+	}
+
+	/// <summary>
+	/// Slots 0 to 4 are the base members and the arguments follow from slot 5. Reordering changes
+	/// the index each saved member maps to.
+	/// </summary>
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+			case 0:
+				return persistent;
+			case 1:
+				return updateOrder;
+			case 2:
+				return EnabledField;
+			case 3:
+				return Next;
+			case 4:
+				return Method;
+			case 5:
+				return Arg0;
+			case 6:
+				return Arg1;
+			case 7:
+				return Arg2;
+			case 8:
+				return Arg3;
+			case 9:
+				return Arg4;
+			case 10:
+				return Arg5;
+			case 11:
+				return Arg6;
+			case 12:
+				return Arg7;
+			default:
+				// There are 13 slots, from 0 to 12. Anything else has no member.
+				throw new ArgumentOutOfRangeException();
+		}
+	}
+
+	public static AsyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+	{
+		return new AsyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6, T7>();
+	}
+}

@@ -1,0 +1,155 @@
+using System;
+using System.Threading.Tasks;
+using Elements.Core;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+#pragma warning disable CS0169
+
+namespace FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Binds a seven-argument async method. Arg1, Arg3 and Arg6 link to object outputs, and Arg0, Arg2,
+/// Arg4 and Arg5 link to unmanaged value outputs.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.Tasks)]
+[Category(["ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"])]
+public class AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task>> where T0 : unmanaged where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged
+{
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeValueOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
+
+	public override Type NodeType => typeof(AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6>);
+
+	public new AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6>? TypedNodeInstance { get; private set; }
+
+	public override INode? NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// A binding tracks a single node, and repeating the call throws until the node is cleared.
+		if (TypedNodeInstance is not null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+
+		// The assignment happens regardless of whether the cast to N succeeds.
+		return (TypedNodeInstance = new AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6>()) as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// The type arguments must match exactly for the node to be accepted.
+		if (node is AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6> instance)
+		{
+			TypedNodeInstance = instance;
+			return;
+		}
+
+		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6>)?.ToString());
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 7;
+
+	/// <summary>
+	/// Base inputs come first. A null from the base means the index, now reduced, belongs to these
+	/// arguments.
+	/// </summary>
+	protected override ISyncRef? GetInputInternal(ref int index)
+	{
+		ISyncRef? inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal is not null)
+		{
+			return inputInternal;
+		}
+
+		switch (index)
+		{
+			case 0:
+				return Arg0;
+			case 1:
+				return Arg1;
+			case 2:
+				return Arg2;
+			case 3:
+				return Arg3;
+			case 4:
+				return Arg4;
+			case 5:
+				return Arg5;
+			case 6:
+				return Arg6;
+			default:
+				// This removes this node's seven inputs from the index. For example, 7 becomes 0.
+				index -= 7;
+				return null;
+		}
+	}
+
+	public override string NodeName => "Async Method Proxy";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<INodeValueOutput<T5>>();
+		Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+	}
+
+	/// <summary>
+	/// Slots 0 to 4 hold the base members and slots 5 to 11 hold Arg0 to Arg6. The mapping must not
+	/// shift.
+	/// </summary>
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+			case 0:
+				return persistent;
+			case 1:
+				return updateOrder;
+			case 2:
+				return EnabledField;
+			case 3:
+				return Next;
+			case 4:
+				return Method;
+			case 5:
+				return Arg0;
+			case 6:
+				return Arg1;
+			case 7:
+				return Arg2;
+			case 8:
+				return Arg3;
+			case 9:
+				return Arg4;
+			case 10:
+				return Arg5;
+			case 11:
+				return Arg6;
+			default:
+				// There are 12 valid slots, from 0 to 11.
+				throw new ArgumentOutOfRangeException();
+		}
+	}
+
+	public static AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6> __New()
+	{
+		return new AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6>();
+	}
+}

@@ -1,0 +1,174 @@
+using System;
+using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
+
+namespace FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Seven-argument variant where slots 2, 4 and 6 take unmanaged values and slots 0, 1, 3 and 5 take
+/// objects.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.Objects)]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+public class AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, System.Threading.Tasks.Task<TResult>>> where T2 : unmanaged where T4 : unmanaged where T6 : unmanaged
+{
+	public override Type NodeType => typeof(AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult>);
+
+	public AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+
+	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+
+	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+
+	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+
+	public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+
+	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+
+	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+
+	public readonly NodeObjectOutput<TResult> Result;
+
+	/// <summary>
+	/// Only one runtime node may exist per definition; ClearInstance must run before creating
+	/// another.
+	/// </summary>
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult> asyncObjectFunctionProxy_2B = new AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		TypedNodeInstance = asyncObjectFunctionProxy_2B;
+		return asyncObjectFunctionProxy_2B as N;
+	}
+
+	/// <summary>
+	/// Binds an already created node, which must match these eight type arguments exactly.
+	/// </summary>
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		if (node is AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult> node2)
+		{
+			TypedNodeInstance = node2;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult>)!.ToString());
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	/// <summary>
+	/// Seven argument inputs come after the base inputs.
+	/// </summary>
+	public override int NodeInputCount => base.NodeInputCount + 7;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	/// <summary>
+	/// Base inputs are resolved first, so index here already counts from Arg0.
+	/// </summary>
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		default:
+			// Lowering index by 7 keeps it relative for any lookup that continues after this one.
+			index -= 7;
+			return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// Past Result, the remaining index is reduced by one.
+		index--;
+		return null;
+	}
+
+	public override string NodeName => "Async Function Proxy";
+
+	public AsyncObjectFunctionProxy_002B()
+	{
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<INodeValueOutput<T6>>();
+		Result = new NodeObjectOutput<TResult>();
+	}
+
+	/// <summary>
+	/// Base members take 0 to 4, Arg0 to Arg6 take 5 to 11, and Result takes 12; reordering these
+	/// breaks the sync layout.
+	/// </summary>
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Arg6, 
+			12 => Result, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public new static AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+	{
+		return new AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult>();
+	}
+}

@@ -1,0 +1,161 @@
+using System;
+using System.Threading.Tasks;
+
+namespace FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Arguments 4, 5 and 6 are unmanaged and wired as value outputs; arguments 0 to 3 and 7 and the
+/// result are wired as object references.
+/// </summary>
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+[GenericTypes(GenericTypesAttribute.Group.ValueObject)]
+public class AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> :
+	DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>>
+	where T4 : unmanaged
+	where T5 : unmanaged
+	where T6 : unmanaged
+{
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeValueOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeValueOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T7>> Arg7;
+	public NodeObjectOutput<TResult> Result;
+	public override Type NodeType
+	{
+		get { return typeof(AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>); }
+	}
+
+	public AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+
+	/// <summary>
+	/// Only one runtime node may be created per wrapper; a second call throws until ClearInstance
+	/// runs.
+	/// </summary>
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance is not null)
+			throw new InvalidOperationException("Node has already been instantiated");
+		var instance = new AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = instance;
+		// Returns null when N is not a type this node can be cast to, though the instance stays
+		// recorded.
+		return instance as N;
+	}
+
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		// Rejects any other node type, including this class closed over different type arguments.
+		if (node is AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> n)
+		{
+			TypedNodeInstance = n;
+			return;
+		}
+
+		throw new ArgumentException("Node instance is not of type " +
+		                            typeof(AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 8;
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+
+	/// <summary>
+	/// The index is shared with the base: the base consumes its own inputs first, then 0 to 7 here
+	/// map to Arg0 to Arg7.
+	/// </summary>
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		var baseValue = base.GetInputInternal(ref index);
+		if (baseValue is not null)
+			return baseValue;
+		switch (index)
+		{
+			case 0: return Arg0;
+			case 1: return Arg1;
+			case 2: return Arg2;
+			case 3: return Arg3;
+			case 4: return Arg4;
+			case 5: return Arg5;
+			case 6: return Arg6;
+			case 7: return Arg7;
+		}
+
+		// Leaves the remainder for a derived class, so an index of 10 after the base comes back as
+		// 2.
+		index -= 8;
+		return null;
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		var baseValue = base.GetOutputInternal(ref index);
+		if (baseValue is not null)
+			return baseValue;
+		switch (index)
+		{
+			case 0: return Result;
+		}
+
+		// Moves past the single Result slot so a caller can continue counting outputs.
+		index -= 1;
+		return null;
+	}
+
+	public override string NodeName { get { return "Async Function Proxy"; } }
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<INodeValueOutput<T5>>();
+		Arg6 = new SyncRef<INodeValueOutput<T6>>();
+		Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+		Result = new NodeObjectOutput<TResult>();
+	}
+
+	/// <summary>
+	/// Arguments start at slot 5 after the five inherited members, and Result is last at 13; this
+	/// order must match the field order.
+	/// </summary>
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+			case 0: return persistent;
+			case 1: return updateOrder;
+			case 2: return EnabledField;
+			case 3: return Next;
+			case 4: return Method;
+			case 5: return Arg0;
+			case 6: return Arg1;
+			case 7: return Arg2;
+			case 8: return Arg3;
+			case 9: return Arg4;
+			case 10: return Arg5;
+			case 11: return Arg6;
+			case 12: return Arg7;
+			case 13: return Result;
+			default: throw new ArgumentOutOfRangeException();
+		}
+	}
+
+	public static AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	{
+		return new AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+	}
+}

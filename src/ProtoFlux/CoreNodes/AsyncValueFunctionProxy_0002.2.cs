@@ -1,0 +1,129 @@
+using System;
+using System.Threading.Tasks;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using ProtoFlux.Core;
+using ProtoFlux.Runtimes.Execution;
+using Renderite.Shared;
+using SkyFrost.Base;
+namespace FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Six-argument variant: Arg1 is an object input and every other argument is a value input, so T1
+/// has no unmanaged constraint.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, Task<TResult>>>
+    where T0 : unmanaged
+    where T2 : unmanaged
+    where T3 : unmanaged
+    where T4 : unmanaged
+    where T5 : unmanaged
+    where TResult : unmanaged
+{
+    public SyncRef<INodeValueOutput<T0>> Arg0;
+    public SyncRef<INodeObjectOutput<T1>> Arg1;
+    public SyncRef<INodeValueOutput<T2>> Arg2;
+    public SyncRef<INodeValueOutput<T3>> Arg3;
+    public SyncRef<INodeValueOutput<T4>> Arg4;
+    public SyncRef<INodeValueOutput<T5>> Arg5;
+    public NodeValueOutput<TResult> Result;
+
+    public override Type NodeType => typeof(AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult>);
+
+    public AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+    public override INode NodeInstance => this.TypedNodeInstance;
+
+    public override N Instantiate<N>()
+    {
+        // Throws on a second Instantiate so an already linked instance is never silently replaced.
+        if (this.TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
+        AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult> fresh = new AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult>();
+        this.TypedNodeInstance = fresh;
+        // Yields null if N is not compatible with this type.
+        return fresh as N;
+    }
+
+    // Links an existing node only when its exact generic type matches; otherwise
+    // ArgumentException.
+    protected override void AssociateInstanceInternal(INode node)
+    {
+        if (node is AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult> typedInstance)
+        {
+            this.TypedNodeInstance = typedInstance;
+            return;
+        }
+        throw new ArgumentException($"Node instance is not of type {typeof(AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult>)}");
+    }
+
+    // Clearing leaves NodeInstance null until another instance is created or linked.
+    public override void ClearInstance() => this.TypedNodeInstance = null!;
+
+    public override int NodeInputCount => base.NodeInputCount + 6;
+    public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+    // The base resolves its inputs first and shifts index past them, so case 0 is Arg0.
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+        ISyncRef? baseResult = base.GetInputInternal(ref index);
+        if (baseResult != null) return baseResult;
+        switch (index)
+        {
+            case 0: return Arg0;
+            case 1: return Arg1;
+            case 2: return Arg2;
+            case 3: return Arg3;
+            case 4: return Arg4;
+            case 5: return Arg5;
+            // On a miss, six is subtracted, matching the count added in NodeInputCount; for
+            // example 9 becomes 3.
+            default: index -= 6; break;
+        }
+        return null;
+    }
+
+    // Result is the sole output; on a miss index drops by one.
+    protected override INodeOutput GetOutputInternal(ref int index)
+    {
+        INodeOutput? baseResult = base.GetOutputInternal(ref index);
+        if (baseResult != null) return baseResult;
+        if (index == 0) return Result;
+        index -= 1;
+        return null;
+    }
+
+    public override string NodeName => "Async Function Proxy";
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeValueOutput<T0>>();
+        Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+        Arg2 = new SyncRef<INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<INodeValueOutput<T3>>();
+        Arg4 = new SyncRef<INodeValueOutput<T4>>();
+        Arg5 = new SyncRef<INodeValueOutput<T5>>();
+        Result = new NodeValueOutput<TResult>();
+    }
+    // Members 0 to 4 come from the base, Arg0 to Arg5 occupy 5 to 10, and Result is 11. Changing
+    // this order remaps every stored member index.
+    public override ISyncMember GetSyncMember(int index) => index switch
+    {
+        0 => persistent,
+        1 => updateOrder,
+        2 => EnabledField,
+        3 => Next,
+        4 => Method,
+        5 => Arg0,
+        6 => Arg1,
+        7 => Arg2,
+        8 => Arg3,
+        9 => Arg4,
+        10 => Arg5,
+        11 => Result,
+        _ => throw new ArgumentOutOfRangeException()
+    };
+
+    public static AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult> __New() => new AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult>();
+}

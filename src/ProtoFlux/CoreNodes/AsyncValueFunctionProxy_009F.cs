@@ -1,0 +1,126 @@
+using System;
+using System.Threading.Tasks;
+using Elements.Data;
+using FrooxEngine;
+using ProtoFlux.Core;
+
+#pragma warning disable CS1591
+namespace FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Value-typed slots (T5, T6, TResult) must be unmanaged; the rest are object references, so wiring
+/// here must match Arg5 and Arg6 as value outputs.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.AllPublicTypes)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T5 : unmanaged where T6 : unmanaged where TResult : unmanaged
+{
+	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+	public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
+	public readonly NodeValueOutput<TResult> Result;
+
+	public override Type NodeType => typeof(AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	public AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+
+	// A proxy holds at most one node instance; call ClearInstance before instantiating again.
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		var result = new AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = result;
+		return result as N;
+	}
+	// Throws instead of ignoring a mismatched node so a wrong type never gets bound silently.
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		var castNode = node as AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+		if (castNode != null) {
+			TypedNodeInstance = castNode;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+	}
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+	// Adds the eight argument inputs after whatever the base class exposes; must stay equal to the
+	// cases in GetInputInternal.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+	// The base consumes its own inputs first and lowers index by its count, so here 0 means Arg0.
+	// Out of range, index drops by 8 for any subclass.
+	protected override ISyncRef? GetInputInternal(ref int index)
+	{
+		var baseResult = base.GetInputInternal(ref index);
+		if (baseResult != null) {
+			return baseResult;
+		}
+		switch (index) {
+			case 0: return Arg0;
+			case 1: return Arg1;
+			case 2: return Arg2;
+			case 3: return Arg3;
+			case 4: return Arg4;
+			case 5: return Arg5;
+			case 6: return Arg6;
+			case 7: return Arg7;
+			// Subtracting 8 lets a caller walking a deeper hierarchy reuse the same index, e.g. 10
+			// becomes 2.
+			default: index -= 8;break;
+		}
+		return null;
+	}
+	protected override INodeOutput? GetOutputInternal(ref int index)
+	{
+		var baseResult = base.GetOutputInternal(ref index);
+		if (baseResult != null) {
+			return baseResult;
+		}
+		switch (index) {
+			case 0: return Result;
+			default: index -= 1;break;
+		}
+		return null;
+	}
+	public override string NodeName => "Async Function Proxy";
+
+	// The order here is the persisted member order; appending is fine, reordering breaks saved
+	// data. Index 13 is the last valid one.
+	public override ISyncMember GetSyncMember(int index)
+    {
+		switch (index)
+        {
+			case 0: return persistent;
+			case 1: return updateOrder;
+			case 2: return EnabledField;
+			case 3: return Next;
+			case 4: return Method;
+			case 5: return Arg0;
+			case 6: return Arg1;
+			case 7: return Arg2;
+			case 8: return Arg3;
+			case 9: return Arg4;
+			case 10: return Arg5;
+			case 11: return Arg6;
+			case 12: return Arg7;
+			case 13: return Result;
+			default: throw new ArgumentOutOfRangeException();
+        }
+    }
+
+	public AsyncValueFunctionProxy_009F(){}
+public static AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New() => new AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+}

@@ -1,0 +1,148 @@
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using System;
+using System.Threading.Tasks;
+using Renderite.Shared;
+
+namespace FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Proxy for an async function of eight inputs and one value result. Inputs whose type parameter is
+/// unmanaged connect through value outputs, the rest through object outputs. Here T2 and T4 are
+/// value inputs, so changing a constraint means changing the matching SyncRef type too.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.Core)]
+public class AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T2 : unmanaged where T4 : unmanaged where TResult : unmanaged
+{
+	// Only one node instance may exist per proxy; a second call throws until ClearInstance resets
+	// it.
+	public override N Instantiate<N>() where N : class
+	{
+		if (TypedNodeInstance is not null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		var node = new AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = node;
+		return node as N;
+	}
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// The cast yields null for any other node type, including another variant with different
+		// input kinds, which then throws below.
+		var typedNode = node as AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+		if (typedNode is not null)
+		{
+			TypedNodeInstance = typedNode;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public AsyncValueFunctionProxy_00EB() : base()
+	{
+	}
+
+
+
+	public override Type NodeType => typeof(AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	public AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public override INode NodeInstance => TypedNodeInstance;
+
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeValueOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T7>> Arg7;
+	public NodeValueOutput<TResult> Result;
+	public override int NodeInputCount => base.NodeInputCount + 8;
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	// Base outputs come first; base decrements index past its own, so 0 here is the first output
+	// this class adds.
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		var baseValue = base.GetOutputInternal(ref index);
+		if (baseValue is not null)
+			return baseValue;
+
+		switch (index)
+		{
+			case 0: return Result;
+		}
+		// Subtracting our one output lets a derived class continue counting from zero.
+		index -= 1;
+		return null;
+	}
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// Same scheme as outputs: after the base inputs, indices 0 to 7 map to Arg0 to Arg7, and 8
+		// is consumed for anything further.
+		var baseValue = base.GetInputInternal(ref index);
+		if (baseValue is not null)
+			return baseValue;
+
+		switch (index)
+		{
+			case 0: return Arg0;
+			case 1: return Arg1;
+			case 2: return Arg2;
+			case 3: return Arg3;
+			case 4: return Arg4;
+			case 5: return Arg5;
+			case 6: return Arg6;
+			case 7: return Arg7;
+		}
+		index -= 8;
+		return null;
+	}
+	public override string NodeName => "Async Function Proxy";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+		Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+		Result = new NodeValueOutput<TResult>();
+	}
+	// Sync member order is fixed and must stay aligned with InitializeSyncMembers; indices 5 to 12
+	// are the arguments and 13 is Result, anything else throws.
+	public override ISyncMember GetSyncMember(int index) => index switch
+	{
+		0 => persistent,
+		1 => updateOrder,
+		2 => EnabledField,
+		3 => Next,
+		4 => Method,
+		5 => Arg0,
+		6 => Arg1,
+		7 => Arg2,
+		8 => Arg3,
+		9 => Arg4,
+		10 => Arg5,
+		11 => Arg6,
+		12 => Arg7,
+		13 => Result,
+		_ => throw new ArgumentOutOfRangeException()
+	};
+	public static AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	{
+		return new AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+	}
+}

@@ -1,0 +1,138 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Six-argument variant; positions 0, 1 and 5 take value outputs, 2 to 4 take object outputs.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes((GenericTypesAttribute.Group)3)]
+public class SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5>>
+	where T0 : unmanaged
+	where T1 : unmanaged
+	where T5 : unmanaged
+{
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
+
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
+
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+
+	public override Type NodeType => typeof(SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5>);
+
+	public SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	// Second instantiation throws until ClearInstance has run.
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5> instance = new SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5>();
+		TypedNodeInstance = instance;
+		// The as cast gives null when N does not match.
+		return instance as N;
+	}
+
+	// Throws for any node not of this exact generic type, so the typed instance stays in step with
+	// NodeType.
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5> syncMethodProxy_001C = node as SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5>;
+		if (syncMethodProxy_001C != null)
+		{
+			TypedNodeInstance = syncMethodProxy_001C;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5>)?.ToString());
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// Six inputs beyond the base; keep in step with the switch below.
+	public override int NodeInputCount => base.NodeInputCount + 6;
+
+	// The base handles its own inputs first; the remaining index 0 to 5 selects Arg0 to Arg5.
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		ISyncRef result = base.GetInputInternal(ref index);
+		if (result != null)
+		{
+			return result;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		default:
+			// Subtracts these 6 inputs so the index stays relative for whatever comes next.
+			index -= 6;
+			return null;
+		}
+	}
+
+	public override string NodeName => "Method Proxy";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeValueOutput<T5>>();
+	}
+
+	// Arg0 begins at 5 after the five inherited members; Arg5 is 10.
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public new static SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5> __New()
+	{
+		return new SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5>();
+	}
+}

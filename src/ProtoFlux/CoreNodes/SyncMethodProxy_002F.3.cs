@@ -1,0 +1,149 @@
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using System;
+
+namespace FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Eight-argument variant where arguments 4, 6 and 7 are unmanaged value inputs and the others
+/// object inputs.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.Common)]
+public class SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T4 : unmanaged where T6 : unmanaged where T7 : unmanaged
+{
+	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+
+	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+
+	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+
+	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+
+	public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+
+	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+
+	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+
+	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+
+	public override Type NodeType => typeof(SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+	public SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	// A second instantiation throws, keeping one runtime node per wrapper.
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_002F = new SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = syncMethodProxy_002F;
+		// Yields null when N does not match, even though the new node is already stored.
+		return syncMethodProxy_002F as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// Rejects any node that is not this exact generic type, leaving the instance unchanged.
+		if (node is SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// Eight argument inputs are appended after the base inputs.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// Base inputs consume the low indices first; the remainder selects Arg0 to Arg7.
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			// Past Arg7 the index drops by eight so a caller can continue, e.g. 11 becomes 3.
+			index -= 8;
+			return null;
+		}
+	}
+
+	public override string NodeName => "Method Proxy";
+
+	public SyncMethodProxy_002F()
+	{
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<INodeValueOutput<T6>>();
+		Arg7 = new SyncRef<INodeValueOutput<T7>>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		// Indices 5 to 12 map to Arg0 to Arg7 after the five base members; reordering fields
+		// requires updating this table.
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Arg6, 
+			12 => Arg7, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public static SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+	{
+		return new SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7>();
+	}
+}

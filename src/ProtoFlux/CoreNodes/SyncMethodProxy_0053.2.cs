@@ -1,0 +1,112 @@
+using Elements.Core;
+using ProtoFlux.Nodes.FrooxEngine;
+using System;
+using System.Security.Cryptography;
+namespace FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Eight-argument form sharing the name with the seven-argument proxy; arity tells them apart.
+/// Value slots 2, 3, 5 and 7 need unmanaged types, and slots 0, 1, 4 and 6 are object outputs.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged where T7 : unmanaged
+	{
+
+	///<summary>
+	/// Method arguments
+	///</summary>
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+
+	public override System.Type NodeType => typeof(SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+	public new SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+	public override N Instantiate<N>()
+	{
+		// Guards against linking a second runtime node while one is still held.
+		if (TypedNodeInstance is not null) throw new System.InvalidOperationException("Node has already been instantiated");
+		SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7> node = new SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = node;
+		return node as N;
+	}
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		// Rejects the seven-argument sibling too, since it is a different generic type despite the
+		// shared name.
+		if (node is SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7> valid) TypedNodeInstance = valid;
+		else throw new System.ArgumentException($"Node instance is not of type {typeof(SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7>)}");
+	}
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// Eight inputs beyond the base ones, matching cases 0 to 7 below.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// The base call first removes its own indices from index, so the cases below count from
+		// this class's first argument.
+		ISyncRef member = base.GetInputInternal(ref index);
+		if (member is not null) return member;
+		switch (index)
+		{
+		case 0: return Arg0;
+		case 1: return Arg1;
+		case 2: return Arg2;
+		case 3: return Arg3;
+		case 4: return Arg4;
+		case 5: return Arg5;
+		case 6: return Arg6;
+		case 7: return Arg7;
+		// Past slot 7, eight is subtracted and null returned, e.g. index 11 reaches a derived
+		// class as 3.
+		default: index -= 8; return null;
+		}
+	}
+
+
+	public override string NodeName => "Method Proxy";
+	public SyncMethodProxy_0053() { }
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+		Arg1 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+		Arg2 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+		Arg3 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+		Arg4 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+		Arg5 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+		Arg6 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+		Arg7 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
+	}
+	// Five base members take 0 to 4, so Arg0 to Arg7 map to 5 to 12; this order defines the
+	// synchronized member layout.
+	public override ISyncMember GetSyncMember(int index) => index switch
+	{
+		0 => persistent,
+		1 => updateOrder,
+		2 => EnabledField,
+		3 => Next,
+		4 => Method,
+		5 => Arg0,
+		6 => Arg1,
+		7 => Arg2,
+		8 => Arg3,
+		9 => Arg4,
+		10 => Arg5,
+		11 => Arg6,
+		12 => Arg7,
+		_ => throw new System.ArgumentOutOfRangeException()
+	};
+	public static SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7> __New() => new SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7>();
+}

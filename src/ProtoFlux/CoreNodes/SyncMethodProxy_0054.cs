@@ -1,0 +1,100 @@
+using Elements.Core;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using ProtoFlux.Nodes.FrooxEngine;
+using System;
+using System.Security.Cryptography;
+namespace FrooxEngine.ProtoFlux.CoreNodes;
+/// <summary>
+/// Seven-argument proxy whose value slots are 0, 1, 3 and 5 (unmanaged) and object slots 2, 4 and
+/// 6.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class SyncMethodProxy_0054<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6>> where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T5 : unmanaged
+{
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+
+	public override Type NodeType => typeof(SyncMethodProxy_0054<T0, T1, T2, T3, T4, T5, T6>);
+	public new SyncMethodProxy_0054<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+	public override N Instantiate<N>()
+	{
+		// Only one linked node at a time; clear the instance before creating another.
+		if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
+		SyncMethodProxy_0054<T0, T1, T2, T3, T4, T5, T6> node = new SyncMethodProxy_0054<T0, T1, T2, T3, T4, T5, T6>();
+		TypedNodeInstance = node;
+		return node as N;
+	}
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		// Type must match exactly, including all seven type arguments.
+		if (node is SyncMethodProxy_0054<T0, T1, T2, T3, T4, T5, T6> valid) TypedNodeInstance = valid;
+		else throw new ArgumentException($"Node instance is not of type {typeof(SyncMethodProxy_0054<T0, T1, T2, T3, T4, T5, T6>)}");
+	}
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// Seven argument inputs follow the base inputs; keep this in step with the switch cases.
+	public override int NodeInputCount => base.NodeInputCount + 7;
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// The base may resolve the index itself; otherwise it leaves index rebased to this class's
+		// first slot.
+		ISyncRef member = base.GetInputInternal(ref index);
+		if (member is not null) return member;
+		switch (index)
+		{
+			case 0: return Arg0;
+			case 1: return Arg1;
+			case 2: return Arg2;
+			case 3: return Arg3;
+			case 4: return Arg4;
+			case 5: return Arg5;
+			case 6: return Arg6;
+			// Unmatched index is reduced by seven for a derived class, e.g. 8 becomes 1.
+			default: index -= 7; return null;
+		}
+	}
+
+	public override string NodeName => "Method Proxy";
+	public SyncMethodProxy_0054() { }
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+		Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+	}
+	// Argument members start at index 5 after the base members; values above 11 throw.
+	public override ISyncMember GetSyncMember(int index) => index switch
+	{
+		0 => persistent,
+		1 => updateOrder,
+		2 => EnabledField,
+		3 => Next,
+		4 => Method,
+		5 => Arg0,
+		6 => Arg1,
+		7 => Arg2,
+		8 => Arg3,
+		9 => Arg4,
+		10 => Arg5,
+		11 => Arg6,
+		_ => throw new ArgumentOutOfRangeException()
+	};
+	public static SyncMethodProxy_0054<T0, T1, T2, T3, T4, T5, T6> __New() => new SyncMethodProxy_0054<T0, T1, T2, T3, T4, T5, T6>();
+}

@@ -1,0 +1,131 @@
+using System;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// This is the eight-argument form of the class above. The 1st, 4th and 8th arguments are unmanaged
+/// value inputs.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.Xplus1)]
+public class SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>>
+  where T0 : unmanaged
+  where T3 : unmanaged
+  where T7 : unmanaged
+{
+  // Each value-output slot pairs with an unmanaged type parameter, and the other slots use object
+  // outputs.
+  public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+  public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+  public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+  public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+  public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+  public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+  public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+  public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+
+  public override Type NodeType => typeof (SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+  public SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+
+  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+
+  public override N Instantiate<N>()
+  {
+    // Creating a node twice throws, so ClearInstance has to run before a new node can be made.
+    if (this.TypedNodeInstance != null)
+      throw new InvalidOperationException("Node has already been instantiated");
+    SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy = new SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>();
+    this.TypedNodeInstance = syncMethodProxy;
+    return (N) (syncMethodProxy as N);
+  }
+
+  protected override void AssociateInstanceInternal(INode node)
+  {
+    // This accepts only this exact closed generic type, so a seven-argument node of the same name
+    // fails here.
+    SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> nodeInstance = node as SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>;
+    if (nodeInstance != null)
+    {
+      this.TypedNodeInstance = nodeInstance;
+    }
+    else
+    {
+      // Throw when can't assign
+      throw new ArgumentException("Node instance is not of type " + typeof (SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
+    }
+  }
+
+  public override void ClearInstance() => this.TypedNodeInstance = (SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>) null;
+
+  // There are eight argument slots after the base inputs, for example 2 + 8 = 10.
+  public override int NodeInputCount => base.NodeInputCount + 8;
+
+  // Only indices the base does not claim reach the switch, already rebased so that zero is Arg0.
+  protected override ISyncRef GetInputInternal(ref int index)
+  {
+    ISyncRef inputInternal = base.GetInputInternal(ref index);
+    if (inputInternal != null)
+      return inputInternal;
+    switch (index)
+    {
+      case 0: return (ISyncRef) this.Arg0;
+      case 1: return (ISyncRef) this.Arg1;
+      case 2: return (ISyncRef) this.Arg2;
+      case 3: return (ISyncRef) this.Arg3;
+      case 4: return (ISyncRef) this.Arg4;
+      case 5: return (ISyncRef) this.Arg5;
+      case 6: return (ISyncRef) this.Arg6;
+      case 7: return (ISyncRef) this.Arg7;
+      default:
+        // An index past the eight slots has eight subtracted for the next resolver. For example,
+        // 11 leaves as 3.
+        index -= 8;
+        return (ISyncRef) null;
+    }
+  }
+
+  public override string NodeName => "Method Proxy";
+
+  protected override void InitializeSyncMembers()
+  {
+    // Base members come first, matching their positions 0 to 4 in GetSyncMember.
+    base.InitializeSyncMembers();
+    this.Arg0 = new SyncRef<INodeValueOutput<T0>>();
+    this.Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+    this.Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+    this.Arg3 = new SyncRef<INodeValueOutput<T3>>();
+    this.Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+    this.Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+    this.Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+    this.Arg7 = new SyncRef<INodeValueOutput<T7>>();
+  }
+
+  // The layout is five base members, then Arg0 to Arg7 at 5 to 12. Anything outside 0 to 12
+  // throws.
+  public override ISyncMember GetSyncMember(int index)
+  {
+    switch (index)
+    {
+      case 0: return (ISyncMember) this.persistent;
+      case 1: return (ISyncMember) this.updateOrder;
+      case 2: return (ISyncMember) this.EnabledField;
+      case 3: return (ISyncMember) this.Next;
+      case 4: return (ISyncMember) this.Method;
+      case 5: return (ISyncMember) this.Arg0;
+      case 6: return (ISyncMember) this.Arg1;
+      case 7: return (ISyncMember) this.Arg2;
+      case 8: return (ISyncMember) this.Arg3;
+      case 9: return (ISyncMember) this.Arg4;
+      case 10: return (ISyncMember) this.Arg5;
+      case 11: return (ISyncMember) this.Arg6;
+      case 12: return (ISyncMember) this.Arg7;
+      default: throw new ArgumentOutOfRangeException();
+    }
+  }
+
+  public new static SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> __New() => new SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>();
+}

@@ -1,0 +1,145 @@
+using System;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Variant where arguments 0, 3, 5 and 6 are plain values and 1, 2, 4 and 7 are object references.
+/// </summary>
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+[GenericTypes(GenericTypesAttribute.Group.CPUType)]
+public class SyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T0 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged
+{
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
+
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
+
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+
+	public SyncRef<INodeValueOutput<T6>> Arg6;
+
+	public SyncRef<INodeObjectOutput<T7>> Arg7;
+
+	public override Type NodeType => typeof(SyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7>);
+
+	public SyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	// Guards against a second instance; ClearInstance has to clear the first before this succeeds.
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		// With the "as" cast an unsuitable N yields null, but the new instance is still stored.
+		return (TypedNodeInstance = new SyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7>()) as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// Only this exact closed generic type is taken; other nodes throw ArgumentException.
+		if (node is SyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_)
+		{
+			TypedNodeInstance = syncMethodProxy_;
+			return;
+		}
+		throw new ArgumentException($"Node instance is not of type {typeof(SyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7>)}");
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// Base inputs plus eight; must agree with the cases handled in GetInputInternal.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// A non-null result means the index fell inside the base inputs; otherwise index is now
+		// relative to Arg0.
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			// Reduces index by the eight inputs here so further lookups keep counting correctly.
+			index -= 8;
+			return null;
+		}
+	}
+
+	public override string NodeName => "Method Proxy";
+
+	public SyncMethodProxy_0096()
+	{
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeValueOutput<T5>>();
+		Arg6 = new SyncRef<INodeValueOutput<T6>>();
+		Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+	}
+
+	// Order is base members 0 to 4, then Arg0 to Arg7 at 5 to 12; keep it matched to
+	// InitializeSyncMembers.
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Arg6, 
+			12 => Arg7, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public static SyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+	{
+		return new SyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7>();
+	}
+}

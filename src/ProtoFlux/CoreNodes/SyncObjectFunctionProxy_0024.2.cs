@@ -1,0 +1,141 @@
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using System;
+using SkyFrost.Base;
+
+#pragma warning disable CS1591, IDE1006, IDE0051, IDE0060
+
+namespace FrooxEngine.ProtoFlux.CoreNodes
+{
+    /// <summary>
+    /// Proxy for a stored function of seven inputs and one object result; Arg2 and Arg5 take object
+    /// outputs and the other five take unmanaged value outputs.
+    /// </summary>
+    [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+    [GenericTypes((GenericTypesAttribute.Group)3)]
+    public class SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>>
+        where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T4 : unmanaged where T6 : unmanaged
+    {
+        public override Type NodeType => typeof(SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, TResult>);
+
+        public new SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+        public override INode NodeInstance => TypedNodeInstance;
+
+        public override N Instantiate<N>()
+        {
+            // Instantiate is allowed once per binding; calling it again before ClearInstance
+            // throws.
+            if(TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
+            var inst = new SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, TResult>();
+            TypedNodeInstance = inst;
+            return inst as N;
+        }
+
+        protected override void AssociateInstanceInternal(INode node)
+        {
+            if (node is SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, TResult> n)
+            {
+                TypedNodeInstance = n;
+                return;
+            }
+
+            // Only a node of this exact closed generic type can be associated; anything else
+            // throws.
+            throw new System.ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
+        }
+
+        public override void ClearInstance()
+        {
+            TypedNodeInstance = null;
+        }
+
+        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+        public readonly NodeObjectOutput<TResult> Result;
+
+        public override int NodeInputCount => base.NodeInputCount + 7;
+        public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+        // The base inputs are searched first; an index surviving them is local, so 0 to 6 map to
+        // Arg0 to Arg6.
+        protected override ISyncRef GetInputInternal(ref int index)
+        {
+            var item = base.GetInputInternal(ref index);
+            if (item != null) return item;
+            switch (index)
+            {
+                case 0: return Arg0;
+                case 1: return Arg1;
+                case 2: return Arg2;
+                case 3: return Arg3;
+                case 4: return Arg4;
+                case 5: return Arg5;
+                case 6: return Arg6;
+                // Past the seven local inputs the index is reduced by 7; for example 9 leaves as 2
+                // for a derived class.
+                default: index -= 7; break;
+            }
+            return null;
+        }
+
+        protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+        {
+            var item = base.GetOutputInternal(ref index);
+            if (item != null) return item;
+            // The one added output is Result at local index 0.
+            if(index == 0) return Result;
+            index -= 1;
+            return null;
+        }
+
+        public override string NodeName => "Function Proxy";
+
+        public SyncObjectFunctionProxy_0024()
+        {
+        }
+
+        protected override void InitializeSyncMembers()
+        {
+            // The base must create its members before these, as the numbering in GetSyncMember
+            // follows base then arguments then Result.
+            base.InitializeSyncMembers();
+            Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+            Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+            Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+            Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+            Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+            Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+            Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+            Result = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
+        }
+
+        // Slots 0 to 4 are base members, 5 to 11 hold Arg0 to Arg6, 12 is Result; adding a field
+        // means renumbering from here.
+        public override ISyncMember GetSyncMember(int index) => index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Next,
+            4 => Method,
+            5 => Arg0,
+            6 => Arg1,
+            7 => Arg2,
+            8 => Arg3,
+            9 => Arg4,
+            10 => Arg5,
+            11 => Arg6,
+            12 => Result,
+            _ => throw new ArgumentOutOfRangeException()
+        };
+
+        public static new SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+            => new SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, TResult>();
+    }
+}

@@ -1,0 +1,146 @@
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using System;
+using SkyFrost.Base;
+
+#pragma warning disable CS1591, IDE1006, IDE0051, IDE0060
+
+namespace FrooxEngine.ProtoFlux.CoreNodes
+{
+    /// <summary>
+    /// Proxy for a stored function of eight inputs and one object result; Arg2 and Arg5 take object
+    /// outputs and the other six take unmanaged value outputs.
+    /// </summary>
+    [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+    [GenericTypes((GenericTypesAttribute.Group)3)]
+    public class SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
+        where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T4 : unmanaged where T6 : unmanaged where T7 : unmanaged
+    {
+        public override Type NodeType => typeof(SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+        public new SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+        public override INode NodeInstance => TypedNodeInstance;
+
+        public override N Instantiate<N>()
+        {
+            // Guards against rebinding: a second Instantiate throws until ClearInstance sets the
+            // instance back to null.
+            if(TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
+            var inst = new SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            TypedNodeInstance = inst;
+            // The as cast yields null, not an exception, when N does not fit this node.
+            return inst as N;
+        }
+
+        protected override void AssociateInstanceInternal(INode node)
+        {
+            if (node is SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, T7, TResult> n)
+            {
+                TypedNodeInstance = n;
+                return;
+            }
+
+            // Rejects any node that is not this exact closed generic type, including proxies with
+            // other type arguments.
+            throw new System.ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+        }
+
+        public override void ClearInstance()
+        {
+            TypedNodeInstance = null;
+        }
+
+        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+        public readonly NodeObjectOutput<TResult> Result;
+
+        public override int NodeInputCount => base.NodeInputCount + 8;
+        public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+        // Base inputs take the lowest indices; whatever index remains after them selects Arg0 to
+        // Arg7 here.
+        protected override ISyncRef GetInputInternal(ref int index)
+        {
+            var item = base.GetInputInternal(ref index);
+            if (item != null) return item;
+            switch (index)
+            {
+                case 0: return Arg0;
+                case 1: return Arg1;
+                case 2: return Arg2;
+                case 3: return Arg3;
+                case 4: return Arg4;
+                case 5: return Arg5;
+                case 6: return Arg6;
+                case 7: return Arg7;
+                // An index past the eight local inputs leaves reduced by 8 with null, so the
+                // caller's chain can keep counting.
+                default: index -= 8; break;
+            }
+            return null;
+        }
+
+        protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+        {
+            var item = base.GetOutputInternal(ref index);
+            if (item != null) return item;
+            // Result is the only added output; other indices are passed on reduced by 1.
+            if(index == 0) return Result;
+            index -= 1;
+            return null;
+        }
+
+        public override string NodeName => "Function Proxy";
+
+        public SyncObjectFunctionProxy_0024()
+        {
+        }
+
+        protected override void InitializeSyncMembers()
+        {
+            // Creation order must match GetSyncMember: base members, then the eight arguments,
+            // then Result.
+            base.InitializeSyncMembers();
+            Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+            Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+            Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+            Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+            Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+            Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+            Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+            Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
+            Result = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
+        }
+
+        // Slots 0 to 4 are base members, 5 to 12 are Arg0 to Arg7, 13 is Result; other indices
+        // throw.
+        public override ISyncMember GetSyncMember(int index) => index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Next,
+            4 => Method,
+            5 => Arg0,
+            6 => Arg1,
+            7 => Arg2,
+            8 => Arg3,
+            9 => Arg4,
+            10 => Arg5,
+            11 => Arg6,
+            12 => Arg7,
+            13 => Result,
+            _ => throw new ArgumentOutOfRangeException()
+        };
+
+        public static new SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+            => new SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+    }
+}

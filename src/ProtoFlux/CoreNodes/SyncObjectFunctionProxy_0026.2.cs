@@ -1,0 +1,127 @@
+using System;
+
+namespace FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Seven-argument variant with value inputs Arg0, Arg3, Arg4 and Arg6, each unmanaged; Arg1, Arg2
+/// and Arg5 are object inputs.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.Function)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T0 : unmanaged where T3 : unmanaged where T4 : unmanaged where T6 : unmanaged
+{
+	public SyncRef<ProtoFlux.INodeValueOutput<T0>> Arg0;
+	public SyncRef<ProtoFlux.INodeObjectOutput<T1>> Arg1;
+	public SyncRef<ProtoFlux.INodeObjectOutput<T2>> Arg2;
+	public SyncRef<ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public SyncRef<ProtoFlux.INodeValueOutput<T4>> Arg4;
+	public SyncRef<ProtoFlux.INodeObjectOutput<T5>> Arg5;
+	public SyncRef<ProtoFlux.INodeValueOutput<T6>> Arg6;
+	public NodeObjectOutput<TResult> Result;
+
+	public override Type NodeType => typeof(SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, T6, TResult>);
+
+	public SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// Throws if an instance already exists; ClearInstance first.
+		if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
+		SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, T6, TResult> node = new SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		TypedNodeInstance = node;
+		// Returns null for an incompatible N though the instance is kept.
+		return node as N;
+	}
+
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		// Only this exact generic layout is accepted; others throw ArgumentException.
+		if (node is SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
+		{
+			TypedNodeInstance = typedNode;
+		}
+		else throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// Seven argument inputs come after the base inputs.
+	public override int NodeInputCount => base.NodeInputCount + 7;
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// Base inputs are resolved first and index is reduced past them.
+		if (base.GetInputInternal(ref index) is ISyncRef input) return input;
+		switch (index)
+		{
+			case 0: return Arg0;
+			case 1: return Arg1;
+			case 2: return Arg2;
+			case 3: return Arg3;
+			case 4: return Arg4;
+			case 5: return Arg5;
+			case 6: return Arg6;
+			// Index drops by seven so an outer lookup can continue.
+			default: index -= 7; break;
+		}
+		return null;
+	}
+
+	protected override ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+	{
+		if (base.GetOutputInternal(ref index) is ProtoFlux.INodeOutput input) return input;
+		// Zero maps to Result; other indices shift by one and return null.
+		if (index == 0) { return Result; }
+		index -= 1;
+		return null;
+	}
+
+	public override string NodeName => "Function Proxy";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<ProtoFlux.INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<ProtoFlux.INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<ProtoFlux.INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<ProtoFlux.INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<ProtoFlux.INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<ProtoFlux.INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<ProtoFlux.INodeValueOutput<T6>>();
+		Result = new NodeObjectOutput<TResult>();
+	}
+
+	// Sync indices: base 0 to 4, Arg0 to Arg6 at 5 to 11, Result at 12; reordering breaks saved
+	// indices.
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+			case 0: return persistent;
+			case 1: return updateOrder;
+			case 2: return EnabledField;
+			case 3: return Next;
+			case 4: return Method;
+			case 5: return Arg0;
+			case 6: return Arg1;
+			case 7: return Arg2;
+			case 8: return Arg3;
+			case 9: return Arg4;
+			case 10: return Arg5;
+			case 11: return Arg6;
+			case 12: return Result;
+			// Index above 12 throws.
+			default: throw new ArgumentOutOfRangeException();
+		}
+	}
+
+	public static SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+	{
+		return new SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, T6, TResult>();
+	}
+}

@@ -1,0 +1,186 @@
+using System;
+using Elements.Core;
+using FrooxEngine;
+using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
+using Elements.Data;
+namespace FrooxEngine.ProtoFlux.CoreNodes
+{
+    /// <summary>
+    /// Binding for a seven-argument method with object-typed arguments 2 and 5; other arguments and
+    /// the result are unmanaged.
+    /// </summary>
+    [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+    [GenericTypes(GenericTypesAttribute.Group.ValuesOnly)]
+    public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T4 : unmanaged where T6 : unmanaged where TResult : unmanaged
+    {
+        public override Type NodeType => typeof(SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
+
+        public SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+
+        public override INode NodeInstance => TypedNodeInstance;
+
+        // A binding creates its node once; repeated calls throw until ClearInstance resets
+        // TypedNodeInstance.
+        public override N Instantiate<N>() where N : class
+        {
+            if (TypedNodeInstance != null)
+            {
+                throw new InvalidOperationException("Node has already been instantiated");
+            }
+            SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> val = new SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
+            TypedNodeInstance = val;
+            return val as N;
+        }
+
+        // Rejects nodes of any other closed generic type, including ones differing only in a type
+        // argument.
+        protected override void AssociateInstanceInternal(INode node)
+        {
+            if (node is SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+            {
+                TypedNodeInstance = typedNodeInstance;
+                return;
+            }
+            throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>));
+        }
+
+        public override void ClearInstance()
+        {
+            TypedNodeInstance = null;
+        }
+
+        public override int NodeInputCount => base.NodeInputCount + 7;
+
+        public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+        // Base inputs are resolved first; the remaining index then selects among the seven
+        // arguments in signature order.
+        protected override ISyncRef GetInputInternal(ref int index)
+        {
+            ISyncRef inputInternal = base.GetInputInternal(ref index);
+            if (inputInternal != null)
+            {
+                return inputInternal;
+            }
+            switch (index)
+            {
+                case 0:
+                    return Arg0;
+                case 1:
+                    return Arg1;
+                case 2:
+                    return Arg2;
+                case 3:
+                    return Arg3;
+                case 4:
+                    return Arg4;
+                case 5:
+                    return Arg5;
+                case 6:
+                    return Arg6;
+                // Subtracts seven so a caller can tell how far past this class's inputs the
+                // request was, for example 9 becomes 2.
+                default:
+                    index -= 7;
+                    return null;
+            }
+        }
+
+        // One output is added after the base outputs; 0 returns Result, higher values are
+        // decremented and passed on.
+        protected override INodeOutput GetOutputInternal(ref int index)
+        {
+            INodeOutput outputInternal = base.GetOutputInternal(ref index);
+            if (outputInternal != null)
+            {
+                return outputInternal;
+            }
+            if (index == 0)
+            {
+                return Result;
+            }
+            index--;
+            return null;
+        }
+
+        // Value outputs for unmanaged parameters, object outputs for T2 and T5, as the constraints
+        // require.
+        public SyncRef<INodeValueOutput<T0>> Arg0;
+
+        public SyncRef<INodeValueOutput<T1>> Arg1;
+
+        public SyncRef<INodeObjectOutput<T2>> Arg2;
+
+        public SyncRef<INodeValueOutput<T3>> Arg3;
+
+        public SyncRef<INodeValueOutput<T4>> Arg4;
+
+        public SyncRef<INodeObjectOutput<T5>> Arg5;
+
+        public SyncRef<INodeValueOutput<T6>> Arg6;
+
+        public NodeValueOutput<TResult> Result;
+
+        public override string NodeName => "Function Proxy";
+
+        // Base initialization runs first, then arguments, then Result, matching the order used in
+        // GetSyncMember.
+        protected override void InitializeSyncMembers()
+        {
+            base.InitializeSyncMembers();
+            Arg0 = new SyncRef<INodeValueOutput<T0>>();
+            Arg1 = new SyncRef<INodeValueOutput<T1>>();
+            Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+            Arg3 = new SyncRef<INodeValueOutput<T3>>();
+            Arg4 = new SyncRef<INodeValueOutput<T4>>();
+            Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+            Arg6 = new SyncRef<INodeValueOutput<T6>>();
+            Result = new NodeValueOutput<TResult>();
+        }
+
+        // Thirteen members, 0 to 12: five base members, Arg0 to Arg6 at 5 to 11, Result at 12.
+        // Changing the order changes what stored indices point to.
+        public override ISyncMember GetSyncMember(int index)
+        {
+            switch (index)
+            {
+                case 0:
+                    return persistent;
+                case 1:
+                    return updateOrder;
+                case 2:
+                    return EnabledField;
+                case 3:
+                    return Next;
+                case 4:
+                    return Method;
+                case 5:
+                    return Arg0;
+                case 6:
+                    return Arg1;
+                case 7:
+                    return Arg2;
+                case 8:
+                    return Arg3;
+                case 9:
+                    return Arg4;
+                case 10:
+                    return Arg5;
+                case 11:
+                    return Arg6;
+                case 12:
+                    return Result;
+                default:
+                    throw new ArgumentOutOfRangeException();
+            }
+        }
+
+
+		public static SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+			{
+				return new SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
+			}
+
+    }
+}

@@ -1,0 +1,158 @@
+using System;
+using ProtoFlux.Core;
+
+#nullable enable
+
+namespace FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Seven-argument version of the value-first layout. Value inputs are at 0, 2, 3 and 6 and object
+/// inputs at 1, 4 and 5; TResult is unmanaged.
+/// </summary>
+[GenericTypes((GenericTypesAttribute.Group)3)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class SyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T6 : unmanaged where TResult : unmanaged
+{
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeValueOutput<T6>> Arg6;
+	public NodeValueOutput<TResult> Result;
+	public override Type NodeType => typeof(SyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public SyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public override INode NodeInstance => TypedNodeInstance;
+	// One instance per proxy; a second call throws until the instance is cleared.
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		var node = new SyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		TypedNodeInstance = node;
+		return node as N;
+	}
+	// Only an instance of this exact closed type is accepted; anything else throws
+	// ArgumentException.
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		var typedNodeInstance = node as SyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult>;
+		if (typedNodeInstance != null)
+		{
+			TypedNodeInstance = typedNodeInstance;
+		}
+		else
+		{
+			throw new ArgumentException($"Node instance is not of type {typeof(SyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
+		}
+	}
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null!;
+	}
+	// Seven local inputs, kept in step with cases 0 to 6 below.
+	public override int NodeInputCount => base.NodeInputCount + 7;
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// Base inputs take precedence and consume the low indexes before the local switch is
+		// checked.
+		ISyncRef? inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+		case 0:
+		{
+			return Arg0;
+		}
+		case 1:
+		{
+			return Arg1;
+		}
+		case 2:
+		{
+			return Arg2;
+		}
+		case 3:
+		{
+			return Arg3;
+		}
+		case 4:
+		{
+			return Arg4;
+		}
+		case 5:
+		{
+			return Arg5;
+		}
+		case 6:
+		{
+			return Arg6;
+		}
+		default:
+			// Subtracts seven so that the lookup continues with an index relative to a subclass.
+			index -= 7;
+			return null!;
+		}
+	}
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		INodeOutput? outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// Consumes the one local output on a miss.
+		index--;
+		return null!;
+	}
+	public override string NodeName => "Function Proxy";
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<INodeValueOutput<T6>>();
+		Result = new NodeValueOutput<TResult>();
+	}
+	// Indexes run from the base members at 0 to 4, then Arg0 to Arg6 at 5 to 11, then Result at
+	// 12; reordering them breaks positional lookups.
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Next, 
+			4 => Method, 
+			5 => Arg0, 
+			6 => Arg1, 
+			7 => Arg2, 
+			8 => Arg3, 
+			9 => Arg4, 
+			10 => Arg5, 
+			11 => Arg6, 
+			12 => Result, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+	public static SyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+	{
+		return new SyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult>();
+	}
+} // end node class

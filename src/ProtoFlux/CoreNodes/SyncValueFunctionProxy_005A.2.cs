@@ -1,0 +1,187 @@
+using System;
+using ProtoFlux.Core;
+using ProtoFlux.Runtimes.Execution;
+using ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+
+#pragma warning disable CS1591
+namespace FrooxEngine.ProtoFlux.CoreNodes;
+[GenericTypes((GenericTypesAttribute.Group)3)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
+where T0 : unmanaged
+where T2 : unmanaged
+where T5 : unmanaged
+where T7 : unmanaged
+where TResult : unmanaged
+{
+	// Value outputs sit at Arg0, Arg2, Arg5 and Arg7, the unmanaged parameters. Object outputs
+	// cover the rest. Changing a constraint means changing the matching SyncRef type.
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeValueOutput<T7>> Arg7;
+
+	public NodeValueOutput<TResult> Result;
+
+	public override Type NodeType => typeof(SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	public SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// Only one node instance per proxy. Call ClearInstance before instantiating again, or this
+		// throws.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		var node = new SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = node;
+		return node as N;
+	}
+
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		// Only this exact generic shape is accepted, so a mismatched node throws here rather than
+		// failing later.
+		if (node is SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typed)
+		{
+			TypedNodeInstance = typed;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	// Eight inputs. This must stay equal to the cases handled in GetInputInternal.
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// The base gets the lowest indices and reduces index by its own count on a miss, so the
+		// switch works on a local index.
+		ISyncRef input = base.GetInputInternal(ref index);
+		if (input != null)
+		{
+			return input;
+		}
+		switch (index)
+		{
+			case 0:
+				return Arg0;
+			case 1:
+				return Arg1;
+			case 2:
+				return Arg2;
+			case 3:
+				return Arg3;
+			case 4:
+				return Arg4;
+			case 5:
+				return Arg5;
+			case 6:
+				return Arg6;
+			case 7:
+				return Arg7;
+			default:
+				// Rebases the index past these eight inputs. For example, 11 becomes 3.
+				index -= 8;
+				return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		INodeOutput output = base.GetOutputInternal(ref index);
+		if (output != null)
+		{
+			return output;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// Only one output is added, so one is subtracted.
+		index -= 1;
+		return null;
+	}
+
+	public override string NodeName => "Function Proxy";
+
+
+	public SyncValueFunctionProxy_005A()
+	{
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeValueOutput<T5>>();
+		Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+		Arg7 = new SyncRef<INodeValueOutput<T7>>();
+		Result = new NodeValueOutput<TResult>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		// 0-4 are base members, 5-12 are Arg0..Arg7 and 13 is Result. Inserting or moving a case
+		// changes the member found at every later index.
+		switch (index)
+		{
+			case 0:
+				return persistent;
+			case 1:
+				return updateOrder;
+			case 2:
+				return EnabledField;
+			case 3:
+				return Next;
+			case 4:
+				return Method;
+			case 5:
+				return Arg0;
+			case 6:
+				return Arg1;
+			case 7:
+				return Arg2;
+			case 8:
+				return Arg3;
+			case 9:
+				return Arg4;
+			case 10:
+				return Arg5;
+			case 11:
+				return Arg6;
+			case 12:
+				return Arg7;
+			case 13:
+				return Result;
+			default:
+				throw new ArgumentOutOfRangeException();
+		}
+	}
+
+	public static SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	{
+		return new SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+	}
+}

@@ -1,0 +1,182 @@
+using System;
+using Elements.Core;
+using ProtoFlux.Core;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
+
+#pragma warning disable CS1591
+#pragma warning disable CS0693
+namespace FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Same layout as the variant that links the first argument as a value output, except that here T0
+/// is unconstrained and linked as an object output.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.DataModelValueTypes)]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
+public class SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>>
+	where T1 : unmanaged
+	where T2 : unmanaged
+	where T4 : unmanaged
+	where TResult : unmanaged
+{
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
+
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
+
+	public SyncRef<INodeValueOutput<T4>> Arg4;
+
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
+
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
+
+	public NodeValueOutput<TResult> Result;
+
+	public override Type NodeType => typeof(SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, TResult>);
+
+	public SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>() where N : class
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, TResult> syncValueFunctionProxy = new SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		TypedNodeInstance = syncValueFunctionProxy;
+		return syncValueFunctionProxy as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		if (node is SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 7;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// Base inputs are resolved first and index is shifted past them, so the argument cases
+		// start at 0.
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		default:
+			// Skips all seven argument inputs; an index of 7 becomes 0 for whatever is asked next.
+			index -= 7;
+			return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		if (outputInternal != null)
+		{
+			return outputInternal;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// Only one output is added here, so the index drops by one when it is not the result.
+		index--;
+		return null;
+	}
+
+	public override string NodeName => "Function Proxy";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		// Arg0 uses an object output because T0 carries no unmanaged constraint in this class.
+		Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+		Result = new NodeValueOutput<TResult>();
+	}
+
+	// Indices 0 to 4 are the inherited members, 5 to 11 the arguments in order and 12 the result;
+	// reordering would shift every later index.
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0:
+			return persistent;
+		case 1:
+			return updateOrder;
+		case 2:
+			return EnabledField;
+		case 3:
+			return Next;
+		case 4:
+			return Method;
+		case 5:
+			return Arg0;
+		case 6:
+			return Arg1;
+		case 7:
+			return Arg2;
+		case 8:
+			return Arg3;
+		case 9:
+			return Arg4;
+		case 10:
+			return Arg5;
+		case 11:
+			return Arg6;
+		case 12:
+			return Result;
+		default:
+			throw new ArgumentOutOfRangeException();
+		}
+	}
+
+	public static SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+	{
+		return new SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, TResult>();
+	}
+}

@@ -1,0 +1,166 @@
+using System;
+using FrooxEngine.ProtoFlux;
+using Elements.Core;
+using ProtoFlux.Core;
+using ProtoFlux.Runtimes.Execution;
+
+namespace FrooxEngine.ProtoFlux.CoreNodes;
+
+/// <summary>
+/// Wraps an eight-argument function as a node. Arguments 0, 1, 2, 4 and 5 are unmanaged and read
+/// from value outputs; 3, 6 and 7 are read from object outputs. The result is unmanaged, so it is a
+/// value output.
+/// </summary>
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+[GenericTypes(GenericTypesAttribute.Group.FullSet)]
+public class SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged where TResult : unmanaged
+{
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
+
+	public SyncRef<INodeValueOutput<T4>> Arg4;
+
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
+
+	public SyncRef<INodeObjectOutput<T7>> Arg7;
+
+	public NodeValueOutput<TResult> Result;
+
+	public override Type NodeType => typeof(SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+
+	public SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// Only one node instance may exist per proxy. Call ClearInstance before instantiating
+		// again, or this throws.
+		if ((object)TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = node;
+		return node as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// A node of any other type is rejected, so TypedNodeInstance is always null or this exact
+		// generic type.
+		if (node is SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
+		{
+			TypedNodeInstance = typedNode;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 8;
+
+	public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		// Base inputs take the lowest indices. The base lowers index past its own inputs, so local
+		// slots start again at 0.
+		ISyncRef input = base.GetInputInternal(ref index);
+		if (input != null)
+		{
+			return input;
+		}
+		switch (index)
+		{
+		case 0:
+			return Arg0;
+		case 1:
+			return Arg1;
+		case 2:
+			return Arg2;
+		case 3:
+			return Arg3;
+		case 4:
+			return Arg4;
+		case 5:
+			return Arg5;
+		case 6:
+			return Arg6;
+		case 7:
+			return Arg7;
+		default:
+			// Lowers index past these eight slots so a caller can keep searching. For example, a
+			// local index of 9 returns null and leaves 1.
+			index -= 8;
+			return null;
+		}
+	}
+
+	protected override INodeOutput GetOutputInternal(ref int index)
+	{
+		INodeOutput output = base.GetOutputInternal(ref index);
+		if (output != null)
+		{
+			return output;
+		}
+		if (index == 0)
+		{
+			return Result;
+		}
+		// Same scheme as the inputs: one local output, so a leftover index is lowered by one.
+		index--;
+		return null;
+	}
+
+	public override string NodeName => "Function Proxy";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeValueOutput<T0>>();
+        Arg1 = new SyncRef<INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<INodeValueOutput<T4>>();
+        Arg5 = new SyncRef<INodeValueOutput<T5>>();
+        Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+        Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+        Result = new NodeValueOutput<TResult>();
+    }
+
+    /// <summary>
+    /// The order here is the member layout: base members at 0 to 4, then the arguments at 5 to 12,
+    /// then Result at 13. Inserting or reordering shifts every later index.
+    /// </summary>
+    public override ISyncMember GetSyncMember(int index) => index switch
+    {
+        0 => persistent, 
+        1 => updateOrder, 
+        2 => EnabledField, 
+        3 => Next, 
+        4 => Method, 
+        5 => Arg0, 
+        6 => Arg1, 
+        7 => Arg2, 
+        8 => Arg3, 
+        9 => Arg4, 
+        10 => Arg5, 
+        11 => Arg6, 
+        12 => Arg7, 
+        13 => Result, 
+        _ => throw new ArgumentOutOfRangeException(), 
+    };
+public static SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New() { var node = new SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>(); return node; }
+}

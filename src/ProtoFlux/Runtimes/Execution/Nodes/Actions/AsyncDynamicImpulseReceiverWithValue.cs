@@ -1,0 +1,172 @@
+using System;
+using FrooxEngine;
+using Elements.Data;
+using Elements.Core;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Core;
+using ProtoFlux.Runtimes.Execution;
+using ProtoFlux.Runtimes.Execution.Nodes;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.BrowserDialog;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Capture;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Input;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Networking.OSC;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Networking.OSC.Avatar;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Networking.OSC.Tracker;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users;
+using ProtoFlux.Runtimes.Execution.Nodes.Strings;
+using ProtoFlux;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots;
+using ProtoFlux.Nodes.Core.Solvers;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions;
+using ProtoFlux.Runtimes.Execution.Nodes.Actions;
+using ProtoFlux.Runtimes.Execution.Nodes.Strings.Manipulation;
+using ProtoFlux.Runtimes.Execution.Nodes.Strings.Joining;
+
+
+
+
+#pragma warning disable CS0109
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions
+{
+	/// <summary>
+	/// T is limited to unmanaged types by the constraint. The GenericTypes group further limits
+	/// which types are offered.
+	/// </summary>
+	[GenericTypes((GenericTypesAttribute.Group)3)]
+	[Grouping("Engine.AsyncDynamicImpulseReceiver")]
+	[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow/Async" })]
+	public class AsyncDynamicImpulseReceiverWithValue<T> : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.Actions.AsyncDynamicImpulseReceiverWithValue<T>.Proxy> where T : unmanaged
+	{
+		public readonly SyncRef<IGlobalValueProxy<string>> Tag;
+
+		public readonly SyncRef<INodeOperation> OnTriggered;
+
+		public readonly NodeValueOutput<T> Value;
+
+		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Actions.AsyncDynamicImpulseReceiverWithValue<T>);
+
+		public global::ProtoFlux.Runtimes.Execution.Nodes.Actions.AsyncDynamicImpulseReceiverWithValue<T> TypedNodeInstance { get; private set; }
+
+		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+
+		// A binding wraps at most one runtime node, and a second call throws.
+		public override N Instantiate<N>()
+		{
+			if (TypedNodeInstance != null)
+			{
+				throw new InvalidOperationException("Node has already been instantiated");
+			}
+			global::ProtoFlux.Runtimes.Execution.Nodes.Actions.AsyncDynamicImpulseReceiverWithValue<T> asyncDynamicImpulseReceiverWithValue = new global::ProtoFlux.Runtimes.Execution.Nodes.Actions.AsyncDynamicImpulseReceiverWithValue<T>();
+			TypedNodeInstance = asyncDynamicImpulseReceiverWithValue;
+			return asyncDynamicImpulseReceiverWithValue as N;
+		}
+
+		// Only the runtime node with the same T is accepted, and anything else throws.
+		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+		{
+			if (node is global::ProtoFlux.Runtimes.Execution.Nodes.Actions.AsyncDynamicImpulseReceiverWithValue<T> typedNodeInstance)
+			{
+				TypedNodeInstance = typedNodeInstance;
+				return;
+			}
+			throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Actions.AsyncDynamicImpulseReceiverWithValue<T>));
+		}
+
+		public override void ClearInstance()
+		{
+			TypedNodeInstance = null;
+		}
+
+		// Adds one value output holding the received payload.
+		public override int NodeOutputCount => base.NodeOutputCount + 1;
+
+		public override int NodeImpulseCount => base.NodeImpulseCount + 1;
+
+		public override int NodeGlobalRefCount => base.NodeGlobalRefCount + 1;
+
+		// The base outputs come first. Index 0 after them is Value, and a miss leaves the index
+		// reduced by one.
+		protected override INodeOutput GetOutputInternal(ref int index)
+		{
+			INodeOutput outputInternal = base.GetOutputInternal(ref index);
+			if (outputInternal != null)
+			{
+				return outputInternal;
+			}
+			if (index == 0)
+			{
+				return Value;
+			}
+			index -= 1;
+			return null;
+		}
+
+		// Resolves OnTriggered past the base impulses.
+		protected override ISyncRef GetImpulseInternal(ref int index)
+		{
+			ISyncRef impulseInternal = base.GetImpulseInternal(ref index);
+			if (impulseInternal != null)
+			{
+				return impulseInternal;
+			}
+			if (index == 0)
+			{
+				return OnTriggered;
+			}
+			index -= 1;
+			return null;
+		}
+
+		// Resolves Tag past the base global refs.
+		protected override ISyncRef GetGlobalRefInternal(ref int index)
+		{
+			ISyncRef globalRefInternal = base.GetGlobalRefInternal(ref index);
+			if (globalRefInternal != null)
+			{
+				return globalRefInternal;
+			}
+			if (index == 0)
+			{
+				return Tag;
+			}
+			index -= 1;
+			return null;
+		}
+
+		// The display name is the same as the object variant, and the type argument distinguishes
+		// them.
+		public override string NodeName => "Async Dynamic Impulse Receiver With Data";
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			Tag = new SyncRef<IGlobalValueProxy<string>>();
+			OnTriggered = new SyncRef<INodeOperation>();
+			Value = new NodeValueOutput<T>();
+		}
+
+		// This is the serialized member order. Value at 5 must stay in step with the object
+		// variant's layout.
+		public override ISyncMember GetSyncMember(int index)
+		{
+			return index switch
+			{
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
+				3 => Tag, 
+				4 => OnTriggered, 
+				5 => Value, 
+				_ => throw new ArgumentOutOfRangeException(), 
+			};
+		}
+
+		public static AsyncDynamicImpulseReceiverWithValue<T> __New()
+		{
+			return new AsyncDynamicImpulseReceiverWithValue<T>();
+		}
+	}
+}
+#pragma warning restore CS0109

@@ -1,0 +1,75 @@
+using FrooxEngine;
+using System;
+using System.Runtime.CompilerServices;
+using FrooxEngine.UIX;
+using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Runtimes.Execution;
+using Elements.Core;
+
+
+
+#nullable enable
+#pragma warning disable CS0109
+
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
+
+/// <summary>
+/// Wrapper for the bool3 to bool4 runtime cast; the input and its display come from ValueCast.
+/// </summary>
+[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
+public class Cast_bool3_To_bool4 : ValueCast<bool3, bool4>
+{
+  public override Type NodeType => typeof (global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_bool3_To_bool4);
+
+  public global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_bool3_To_bool4 TypedNodeInstance { get; private set; }
+
+  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+
+  // Throws if an instance already exists; ClearInstance must run first.
+  public override N Instantiate<N>()
+  {
+    if ((object) this.TypedNodeInstance is not null)
+      throw new InvalidOperationException("Node has already been instantiated");
+    global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_bool3_To_bool4 @object = new global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_bool3_To_bool4();
+    this.TypedNodeInstance = @object;
+    return (object) @object as N;
+  }
+
+  // Throws on a node of any other type, leaving the current instance unchanged.
+  protected override void AssociateInstanceInternal(INode node)
+  {
+    global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_bool3_To_bool4 nodeInstance = node as global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_bool3_To_bool4;
+    if (nodeInstance is null)
+      throw new ArgumentException($"Node instance is not of type {typeof (global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_bool3_To_bool4)}");
+    this.TypedNodeInstance = nodeInstance;
+  }
+
+  public override void ClearInstance() => this.TypedNodeInstance = (global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_bool3_To_bool4) null;
+
+  public Cast_bool3_To_bool4()
+  {
+  }
+
+  protected override void InitializeSyncMembers() => base.InitializeSyncMembers();
+
+  // Input at 3 is the base ValueCast input, kept after the three base members.
+  public override ISyncMember? GetSyncMember(int index)
+  {
+    switch (index)
+    {
+      case 0:
+        return (ISyncMember) this.persistent;
+      case 1:
+        return (ISyncMember) this.updateOrder;
+      case 2:
+        return (ISyncMember) this.EnabledField;
+      case 3:
+        return (ISyncMember) this.Input;
+      default:
+        throw new ArgumentOutOfRangeException();
+    }
+  }
+
+  public static Cast_bool3_To_bool4 __New() => new Cast_bool3_To_bool4();
+}

@@ -1,0 +1,79 @@
+using System;
+using System.Runtime.CompilerServices;
+using Elements.Core;
+using FrooxEngine;
+using ProtoFlux.Core;
+using ProtoFlux.Runtimes.Execution;
+using ProtoFlux.Runtimes.Execution.Nodes;
+using ProtoFlux.Runtimes.Execution.Nodes.Casts;
+
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
+
+/// <summary>
+/// Adapter for the runtime cast node of the same name; it holds at most one typed node instance at
+/// a time.
+/// </summary>
+[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
+public class Cast_double_To_sbyte : ValueCast<double, sbyte>
+{
+	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_double_To_sbyte);
+
+	public global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_double_To_sbyte TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// A second call without ClearInstance throws instead of replacing the node already linked.
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_double_To_sbyte typedNodeInstance = (global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_double_To_sbyte)(TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_double_To_sbyte());
+		return typedNodeInstance as N;
+	}
+
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		// A node of the wrong type throws before the property is set, so a failed call keeps the
+		// previous link.
+		if (!(node is global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_double_To_sbyte typedNodeInstance))
+		{
+			throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_double_To_sbyte));
+		}
+		TypedNodeInstance = typedNodeInstance;
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		// Indices 0 to 3 are the only valid ones; any other value, negative included, throws.
+		switch (index)
+		{
+		case 0:
+			return persistent;
+		case 1:
+			return updateOrder;
+		case 2:
+			return EnabledField;
+		case 3:
+			return Input;
+		default:
+			throw new ArgumentOutOfRangeException();
+		}
+	}
+
+	public static Cast_double_To_sbyte __New()
+	{
+		return new Cast_double_To_sbyte();
+	}
+}

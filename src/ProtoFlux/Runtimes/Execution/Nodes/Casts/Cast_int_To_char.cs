@@ -1,0 +1,75 @@
+using System;
+using FrooxEngine;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
+
+/// <summary>
+/// Editor wrapper for the runtime int-to-char cast node. The category path decides where it appears
+/// among the Casts nodes.
+/// </summary>
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
+public class Cast_int_To_char : ValueCast<global::System.Int32, global::System.Char>
+{
+	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_int_To_char);
+
+	public global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_int_To_char TypedNodeInstance { get; private set; }
+
+	public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)(object)TypedNodeInstance;
+
+	// Creates the runtime node only once; a second call throws instead of replacing the linked
+	// node. If N does not match, the result is null but the node stays stored.
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new global::System.InvalidOperationException("Node has already been instantiated");
+		}
+		global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_int_To_char cast_int_To_char = new global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_int_To_char();
+		TypedNodeInstance = cast_int_To_char;
+		return cast_int_To_char as N;
+	}
+
+	// Links an existing runtime node. A node of any other type throws ArgumentException and leaves
+	// the current link unchanged.
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_int_To_char cast_int_To_char = node as global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_int_To_char;
+		if (cast_int_To_char != null)
+		{
+			TypedNodeInstance = cast_int_To_char;
+			return;
+		}
+		throw new global::System.ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_int_To_char));
+	}
+
+	// Afterwards NodeInstance is null and Instantiate may run again.
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+	}
+
+	// Indices 0 to 2 are the base component fields and 3 is Input; any other index throws.
+	// Reordering changes which field each saved index maps to.
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent, 
+			1 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder, 
+			2 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField, 
+			3 => Input, 
+			_ => throw new global::System.ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public new static Cast_int_To_char __New()
+	{
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_int_To_char();
+	}
+}

@@ -1,0 +1,75 @@
+using System;
+using FrooxEngine;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
+
+/// <summary>
+/// Editor wrapper for the runtime int-to-decimal cast node. The category path decides where it
+/// appears among the Casts nodes.
+/// </summary>
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
+public class Cast_int_To_decimal : ValueCast<global::System.Int32, global::System.Decimal>
+{
+	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_int_To_decimal);
+
+	public global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_int_To_decimal TypedNodeInstance { get; private set; }
+
+	public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)(object)TypedNodeInstance;
+
+	// Creates the runtime node only once; a second call throws instead of replacing the linked
+	// node. If N does not match, the result is null but the node stays stored.
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new global::System.InvalidOperationException("Node has already been instantiated");
+		}
+		global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_int_To_decimal cast_int_To_decimal = new global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_int_To_decimal();
+		TypedNodeInstance = cast_int_To_decimal;
+		return cast_int_To_decimal as N;
+	}
+
+	// Links an existing runtime node. A node of any other type throws ArgumentException and leaves
+	// the current link unchanged.
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_int_To_decimal cast_int_To_decimal = node as global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_int_To_decimal;
+		if (cast_int_To_decimal != null)
+		{
+			TypedNodeInstance = cast_int_To_decimal;
+			return;
+		}
+		throw new global::System.ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_int_To_decimal));
+	}
+
+	// Afterwards NodeInstance is null and Instantiate may run again.
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+	}
+
+	// Indices 0 to 2 are the base component fields and 3 is Input; any other index throws.
+	// Reordering changes which field each saved index maps to.
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent, 
+			1 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder, 
+			2 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField, 
+			3 => Input, 
+			_ => throw new global::System.ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public new static Cast_int_To_decimal __New()
+	{
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_int_To_decimal();
+	}
+}

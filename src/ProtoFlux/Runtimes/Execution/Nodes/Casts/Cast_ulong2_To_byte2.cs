@@ -1,0 +1,75 @@
+using ProtoFlux.Core;
+using ProtoFluxBindings;
+using System;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using Elements.Core;
+
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
+
+/// <summary>
+/// Wraps the runtime cast node from ulong2 to byte2 as a synchronized component, holding that
+/// runtime node in TypedNodeInstance.
+/// </summary>
+[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
+public class Cast_ulong2_To_byte2 : ValueCast<ulong2, byte2>
+{
+	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_ulong2_To_byte2);
+
+	public global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_ulong2_To_byte2 TypedNodeInstance { get; private set; }
+
+	public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)(object)TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// Only one runtime node per wrapper. A second call throws until ClearInstance resets the
+		// field.
+		if ((object)TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_ulong2_To_byte2 typedNodeInstance = (global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_ulong2_To_byte2)(object)(TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_ulong2_To_byte2());
+		// The field is set before the type test, so when N does not match, null is returned but
+		// the node stays stored.
+		return (N)(object)((typedNodeInstance is N) ? typedNodeInstance : null);
+	}
+
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_ulong2_To_byte2 typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		// Any other node type is rejected and the stored node is left unchanged.
+		throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_ulong2_To_byte2)?.ToString());
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		// Indices 0 to 3 must keep this order. Any other index throws.
+		return index switch
+		{
+			0 => ((ComponentBase<Component>)this).persistent, 
+			1 => ((ComponentBase<Component>)this).updateOrder, 
+			2 => ((ComponentBase<Component>)this).EnabledField, 
+			3 => base.Input, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public static Cast_ulong2_To_byte2 __New()
+	{
+		return new Cast_ulong2_To_byte2();
+	}
+}

@@ -1,0 +1,119 @@
+using FrooxEngine;
+using System;
+using System.Runtime.CompilerServices;
+using FrooxEngine.UIX;
+using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Runtimes.Execution;
+
+
+
+#nullable enable
+#pragma warning disable CS0109
+
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
+
+/// <summary>
+/// Editor wrapper for the runtime nullable-to-object cast node; it creates or adopts one runtime
+/// instance and exposes a single input.
+/// </summary>
+[GenericTypes(GenericTypesAttribute.Group.Format)]
+[Grouping("Core.ValueCast")]
+[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Casts" })]
+public class NullableToObjectCast<I> : ObjectFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, object>, global::FrooxEngine.ProtoFlux.Core.ICast, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<ICast>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<INode> where I : unmanaged
+{
+  // Takes an object output of nullable I, so a missing value can arrive as null rather than as a
+  // default value.
+  public SyncRef<INodeObjectOutput<I?>> Input;
+
+  // Drawn as a narrow 32-unit node with no labels, header or footer, and never in overview mode.
+  public override float? OverrideWidth => 32f;
+
+  public override bool SupressLabels => true;
+
+  public override bool SupressHeaderAndFooter => true;
+
+  public override bool? OverrideOverviewMode => new bool?(false);
+
+  public override void BuildContentUI(ProtoFluxNodeVisual visual, UIBuilder ui)
+  {
+  }
+
+  public override bool GenerateElement(string elementName) => true;
+
+  public override Type NodeType => typeof (global::ProtoFlux.Runtimes.Execution.Nodes.Casts.NullableToObjectCast<I>);
+
+  public global::ProtoFlux.Runtimes.Execution.Nodes.Casts.NullableToObjectCast<I> TypedNodeInstance { get; private set; }
+
+  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+
+  // Only one runtime instance may exist per wrapper; call ClearInstance before instantiating
+  // again, or this throws.
+  public override N Instantiate<N>()
+  {
+    if ((object) this.TypedNodeInstance is not null)
+      throw new InvalidOperationException("Node has already been instantiated");
+    global::ProtoFlux.Runtimes.Execution.Nodes.Casts.NullableToObjectCast<I> @object = new global::ProtoFlux.Runtimes.Execution.Nodes.Casts.NullableToObjectCast<I>();
+    this.TypedNodeInstance = @object;
+    return (object) @object as N;
+  }
+
+  // Adopting a node of any other type throws, so TypedNodeInstance is never left holding a
+  // mismatched node.
+  protected override void AssociateInstanceInternal(INode node)
+  {
+    global::ProtoFlux.Runtimes.Execution.Nodes.Casts.NullableToObjectCast<I> nodeInstance = node as global::ProtoFlux.Runtimes.Execution.Nodes.Casts.NullableToObjectCast<I>;
+    if (nodeInstance is null)
+      throw new ArgumentException($"Node instance is not of type {typeof (global::ProtoFlux.Runtimes.Execution.Nodes.Casts.NullableToObjectCast<I>)}");
+    this.TypedNodeInstance = nodeInstance;
+  }
+
+  public override void ClearInstance() => this.TypedNodeInstance = (global::ProtoFlux.Runtimes.Execution.Nodes.Casts.NullableToObjectCast<I>) null;
+
+  public override int NodeInputCount => base.NodeInputCount + 1;
+
+  // Inputs are numbered after the base class's inputs. Index 0 remaining after the base call is
+  // Input; a higher index is lowered by one more and left for the caller.
+  protected override ISyncRef? GetInputInternal(ref int index)
+  {
+    ISyncRef inputInternal = base.GetInputInternal(ref index);
+    if (inputInternal is not null)
+      return inputInternal;
+    if (index == 0)
+      return (ISyncRef) this.Input;
+    --index;
+    return (ISyncRef) null;
+  }
+
+  public override string NodeName => "ValueCast";
+
+  public NullableToObjectCast()
+  {
+  }
+
+  protected override void InitializeSyncMembers()
+  {
+    base.InitializeSyncMembers();
+    this.Input = new SyncRef<INodeObjectOutput<I?>>();
+  }
+
+  // Member indices must stay in this order: the three base members first, then Input at 3.
+  public override ISyncMember? GetSyncMember(int index)
+  {
+    switch (index)
+    {
+      case 0:
+        return (ISyncMember) this.persistent;
+      case 1:
+        return (ISyncMember) this.updateOrder;
+      case 2:
+        return (ISyncMember) this.EnabledField;
+      case 3:
+        return (ISyncMember) this.Input;
+      default:
+        throw new ArgumentOutOfRangeException();
+    }
+  }
+
+  public static NullableToObjectCast<I> __New() => new NullableToObjectCast<I>();
+}

@@ -1,0 +1,96 @@
+using FrooxEngine;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using ProtoFlux.Runtimes.Execution.Nodes.Color;
+using ProtoFlux.Core;
+using ProtoFlux.Runtimes.Execution;
+using System;
+using System.Runtime.CompilerServices;
+using Elements.Core;
+using Elements.Data;
+using System.Net.Mail;
+using System.Collections.Concurrent;
+using Elements.Core;
+using Renderite.Shared;
+using SkyFrost.Base;
+using TwitchLib.Client.Enums;
+
+#pragma warning disable CS0109
+
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color;
+
+/// <summary>
+/// Marked for replacement under the ColorManagement feature upgrade, mapping Color to ColorX.
+/// </summary>
+[FeatureUpgradeReplacement("ColorManagement", 0, "Color", "ColorX")]
+[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Colors" })]
+public class HSL_ToColor : ValueFunctionNode<ExecutionContext, color>
+{
+    public readonly SyncRef<INodeValueOutput<float>> H;
+
+    public readonly SyncRef<INodeValueOutput<float>> S;
+
+    public readonly SyncRef<INodeValueOutput<float>> L;
+
+    public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Color.HSL_ToColor);
+
+    public global::ProtoFlux.Runtimes.Execution.Nodes.Color.HSL_ToColor TypedNodeInstance { get; private set; }
+
+    public override INode NodeInstance => TypedNodeInstance;
+
+    // Throws if already instantiated, so each binding holds one runtime node.
+    public override N Instantiate<N>()
+    {
+        if (TypedNodeInstance != null)
+        {
+            throw new InvalidOperationException("Node has already been instantiated");
+        }
+        global::ProtoFlux.Runtimes.Execution.Nodes.Color.HSL_ToColor obj = new global::ProtoFlux.Runtimes.Execution.Nodes.Color.HSL_ToColor();
+        TypedNodeInstance = obj;
+        return obj as N;
+    }
+
+    // Rejects any runtime node that is not an HSL_ToColor.
+    protected override void AssociateInstanceInternal(INode node)
+    {
+        global::ProtoFlux.Runtimes.Execution.Nodes.Color.HSL_ToColor obj = node as global::ProtoFlux.Runtimes.Execution.Nodes.Color.HSL_ToColor;
+        if (obj != null)
+        {
+            TypedNodeInstance = obj;
+            return;
+        }
+        throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Color.HSL_ToColor));
+    }
+
+    public override void ClearInstance()
+    {
+        TypedNodeInstance = null;
+    }
+
+    // Three inputs are added: H, S and L, in that order.
+    public override int NodeInputCount => base.NodeInputCount + 3;
+
+    protected override ISyncRef GetInputInternal(ref int index)
+    {
+        ISyncRef input = base.GetInputInternal(ref index);
+        if (input != null)
+        {
+            return input;
+        }
+        // H is 0, S is 1 and L is 2; the mapping must stay in step with the runtime node.
+        switch (index)
+        {
+        case 0: return H;
+        case 1: return S;
+        case 2: return L;
+        default:
+            // Indices past L are reduced by three so the remainder stays relative for the next
+            // layer.
+            index -= 3;
+            return null;
+        }
+    }
+
+    // Display name shown for this node instead of the class name.
+    public override string NodeName => "HSL To Color";
+
+}

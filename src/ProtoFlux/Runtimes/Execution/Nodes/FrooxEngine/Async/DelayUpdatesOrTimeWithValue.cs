@@ -1,0 +1,90 @@
+using System;
+using System.Runtime.CompilerServices;
+using Elements.Assets;
+using Elements.Core;
+using Elements.Quantity;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async;
+using ProtoFlux.Core;
+using ProtoFlux.Nodes.FrooxEngine.Async;
+using ProtoFluxBindings;
+using Renderite.Shared;
+
+#pragma warning disable CS0109
+#pragma warning disable CS1591
+
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async
+{
+    /// <summary>
+    /// Shared base for the numeric variants. T is limited to unmanaged types from the numeric
+    /// group. It adds the carried Value input and the DelayedValue output, while subclasses add
+    /// Duration.
+    /// </summary>
+    [GenericTypes(
+        GenericTypesAttribute.Group.Numeric
+    )]
+    [Category("ProtoFlux/Runtimes/Execution/Nodes/Flow/Async")]
+    [Grouping("Engine.UpdatesOrTimeDelayWithData")]
+    public abstract class DelayUpdatesOrTimeWithValue<T> : DelayUpdatesOrTime where T : unmanaged
+    {
+        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.DelayUpdatesOrTimeWithValue<T>);
+        /// <summary>
+        /// One added input (Value) and one added output (DelayedValue). These counts must match the
+        /// cases in the lookups below.
+        /// </summary>
+        public override int NodeInputCount => base.NodeInputCount + 1;
+        public override int NodeOutputCount => base.NodeOutputCount + 1;
+        protected override ISyncRef GetInputInternal(ref int index)
+        {
+            // The base resolves first and lowers index by its count. Here 0 is Value, and the
+            // decrement lets the Duration subclasses count from 0.
+            var baseResult = base.GetInputInternal(ref index);
+            if (baseResult != null)
+            {
+                return baseResult;
+            }
+            switch (index)
+            {
+                case 0: return Value;
+                default:
+                    index -= 1;
+                    break;
+            }
+            return null;
+        }
+        protected override INodeOutput GetOutputInternal(ref int index)
+        {
+            // Outputs follow the same scheme: after the base's outputs, index 0 is DelayedValue.
+            var baseResult = base.GetOutputInternal(ref index);
+            if (baseResult != null)
+            {
+                return baseResult;
+            }
+            switch (index)
+            {
+                case 0: return DelayedValue;
+                default:
+                    index -= 1;
+                    break;
+            }
+            return null;
+        }
+        public override string NodeName => "Updates or Time Delay with Data";
+        /// <summary>
+        /// The numeric value carried through the delay, from a connected value output of type T.
+        /// </summary>
+        public SyncRef<INodeValueOutput<T>> Value;
+        public NodeValueOutput<T> DelayedValue;
+        protected override void InitializeSyncMembers()
+        {
+            base.InitializeSyncMembers();
+            Value = new SyncRef<INodeValueOutput<T>>();
+            // The output is constructed with this binding as its owner.
+            DelayedValue = new NodeValueOutput<T>(this);
+        }
+    }
+}

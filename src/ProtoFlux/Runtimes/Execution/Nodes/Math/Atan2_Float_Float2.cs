@@ -1,0 +1,150 @@
+using System;
+using System.Linq;
+using FrooxEngine;
+using Elements.Core;
+using ProtoFlux.Runtimes.Execution;
+using ProtoFlux.Runtimes.Execution.Nodes;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Audio;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.ComponentManagement;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Components;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Components.MaterialProviders;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Components.UI;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.CloudX;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Fonts;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Input;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.ParticleActions;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Reflection;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Spatial;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Strings;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Utiliy;
+using ProtoFlux.Runtimes.Execution.Nodes.Math;
+using ProtoFlux.Runtimes.Execution.Nodes.CloudX.Evaluator;
+using ProtoFlux.Core;
+
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
+{
+    /// <summary>
+    /// Editor binding for the runtime Atan2 node taking a float Y and a float2 X, producing a
+    /// float2. It shares the Atan2 grouping with the other input combinations.
+    /// </summary>
+    [Grouping("Core.Math.Atan2")]
+    [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Trigonometry" })]
+    public class Atan2_Float_Float2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float2>, IProtoFluxLegacyLoader
+    {
+        // Y must stay declared before X. Input order, sync member order and saved field names all
+        // assume Y first.
+        public SyncRef<INodeValueOutput<float>> Y;
+        public SyncRef<INodeValueOutput<float2>> X;
+        // Graphs saved with legacy type version 0 stored the two inputs under each other's names,
+        // so they are swapped while loading. Every later version loads directly.
+        public void Load(DataTreeDictionary node, LoadControl control, ElementMappingHandler onRemapped)
+        {
+            // The version lookup matches on a substring of the type name. A name containing this
+            // one as a substring would also match.
+            if (control.GetLegacyTypeVersion((string s) => s.Contains("Atan2_Float_Float2")) == 0)
+            {
+                // X and Y are excluded here so the base loader does not read them under the wrong
+                // names before the swap below.
+                base.Load(node, control, (string m) => m != "X" && m != "Y");
+                if (node.ContainsKey("X"))
+                {
+                    // The remap is reported before loading so references to the old "X" resolve to
+                    // the new Y. Each key is handled on its own, so a graph with only one of the
+                    // two inputs still loads that one.
+                    onRemapped("Y", "X");
+                    Y.Load(node["X"], control);
+                }
+                if (node.ContainsKey("Y"))
+                {
+                    onRemapped("X", "Y");
+                    X.Load(node["Y"], control);
+                }
+            }
+            else
+            {
+                base.Load(node, control);
+            }
+        }
+
+        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Atan2_Float_Float2);
+        public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Atan2_Float_Float2 TypedNodeInstance { get; private set; }
+        public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+
+        public override N Instantiate<N>()
+        {
+            // A binding owns at most one runtime node. Call ClearInstance before instantiating
+            // again.
+            if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
+            var node = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Atan2_Float_Float2();
+            TypedNodeInstance = node;
+            return node as N;
+        }
+
+        // Binds an existing runtime node instead of creating one. A node of any other type throws
+        // and leaves the current instance unchanged.
+        protected override void AssociateInstanceInternal(INode node) {
+            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.Math.Atan2_Float_Float2 typed) {
+                TypedNodeInstance = typed;
+                
+                return;
+            }
+            throw new ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Atan2_Float_Float2)}");
+        }
+
+        public override void ClearInstance()
+        {
+            TypedNodeInstance = null;
+        }
+
+        public override int NodeInputCount => base.NodeInputCount + 2;
+        // Base inputs take the lowest indices. Here 0 is Y and 1 is X. When neither matches, 2 is
+        // subtracted so the caller can keep counting down through further inputs.
+        protected override ISyncRef GetInputInternal(ref int index) {
+            var baseInput = base.GetInputInternal(ref index);
+            if (baseInput != null) return baseInput;
+
+            switch(index) {
+                case 0: return this.Y;
+                case 1: return this.X;
+                default:
+                    index -= 2;
+                    return null;
+            }
+        }
+
+        public override string NodeName => "Atan2";
+
+        public Atan2_Float_Float2()
+        {
+        }
+
+        protected override void InitializeSyncMembers() {
+            base.InitializeSyncMembers();
+            
+            Y = new SyncRef<INodeValueOutput<float>>();
+            X = new SyncRef<INodeValueOutput<float2>>();
+        }
+        
+        // Indices 0 to 2 are base members, then Y at 3 and X at 4. This order must match
+        // InitializeSyncMembers and must not change, or saved data will bind to the wrong members.
+        public override ISyncMember GetSyncMember(int index) {
+            switch(index) {
+                case 0: return persistent;
+                case 1: return updateOrder;
+                case 2: return EnabledField;
+                case 3: return Y;
+                case 4: return X;
+                default: throw new ArgumentOutOfRangeException();
+            }
+        }
+
+        public static Atan2_Float_Float2 __New() {
+            return new Atan2_Float_Float2();
+        }
+    }
+}

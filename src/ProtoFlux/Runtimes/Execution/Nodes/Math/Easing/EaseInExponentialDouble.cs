@@ -1,0 +1,102 @@
+using ProtoFlux.Runtimes.Execution.Nodes.Math.Easing;
+using System;
+using ProtoFlux.Core;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using Elements.Core;
+
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Easing;
+
+/// <summary>
+/// Double-precision ease-in exponential binding; one Time input feeds the runtime node.
+/// </summary>
+[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
+[Grouping("Core.Math.Easing.InExponential")]
+public class EaseInExponentialDouble : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double>
+{
+	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInExponentialDouble);
+
+	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInExponentialDouble TypedNodeInstance { get; private set; }
+	public override INode NodeInstance => TypedNodeInstance;
+
+	// Throws if an instance already exists, so a binding never owns two runtime nodes; call
+	// ClearInstance first to rebuild.
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInExponentialDouble obj = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInExponentialDouble();
+		TypedNodeInstance = obj;
+		return obj as N;
+	}
+
+	// Only the exact runtime node type is accepted; any other node throws ArgumentException and
+	// leaves the current instance unchanged.
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInExponentialDouble easeInExponentialDouble)
+		{
+			TypedNodeInstance = easeInExponentialDouble;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInExponentialDouble)?.ToString());
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public SyncRef<INodeValueOutput<double>> Time;
+
+	public override int NodeInputCount => base.NodeInputCount + 1;
+
+	// Base inputs are consumed first; zero then means Time. Higher indices are reduced by one and
+	// null is returned.
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		if (base.GetInputInternal(ref index) is ISyncRef result)
+		{
+			return result;
+		}
+		if (index == 0)
+		{
+			return Time;
+		}
+		index -= 1;
+		return null;
+	}
+
+	public override string NodeName => "Ease-In Exponential";
+
+	public EaseInExponentialDouble()
+	{
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Time = new SyncRef<INodeValueOutput<double>>();
+	}
+
+	// Indices 0 to 2 are base members and Time is 3; this order must match InitializeSyncMembers
+	// and stay stable for synced data.
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Time, 
+			_ => throw new ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public static EaseInExponentialDouble __New()
+	{
+		return new EaseInExponentialDouble();
+	}
+}

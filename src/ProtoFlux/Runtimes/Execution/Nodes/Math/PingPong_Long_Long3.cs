@@ -1,0 +1,128 @@
+using ProtoFlux.Core;
+using ProtoFlux.Runtimes.Execution;
+using ProtoFlux.Runtimes.Execution.Nodes;
+using ProtoFlux.Runtimes.Execution.Nodes.Math;
+using System;
+using System.Runtime.CompilerServices;
+using Elements.Core;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
+
+#pragma warning disable CS0109
+
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
+
+/// <summary>
+/// Editor binding for the runtime ping pong node whose output is long3, taking a scalar long N and
+/// a long3 Length.
+/// </summary>
+[Category("ProtoFlux/Runtimes/Execution/Nodes/Math")]
+[GroupingAttribute("Core.Math.PingPong")]
+public class PingPong_Long_Long3 : ValueFunctionNode<ExecutionContext, long3>
+{
+	public SyncRef<INodeValueOutput<long>> N;
+
+	public SyncRef<INodeValueOutput<long3>> Length;
+
+	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.PingPong_Long_Long3);
+
+	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.PingPong_Long_Long3 TypedNodeInstance { get; private set; }
+
+	public override INode NodeInstance => TypedNodeInstance;
+
+	/// <summary>
+	/// Only one runtime node per binding; instantiating twice throws until ClearInstance resets the
+	/// reference.
+	/// </summary>
+	public override N Instantiate<N>() where N : class
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new InvalidOperationException("Node has already been instantiated");
+		}
+		global::ProtoFlux.Runtimes.Execution.Nodes.Math.PingPong_Long_Long3 pingPong_Long_Long = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.PingPong_Long_Long3();
+		TypedNodeInstance = pingPong_Long_Long;
+		return pingPong_Long_Long as N;
+	}
+
+	/// <summary>
+	/// Accepts only the matching runtime type, so a node of another ping pong variant is rejected
+	/// with an ArgumentException.
+	/// </summary>
+	protected override void AssociateInstanceInternal(INode node)
+	{
+		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.Math.PingPong_Long_Long3 typedNodeInstance)
+		{
+			TypedNodeInstance = typedNodeInstance;
+			return;
+		}
+		throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.PingPong_Long_Long3)?.ToString());
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 2;
+
+	/// <summary>
+	/// After the base inputs, index 0 is N and 1 is Length; on a miss the index drops by 2, the two
+	/// inputs this class adds.
+	/// </summary>
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		switch (index)
+		{
+		case 0:
+			return N;
+		case 1:
+			return Length;
+		default:
+			index -= 2;
+			return null;
+		}
+	}
+
+	public override string NodeName => "PingPong";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		N = new SyncRef<INodeValueOutput<long>>();
+		Length = new SyncRef<INodeValueOutput<long3>>();
+	}
+
+	/// <summary>
+	/// Fixed sync member order: persistent, updateOrder, EnabledField, then N at 3 and Length at 4;
+	/// other indices throw.
+	/// </summary>
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0:
+			return persistent;
+		case 1:
+			return updateOrder;
+		case 2:
+			return EnabledField;
+		case 3:
+			return N;
+		case 4:
+			return Length;
+		default:
+			throw new ArgumentOutOfRangeException();
+		}
+	}
+
+	public static PingPong_Long_Long3 __New()
+	{
+		return new PingPong_Long_Long3();
+	}
+}

@@ -1,0 +1,110 @@
+using System;
+
+using ProtoFlux.Core;
+using ProtoFlux.Runtimes.Execution;
+using ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine;
+using Elements.Core;
+
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions;
+
+/// <summary>
+/// Single-precision twin of SlerpUnclamped_doubleQ with the same three inputs in the same order.
+/// </summary>
+[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Interpolation" })]
+[Grouping("Core.Math.SlerpUnclamped")]
+public class SlerpUnclamped_floatQ : ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, Elements.Core.floatQ>
+{
+	public readonly FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.floatQ>> From;
+
+	public readonly FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.floatQ>> To;
+
+	public readonly FrooxEngine.SyncRef<INodeValueOutput<float>> Lerp;
+
+
+	public override Type NodeType
+	{
+		get
+		{
+			return typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions.SlerpUnclamped_floatQ);
+		}
+	}
+
+	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions.SlerpUnclamped_floatQ TypedNodeInstance { get; private set; }
+
+	public override global::ProtoFlux.Core.INode NodeInstance
+	{
+		get
+		{
+			return TypedNodeInstance;
+		}
+	}
+
+	// Throws instead of replacing an existing runtime node; call ClearInstance first.
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new System.InvalidOperationException("Node has already been instantiated");
+		}
+		global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions.SlerpUnclamped_floatQ node = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions.SlerpUnclamped_floatQ();
+		TypedNodeInstance = node;
+		return (N)(object)node;
+	}
+
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions.SlerpUnclamped_floatQ node2)
+		{
+			TypedNodeInstance = node2;
+			return;
+		}
+		throw new System.ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions.SlerpUnclamped_floatQ));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount
+	{
+		get
+		{
+			// Three inputs, kept in step with the cases below.
+			return base.NodeInputCount + 3;
+		}
+	}
+
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		ISyncRef inputInternal = base.GetInputInternal(ref index);
+		if (inputInternal != null)
+		{
+			return inputInternal;
+		}
+		// Index 0 From, 1 To, 2 Lerp after the base inputs; the order fixes which connection each
+		// slot binds.
+		switch (index)
+		{
+		default:
+			// Passes the remainder on, e.g. 3 becomes 0.
+			index -= 3;
+			return null;
+		case 0:
+			return this.From;
+		case 1:
+			return this.To;
+		case 2:
+			return this.Lerp;
+		}
+	}
+
+	public override string NodeName
+	{
+		get
+		{
+			return "SlerpUnclamped";
+		}
+	}
+}

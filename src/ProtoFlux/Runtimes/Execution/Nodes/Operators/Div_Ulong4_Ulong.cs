@@ -1,0 +1,101 @@
+using Elements.Core;
+using Elements.Data;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using ProtoFlux.Core;
+using ProtoFlux.Runtimes.Execution;
+using ProtoFlux.Runtimes.Execution.Nodes.Core;
+using ProtoFlux.Runtimes.Execution.Nodes.Math;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using ProtoFlux.Runtimes.Execution.Nodes.Operators;
+
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+
+/// <summary>
+/// Vector-first variant: A is the four-component vector, B the scalar divisor.
+/// </summary>
+[Grouping("Core.Operators.Div")]
+[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
+public class Div_Ulong4_Ulong : ValueFunctionNode<ExecutionContext, ulong4>
+{
+	public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_Ulong4_Ulong TypedNodeInstance { get; private set; }
+
+
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_Ulong4_Ulong);
+	public override N Instantiate<N>()
+	{
+		// Only one runtime node per wrapper; a repeat call throws until ClearInstance runs.
+		if(TypedNodeInstance != null)
+			throw new InvalidOperationException("Node has already been instantiated");
+
+		global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_Ulong4_Ulong __result = new global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_Ulong4_Ulong();
+		TypedNodeInstance = __result;
+		return __result as N;
+	}
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		if(node is global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_Ulong4_Ulong typed)
+		{
+			TypedNodeInstance = typed;
+			return;
+		}
+
+		throw new ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_Ulong4_Ulong)}");
+	}
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+	public SyncRef<INodeValueOutput<ulong4>> A;
+
+	public SyncRef<INodeValueOutput<ulong>> B;
+
+	public override int NodeInputCount => base.NodeInputCount + 2;
+
+	// Base inputs take precedence; this class owns two slots and subtracts 2 from indices past
+	// them.
+	protected override ISyncRef GetInputInternal(ref int index)
+	{
+		ISyncRef baseReturn = base.GetInputInternal(ref index);
+		if(baseReturn != null)
+			return baseReturn;
+
+		switch(index)
+		{
+		case 0: return A;
+		case 1: return B;
+		default: index -= 2; return null;
+		}
+	}
+
+	public override bool? OverrideOverviewMode => true;
+
+	public override string NodeName => "÷";
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		A = new SyncRef<INodeValueOutput<ulong4>>();
+		B = new SyncRef<INodeValueOutput<ulong>>();
+	}
+
+	// A and B keep slots 3 and 4 after the three base members.
+	public override ISyncMember GetSyncMember(int index) => index switch
+	{
+		0 => persistent,
+		1 => updateOrder,
+		2 => EnabledField,
+		3 => A,
+		4 => B,
+		_ => throw new ArgumentOutOfRangeException()
+	};
+
+
+
+
+
+
+	public static Div_Ulong4_Ulong __New() => new Div_Ulong4_Ulong();
+}

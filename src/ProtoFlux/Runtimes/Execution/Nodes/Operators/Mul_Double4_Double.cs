@@ -1,0 +1,124 @@
+using System;
+using Elements.Core;
+using FrooxEngine;
+using ProtoFlux.Core;
+using ProtoFlux.Runtimes.Execution.Nodes.Object;
+using ProtoFlux.Runtimes.Execution.Nodes.Packing;
+using ProtoFlux.Runtimes.Execution.Nodes.Fields;
+using ProtoFlux.Runtimes.Execution.Nodes.Context;
+using ProtoFlux.Runtimes.Execution.Nodes.Casting;
+using ProtoFlux.Runtimes.Execution.Nodes.Async;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Runtimes.Execution;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
+using ProtoFlux.Nodes.Core;
+using ProtoFlux.Nodes.FrooxEngine;
+using Renderite.Shared;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+
+/// <summary>
+/// Editor wrapper that multiplies a double4 by a double and outputs a double4.
+/// </summary>
+[Grouping("Core.Operators.Mul")]
+[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
+public class Mul_Double4_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double4>
+{
+	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<double4>> A;
+
+	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<double>> B;
+
+	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mul_Double4_Double);
+
+	public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mul_Double4_Double TypedNodeInstance { get; private set; }
+
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
+
+	public override N Instantiate<N>()
+	{
+		// A wrapper holds at most one runtime node, so a second call throws rather than replacing
+		// it.
+		if (TypedNodeInstance != null)
+		{
+			throw new global::System.InvalidOperationException("Node has already been instantiated");
+		}
+		global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mul_Double4_Double instance = new global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mul_Double4_Double();
+		TypedNodeInstance = instance;
+		return instance as N;
+	}
+
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mul_Double4_Double typed)
+		{
+			TypedNodeInstance = typed;
+			return;
+		}
+		// Linking a node of another type throws and the current instance stays as it was.
+		throw new global::System.ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mul_Double4_Double));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 2;
+
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
+	{
+		// The base inputs come first, so A and B are local indices 0 and 1 only after the base has
+		// reduced the index.
+		global::FrooxEngine.ISyncRef baseInput = base.GetInputInternal(ref index);
+		if (baseInput != null)
+		{
+			return baseInput;
+		}
+		switch (index)
+		{
+		case 0:
+			return A;
+		case 1:
+			return B;
+		default:
+			// Past the last local input the index is reduced by 2 so that the caller keeps
+			// counting past this class.
+			index -= 2;
+			return null;
+		}
+	}
+
+	public override bool? OverrideOverviewMode => true;
+
+	public override string NodeName => "×";
+
+	public Mul_Double4_Double()
+	{
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		A = new global::FrooxEngine.SyncRef<INodeValueOutput<double4>>();
+		B = new global::FrooxEngine.SyncRef<INodeValueOutput<double>>();
+	}
+
+	// Base members sit at 0 to 2 and A and B at 3 and 4. This order must stay stable, and any
+	// other index throws.
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => A, 
+			4 => B, 
+			_ => throw new global::System.ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Mul_Double4_Double __New()
+	{
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Mul_Double4_Double();
+	}
+}

@@ -1,0 +1,119 @@
+using FrooxEngine;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using FrooxEngine.ProtoFlux.ProtoFluxLib;
+using ProtoFlux.Core;
+using ProtoFlux.Runtimes.Execution;
+using ProtoFlux.Runtimes.Execution.Nodes;
+using System;
+
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+
+[global::FrooxEngine.GroupingAttribute("Core.Operators.Sub")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
+public class Sub_Byte_Color32 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.color32>
+{
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::System.Byte>> A;
+
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.color32>> B;
+
+    public override Type NodeType
+    {
+		get
+		{
+			return typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Byte_Color32);
+		}
+	}
+
+	public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Byte_Color32 TypedNodeInstance { get; private set; }
+
+	public override global::ProtoFlux.Core.INode NodeInstance
+	{
+		get
+		{
+			return TypedNodeInstance;
+		}
+	}
+
+	public override N Instantiate<N>()
+	{
+		if (TypedNodeInstance != null)
+		{
+			throw new System.InvalidOperationException("Node has already been instantiated");
+		}
+		global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Byte_Color32 temp = new global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Byte_Color32();
+		TypedNodeInstance = temp;
+		return temp as N;
+	}
+
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
+	{
+		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Byte_Color32 typed)
+		{
+			TypedNodeInstance = typed;
+			return;
+		}
+		throw new System.ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Byte_Color32));
+	}
+
+	public override void ClearInstance()
+	{
+		TypedNodeInstance = null;
+	}
+
+	public override int NodeInputCount => base.NodeInputCount + 2;
+
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
+	{
+		global::FrooxEngine.ISyncRef ret = base.GetInputInternal(ref index);
+		if (ret != null)
+		{
+			return ret;
+		}
+		switch (index)
+		{
+		case 0:
+			return A;
+		case 1:
+			return B;
+		default:
+			index -= 2;
+			return null;
+		}
+	}
+
+	public override bool? OverrideOverviewMode => true;
+
+	public override string NodeName => "-";
+
+	/// <summary>
+	/// Constructor
+	/// </summary>
+	public Sub_Byte_Color32()
+	{
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::System.Byte>>();
+		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.color32>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => A, 
+			4 => B, 
+			_ => throw new System.ArgumentOutOfRangeException(), 
+		};
+	}
+
+	public static Sub_Byte_Color32 __New()
+	{
+		return new Sub_Byte_Color32();
+	}
+}

@@ -9,7 +9,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux;
 /// must have a parameterless constructor.
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux" })]
-public abstract class ProxyActionNode<C, P> : ActionNode<C>, IProtoFluxEngineProxyNode, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<IProtoFluxEngineProxyNode>, IExecutionNode, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IExecutionNode>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>, IMappableNode, IProtoFluxNode<IMappableNode> where C : FrooxEngineContext where P : ProtoFluxEngineProxy, new()
+public abstract class ProxyActionNode<C, P> : ActionNode<C>, IProtoFluxEngineProxyNode, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<IProtoFluxEngineProxyNode>, IExecutionNode, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IExecutionNode>, global::ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>, IMappableNode, IProtoFluxNode<IMappableNode> where C : FrooxEngineContext where P : ProtoFluxEngineProxy, new()
 {
 	// Reports the open generic base itself, so type-based lookups see this class rather than a
 	// derived one.

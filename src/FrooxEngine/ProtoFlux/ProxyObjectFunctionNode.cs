@@ -9,7 +9,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux;
 /// needs a parameterless constructor.
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux" })]
-public abstract class ProxyObjectFunctionNode<C, P, T> : ObjectFunctionNode<C, T>, IProtoFluxEngineProxyNode, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<IProtoFluxEngineProxyNode>, IExecutionNode, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IExecutionNode>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>, IMappableNode, IProtoFluxNode<IMappableNode> where C : FrooxEngineContext where P : ProtoFluxEngineProxy, new()
+public abstract class ProxyObjectFunctionNode<C, P, T> : ObjectFunctionNode<C, T>, IProtoFluxEngineProxyNode, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<IProtoFluxEngineProxyNode>, IExecutionNode, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IExecutionNode>, global::ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>, IMappableNode, IProtoFluxNode<IMappableNode> where C : FrooxEngineContext where P : ProtoFluxEngineProxy, new()
 {
 	// Reports this generic base with the same C, P and T arguments rather than any subclass.
 	public override Type NodeType

@@ -9,7 +9,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux;
 /// it.
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux" })]
-public abstract class ProxyVoidNode<C, P> : VoidNode<C>, IProtoFluxEngineProxyNode, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<IProtoFluxEngineProxyNode>, IExecutionNode, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IExecutionNode>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>, IMappableNode, IProtoFluxNode<IMappableNode> where C : FrooxEngineContext where P : ProtoFluxEngineProxy, new()
+public abstract class ProxyVoidNode<C, P> : VoidNode<C>, IProtoFluxEngineProxyNode, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<IProtoFluxEngineProxyNode>, IExecutionNode, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IExecutionNode>, global::ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>, IMappableNode, IProtoFluxNode<IMappableNode> where C : FrooxEngineContext where P : ProtoFluxEngineProxy, new()
 {
 	// Reports this generic base with its C and P arguments.
 	public override Type NodeType

@@ -19,13 +19,13 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
     {
 		// Each ArgN links argument N of the wrapped Func to another node's output. Its position
 		// here must agree with GetInputInternal and GetSyncMember.
-		public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-		public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-		public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-		public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-		public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-		public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-		public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+		public SyncRef<INodeValueOutput<T0>> Arg0;
+		public SyncRef<INodeValueOutput<T1>> Arg1;
+		public SyncRef<INodeObjectOutput<T2>> Arg2;
+		public SyncRef<INodeObjectOutput<T3>> Arg3;
+		public SyncRef<INodeObjectOutput<T4>> Arg4;
+		public SyncRef<INodeValueOutput<T5>> Arg5;
+		public SyncRef<INodeObjectOutput<T6>> Arg6;
 		public override Type NodeType => typeof(AsyncMethodProxy_005C<T0, T1, T2, T3, T4, T5, T6>);
 
 		public AsyncMethodProxy_005C<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
@@ -143,14 +143,14 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
     [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
     public class AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T2 : unmanaged where T5 : unmanaged where T7 : unmanaged
     {
-		public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-		public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
-		public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-		public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-		public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-		public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-		public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
-		public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+		public SyncRef<INodeObjectOutput<T0>> Arg0;
+		public SyncRef<INodeObjectOutput<T1>> Arg1;
+		public SyncRef<INodeValueOutput<T2>> Arg2;
+		public SyncRef<INodeObjectOutput<T3>> Arg3;
+		public SyncRef<INodeObjectOutput<T4>> Arg4;
+		public SyncRef<INodeValueOutput<T5>> Arg5;
+		public SyncRef<INodeObjectOutput<T6>> Arg6;
+		public SyncRef<INodeValueOutput<T7>> Arg7;
 		public override Type NodeType => typeof(AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7>);
 
 		public AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
@@ -261,13 +261,13 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
     [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
     public class AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task>> where T0 : unmanaged where T2 : unmanaged where T5 : unmanaged
     {
-		public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-		public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
-		public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-		public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-		public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-		public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-		public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+		public SyncRef<INodeValueOutput<T0>> Arg0;
+		public SyncRef<INodeObjectOutput<T1>> Arg1;
+		public SyncRef<INodeValueOutput<T2>> Arg2;
+		public SyncRef<INodeObjectOutput<T3>> Arg3;
+		public SyncRef<INodeObjectOutput<T4>> Arg4;
+		public SyncRef<INodeValueOutput<T5>> Arg5;
+		public SyncRef<INodeObjectOutput<T6>> Arg6;
 		public override Type NodeType => typeof(AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6>);
 
 		public AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
@@ -374,14 +374,14 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
     [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
     public class AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T0 : unmanaged where T2 : unmanaged where T5 : unmanaged where T7 : unmanaged
     {
-		public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-		public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
-		public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-		public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-		public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-		public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-		public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
-		public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+		public SyncRef<INodeValueOutput<T0>> Arg0;
+		public SyncRef<INodeObjectOutput<T1>> Arg1;
+		public SyncRef<INodeValueOutput<T2>> Arg2;
+		public SyncRef<INodeObjectOutput<T3>> Arg3;
+		public SyncRef<INodeObjectOutput<T4>> Arg4;
+		public SyncRef<INodeValueOutput<T5>> Arg5;
+		public SyncRef<INodeObjectOutput<T6>> Arg6;
+		public SyncRef<INodeValueOutput<T7>> Arg7;
 		public override Type NodeType => typeof(AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7>);
 
 		public AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
@@ -488,13 +488,13 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
     [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
     public class AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task>> where T2 : unmanaged where T5 : unmanaged
     {
-		public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-		public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
-		public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-		public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-		public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-		public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-		public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+		public SyncRef<INodeObjectOutput<T0>> Arg0;
+		public SyncRef<INodeObjectOutput<T1>> Arg1;
+		public SyncRef<INodeValueOutput<T2>> Arg2;
+		public SyncRef<INodeObjectOutput<T3>> Arg3;
+		public SyncRef<INodeObjectOutput<T4>> Arg4;
+		public SyncRef<INodeValueOutput<T5>> Arg5;
+		public SyncRef<INodeObjectOutput<T6>> Arg6;
 		public override Type NodeType => typeof(AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6>);
 
 		public AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }

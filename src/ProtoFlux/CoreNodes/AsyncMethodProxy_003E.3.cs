@@ -7,7 +7,6 @@ using Elements.Core;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.Runtimes.Execution;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.DataModel;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 

@@ -19,21 +19,21 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
     [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
     public class AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>> where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged
     {
-        public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+        public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-        public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+        public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-        public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+        public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-        public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+        public SyncRef<INodeValueOutput<T3>> Arg3;
 
-        public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+        public SyncRef<INodeValueOutput<T4>> Arg4;
 
-        public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+        public SyncRef<INodeValueOutput<T5>> Arg5;
 
-        public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+        public SyncRef<INodeValueOutput<T6>> Arg6;
 
-        public readonly FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+        public FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 
         public override Type NodeType => typeof(AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult>);
 

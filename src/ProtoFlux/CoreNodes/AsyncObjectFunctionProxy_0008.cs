@@ -19,15 +19,15 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
     [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
     public class AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged
     {
-        public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+        public SyncRef<INodeValueOutput<T0>> Arg0;
 
-        public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+        public SyncRef<INodeValueOutput<T1>> Arg1;
 
-        public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+        public SyncRef<INodeValueOutput<T2>> Arg2;
 
-        public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+        public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-        public readonly FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+        public FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 
         public override Type NodeType => typeof(AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, TResult>);
 

@@ -16,15 +16,15 @@ public class AsyncObjectFunctionProxy_0055<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 #endif
  where T1 : unmanaged where T3 : unmanaged where T5 : unmanaged where T7 : unmanaged
 {
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-    public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-    public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-    public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-    public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-    public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-    public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
-    public readonly SyncRef<INodeValueOutput<T7>> Arg7;
-    public readonly NodeObjectOutput<TResult> Result;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+    public SyncRef<INodeValueOutput<T1>> Arg1;
+    public SyncRef<INodeObjectOutput<T2>> Arg2;
+    public SyncRef<INodeValueOutput<T3>> Arg3;
+    public SyncRef<INodeObjectOutput<T4>> Arg4;
+    public SyncRef<INodeValueOutput<T5>> Arg5;
+    public SyncRef<INodeObjectOutput<T6>> Arg6;
+    public SyncRef<INodeValueOutput<T7>> Arg7;
+    public NodeObjectOutput<TResult> Result;
 
     public override Type NodeType => typeof(AsyncObjectFunctionProxy_0055<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 >);

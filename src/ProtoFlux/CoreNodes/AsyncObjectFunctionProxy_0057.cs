@@ -16,14 +16,14 @@ public class AsyncObjectFunctionProxy_0057<T0, T1, T2, T3, T4, T5, T6, TResult> 
 #endif
  where T3 : unmanaged where T5 : unmanaged
 {
-    public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-    public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
-    public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-    public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-    public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-    public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-    public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
-    public readonly NodeObjectOutput<TResult> Result;
+    public SyncRef<INodeObjectOutput<T0>> Arg0;
+    public SyncRef<INodeObjectOutput<T1>> Arg1;
+    public SyncRef<INodeObjectOutput<T2>> Arg2;
+    public SyncRef<INodeValueOutput<T3>> Arg3;
+    public SyncRef<INodeObjectOutput<T4>> Arg4;
+    public SyncRef<INodeValueOutput<T5>> Arg5;
+    public SyncRef<INodeObjectOutput<T6>> Arg6;
+    public NodeObjectOutput<TResult> Result;
 
     public override Type NodeType => typeof(AsyncObjectFunctionProxy_0057<T0, T1, T2, T3, T4, T5, T6, TResult
 >);

@@ -18,14 +18,14 @@ public class SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 {
   // The value or object kind of each slot must match its type parameter's constraint, because
   // value outputs are only wired for unmanaged types.
-  public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-  public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-  public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-  public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-  public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-  public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
-  public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
-  public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+  public SyncRef<INodeObjectOutput<T0>> Arg0;
+  public SyncRef<INodeValueOutput<T1>> Arg1;
+  public SyncRef<INodeObjectOutput<T2>> Arg2;
+  public SyncRef<INodeValueOutput<T3>> Arg3;
+  public SyncRef<INodeObjectOutput<T4>> Arg4;
+  public SyncRef<INodeObjectOutput<T5>> Arg5;
+  public SyncRef<INodeObjectOutput<T6>> Arg6;
+  public SyncRef<INodeValueOutput<T7>> Arg7;
 
   public override Type NodeType => typeof (SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7>);
 

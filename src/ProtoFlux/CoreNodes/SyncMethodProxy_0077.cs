@@ -14,13 +14,13 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 public class SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6>> where T3 : unmanaged
 {
   // Arg3 is the only value-output slot, in line with the single unmanaged constraint.
-  public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-  public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
-  public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-  public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-  public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-  public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
-  public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+  public SyncRef<INodeObjectOutput<T0>> Arg0;
+  public SyncRef<INodeObjectOutput<T1>> Arg1;
+  public SyncRef<INodeObjectOutput<T2>> Arg2;
+  public SyncRef<INodeValueOutput<T3>> Arg3;
+  public SyncRef<INodeObjectOutput<T4>> Arg4;
+  public SyncRef<INodeObjectOutput<T5>> Arg5;
+  public SyncRef<INodeObjectOutput<T6>> Arg6;
 
   public override Type NodeType => typeof (SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6>);
 

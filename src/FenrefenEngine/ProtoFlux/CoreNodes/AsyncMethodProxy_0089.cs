@@ -1,11 +1,11 @@
 using System;
 using System.Threading.Tasks;
 using ProtoFlux.Core;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 
 #pragma warning disable 1591
 
-namespace FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Each argument whose type parameter is constrained to unmanaged is wired to a value output, and
@@ -13,7 +13,7 @@ namespace FenrefenEngine.ProtoFlux.CoreNodes;
 /// stay in step.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.m_No__om_i1_String_m_No__om_i1_String_m_No__om_i1_String_m_No__om_i1_String_m_No__om_i1_String_m_No__om_i1_String_m_No__om_i1_String_m_No__om_i1_String)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncMethodProxy_0089<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T1 : unmanaged where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged
 {
 	public SyncRef<INodeObjectOutput<T0>> Arg0;

@@ -1,18 +1,18 @@
 using System;
 using System.Threading.Tasks;
 using ProtoFlux.Core;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 
 #pragma warning disable 1591
 
-namespace FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Arguments 0, 2, 4, 5 and 6 are value outputs because their types are unmanaged; arguments 1, 3
 /// and 7 are object outputs.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.m_No__om_i1_String_m_No__om_i1_String_m_No__om_i1_String_m_No__om_i1_String_m_No__om_i1_String_m_No__om_i1_String_m_No__om_i1_String_m_No__om_i1_String)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncMethodProxy_008A<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T0 : unmanaged where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged
 {
 	public SyncRef<INodeValueOutput<T0>> Arg0;

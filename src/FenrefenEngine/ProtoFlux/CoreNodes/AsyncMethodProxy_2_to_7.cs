@@ -1,12 +1,12 @@
 using System;
 using ProtoFlux.Core;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 using System.Threading.Tasks;
 using System.Runtime.CompilerServices;
-using FenrefenEngine.ProtoFlux.CoreNodes;
+using FrooxEngine.ProtoFlux.CoreNodes;
 
-namespace FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.ProtoFlux.CoreNodes;
 
 #region Method 4-2-6
 
@@ -16,7 +16,7 @@ namespace FenrefenEngine.ProtoFlux.CoreNodes;
 /// value outputs; all others link to object outputs, so the constraint list and the SyncRef kinds
 /// must change together.
 /// </summary>
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.Dynamic)]
 public class AsyncMethodProxyA<
 	 T0,
@@ -156,7 +156,7 @@ public class AsyncMethodProxyA<
 /// Seven-argument variant: T0, T2 and T6 are unmanaged and link to value outputs; the rest link to
 /// object outputs.
 /// </summary>
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.Dynamic)]
 public class AsyncMethodProxyA<
 	 T0,
@@ -272,7 +272,7 @@ public class AsyncMethodProxyA<
 /// Eight-argument variant: T0, T2, T6 and T7 are unmanaged and link to value outputs; the others
 /// link to object outputs.
 /// </summary>
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.Dynamic)]
 public class AsyncMethodProxyA<
 	 T0,
@@ -394,7 +394,7 @@ public class AsyncMethodProxyA<
 /// Six-argument variant where only T2 is unmanaged, so Arg0 is an object output here; otherwise
 /// laid out like the first form.
 /// </summary>
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.Dynamic)]
 public class AsyncMethodProxyB<
 	 T0,
@@ -496,7 +496,7 @@ public class AsyncMethodProxyB<
 /// Seven-argument variant where T2 and T6 are unmanaged and link to value outputs; T0 stays an
 /// object output.
 /// </summary>
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.Dynamic)]
 public class AsyncMethodProxyB<
 	 T0,

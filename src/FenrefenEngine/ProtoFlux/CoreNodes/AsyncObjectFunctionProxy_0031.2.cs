@@ -1,16 +1,16 @@
 using System;
 using System.Threading.Tasks;
 using Elements.Core;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven-argument variant that adds T6 as a value input, so T6 must be unmanaged as well.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T6 : unmanaged
 {
 	public SyncRef<INodeObjectOutput<T0>> Arg0;

@@ -1,17 +1,17 @@
 using System;
 using System.Threading.Tasks;
 using Elements.Core;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument variant where T6 and T7 are both value inputs, so both need unmanaged type
 /// arguments.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T6 : unmanaged where T7 : unmanaged
 {
 	public SyncRef<INodeObjectOutput<T0>> Arg0;

@@ -3,11 +3,11 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using Elements.Core;
-using FenrefenEngine.ProtoFlux.CoreNodes;
+using FrooxEngine.ProtoFlux.CoreNodes;
 using ProtoFlux.Core;
-namespace FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes(GenericTypesAttribute.Group.AllNonEnums)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncValueFunctionProxy<T0, T1, T2, T3, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, Task<TResult>>>
 where T0 : unmanaged
 where T1 : unmanaged
@@ -188,7 +188,7 @@ where TResult : unmanaged
 	}
 }
 [GenericTypes(GenericTypesAttribute.Group.AllNonEnums)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, Task<TResult>>>
 where T0 : unmanaged
 where T1 : unmanaged
@@ -339,7 +339,7 @@ where TResult : unmanaged
 	}
 }
 [GenericTypes(GenericTypesAttribute.Group.AllNonEnums)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, Task<TResult>>>
 where T0 : unmanaged
 where T1 : unmanaged
@@ -491,7 +491,7 @@ where TResult : unmanaged
 	}
 }
 [GenericTypes(GenericTypesAttribute.Group.AllNonEnums)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>>
 where T0 : unmanaged
 where T1 : unmanaged
@@ -650,7 +650,7 @@ where TResult : unmanaged
 	}
 }
 [GenericTypes(GenericTypesAttribute.Group.AllNonEnums)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>>
 where T0 : unmanaged
 where T1 : unmanaged

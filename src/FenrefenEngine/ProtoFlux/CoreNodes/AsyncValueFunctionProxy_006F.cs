@@ -2,17 +2,17 @@ using System;
 using System.Threading.Tasks;
 using Elements.Core;
 using Elements.Data;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy for an async function of eight inputs returning one unmanaged value; unmanaged parameters
 /// bind through value outputs, the rest through object outputs.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Entities)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncValueFunctionProxy_006F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T4 : unmanaged where T7 : unmanaged where TResult : unmanaged
 {
     public SyncRef<INodeObjectOutput<T0>> Arg0;

@@ -2,17 +2,17 @@ using System;
 using System.Threading.Tasks;
 using Elements.Core;
 using Elements.Data;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-input variant with unmanaged inputs at positions 0 to 3 and 7, object inputs at 4 to 6,
 /// and an unmanaged result.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Entities)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T7 : unmanaged where TResult : unmanaged
 {
     public SyncRef<INodeValueOutput<T0>> Arg0;

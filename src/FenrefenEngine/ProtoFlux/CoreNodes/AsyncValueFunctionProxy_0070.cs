@@ -2,17 +2,17 @@ using System;
 using System.Threading.Tasks;
 using Elements.Core;
 using Elements.Data;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy for an async function of seven inputs where the first four are unmanaged values and the
 /// last three are objects, returning one unmanaged value.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Entities)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where TResult : unmanaged
 {
     public SyncRef<INodeValueOutput<T0>> Arg0;

@@ -2,17 +2,17 @@ using System;
 using System.Threading.Tasks;
 using Elements.Core;
 using Elements.Data;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven-input proxy whose first input is an object, inputs 1 to 3 are unmanaged values, and inputs
 /// 4 to 6 are objects; the result is an unmanaged value.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Entities)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where TResult : unmanaged
 {
     public SyncRef<INodeObjectOutput<T0>> Arg0;

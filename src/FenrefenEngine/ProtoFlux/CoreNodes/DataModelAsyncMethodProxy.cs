@@ -1,10 +1,10 @@
 using System;
 using System.Threading.Tasks;
 using ProtoFlux.Core;
-using FenrefenEngine.ProtoFlux;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
 
-namespace FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.ProtoFlux.CoreNodes;
 
 #pragma warning disable
 
@@ -14,7 +14,7 @@ namespace FenrefenEngine.ProtoFlux.CoreNodes;
 /// output.
 /// </summary>
 [GenericTypes(GenericTypes.Group.Object)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, System.Threading.Tasks.Task<TResult>>>
     where T0 : unmanaged
     where T2 : unmanaged
@@ -158,7 +158,7 @@ public class AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult> 
 /// grow to base plus 8 and sync members run to 13.
 /// </summary>
 [GenericTypes(GenericTypes.Group.Object)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, System.Threading.Tasks.Task<TResult>>>
     where T0 : unmanaged
     where T2 : unmanaged
@@ -285,7 +285,7 @@ public class AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 /// inputs.
 /// </summary>
 [GenericTypes(GenericTypes.Group.Object)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult> : DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, System.Threading.Tasks.Task<TResult>>>
     where T2 : unmanaged
     where T3 : unmanaged
@@ -400,7 +400,7 @@ public class AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult> : Da
 /// object input here and a value input there.
 /// </summary>
 [GenericTypes(GenericTypes.Group.Object)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, System.Threading.Tasks.Task<TResult>>>
     where T2 : unmanaged
     where T3 : unmanaged

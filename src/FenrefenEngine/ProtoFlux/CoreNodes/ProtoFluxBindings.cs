@@ -1,9 +1,9 @@
 using System;
 
-namespace FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.ProtoFlux.CoreNodes;
 
 [GenericTypes(GenericTypesAttribute.Group.Core)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T0 : unmanaged where T1 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
 {
 	public override Type NodeType => typeof(SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7>);
@@ -123,7 +123,7 @@ public class SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 }
 
 [GenericTypes(GenericTypesAttribute.Group.Core)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_001D<T0, T1, T2, T3, T4> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4>> where T1 : unmanaged
 {
 	public override Type NodeType => typeof(SyncMethodProxy_001D<T0, T1, T2, T3, T4>);
@@ -214,7 +214,7 @@ public class SyncMethodProxy_001D<T0, T1, T2, T3, T4> : DataModelMethodProxy<Act
 }
 
 [GenericTypes(GenericTypesAttribute.Group.Core)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5>> where T1 : unmanaged where T5 : unmanaged
 {
 	public override Type NodeType => typeof(SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5>);
@@ -304,7 +304,7 @@ public class SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 }
 
 [GenericTypes(GenericTypesAttribute.Group.Core)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6>> where T1 : unmanaged where T5 : unmanaged where T6 : unmanaged
 {
 	public override Type NodeType => typeof(SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6>);
@@ -398,7 +398,7 @@ public class SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 }
 
 [GenericTypes(GenericTypesAttribute.Group.Core)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T1 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
 {
 	public override Type NodeType => typeof(SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7>);

@@ -12,23 +12,23 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
     public class AsyncObjectFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>> where T1 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T7 : unmanaged
     {
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
 
-        public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+        public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 
         // Must name exactly the class that Instantiate creates and that AssociateInstanceInternal
         // accepts. Otherwise, lookups by type will disagree with the stored instance.
@@ -190,21 +190,21 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
     public class AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged
     {
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
 
-        public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+        public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 
         public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
@@ -331,23 +331,23 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
     public class AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T7 : unmanaged
     {
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
 
-        public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+        public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 
         public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
@@ -473,21 +473,21 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
     public class AsyncObjectFunctionProxy_0047<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task<TResult>>> where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged
     {
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
 
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
 
-        public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+        public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 
         public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0047<T0, T1, T2, T3, T4, T5, T6, TResult>);
 

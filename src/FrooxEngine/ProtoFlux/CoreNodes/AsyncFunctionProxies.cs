@@ -54,15 +54,15 @@ public class AsyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult> 
 	}
 
 
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
 	// The only object-typed argument in this signature; all the others are value outputs.
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
-	public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+	public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 	// Must match the number of cases handled in GetInputInternal, seven here, or inputs past the
 	// base range are unreachable or report null.
 	public override int NodeInputCount => base.NodeInputCount+7;
@@ -227,15 +227,15 @@ public class AsyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 	}
 
 
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
-	public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+	public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 	// Kept equal to the eight cases in GetInputInternal.
 	public override int NodeInputCount => base.NodeInputCount+8;
 
@@ -391,12 +391,12 @@ public class AsyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, TResult> : DataMo
 
 
 	// Unlike the _0010 bindings, Arg0 here is also an object input.
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
-	public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+	public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 	// Five arguments, matching the cases 0 to 4 in GetInputInternal.
 	public override int NodeInputCount => base.NodeInputCount+5;
 
@@ -536,13 +536,13 @@ public class AsyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, TResult> : Da
 	}
 
 
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-	public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+	public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 	// Six arguments, matching cases 0 to 5 in GetInputInternal.
 	public override int NodeInputCount => base.NodeInputCount+6;
 

@@ -6,7 +6,6 @@ using Elements.Core;
 using System.ComponentModel;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Sequential.Debug;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Core;
 using ProtoFlux.Nodes.FrooxEngine.Core;

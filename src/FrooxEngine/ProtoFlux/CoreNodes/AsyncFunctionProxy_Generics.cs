@@ -21,15 +21,15 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	public class AsyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T7 : unmanaged
 	{
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
-		public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+		public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance
 		{
 			get;
@@ -207,14 +207,14 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	public class AsyncObjectFunctionProxy_0044<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged
 	{
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0044<T0, T1, T2, T3, T4, T5, T6, TResult>);
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
-		public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+		public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0044<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance
 		{
 			get;
@@ -370,15 +370,15 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	public class AsyncObjectFunctionProxy_0044<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T7 : unmanaged
 	{
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0044<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
-		public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+		public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0044<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance
 		{
 			get;
@@ -537,14 +537,14 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	public class AsyncObjectFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>> where T1 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged
 	{
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, TResult>);
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
-		public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+		public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance
 		{
 			get;

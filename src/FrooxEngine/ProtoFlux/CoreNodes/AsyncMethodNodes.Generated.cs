@@ -13,24 +13,24 @@ public class AsyncMethodProxy_0057<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 	where T5 : unmanaged
 	where T7 : unmanaged
 {
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
 
 	// Unmanaged type parameters are bound through INodeValueOutput and the others through
 	// INodeObjectOutput, matching the constraints on the class. Changing a constraint means
 	// changing this field's interface and its construction in InitializeSyncMembers together.
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+	public SyncRef<INodeValueOutput<T7>> Arg7;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0057<T0, T1, T2, T3, T4, T5, T6, T7>);
 
@@ -167,19 +167,19 @@ public class AsyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 	where T2 : unmanaged
 	where T5 : unmanaged
 {
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6>);
 
@@ -297,21 +297,21 @@ public class AsyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 	where T5 : unmanaged
 	where T7 : unmanaged
 {
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+	public SyncRef<INodeValueOutput<T7>> Arg7;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7>);
 
@@ -428,19 +428,19 @@ public class AsyncMethodProxy_0059<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 	where T2 : unmanaged
 	where T5 : unmanaged
 {
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0059<T0, T1, T2, T3, T4, T5, T6>);
 
@@ -555,21 +555,21 @@ public class AsyncMethodProxy_0059<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 	where T5 : unmanaged
 	where T7 : unmanaged
 {
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+	public SyncRef<INodeValueOutput<T7>> Arg7;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0059<T0, T1, T2, T3, T4, T5, T6, T7>);
 

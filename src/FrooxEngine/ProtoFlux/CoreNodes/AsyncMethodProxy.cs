@@ -15,14 +15,14 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 [GenericTypes((GenericTypesAttribute.Group)3)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncMethodProxy_0000<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged{
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
 public override global::System.Type NodeType{get{ return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0000<T0, T1, T2, T3, T4, T5, T6, T7>);}}
 // The new modifier hides the base property with the exact node type. It is null until Instantiate
 // or AssociateInstanceInternal sets it, and null again after ClearInstance.
@@ -154,7 +154,7 @@ public static new AsyncMethodProxy_0000<T0, T1, T2, T3, T4, T5, T6, T7> __New()
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncMethodProxy_0001<T0> : DataModelAsyncMethodProxy<global::System.Func<T0, global::System.Threading.Tasks.Task>>{
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 public override global::System.Type NodeType{get{ return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0001<T0>);}}
 public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0001<T0> TypedNodeInstance
 {
@@ -247,8 +247,8 @@ public static new AsyncMethodProxy_0001<T0> __New()
 [GenericTypes((GenericTypesAttribute.Group)3)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncMethodProxy_0001<T0, T1> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, global::System.Threading.Tasks.Task>> where T1 : unmanaged{
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
 public override global::System.Type NodeType{get{ return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0001<T0, T1>);}}
 public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0001<T0, T1> TypedNodeInstance
 {
@@ -340,9 +340,9 @@ public static new AsyncMethodProxy_0001<T0, T1> __New()
 [GenericTypes((GenericTypesAttribute.Group)3)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncMethodProxy_0001<T0, T1, T2> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, global::System.Threading.Tasks.Task>> where T1 : unmanaged where T2 : unmanaged{
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
 public override global::System.Type NodeType{get{ return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0001<T0, T1, T2>);}}
 public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0001<T0, T1, T2> TypedNodeInstance
 {
@@ -436,10 +436,10 @@ public static new AsyncMethodProxy_0001<T0, T1, T2> __New()
 [GenericTypes((GenericTypesAttribute.Group)3)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncMethodProxy_0001<T0, T1, T2, T3> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, global::System.Threading.Tasks.Task>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged{
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
 public override global::System.Type NodeType{get{ return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0001<T0, T1, T2, T3>);}}
 public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0001<T0, T1, T2, T3> TypedNodeInstance
 {
@@ -536,11 +536,11 @@ public static new AsyncMethodProxy_0001<T0, T1, T2, T3> __New()
 [GenericTypes((GenericTypesAttribute.Group)3)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncMethodProxy_0001<T0, T1, T2, T3, T4> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, global::System.Threading.Tasks.Task>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged{
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
 public override global::System.Type NodeType{get{ return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0001<T0, T1, T2, T3, T4>);}}
 public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0001<T0, T1, T2, T3, T4> TypedNodeInstance
 {
@@ -639,12 +639,12 @@ public static new AsyncMethodProxy_0001<T0, T1, T2, T3, T4> __New()
 [GenericTypes((GenericTypesAttribute.Group)3)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncMethodProxy_0001<T0, T1, T2, T3, T4, T5> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged{
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
 public override global::System.Type NodeType{get{ return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0001<T0, T1, T2, T3, T4, T5>);}}
 public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0001<T0, T1, T2, T3, T4, T5> TypedNodeInstance
 {

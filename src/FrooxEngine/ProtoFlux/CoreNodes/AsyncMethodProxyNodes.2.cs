@@ -20,21 +20,21 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 		where T6 : unmanaged
 		where TResult : unmanaged
 	{
-		public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+		public SyncRef<INodeValueOutput<T0>> Arg0;
 
-		public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+		public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-		public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+		public SyncRef<INodeValueOutput<T2>> Arg2;
 
-		public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+		public SyncRef<INodeValueOutput<T3>> Arg3;
 
-		public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+		public SyncRef<INodeValueOutput<T4>> Arg4;
 
-		public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+		public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-		public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+		public SyncRef<INodeValueOutput<T6>> Arg6;
 
-		public readonly NodeValueOutput<TResult> Result;
+		public NodeValueOutput<TResult> Result;
 
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0022<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
@@ -210,23 +210,23 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 		where T7 : unmanaged
 		where TResult : unmanaged
 	{
-		public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+		public SyncRef<INodeValueOutput<T0>> Arg0;
 
-		public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+		public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-		public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+		public SyncRef<INodeValueOutput<T2>> Arg2;
 
-		public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+		public SyncRef<INodeValueOutput<T3>> Arg3;
 
-		public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+		public SyncRef<INodeValueOutput<T4>> Arg4;
 
-		public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+		public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-		public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+		public SyncRef<INodeValueOutput<T6>> Arg6;
 
-		public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+		public SyncRef<INodeValueOutput<T7>> Arg7;
 
-		public readonly NodeValueOutput<TResult> Result;
+		public NodeValueOutput<TResult> Result;
 
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0022<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
@@ -379,19 +379,19 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 		where T4 : unmanaged
 		where TResult : unmanaged
 	{
-		public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+		public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-		public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+		public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-		public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+		public SyncRef<INodeValueOutput<T2>> Arg2;
 
-		public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+		public SyncRef<INodeValueOutput<T3>> Arg3;
 
-		public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+		public SyncRef<INodeValueOutput<T4>> Arg4;
 
-		public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+		public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-		public readonly NodeValueOutput<TResult> Result;
+		public NodeValueOutput<TResult> Result;
 
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0023<T0, T1, T2, T3, T4, T5, TResult>);
 
@@ -532,21 +532,21 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 		where T6 : unmanaged
 		where TResult : unmanaged
 	{
-		public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+		public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-		public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+		public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-		public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+		public SyncRef<INodeValueOutput<T2>> Arg2;
 
-		public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+		public SyncRef<INodeValueOutput<T3>> Arg3;
 
-		public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+		public SyncRef<INodeValueOutput<T4>> Arg4;
 
-		public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+		public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-		public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+		public SyncRef<INodeValueOutput<T6>> Arg6;
 
-		public readonly NodeValueOutput<TResult> Result;
+		public NodeValueOutput<TResult> Result;
 
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, TResult>);
 

@@ -22,14 +22,14 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	where T4 : unmanaged
 	where T5 : unmanaged
 	{
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
 		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00C0<T0, T1, T2, T3, T4, T5, T6, T7>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00C0<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 		
@@ -153,14 +153,14 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	where T4 : unmanaged
 	where T5 : unmanaged
 	{
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
 		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00C1<T0, T1, T2, T3, T4, T5, T6, T7>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00C1<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 		
@@ -269,14 +269,14 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	where T4 : unmanaged
 	where T5 : unmanaged
 	{
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
 		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00C2<T0, T1, T2, T3, T4, T5, T6, T7>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00C2<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 		
@@ -381,14 +381,14 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	where T4 : unmanaged
 	where T5 : unmanaged
 	{
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
 		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00C3<T0, T1, T2, T3, T4, T5, T6, T7>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00C3<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 		
@@ -496,14 +496,14 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	where T4 : unmanaged
 	where T5 : unmanaged
 	{
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
 		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00C4<T0, T1, T2, T3, T4, T5, T6, T7>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00C4<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 		

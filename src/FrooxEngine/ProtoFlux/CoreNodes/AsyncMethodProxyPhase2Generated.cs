@@ -11,10 +11,10 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncMethodProxy_000F<T0, T1, T2, T3> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, Task>>
 {
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
 
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3>);
     public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3> TypedNodeInstance { get; private set; }
@@ -123,11 +123,11 @@ public class AsyncMethodProxy_000F<T0, T1, T2, T3> : DataModelAsyncMethodProxy<F
 public class AsyncMethodProxy_000F<T0, T1, T2, T3, T4> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, Task>>
     where T4 : unmanaged
 {
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
 
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4>);
     public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
@@ -232,12 +232,12 @@ public class AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
     where T4 : unmanaged
     where T5 : unmanaged
 {
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
 
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5>);
     public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
@@ -345,13 +345,13 @@ public class AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
     where T5 : unmanaged
     where T6 : unmanaged
 {
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
 
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6>);
     public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
@@ -465,14 +465,14 @@ public class AsyncMethodProxy_000E<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
     where T6 : unmanaged
     where T7 : unmanaged
 {
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
 
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000E<T0, T1, T2, T3, T4, T5, T6, T7>);
     public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000E<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }

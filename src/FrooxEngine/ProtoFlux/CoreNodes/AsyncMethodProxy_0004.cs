@@ -11,9 +11,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Category(["ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"])]
 public class AsyncMethodProxy_0004<T0, T1, T2> : DataModelAsyncMethodProxy<Func<T0, T1, T2, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T1 : unmanaged
 {
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
 	public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0004<T0, T1, T2>);
 
 	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0004<T0, T1, T2> TypedNodeInstance { get; private set; }

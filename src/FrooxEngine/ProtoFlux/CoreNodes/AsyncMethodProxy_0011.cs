@@ -2,7 +2,6 @@ using System;
 using ProtoFlux.Core;
 using System.Threading.Tasks;
 using Elements.Core;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.DataModel;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions;
 using ProtoFlux.Runtimes.Execution.Nodes.Actions;
 

@@ -9,7 +9,6 @@ using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.CoreNodes;
 using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.CoreNodes;
 using ProtoFlux.Core;
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;

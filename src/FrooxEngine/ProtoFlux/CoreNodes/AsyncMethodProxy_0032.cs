@@ -16,17 +16,17 @@ public class AsyncMethodProxy_0032<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
 	where T2 : unmanaged
 	where T3 : unmanaged
 {
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0032<T0, T1, T2, T3, T4, T5>);
 

@@ -12,19 +12,19 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes(GenericTypesAttribute.Group.IrregularTuple3)]
 public class AsyncMethodProxy_0069<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task>> where T1 : unmanaged where T2 : unmanaged where T4 : unmanaged
 {
-    public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+    public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-    public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+    public SyncRef<INodeValueOutput<T1>> Arg1;
 
-    public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+    public SyncRef<INodeValueOutput<T2>> Arg2;
 
-    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+    public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-    public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+    public SyncRef<INodeValueOutput<T4>> Arg4;
 
-    public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+    public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-    public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+    public SyncRef<INodeObjectOutput<T6>> Arg6;
 
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0069<T0, T1, T2, T3, T4, T5, T6>);
 

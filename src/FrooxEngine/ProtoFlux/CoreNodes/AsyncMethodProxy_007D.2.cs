@@ -12,22 +12,22 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncMethodProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T1 : unmanaged where T7 : unmanaged
 {
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
 
 	// T7 is constrained to unmanaged, so the last argument also reads from a value output.
-	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+	public SyncRef<INodeValueOutput<T7>> Arg7;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7>);
 

@@ -15,21 +15,21 @@ public class AsyncMethodProxy_007D<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 {
 	// Each ArgN is wired as a synchronized reference to the output feeding argument N of the
 	// proxied method.
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
 
 	// T1 is constrained to unmanaged, so this input takes a value output rather than an object
 	// output.
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_007D<T0, T1, T2, T3, T4, T5, T6>);
 

@@ -14,21 +14,21 @@ public class AsyncMethodProxy_007E<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 {
 	// Arg0 and Arg7 take value outputs because T0 and T7 are unmanaged; the rest take object
 	// outputs.
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+	public SyncRef<INodeValueOutput<T7>> Arg7;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_007E<T0, T1, T2, T3, T4, T5, T6, T7>);
 

@@ -10,7 +10,6 @@ using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using FrooxEngine.ProtoFlux.Runtimes;
 using ProtoFlux.Core;
-using FrooxEngine.ProtoFlux.Bindings;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes

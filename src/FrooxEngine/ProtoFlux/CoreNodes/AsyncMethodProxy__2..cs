@@ -1,5 +1,4 @@
 using FrooxEngine.ProtoFlux;
-using FrooxEngine.ProtoFluxBindings;
 using ProtoFlux.Core;
 using System;
 using System.Threading.Tasks;

@@ -1,6 +1,5 @@
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
-using ProtoFluxBindings;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

@@ -29,16 +29,16 @@ public class AsyncObjectFunctionProxy_000E<
     where T6 : unmanaged
     where T7 : unmanaged
 {
-    public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-    public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
-    public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-    public readonly SyncRef<INodeValueOutput<T4>> Arg4;
-    public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-    public readonly SyncRef<INodeValueOutput<T6>> Arg6;
-    public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+    public SyncRef<INodeValueOutput<T0>> Arg0;
+    public SyncRef<INodeObjectOutput<T1>> Arg1;
+    public SyncRef<INodeObjectOutput<T2>> Arg2;
+    public SyncRef<INodeObjectOutput<T3>> Arg3;
+    public SyncRef<INodeValueOutput<T4>> Arg4;
+    public SyncRef<INodeValueOutput<T5>> Arg5;
+    public SyncRef<INodeValueOutput<T6>> Arg6;
+    public SyncRef<INodeValueOutput<T7>> Arg7;
     
-    public readonly NodeObjectOutput<TResult> Result;
+    public NodeObjectOutput<TResult> Result;
 
     public override Type NodeType => typeof(AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
     public new AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }

@@ -25,13 +25,13 @@ public class AsyncObjectFunctionProxy_000F<
     T0, T1, T2, T3, T4, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, Task<TResult>>>
     where T4 : unmanaged
 {
-    public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-    public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
-    public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-    public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+    public SyncRef<INodeObjectOutput<T0>> Arg0;
+    public SyncRef<INodeObjectOutput<T1>> Arg1;
+    public SyncRef<INodeObjectOutput<T2>> Arg2;
+    public SyncRef<INodeObjectOutput<T3>> Arg3;
+    public SyncRef<INodeValueOutput<T4>> Arg4;
     
-    public readonly NodeObjectOutput<TResult> Result;
+    public NodeObjectOutput<TResult> Result;
 
     public override Type NodeType => typeof(AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, T4, TResult>);
     public new AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }

@@ -23,12 +23,12 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 public class AsyncObjectFunctionProxy_000F<
     T0, T1, T2, T3, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, Task<TResult>>>
 {
-    public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-    public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
-    public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+    public SyncRef<INodeObjectOutput<T0>> Arg0;
+    public SyncRef<INodeObjectOutput<T1>> Arg1;
+    public SyncRef<INodeObjectOutput<T2>> Arg2;
+    public SyncRef<INodeObjectOutput<T3>> Arg3;
     
-    public readonly NodeObjectOutput<TResult> Result;
+    public NodeObjectOutput<TResult> Result;
 
     public override Type NodeType => typeof(AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, TResult>);
     public new AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }

@@ -3,8 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Threading.Tasks;
 using Elements.Core;
 using FrooxEngine.ProtoFlux;
-using FrooxEngine.ProtoFlux.Attributes;
-using FrooxEngine.ProtoFlux.Runtime;
 using FrooxEngine;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;

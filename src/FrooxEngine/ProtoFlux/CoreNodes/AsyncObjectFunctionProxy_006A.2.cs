@@ -5,7 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
-using ProtoFluxBindings;
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 

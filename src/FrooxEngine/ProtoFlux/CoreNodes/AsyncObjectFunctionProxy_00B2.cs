@@ -12,7 +12,6 @@ using ProtoFlux.Runtimes.Execution.Nodes.Operators;
 using ProtoFlux.Runtimes.Execution.Tasks;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
-using FrooxEngine.ProtoFlux.Interaction;
 using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Nodes.FrooxEngine;
 
@@ -26,23 +25,23 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncObjectFunctionProxy_00B2<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T6 : unmanaged
 {
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+	public SyncRef<INodeValueOutput<T6>> Arg6;
 
-	public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
+	public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-	public readonly NodeObjectOutput<TResult> Result;
+	public NodeObjectOutput<TResult> Result;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00B2<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 

@@ -5,7 +5,6 @@ using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.CoreNodes;
 using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.CoreNodes;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;

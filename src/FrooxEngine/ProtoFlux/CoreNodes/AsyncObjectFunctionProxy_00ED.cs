@@ -15,23 +15,23 @@ public class AsyncObjectFunctionProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 	where T1 : unmanaged
 	where T4 : unmanaged
 {
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-	public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
+	public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-	public readonly NodeObjectOutput<TResult> Result;
+	public NodeObjectOutput<TResult> Result;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 

@@ -17,24 +17,24 @@ public class AsyncValueFunctionProxy_003A<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	// Unmanaged arguments bind to value outputs and the others bind to object outputs. This
 	// matches the unmanaged constraints on T0, T2, T6 and T7, so changing a constraint means
 	// changing the SyncRef kind here and in InitializeSyncMembers.
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+	public SyncRef<INodeValueOutput<T6>> Arg6;
 
-	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+	public SyncRef<INodeValueOutput<T7>> Arg7;
 
 	// The result is a value output, which the unmanaged constraint on TResult allows.
-	public readonly NodeValueOutput<TResult> Result;
+	public NodeValueOutput<TResult> Result;
 
 	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance
 	{
@@ -197,21 +197,21 @@ public class AsyncValueFunctionProxy_003A<T0, T1, T2, T3, T4, T5, T6, TResult> :
 {
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003A<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+	public SyncRef<INodeValueOutput<T6>> Arg6;
 
-	public readonly NodeValueOutput<TResult> Result;
+	public NodeValueOutput<TResult> Result;
 
 	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003A<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance
 	{
@@ -349,19 +349,19 @@ public class AsyncValueFunctionProxy_003B<T0, T1, T2, T3, T4, T5, TResult> : Dat
 {
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003B<T0, T1, T2, T3, T4, T5, TResult>);
 
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public readonly NodeValueOutput<TResult> Result;
+	public NodeValueOutput<TResult> Result;
 
 	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003B<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance
 	{
@@ -493,21 +493,21 @@ public class AsyncValueFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, TResult> :
 {
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+	public SyncRef<INodeValueOutput<T6>> Arg6;
 
-	public readonly NodeValueOutput<TResult> Result;
+	public NodeValueOutput<TResult> Result;
 
 	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance
 	{

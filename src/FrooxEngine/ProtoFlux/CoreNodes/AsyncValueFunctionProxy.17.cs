@@ -2,8 +2,6 @@ using System;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Tokenization;
-using FrooxEngine.ProtoFlux.Tokenization;
 using ProtoFlux.Core;
 using System.Threading.Tasks;
 using ProtoFlux.Runtimes.Execution;
@@ -19,7 +17,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncValueFunctionProxy<TResult> : DataModelAsyncMethodProxy<Func<Task<TResult>>> where TResult : unmanaged
 {
-    public readonly NodeValueOutput<TResult> Result;
+    public NodeValueOutput<TResult> Result;
 
     public override Type NodeType => typeof(AsyncValueFunctionProxy<TResult>);
 

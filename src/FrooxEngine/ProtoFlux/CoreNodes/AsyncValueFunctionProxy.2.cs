@@ -13,10 +13,10 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes(GenericTypesAttribute.Group.AllValueNoVectors)]
 public class AsyncValueFunctionProxy<T0, T1, T2, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where TResult : unmanaged
 {
-    public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-    public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-    public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-    public readonly NodeValueOutput<TResult> Result;
+    public SyncRef<INodeValueOutput<T0>> Arg0;
+    public SyncRef<INodeValueOutput<T1>> Arg1;
+    public SyncRef<INodeObjectOutput<T2>> Arg2;
+    public NodeValueOutput<TResult> Result;
 
     public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, TResult>);
 

@@ -13,13 +13,13 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes(GenericTypesAttribute.Group.AllValueNoVectors)]
 public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where TResult : unmanaged
 {
-    public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-    public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-    public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-    public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-    public readonly SyncRef<INodeValueOutput<T4>> Arg4;
-    public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-    public readonly NodeValueOutput<TResult> Result;
+    public SyncRef<INodeValueOutput<T0>> Arg0;
+    public SyncRef<INodeValueOutput<T1>> Arg1;
+    public SyncRef<INodeObjectOutput<T2>> Arg2;
+    public SyncRef<INodeValueOutput<T3>> Arg3;
+    public SyncRef<INodeValueOutput<T4>> Arg4;
+    public SyncRef<INodeValueOutput<T5>> Arg5;
+    public NodeValueOutput<TResult> Result;
 
     public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
 

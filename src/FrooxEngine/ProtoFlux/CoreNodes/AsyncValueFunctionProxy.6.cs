@@ -151,47 +151,47 @@ public class AsyncValueFunctionProxy_0005<T0, T1, T2, T3, T4, T5, TResult> :
 	/// q => g(arg, p, o, n, m, l)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => g(a, arg, o, n, m, l)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => g(a, b, arg, n, m, l)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => g(a, b, c, arg, m, l)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => g(a, b, c, d, arg, l)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => g(a, b, c, d, e, arg)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
 	
 	/// <summary>
 	/// The result of invoking the proxied function.
 	/// </summary>
-	public readonly NodeValueOutput<TResult> Result;
+	public NodeValueOutput<TResult> Result;
 	
 
 	/// <inheritdoc/>
@@ -370,54 +370,54 @@ public class AsyncValueFunctionProxy_0005<T0, T1, T2, T3, T4, T5, T6, TResult> :
 	/// q => p(arg, o, n, m, l, k, j)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => p(a, arg, n, m, l, k, j)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => p(a, b, arg, m, l, k, j)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => p(a, b, c, arg, l, k, j)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => p(a, b, c, d, arg, k, j)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => p(a, b, c, d, e, arg, j)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => p(a, b, c, d, e, f, arg)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
 	
 	/// <summary>
 	/// The result of invoking the proxied function.
 	/// </summary>
-	public readonly NodeValueOutput<TResult> Result;
+	public NodeValueOutput<TResult> Result;
 	
 
 	/// <inheritdoc/>
@@ -595,61 +595,61 @@ public class AsyncValueFunctionProxy_0005<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	/// q => p(arg, o, n, m, l, k, j, i)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => p(a, arg, o, n, m, l, k, j)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => p(a, b, arg, n, m, l, k, j)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => p(a, b, c, arg, m, l, k, j)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => p(a, b, c, d, arg, l, k, j)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => p(a, b, c, d, e, arg, k, j)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => p(a, b, c, d, e, f, arg, j)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => p(a, b, c, d, e, f, g, arg)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
 	
 	/// <summary>
 	/// The result of invoking the proxied function.
 	/// </summary>
-	public readonly NodeValueOutput<TResult> Result;
+	public NodeValueOutput<TResult> Result;
 	
 
 	/// <inheritdoc/>
@@ -820,26 +820,26 @@ public class AsyncValueFunctionProxy_0006<T0, T1, T2, TResult> :
 	/// q => f(arg, p, o)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => f(a, arg, o)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => f(a, b, arg)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
 	
 	/// <summary>
 	/// The result of invoking the proxied function.
 	/// </summary>
-	public readonly NodeValueOutput<TResult> Result;
+	public NodeValueOutput<TResult> Result;
 	
 
 	/// <inheritdoc/>
@@ -1001,33 +1001,33 @@ public class AsyncValueFunctionProxy_0006<T0, T1, T2, T3, TResult> :
 	/// q => f(arg, p, o, n)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => f(a, arg, o, n)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => f(a, b, arg, n)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
 	/// <summary>
 	/// The reference to the argument node: 
 	/// <code>
 	/// q => f(a, b, c, arg)
 	/// </code>
 	/// </summary>
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
 	
 	/// <summary>
 	/// The result of invoking the proxied function.
 	/// </summary>
-	public readonly NodeValueOutput<TResult> Result;
+	public NodeValueOutput<TResult> Result;
 	
 
 	/// <inheritdoc/>

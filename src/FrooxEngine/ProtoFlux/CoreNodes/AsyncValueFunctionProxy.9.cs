@@ -14,24 +14,24 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
     [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
     public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T4 : unmanaged where T6 : unmanaged where T7 : unmanaged where TResult : unmanaged
     {
-        public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+        public SyncRef<INodeValueOutput<T0>> Arg0;
 
-        public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+        public SyncRef<INodeValueOutput<T1>> Arg1;
 
-        public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+        public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-        public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+        public SyncRef<INodeValueOutput<T3>> Arg3;
 
-        public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+        public SyncRef<INodeValueOutput<T4>> Arg4;
 
-        public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+        public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-        public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+        public SyncRef<INodeValueOutput<T6>> Arg6;
 
-        public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+        public SyncRef<INodeValueOutput<T7>> Arg7;
 
 
-        public readonly NodeValueOutput<TResult> Result;
+        public NodeValueOutput<TResult> Result;
 
 
 

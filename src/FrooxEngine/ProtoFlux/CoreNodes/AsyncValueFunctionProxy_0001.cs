@@ -12,8 +12,8 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes((GenericTypesAttribute.Group)3)]
 public class AsyncValueFunctionProxy_0001<T0, TResult> : DataModelAsyncMethodProxy<Func<T0, Task<TResult>>> where TResult : unmanaged
 {
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-	public readonly NodeValueOutput<TResult> Result;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+	public NodeValueOutput<TResult> Result;
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0001<T0, TResult>);
 	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0001<T0, TResult> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;

@@ -59,10 +59,10 @@ public class AsyncValueFunctionProxy_0007<T0, T1, T2, TResult> : DataModelAsyncM
 		TypedNodeInstance = null;
 	}
 
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-	public readonly NodeValueOutput<TResult> Result;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+	public NodeValueOutput<TResult> Result;
 
 	public override int NodeInputCount => base.NodeInputCount + 3;
 	public override int NodeOutputCount => base.NodeOutputCount + 1;

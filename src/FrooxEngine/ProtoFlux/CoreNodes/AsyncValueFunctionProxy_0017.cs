@@ -22,17 +22,17 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 
 		public override INode NodeInstance => TypedNodeInstance;
 
-		public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+		public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+public SyncRef<INodeValueOutput<T3>> Arg3;
 
-public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-public readonly NodeValueOutput<TResult> Result;
+public NodeValueOutput<TResult> Result;
 
 
 		public override N Instantiate<N>()
@@ -169,19 +169,19 @@ Result = new NodeValueOutput<TResult>();
 
 		public override INode NodeInstance => TypedNodeInstance;
 
-		public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+		public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+public SyncRef<INodeValueOutput<T3>> Arg3;
 
-public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+public SyncRef<INodeValueOutput<T5>> Arg5;
 
-public readonly NodeValueOutput<TResult> Result;
+public NodeValueOutput<TResult> Result;
 
 
 		public override N Instantiate<N>()
@@ -314,21 +314,21 @@ Result = new NodeValueOutput<TResult>();
 
 		public override INode NodeInstance => TypedNodeInstance;
 
-		public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+		public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+public SyncRef<INodeValueOutput<T3>> Arg3;
 
-public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+public SyncRef<INodeValueOutput<T5>> Arg5;
 
-public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+public SyncRef<INodeValueOutput<T6>> Arg6;
 
-public readonly NodeValueOutput<TResult> Result;
+public NodeValueOutput<TResult> Result;
 
 
 		public override N Instantiate<N>()

@@ -19,17 +19,17 @@ public class AsyncValueFunctionProxy_0022<T0, T1, T2, T3, T4, T5, TResult> : Dat
 
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
 	public override N Instantiate<N>()
 	{
@@ -64,7 +64,7 @@ public class AsyncValueFunctionProxy_0022<T0, T1, T2, T3, T4, T5, TResult> : Dat
 
 	public override int NodeOutputCount => base.NodeOutputCount + 1;
 
-	public readonly NodeValueOutput<TResult> Result;
+	public NodeValueOutput<TResult> Result;
 
 	protected override ISyncRef GetInputInternal(ref int index)
 	{

@@ -14,13 +14,13 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     [GenericTypes(GenericTypesAttribute.Group.DataModel)]
     public class AsyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, Task<TResult>>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where TResult : unmanaged
     {
-        public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-        public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
-        public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-        public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-        public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-        public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
-        public readonly NodeValueOutput<TResult> Result;
+        public SyncRef<INodeValueOutput<T0>> Arg0;
+        public SyncRef<INodeObjectOutput<T1>> Arg1;
+        public SyncRef<INodeValueOutput<T2>> Arg2;
+        public SyncRef<INodeValueOutput<T3>> Arg3;
+        public SyncRef<INodeObjectOutput<T4>> Arg4;
+        public SyncRef<INodeObjectOutput<T5>> Arg5;
+        public NodeValueOutput<TResult> Result;
     
         public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult>);
     

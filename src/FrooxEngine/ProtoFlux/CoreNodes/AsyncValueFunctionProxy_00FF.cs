@@ -2,8 +2,6 @@ using System;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Tokenization;
-using FrooxEngine.ProtoFlux.Tokenization;
 using ProtoFlux.Core;
 using System.Threading.Tasks;
 using ProtoFlux.Runtimes.Execution;
@@ -20,23 +18,23 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where TResult : unmanaged
 {
-    public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+    public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-    public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+    public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-    public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+    public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+    public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-    public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+    public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-    public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+    public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-    public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+    public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-    public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
+    public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-    public readonly NodeValueOutput<TResult> Result;
+    public NodeValueOutput<TResult> Result;
 
     public override Type NodeType => typeof(AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 

@@ -1,8 +1,6 @@
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Tokenization;
-using FrooxEngine.ProtoFlux.Tokenization;
 using ProtoFlux.Core;
 using System;
 using ProtoFlux.Runtimes.Execution;
@@ -18,7 +16,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Grouping("Engine.ChangeableSource")]
 public abstract class ChangeableSource<E, T> : ObjectFunctionNode<FrooxEngineContext, T> where E : class, IChangeable
 {
-    public readonly SyncRef<IGlobalValueProxy<E>> Source;
+    public SyncRef<IGlobalValueProxy<E>> Source;
 
     public override Type NodeType => typeof(ChangeableSource<E, T>);
 

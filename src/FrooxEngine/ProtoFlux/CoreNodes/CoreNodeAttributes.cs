@@ -1,7 +1,5 @@
 using Elements.Core;
 using FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
-using FrooxEngine.FrooxEngine.ProtoFlux.Runtimes.Execution;
-using FrooxEngine.FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using FrooxEngine.ProtoFlux;
 using Renderite.Shared;
 using System;

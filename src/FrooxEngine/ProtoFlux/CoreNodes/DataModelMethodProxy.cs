@@ -2,8 +2,6 @@ using System;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Tokenization;
-using FrooxEngine.ProtoFlux.Tokenization;
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
@@ -14,7 +12,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public abstract class DataModelMethodProxy<D> : ActionBreakableFlowNode<FrooxEngineContext> where D : Delegate
 {
-    public readonly SyncRef<IGlobalValueProxy<D>> Method;
+    public SyncRef<IGlobalValueProxy<D>> Method;
 
     public override Type NodeType => typeof(DataModelMethodProxy<D>);
 

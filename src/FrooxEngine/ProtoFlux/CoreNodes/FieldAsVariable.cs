@@ -2,8 +2,6 @@ using System;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Tokenization;
-using FrooxEngine.ProtoFlux.Tokenization;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using Elements.Core;
@@ -17,7 +15,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core" })]
 public class FieldAsVariable<T> : ObjectFunctionNode<FrooxEngineContext, IVariable<FrooxEngineContext, T>>, IVariable<FrooxEngineContext, T>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<IVariable<FrooxEngineContext, T>>, INode, IProtoFluxNode<INode>
 {
-    public readonly SyncRef<INodeObjectOutput<IValue<T>>> Field;
+    public SyncRef<INodeObjectOutput<IValue<T>>> Field;
 
     public override Type NodeType => typeof(FieldAsVariable<T>);
 

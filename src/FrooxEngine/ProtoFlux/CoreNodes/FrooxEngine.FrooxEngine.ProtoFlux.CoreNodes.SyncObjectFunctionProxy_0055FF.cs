@@ -3,7 +3,6 @@ using Elements.Core;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
-using ProtoFluxBindings;
 using System;
 using System.Diagnostics.CodeAnalysis;
 

@@ -5,7 +5,6 @@ using ProtoFlux.Nodes.Core;
 using FrooxEngine.ProtoFlux;
 using FrooxEngine;
 using Elements.Core;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Upgrades;
 #pragma warning disable CS0108, CS0169, CS0162, CS1591
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;

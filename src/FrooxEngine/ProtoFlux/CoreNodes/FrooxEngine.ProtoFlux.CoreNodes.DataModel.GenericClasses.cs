@@ -14,8 +14,6 @@ using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using FrooxEngine.ProtoFlux.CoreNodes;
-using FrooxEngine.ProtoFlux.CoreLib;
-using FrooxEngine.ProtoFlux.Bindings.AutoBindNodes;
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// <summary>
 /// Binding for an async proxy with eight arguments. Arg2, Arg3, Arg4 and Arg7 are unmanaged and

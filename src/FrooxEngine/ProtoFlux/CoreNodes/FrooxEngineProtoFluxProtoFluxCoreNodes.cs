@@ -2,7 +2,6 @@ using System;
 using Elements.Core;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
-using ProtoFluxBindings;
 using System.Runtime.CompilerServices;
 using System.Buffers;
 

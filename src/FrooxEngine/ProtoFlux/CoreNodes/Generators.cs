@@ -10,32 +10,32 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 	public class AsyncValueFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T2 : unmanaged where T4 : unmanaged where T6 : unmanaged where T7 : unmanaged where TResult : unmanaged
 	{
-		public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+		public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-		public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+		public SyncRef<INodeObjectOutput<T1>> Arg1;
 
 		/// <summary>
 		/// Arguments constrained to unmanaged types are wired as value outputs, and the others as
 		/// object outputs. Each SyncRef kind has to stay matched to its type parameter's
 		/// constraint.
 		/// </summary>
-		public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+		public SyncRef<INodeValueOutput<T2>> Arg2;
 
-		public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+		public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-		public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+		public SyncRef<INodeValueOutput<T4>> Arg4;
 
-		public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+		public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-		public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+		public SyncRef<INodeValueOutput<T6>> Arg6;
 
-		public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+		public SyncRef<INodeValueOutput<T7>> Arg7;
 
 		/// <summary>
 		/// This is the single output. It holds an unmanaged result that the asynchronous function
 		/// produces.
 		/// </summary>
-		public readonly NodeValueOutput<TResult> Result;
+		public NodeValueOutput<TResult> Result;
 
 		/// <summary>
 		/// The runtime node type must be the same generic shape as TypedNodeInstance. Otherwise
@@ -220,19 +220,19 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 	public class AsyncValueFunctionProxy_002C<T0, T1, T2, T3, T4, T5, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged where TResult : unmanaged
 	{
-		public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+		public SyncRef<INodeValueOutput<T0>> Arg0;
 
-		public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+		public SyncRef<INodeValueOutput<T1>> Arg1;
 
-		public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+		public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-		public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+		public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-		public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+		public SyncRef<INodeValueOutput<T4>> Arg4;
 
-		public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+		public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-		public readonly NodeValueOutput<TResult> Result;
+		public NodeValueOutput<TResult> Result;
 
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_002C<T0, T1, T2, T3, T4, T5, TResult>);
 
@@ -373,21 +373,21 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 	public class AsyncValueFunctionProxy_002C<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged where T6 : unmanaged where TResult : unmanaged
 	{
-		public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+		public SyncRef<INodeValueOutput<T0>> Arg0;
 
-		public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+		public SyncRef<INodeValueOutput<T1>> Arg1;
 
-		public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+		public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-		public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+		public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-		public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+		public SyncRef<INodeValueOutput<T4>> Arg4;
 
-		public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+		public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-		public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+		public SyncRef<INodeValueOutput<T6>> Arg6;
 
-		public readonly NodeValueOutput<TResult> Result;
+		public NodeValueOutput<TResult> Result;
 
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_002C<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
@@ -526,23 +526,23 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 	public class AsyncValueFunctionProxy_002C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged where T6 : unmanaged where T7 : unmanaged where TResult : unmanaged
 	{
-		public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+		public SyncRef<INodeValueOutput<T0>> Arg0;
 
-		public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+		public SyncRef<INodeValueOutput<T1>> Arg1;
 
-		public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+		public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-		public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+		public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-		public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+		public SyncRef<INodeValueOutput<T4>> Arg4;
 
-		public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+		public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-		public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+		public SyncRef<INodeValueOutput<T6>> Arg6;
 
-		public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+		public SyncRef<INodeValueOutput<T7>> Arg7;
 
-		public readonly NodeValueOutput<TResult> Result;
+		public NodeValueOutput<TResult> Result;
 
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_002C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 

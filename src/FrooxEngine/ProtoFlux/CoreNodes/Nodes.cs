@@ -8,14 +8,14 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes{
         public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7>);
         public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance{get;private set;}
         public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
         // Throws if a runtime node is already held, so ClearInstance must run before a second
         // call. The new node is stored even when the cast to N fails and null is returned.
         public override N Instantiate<N>() { if (this.TypedNodeInstance != null) throw new global::System.InvalidOperationException("Node has already been instantiated"); var result = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7>(); this.TypedNodeInstance = result; return result as N;}
@@ -85,13 +85,13 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes{
         public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0044<T0, T1, T2, T3, T4, T5, T6>);
         public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0044<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance{get;private set;}
         public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
         // Throws if an instance already exists, so ClearInstance must come before another call. A
         // failed cast to N returns null but still keeps the node.
         public override N Instantiate<N>() { if (this.TypedNodeInstance != null) throw new global::System.InvalidOperationException("Node has already been instantiated"); var result = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0044<T0, T1, T2, T3, T4, T5, T6>(); this.TypedNodeInstance = result; return result as N;}
@@ -151,14 +151,14 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes{
         public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0044<T0, T1, T2, T3, T4, T5, T6, T7>);
         public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0044<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance{get;private set;}
         public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
         // Throws on a second call while an instance is held.
         public override N Instantiate<N>() { if (this.TypedNodeInstance != null) throw new global::System.InvalidOperationException("Node has already been instantiated"); var result = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0044<T0, T1, T2, T3, T4, T5, T6, T7>(); this.TypedNodeInstance = result; return result as N;}
         // Only the eight-parameter runtime type with this name matches.
@@ -216,13 +216,13 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes{
         public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0045<T0, T1, T2, T3, T4, T5, T6>);
         public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0045<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance{get;private set;}
         public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
         // Throws when already instantiated. ClearInstance resets this state.
         public override N Instantiate<N>() { if (this.TypedNodeInstance != null) throw new global::System.InvalidOperationException("Node has already been instantiated"); var result = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0045<T0, T1, T2, T3, T4, T5, T6>(); this.TypedNodeInstance = result; return result as N;}
         // Exact type match required. The eight-parameter variant and null both throw.
@@ -277,14 +277,14 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes{
         public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0045<T0, T1, T2, T3, T4, T5, T6, T7>);
         public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0045<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance{get;private set;}
         public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
-        public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
         // Throws when already instantiated. ClearInstance must be called first.
         public override N Instantiate<N>() { if (this.TypedNodeInstance != null) throw new global::System.InvalidOperationException("Node has already been instantiated"); var result = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0045<T0, T1, T2, T3, T4, T5, T6, T7>(); this.TypedNodeInstance = result; return result as N;}
         // Exact closed type required, with the eight type parameters.

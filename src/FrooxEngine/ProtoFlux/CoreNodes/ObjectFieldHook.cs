@@ -2,8 +2,6 @@ using System;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Tokenization;
-using FrooxEngine.ProtoFlux.Tokenization;
 using ProtoFlux.Core;
 using Elements.Core;
 
@@ -16,9 +14,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core" })]
 public class ObjectFieldHook<T> : FieldHookBase<T>
 {
-    public readonly SyncRef<INodeObjectOutput<T>> Source;
+    public SyncRef<INodeObjectOutput<T>> Source;
 
-    public readonly NodeObjectOutput<T> HookedValue;
+    public NodeObjectOutput<T> HookedValue;
 
     public override Type NodeType => typeof(ObjectFieldHook<T>);
 

@@ -14,7 +14,6 @@ using FrooxEngine.ProtoFlux.CoreNodes;
 using FrooxEngine.CommonAvatar;
 using Awwdio;
 using SkyFrost.Base.Models;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Async;
 using System.Net.Mail;
 using TwitchLib.Client.Enums;
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
@@ -66,19 +65,19 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             TypedNodeInstance = null;
         }
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
         /// <exclude />
-        public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+        public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
         /// <exclude />
         public override int NodeInputCount => base.NodeInputCount + 6;
         /// <exclude />
@@ -196,21 +195,21 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             TypedNodeInstance = null;
         }
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
         /// <exclude />
-        public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+        public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
         /// <exclude />
         public override int NodeInputCount => base.NodeInputCount + 7;
         /// <exclude />
@@ -320,23 +319,23 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             TypedNodeInstance = null;
         }
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
         /// <exclude />
-        public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+        public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
         /// <exclude />
         public override int NodeInputCount => base.NodeInputCount + 8;
         /// <exclude />
@@ -449,15 +448,15 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             TypedNodeInstance = null;
         }
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
         /// <exclude />
-        public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+        public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
         /// <exclude />
         public override int NodeInputCount => base.NodeInputCount + 4;
         /// <exclude />
@@ -558,17 +557,17 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             TypedNodeInstance = null;
         }
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
         /// <exclude />
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
         /// <exclude />
-        public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+        public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
         /// <exclude />
         public override int NodeInputCount => base.NodeInputCount + 5;
         /// <exclude />

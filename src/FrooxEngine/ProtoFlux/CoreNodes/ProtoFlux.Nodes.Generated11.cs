@@ -19,21 +19,21 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes(GenericTypesAttribute.Group.ValueTypes)]
 public class SyncMethodProxy_00E1<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<System.Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged
 {
-    public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+    public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-    public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+    public SyncRef<INodeValueOutput<T1>> Arg1;
 
-    public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+    public SyncRef<INodeValueOutput<T2>> Arg2;
 
-    public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+    public SyncRef<INodeValueOutput<T3>> Arg3;
 
-    public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+    public SyncRef<INodeValueOutput<T4>> Arg4;
 
-    public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+    public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-    public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+    public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-    public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
+    public SyncRef<INodeObjectOutput<T7>> Arg7;
 
     // Has to match the engine node's generic arguments exactly, because the instance checks use
     // this type.

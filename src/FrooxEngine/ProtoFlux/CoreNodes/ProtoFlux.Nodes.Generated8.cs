@@ -19,21 +19,21 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes(GenericTypesAttribute.Group.ValueTypes)]
 public class SyncMethodProxy_00DE<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<System.Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T0 : unmanaged where T5 : unmanaged
 {
-    public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+    public SyncRef<INodeValueOutput<T0>> Arg0;
 
-    public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+    public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-    public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+    public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+    public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-    public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+    public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-    public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+    public SyncRef<INodeValueOutput<T5>> Arg5;
 
-    public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+    public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-    public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
+    public SyncRef<INodeObjectOutput<T7>> Arg7;
 
     // The engine-side node type must keep the same generic arguments in the same order as this
     // class, or the instance checks below fail.

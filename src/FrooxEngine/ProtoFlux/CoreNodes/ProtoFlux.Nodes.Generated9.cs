@@ -19,21 +19,21 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes(GenericTypesAttribute.Group.ValueTypes)]
 public class SyncMethodProxy_00DF<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<System.Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T5 : unmanaged
 {
-    public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+    public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-    public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+    public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-    public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+    public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+    public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-    public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+    public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-    public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+    public SyncRef<INodeValueOutput<T5>> Arg5;
 
-    public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+    public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-    public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
+    public SyncRef<INodeObjectOutput<T7>> Arg7;
 
     // Must name the engine node with identical generic arguments, since instantiation and
     // association both rely on this exact type.

@@ -2,8 +2,6 @@ using System;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Tokenization;
-using FrooxEngine.ProtoFlux.Tokenization;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using Elements.Core;
@@ -18,7 +16,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Grouping("Engine.RefAsVariable")]
 public abstract class ReferenceAsVariable<T, R> : ObjectFunctionNode<FrooxEngineContext, IVariable<FrooxEngineContext, T>>, IVariable<FrooxEngineContext, T>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<IVariable<FrooxEngineContext, T>>, INode, IProtoFluxNode<INode> where T : class, IWorldElement where R : ISyncRef<T>
 {
-    public readonly SyncRef<INodeObjectOutput<R>> Reference;
+    public SyncRef<INodeObjectOutput<R>> Reference;
 
     public override Type NodeType => typeof(ReferenceAsVariable<T, R>);
 

@@ -18,21 +18,21 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 		where T4 : unmanaged
 		where T6 : unmanaged
 	{
-		public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+		public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-		public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+		public SyncRef<INodeValueOutput<T1>> Arg1;
 
-		public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+		public SyncRef<INodeValueOutput<T2>> Arg2;
 
-		public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+		public SyncRef<INodeValueOutput<T3>> Arg3;
 
-		public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+		public SyncRef<INodeValueOutput<T4>> Arg4;
 
-		public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+		public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-		public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+		public SyncRef<INodeValueOutput<T6>> Arg6;
 
-		public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
+		public SyncRef<INodeObjectOutput<T7>> Arg7;
 
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00A1<T0, T1, T2, T3, T4, T5, T6, T7>);
 

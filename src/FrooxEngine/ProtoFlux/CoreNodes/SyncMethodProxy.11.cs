@@ -17,14 +17,14 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 public class SyncMethodProxy_0070< T0,  T1,  T2,  T3,  T4,  T5,  T6,  T7> : DataModelMethodProxy<global::System.Action< T0,  T1,  T2,  T3,  T4,  T5,  T6,  T7>> where  T0 : unmanaged where  T1 : unmanaged where  T2 : unmanaged where  T3 : unmanaged where  T7 : unmanaged
 {
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0070< T0,  T1,  T2,  T3,  T4,  T5,  T6,  T7>);
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T0>> Arg0;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T1>> Arg1;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T2>> Arg2;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T3>> Arg3;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T4>> Arg4;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T5>> Arg5;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T6>> Arg6;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T7>> Arg7;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T0>> Arg0;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T1>> Arg1;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T2>> Arg2;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T3>> Arg3;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T4>> Arg4;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T5>> Arg5;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T6>> Arg6;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T7>> Arg7;
     
     public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0070< T0,  T1,  T2,  T3,  T4,  T5,  T6,  T7> TypedNodeInstance{ get; private set;}
     public override INode NodeInstance => TypedNodeInstance;
@@ -139,13 +139,13 @@ public class SyncMethodProxy_0070< T0,  T1,  T2,  T3,  T4,  T5,  T6,  T7> : Data
 public class SyncMethodProxy_0071< T0,  T1,  T2,  T3,  T4,  T5,  T6> : DataModelMethodProxy<global::System.Action< T0,  T1,  T2,  T3,  T4,  T5,  T6>> where  T1 : unmanaged where  T2 : unmanaged where  T3 : unmanaged
 {
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0071< T0,  T1,  T2,  T3,  T4,  T5,  T6>);
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T0>> Arg0;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T1>> Arg1;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T2>> Arg2;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T3>> Arg3;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T4>> Arg4;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T5>> Arg5;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T6>> Arg6;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T0>> Arg0;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T1>> Arg1;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T2>> Arg2;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T3>> Arg3;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T4>> Arg4;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T5>> Arg5;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T6>> Arg6;
     
     public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0071< T0,  T1,  T2,  T3,  T4,  T5,  T6> TypedNodeInstance{ get; private set;}
     public override INode NodeInstance => TypedNodeInstance;
@@ -241,14 +241,14 @@ public class SyncMethodProxy_0071< T0,  T1,  T2,  T3,  T4,  T5,  T6> : DataModel
 public class SyncMethodProxy_0071< T0,  T1,  T2,  T3,  T4,  T5,  T6,  T7> : DataModelMethodProxy<global::System.Action< T0,  T1,  T2,  T3,  T4,  T5,  T6,  T7>> where  T1 : unmanaged where  T2 : unmanaged where  T3 : unmanaged where  T7 : unmanaged
 {
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0071< T0,  T1,  T2,  T3,  T4,  T5,  T6,  T7>);
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T0>> Arg0;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T1>> Arg1;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T2>> Arg2;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T3>> Arg3;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T4>> Arg4;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T5>> Arg5;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T6>> Arg6;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T7>> Arg7;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T0>> Arg0;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T1>> Arg1;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T2>> Arg2;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T3>> Arg3;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T4>> Arg4;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T5>> Arg5;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T6>> Arg6;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T7>> Arg7;
     
     public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0071< T0,  T1,  T2,  T3,  T4,  T5,  T6,  T7> TypedNodeInstance{ get; private set;}
     public override INode NodeInstance => TypedNodeInstance;
@@ -346,13 +346,13 @@ public class SyncMethodProxy_0071< T0,  T1,  T2,  T3,  T4,  T5,  T6,  T7> : Data
 public class SyncMethodProxy_0072< T0,  T1,  T2,  T3,  T4,  T5,  T6> : DataModelMethodProxy<global::System.Action< T0,  T1,  T2,  T3,  T4,  T5,  T6>> where  T0 : unmanaged where  T2 : unmanaged where  T3 : unmanaged
 {
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0072< T0,  T1,  T2,  T3,  T4,  T5,  T6>);
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T0>> Arg0;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T1>> Arg1;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T2>> Arg2;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T3>> Arg3;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T4>> Arg4;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T5>> Arg5;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T6>> Arg6;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T0>> Arg0;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T1>> Arg1;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T2>> Arg2;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T3>> Arg3;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T4>> Arg4;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T5>> Arg5;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T6>> Arg6;
     
     public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0072< T0,  T1,  T2,  T3,  T4,  T5,  T6> TypedNodeInstance{ get; private set;}
     public override INode NodeInstance => TypedNodeInstance;
@@ -445,14 +445,14 @@ public class SyncMethodProxy_0072< T0,  T1,  T2,  T3,  T4,  T5,  T6> : DataModel
 public class SyncMethodProxy_0072< T0,  T1,  T2,  T3,  T4,  T5,  T6,  T7> : DataModelMethodProxy<global::System.Action< T0,  T1,  T2,  T3,  T4,  T5,  T6,  T7>> where  T0 : unmanaged where  T2 : unmanaged where  T3 : unmanaged where  T7 : unmanaged
 {
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0072< T0,  T1,  T2,  T3,  T4,  T5,  T6,  T7>);
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T0>> Arg0;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T1>> Arg1;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T2>> Arg2;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T3>> Arg3;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T4>> Arg4;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T5>> Arg5;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T6>> Arg6;
-    public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T7>> Arg7;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T0>> Arg0;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T1>> Arg1;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T2>> Arg2;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T3>> Arg3;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T4>> Arg4;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T5>> Arg5;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput< T6>> Arg6;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput< T7>> Arg7;
     
     public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0072< T0,  T1,  T2,  T3,  T4,  T5,  T6,  T7> TypedNodeInstance{ get; private set;}
     public override INode NodeInstance => TypedNodeInstance;

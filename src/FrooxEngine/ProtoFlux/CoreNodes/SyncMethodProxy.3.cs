@@ -21,14 +21,14 @@ public class SyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 {
 	// Value-type arguments (those with unmanaged type parameters) bind to value outputs, and the
 	// rest bind to object outputs. This mix must line up with the unmanaged constraints above.
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
-	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeValueOutput<T6>> Arg6;
+	public SyncRef<INodeValueOutput<T7>> Arg7;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7>);
 	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
@@ -145,11 +145,11 @@ public class SyncMethodProxy_0015<T0, T1, T2, T3, T4> : DataModelMethodProxy<Act
 	where T1 : unmanaged
 	where T3 : unmanaged
 {
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0015<T0, T1, T2, T3, T4>);
 	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0015<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
@@ -242,12 +242,12 @@ public class SyncMethodProxy_0015<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 	where T3 : unmanaged
 	where T5 : unmanaged
 {
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0015<T0, T1, T2, T3, T4, T5>);
 	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0015<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
@@ -343,13 +343,13 @@ public class SyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 	where T5 : unmanaged
 	where T6 : unmanaged
 {
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeValueOutput<T6>> Arg6;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6>);
 	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
@@ -450,14 +450,14 @@ public class SyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	where T6 : unmanaged
 	where T7 : unmanaged
 {
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
-	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeValueOutput<T6>> Arg6;
+	public SyncRef<INodeValueOutput<T7>> Arg7;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7>);
 	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }

@@ -8,7 +8,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypesAttribute(GenericTypesAttribute.Group.Unmanaged)]
 public class SyncMethodProxy_0000<T0> : DataModelMethodProxy<Action<T0>> where T0 : unmanaged
 {
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
 	/// <summary>
 	/// The runtime node type carries the same generic arguments as this component, so each arity
 	/// pairs with exactly one runtime node shape.
@@ -134,8 +134,8 @@ public class SyncMethodProxy_0000<T0> : DataModelMethodProxy<Action<T0>> where T
 [GenericTypesAttribute(GenericTypesAttribute.Group.Unmanaged)]
 public class SyncMethodProxy_0000<T0, T1> : DataModelMethodProxy<Action<T0, T1>> where T0 : unmanaged where T1 : unmanaged
 {
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0000<T0, T1>);
 	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0000<T0, T1> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
@@ -232,9 +232,9 @@ public class SyncMethodProxy_0000<T0, T1> : DataModelMethodProxy<Action<T0, T1>>
 [GenericTypesAttribute(GenericTypesAttribute.Group.Unmanaged)]
 public class SyncMethodProxy_0000<T0, T1, T2> : DataModelMethodProxy<Action<T0, T1, T2>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged
 {
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0000<T0, T1, T2>);
 	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0000<T0, T1, T2> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
@@ -337,10 +337,10 @@ public class SyncMethodProxy_0000<T0, T1, T2> : DataModelMethodProxy<Action<T0, 
 [GenericTypesAttribute(GenericTypesAttribute.Group.Unmanaged)]
 public class SyncMethodProxy_0000<T0, T1, T2, T3> : DataModelMethodProxy<Action<T0, T1, T2, T3>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged
 {
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0000<T0, T1, T2, T3>);
 	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0000<T0, T1, T2, T3> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
@@ -448,11 +448,11 @@ public class SyncMethodProxy_0000<T0, T1, T2, T3> : DataModelMethodProxy<Action<
 [GenericTypesAttribute(GenericTypesAttribute.Group.Unmanaged)]
 public class SyncMethodProxy_0000<T0, T1, T2, T3, T4> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged
 {
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-	public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeValueOutput<T4>> Arg4;
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0000<T0, T1, T2, T3, T4>);
 	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0000<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
@@ -565,12 +565,12 @@ public class SyncMethodProxy_0000<T0, T1, T2, T3, T4> : DataModelMethodProxy<Act
 [GenericTypesAttribute(GenericTypesAttribute.Group.Unmanaged)]
 public class SyncMethodProxy_0000<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged
 {
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-	public readonly SyncRef<INodeValueOutput<T4>> Arg4;
-	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeValueOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0000<T0, T1, T2, T3, T4, T5>);
 	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0000<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
@@ -689,13 +689,13 @@ public class SyncMethodProxy_0000<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 [GenericTypesAttribute(GenericTypesAttribute.Group.Unmanaged)]
 public class SyncMethodProxy_0000<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged
 {
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-	public readonly SyncRef<INodeValueOutput<T4>> Arg4;
-	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeValueOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeValueOutput<T6>> Arg6;
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0000<T0, T1, T2, T3, T4, T5, T6>);
 	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0000<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;

@@ -5,7 +5,6 @@ using FrooxEngine.ProtoFlux.CoreNodes;
 using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using Renderite.Shared;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.CoreDS;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Components;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings;
 

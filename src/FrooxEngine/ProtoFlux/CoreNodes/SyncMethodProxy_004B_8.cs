@@ -30,21 +30,21 @@ public partial class SyncMethodProxy_004B<T0, T1, T2, T3, T4, T5, T6, T7> : Data
 	/// Reference-type arguments (T0, T1, T3, T6) link to object outputs. The unmanaged T2, T4, T5
 	/// and T7 link to value outputs, as the where clauses require.
 	/// </summary>
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-			public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+			public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-			public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+			public SyncRef<INodeValueOutput<T2>> Arg2;
 
-			public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+			public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-			public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+			public SyncRef<INodeValueOutput<T4>> Arg4;
 
-			public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+			public SyncRef<INodeValueOutput<T5>> Arg5;
 
-			public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+			public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-			public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+			public SyncRef<INodeValueOutput<T7>> Arg7;
 
 
 	/// <summary>

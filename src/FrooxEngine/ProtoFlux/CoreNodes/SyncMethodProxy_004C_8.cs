@@ -31,21 +31,21 @@ public partial class SyncMethodProxy_004C<T0, T1, T2, T3, T4, T5, T6, T7> : Data
 	/// Value outputs go to the unmanaged T0, T1, T4, T5 and T7. Object outputs go to T2, T3 and T6,
 	/// which matches the where clauses.
 	/// </summary>
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
 
-			public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+			public SyncRef<INodeValueOutput<T1>> Arg1;
 
-			public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+			public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-			public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+			public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-			public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+			public SyncRef<INodeValueOutput<T4>> Arg4;
 
-			public readonly SyncRef<INodeValueOutput<T5>> Arg5;
+			public SyncRef<INodeValueOutput<T5>> Arg5;
 
-			public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+			public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-			public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+			public SyncRef<INodeValueOutput<T7>> Arg7;
 
 
 	/// <summary>

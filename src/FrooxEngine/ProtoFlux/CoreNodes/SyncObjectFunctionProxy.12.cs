@@ -16,23 +16,23 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     {
         // Each argument is a reference to another node's output. The interface type, value or
         // object, follows whether the type parameter is constrained to unmanaged.
-        public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+        public SyncRef<INodeValueOutput<T0>> Arg0;
 
-        public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+        public SyncRef<INodeValueOutput<T1>> Arg1;
 
-        public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+        public SyncRef<INodeValueOutput<T2>> Arg2;
 
-        public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+        public SyncRef<INodeValueOutput<T3>> Arg3;
 
-        public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+        public SyncRef<INodeValueOutput<T4>> Arg4;
 
-        public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+        public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-        public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+        public SyncRef<INodeObjectOutput<T6>> Arg6;
 
         // Result is owned by this binding, unlike the arguments, which only reference outputs
         // elsewhere.
-        public readonly NodeObjectOutput<TResult> Result;
+        public NodeObjectOutput<TResult> Result;
 
         public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
@@ -197,23 +197,23 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         where T4 : unmanaged
         where T7 : unmanaged
     {
-        public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+        public SyncRef<INodeValueOutput<T0>> Arg0;
 
-        public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+        public SyncRef<INodeValueOutput<T1>> Arg1;
 
-        public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+        public SyncRef<INodeValueOutput<T2>> Arg2;
 
-        public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+        public SyncRef<INodeValueOutput<T3>> Arg3;
 
-        public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+        public SyncRef<INodeValueOutput<T4>> Arg4;
 
-        public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+        public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-        public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+        public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-        public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+        public SyncRef<INodeValueOutput<T7>> Arg7;
 
-        public readonly NodeObjectOutput<TResult> Result;
+        public NodeObjectOutput<TResult> Result;
 
         public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
@@ -358,21 +358,21 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     {
         // T0 is unconstrained here, so Arg0 references an object output rather than a value
         // output.
-        public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+        public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-        public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+        public SyncRef<INodeValueOutput<T1>> Arg1;
 
-        public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+        public SyncRef<INodeValueOutput<T2>> Arg2;
 
-        public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+        public SyncRef<INodeValueOutput<T3>> Arg3;
 
-        public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+        public SyncRef<INodeValueOutput<T4>> Arg4;
 
-        public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+        public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-        public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+        public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-        public readonly NodeObjectOutput<TResult> Result;
+        public NodeObjectOutput<TResult> Result;
 
         public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
@@ -507,23 +507,23 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         where T4 : unmanaged
         where T7 : unmanaged
     {
-        public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+        public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-        public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+        public SyncRef<INodeValueOutput<T1>> Arg1;
 
-        public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+        public SyncRef<INodeValueOutput<T2>> Arg2;
 
-        public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+        public SyncRef<INodeValueOutput<T3>> Arg3;
 
-        public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+        public SyncRef<INodeValueOutput<T4>> Arg4;
 
-        public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+        public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-        public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+        public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-        public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+        public SyncRef<INodeValueOutput<T7>> Arg7;
 
-        public readonly NodeObjectOutput<TResult> Result;
+        public NodeObjectOutput<TResult> Result;
 
         public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 

@@ -24,14 +24,14 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         where T5 : unmanaged
         where T6 : unmanaged
     {
-        public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-        public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-        public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-        public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-        public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-        public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-        public readonly SyncRef<INodeValueOutput<T6>> Arg6;
-        public readonly NodeObjectOutput<TResult> Result;
+        public SyncRef<INodeValueOutput<T0>> Arg0;
+        public SyncRef<INodeValueOutput<T1>> Arg1;
+        public SyncRef<INodeValueOutput<T2>> Arg2;
+        public SyncRef<INodeValueOutput<T3>> Arg3;
+        public SyncRef<INodeObjectOutput<T4>> Arg4;
+        public SyncRef<INodeValueOutput<T5>> Arg5;
+        public SyncRef<INodeValueOutput<T6>> Arg6;
+        public NodeObjectOutput<TResult> Result;
 
         public override Type NodeType => typeof(SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult>);
         public SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }

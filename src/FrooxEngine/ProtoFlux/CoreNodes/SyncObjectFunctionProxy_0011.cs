@@ -20,12 +20,12 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         where T2 : unmanaged
         where T3 : unmanaged
     {
-        public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-        public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-        public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-        public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-        public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-        public readonly NodeObjectOutput<TResult> Result;
+        public SyncRef<INodeObjectOutput<T0>> Arg0;
+        public SyncRef<INodeValueOutput<T1>> Arg1;
+        public SyncRef<INodeValueOutput<T2>> Arg2;
+        public SyncRef<INodeValueOutput<T3>> Arg3;
+        public SyncRef<INodeObjectOutput<T4>> Arg4;
+        public NodeObjectOutput<TResult> Result;
 
         public override Type NodeType => typeof(SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, TResult>);
         public SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
@@ -146,13 +146,13 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         where T3 : unmanaged
         where T5 : unmanaged
     {
-        public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-        public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-        public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-        public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-        public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-        public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-        public readonly NodeObjectOutput<TResult> Result;
+        public SyncRef<INodeObjectOutput<T0>> Arg0;
+        public SyncRef<INodeValueOutput<T1>> Arg1;
+        public SyncRef<INodeValueOutput<T2>> Arg2;
+        public SyncRef<INodeValueOutput<T3>> Arg3;
+        public SyncRef<INodeObjectOutput<T4>> Arg4;
+        public SyncRef<INodeValueOutput<T5>> Arg5;
+        public NodeObjectOutput<TResult> Result;
 
         public override Type NodeType => typeof(SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, TResult>);
         public SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
@@ -269,14 +269,14 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         where T5 : unmanaged
         where T6 : unmanaged
     {
-        public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-        public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-        public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-        public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-        public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-        public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-        public readonly SyncRef<INodeValueOutput<T6>> Arg6;
-        public readonly NodeObjectOutput<TResult> Result;
+        public SyncRef<INodeObjectOutput<T0>> Arg0;
+        public SyncRef<INodeValueOutput<T1>> Arg1;
+        public SyncRef<INodeValueOutput<T2>> Arg2;
+        public SyncRef<INodeValueOutput<T3>> Arg3;
+        public SyncRef<INodeObjectOutput<T4>> Arg4;
+        public SyncRef<INodeValueOutput<T5>> Arg5;
+        public SyncRef<INodeValueOutput<T6>> Arg6;
+        public NodeObjectOutput<TResult> Result;
 
         public override Type NodeType => typeof(SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, T6, TResult>);
         public SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
@@ -398,15 +398,15 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         where T6 : unmanaged
         where T7 : unmanaged
     {
-        public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-        public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-        public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-        public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-        public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-        public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-        public readonly SyncRef<INodeValueOutput<T6>> Arg6;
-        public readonly SyncRef<INodeValueOutput<T7>> Arg7;
-        public readonly NodeObjectOutput<TResult> Result;
+        public SyncRef<INodeValueOutput<T0>> Arg0;
+        public SyncRef<INodeValueOutput<T1>> Arg1;
+        public SyncRef<INodeValueOutput<T2>> Arg2;
+        public SyncRef<INodeValueOutput<T3>> Arg3;
+        public SyncRef<INodeObjectOutput<T4>> Arg4;
+        public SyncRef<INodeValueOutput<T5>> Arg5;
+        public SyncRef<INodeValueOutput<T6>> Arg6;
+        public SyncRef<INodeValueOutput<T7>> Arg7;
+        public NodeObjectOutput<TResult> Result;
 
         public override Type NodeType => typeof(SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
         public SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }

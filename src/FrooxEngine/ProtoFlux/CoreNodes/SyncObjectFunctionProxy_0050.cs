@@ -26,14 +26,14 @@ public class SyncObjectFunctionProxy_0050<T0, T1, T2, T3, T4, T5, T6, TResult> :
 	/// Arg0..Arg6 map one-to-one onto the delegate's parameters, so input order must match the Func
 	/// signature.
 	/// </summary>
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
-	public readonly NodeObjectOutput<TResult> Result;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
+	public NodeObjectOutput<TResult> Result;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0050<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
@@ -221,15 +221,15 @@ public class SyncObjectFunctionProxy_0050<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	where T5 : unmanaged
 	where T7 : unmanaged
 {
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
-	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
-	public readonly NodeObjectOutput<TResult> Result;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeValueOutput<T7>> Arg7;
+	public NodeObjectOutput<TResult> Result;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0050<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 

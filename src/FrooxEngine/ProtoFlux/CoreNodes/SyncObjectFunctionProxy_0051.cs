@@ -25,14 +25,14 @@ public class SyncObjectFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, TResult> :
 	/// Arg0 is an object input here. Wiring a value output to it is not accepted by this reference
 	/// type.
 	/// </summary>
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
-	public readonly NodeObjectOutput<TResult> Result;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
+	public NodeObjectOutput<TResult> Result;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
@@ -215,15 +215,15 @@ public class SyncObjectFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	/// Arg0, Arg4 and Arg6 are object inputs. The rest are value inputs matching the unmanaged
 	/// constraints.
 	/// </summary>
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
-	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
-	public readonly NodeObjectOutput<TResult> Result;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeValueOutput<T7>> Arg7;
+	public NodeObjectOutput<TResult> Result;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 

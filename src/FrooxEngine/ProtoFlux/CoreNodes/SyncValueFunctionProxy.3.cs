@@ -18,11 +18,11 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	[GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 	public class SyncValueFunctionProxy<T0, T1, TResult> : DataModelMethodProxy<global::System.Func<T0, T1, TResult>> where TResult : unmanaged
 	{
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
 
-		public readonly global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult> Result;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult> Result;
 
 		public override Type NodeType
 		{

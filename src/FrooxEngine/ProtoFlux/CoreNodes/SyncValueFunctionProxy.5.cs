@@ -18,15 +18,15 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	[GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 	public class SyncValueFunctionProxy<T0, T1, T2, T3, TResult> : DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, TResult>> where T2 : unmanaged where T3 : unmanaged where TResult : unmanaged
 	{
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
 
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
 
-		public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
 
-		public readonly global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult> Result;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult> Result;
 
 		public override Type NodeType
 		{

@@ -8,9 +8,6 @@ using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Runtimes.Execution;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Binary;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.KeyCollections;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ObjectFunctions;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Rotation;
 using System.Runtime.InteropServices;
 using FrooxEngine.ProtoFlux.CoreNodes;
 

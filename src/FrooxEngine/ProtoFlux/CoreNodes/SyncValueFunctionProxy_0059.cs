@@ -16,14 +16,14 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
     public class SyncValueFunctionProxy_0059<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T1 : unmanaged where T2 : unmanaged where T5 : unmanaged where TResult : unmanaged
     {
-        public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-        public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-        public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-        public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-        public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-        public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-        public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
-        public readonly NodeValueOutput<TResult> Result;
+        public SyncRef<INodeObjectOutput<T0>> Arg0;
+        public SyncRef<INodeValueOutput<T1>> Arg1;
+        public SyncRef<INodeValueOutput<T2>> Arg2;
+        public SyncRef<INodeObjectOutput<T3>> Arg3;
+        public SyncRef<INodeObjectOutput<T4>> Arg4;
+        public SyncRef<INodeValueOutput<T5>> Arg5;
+        public SyncRef<INodeObjectOutput<T6>> Arg6;
+        public NodeValueOutput<TResult> Result;
 
         public override Type NodeType
         {

@@ -1,17 +1,17 @@
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using ProtoFlux.Nodes.Core;
 using System;
 using System.Threading.Tasks;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
 /// <summary>
 /// Binding for an async function with eight arguments and one result. Arg0 and Arg5 to Arg7 are
 /// value inputs and Arg1 to Arg4 are object inputs, matching the unmanaged constraints on their
 /// type parameters.
 /// </summary>
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
 public class AsyncValueFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>>
 	where T0 : unmanaged
@@ -33,9 +33,9 @@ public class AsyncValueFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	/// </summary>
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -46,7 +46,7 @@ public class AsyncValueFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
 
-		var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = node;
 		// If N is not a type the node converts to, the "as" cast returns null. TypedNodeInstance
 		// is still set, so a second call will throw even though the caller got nothing back.
@@ -57,12 +57,12 @@ public class AsyncValueFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	{
 		// A node of any other type, or a null node, fails the pattern and throws.
 		// TypedNodeInstance is then left as it was.
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
 		{
 			TypedNodeInstance = typedNode;
 		}
 		else
-			throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+			throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -170,7 +170,7 @@ public class AsyncValueFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 /// <summary>
 /// Binding for an async function with five object arguments and a value result.
 /// </summary>
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
 public class AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, Task<TResult>>>
 	where TResult : unmanaged
@@ -182,9 +182,9 @@ public class AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, TResult> : DataMod
 	public SyncRef<INodeObjectOutput<T4>> Arg4;
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, TResult>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -193,19 +193,19 @@ public class AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, TResult> : DataMod
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
 
-		var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, TResult> typedNode)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, TResult> typedNode)
 		{
 			TypedNodeInstance = typedNode;
 		}
 		else
-			throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, TResult>));
+			throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -290,7 +290,7 @@ public class AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, TResult> : DataMod
 /// Binding for an async function with six arguments. Arg0 to Arg4 are object inputs and Arg5 is a
 /// value input, matching the unmanaged constraint on T5.
 /// </summary>
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
 public class AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, Task<TResult>>>
 	where T5 : unmanaged
@@ -304,9 +304,9 @@ public class AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, TResult> : Dat
 	public SyncRef<INodeValueOutput<T5>> Arg5;
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, TResult>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -315,19 +315,19 @@ public class AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, TResult> : Dat
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
 
-		var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, TResult> typedNode)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, TResult> typedNode)
 		{
 			TypedNodeInstance = typedNode;
 		}
 		else
-			throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, TResult>));
+			throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -414,7 +414,7 @@ public class AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, TResult> : Dat
 /// Binding for an async function with seven arguments. Arg0 to Arg4 are object inputs and Arg5 and
 /// Arg6 are value inputs, matching the unmanaged constraints on T5 and T6.
 /// </summary>
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
 public class AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>>
 	where T5 : unmanaged
@@ -430,9 +430,9 @@ public class AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, T6, TResult> :
 	public SyncRef<INodeValueOutput<T6>> Arg6;
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -441,19 +441,19 @@ public class AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
 
-		var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
 		{
 			TypedNodeInstance = typedNode;
 		}
 		else
-			throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, T6, TResult>));
+			throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_001F<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 
 	public override void ClearInstance()

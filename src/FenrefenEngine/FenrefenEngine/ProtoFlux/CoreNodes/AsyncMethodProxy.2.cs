@@ -1,27 +1,27 @@
 using System;
 using System.Threading.Tasks;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven-argument form: six object inputs and a last unmanaged value input, which is why only T6 is
 /// constrained.
 /// </summary>
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.connectableStructs)]
 public class AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6>() : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task>> where T6 : unmanaged
 {
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -29,7 +29,7 @@ public class AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6>() : DataModelAsyncMeth
 	{
 		// One node per binding; a second call without ClearInstance throws.
 		if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-		var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6>();
 		TypedNodeInstance = node;
 		// Null is returned when N does not fit the node, though the binding keeps it.
 		return node as N;
@@ -38,10 +38,10 @@ public class AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6>() : DataModelAsyncMeth
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		// Any other node type throws, leaving the previous instance in place.
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6> typedNode)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6> typedNode)
 			TypedNodeInstance = typedNode;
 		else
-			throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6>)?.ToString());
+			throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6>)?.ToString());
 	}
 
 	public override void ClearInstance()
@@ -81,13 +81,13 @@ public class AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6>() : DataModelAsyncMeth
 	{
 		// Base members must exist first so their slot positions stay fixed.
 		base.InitializeSyncMembers();
-		Arg0 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T0>>();
-		Arg1 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T1>>();
-		Arg2 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T2>>();
-		Arg3 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T3>>();
-		Arg4 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T4>>();
-		Arg5 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T5>>();
-		Arg6 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T6>>();
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
 	}
 
 	/// <summary>

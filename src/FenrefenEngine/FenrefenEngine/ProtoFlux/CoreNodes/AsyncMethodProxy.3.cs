@@ -1,28 +1,28 @@
 using System;
 using System.Threading.Tasks;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument form: six object inputs followed by two unmanaged value inputs, so T6 and T7
 /// carry the constraint.
 /// </summary>
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.connectableStructs)]
 public class AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>() : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T6 : unmanaged where T7 : unmanaged
 {
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -30,7 +30,7 @@ public class AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>() : DataModelAsync
 	{
 		// Each binding holds one node; instantiating twice without clearing throws.
 		if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-		var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = node;
 		// The cast gives null for an unrelated N while the node is still stored.
 		return node as N;
@@ -39,10 +39,10 @@ public class AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>() : DataModelAsync
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		// Only this exact closed generic type is accepted; anything else throws.
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7> typedNode)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7> typedNode)
 			TypedNodeInstance = typedNode;
 		else
-			throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
+			throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
 	}
 
 	public override void ClearInstance()
@@ -82,14 +82,14 @@ public class AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>() : DataModelAsync
 	{
 		// Base members come first so the numbered slots below line up.
 		base.InitializeSyncMembers();
-		Arg0 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T0>>();
-		Arg1 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T1>>();
-		Arg2 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T2>>();
-		Arg3 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T3>>();
-		Arg4 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T4>>();
-		Arg5 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T5>>();
-		Arg6 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T6>>();
-		Arg7 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T7>>();
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+		Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
 	}
 
 	/// <summary>

@@ -1,26 +1,26 @@
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 using System;
 using System.Threading.Tasks;
 using ProtoFlux.Core;
-using FenrefenEngine;
+using FrooxEngine;
 using Elements.Core;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
 	/// <summary>
 	/// Proxy node binding for an eight-argument asynchronous method. Arg0 and Arg5 are wired to
 	/// value outputs, which is why T0 and T5 must be unmanaged. The other six arguments are wired
 	/// to object outputs.
 	/// </summary>
-	[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 	[GenericTypes(GenericTypesAttribute.Group.Common)]
 	public class AsyncMethodProxy_00DE<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T0 : unmanaged where T5 : unmanaged
 	{
 		// NodeType names the runtime node class, not this binding. Instantiate and
 		// AssociateInstanceInternal create or accept only that exact closed generic type.
-		public override System.Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00DE<T0, T1, T2, T3, T4, T5, T6, T7>);
+		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00DE<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-		public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00DE<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00DE<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -28,14 +28,14 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes
 		// parameter binds to INodeValueOutput, and an unconstrained one binds to
 		// INodeObjectOutput. If you change a field's kind, change the matching constraint and the
 		// constructor call in InitializeSyncMembers as well.
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
 
 		// A binding creates at most one node. A second call throws until ClearInstance has run.
 		// The `as N` cast returns null when the caller asks for a type the node does not
@@ -45,7 +45,7 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes
 			// This check stops the binding from being silently repointed to a fresh node while the
 			// old one may still be referenced.
 			if (TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
-			var val = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00DE<T0, T1, T2, T3, T4, T5, T6, T7>();
+			var val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00DE<T0, T1, T2, T3, T4, T5, T6, T7>();
 			TypedNodeInstance = val;
 			return val as N;
 		}
@@ -54,8 +54,8 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes
 		// leaves TypedNodeInstance as it was.
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 		{
-			if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00DE<T0, T1, T2, T3, T4, T5, T6, T7> typedNode) TypedNodeInstance = typedNode;
-			else throw new System.ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00DE<T0, T1, T2, T3, T4, T5, T6, T7>));
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00DE<T0, T1, T2, T3, T4, T5, T6, T7> typedNode) TypedNodeInstance = typedNode;
+			else throw new System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00DE<T0, T1, T2, T3, T4, T5, T6, T7>));
 		}
 
 		// Dropping the reference is what allows Instantiate to succeed again afterwards.
@@ -103,14 +103,14 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Arg0 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T0>>();
-			Arg1 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T1>>();
-			Arg2 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T2>>();
-			Arg3 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T3>>();
-			Arg4 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T4>>();
-			Arg5 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T5>>();
-			Arg6 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T6>>();
-			Arg7 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T7>>();
+			Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+			Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+			Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+			Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+			Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+			Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+			Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+			Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
 		}
 
 		// This gives a fixed member order: the five base members first, then Arg0 to Arg7 at
@@ -145,39 +145,39 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes
 	/// Same layout as the previous binding, but only T5 is constrained to unmanaged. Here only Arg5
 	/// binds to a value output, and the other seven bind to object outputs.
 	/// </summary>
-	[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 	[GenericTypes(GenericTypesAttribute.Group.Common)]
 	public class AsyncMethodProxy_00DF<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T5 : unmanaged
 	{
-		public override System.Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00DF<T0, T1, T2, T3, T4, T5, T6, T7>);
+		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00DF<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-		public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00DF<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00DF<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 		// Arg0 is an object output here, unlike the first binding, because T0 has no unmanaged
 		// constraint.
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
 
 		public override N Instantiate<N>()
 		{
 			if (TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
-			var val = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00DF<T0, T1, T2, T3, T4, T5, T6, T7>();
+			var val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00DF<T0, T1, T2, T3, T4, T5, T6, T7>();
 			TypedNodeInstance = val;
 			return val as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 		{
-			if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00DF<T0, T1, T2, T3, T4, T5, T6, T7> typedNode) TypedNodeInstance = typedNode;
-			else throw new System.ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00DF<T0, T1, T2, T3, T4, T5, T6, T7>));
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00DF<T0, T1, T2, T3, T4, T5, T6, T7> typedNode) TypedNodeInstance = typedNode;
+			else throw new System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00DF<T0, T1, T2, T3, T4, T5, T6, T7>));
 		}
 
 		public override void ClearInstance()
@@ -214,14 +214,14 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Arg0 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T0>>();
-			Arg1 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T1>>();
-			Arg2 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T2>>();
-			Arg3 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T3>>();
-			Arg4 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T4>>();
-			Arg5 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T5>>();
-			Arg6 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T6>>();
-			Arg7 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T7>>();
+			Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+			Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+			Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+			Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+			Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+			Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+			Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+			Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
 		}
 
 		// Indices 0 to 4 are base members and 5 to 12 are Arg0 to Arg7. Everything else throws.
@@ -253,39 +253,39 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes
 	/// Binding in which T0 to T4 are unmanaged. Arg0 to Arg4 bind to value outputs, and Arg5 to
 	/// Arg7 bind to object outputs.
 	/// </summary>
-	[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 	[GenericTypes(GenericTypesAttribute.Group.Common)]
 	public class AsyncMethodProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged
 	{
-		public override System.Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7>);
+		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-		public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 		// The value/object split must follow the where-clauses. A value output over a type without
 		// the unmanaged constraint would not satisfy the constraint and would not compile.
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
 
 		public override N Instantiate<N>()
 		{
 			if (TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
-			var val = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7>();
+			var val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7>();
 			TypedNodeInstance = val;
 			return val as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 		{
-			if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7> typedNode) TypedNodeInstance = typedNode;
-			else throw new System.ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7>));
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7> typedNode) TypedNodeInstance = typedNode;
+			else throw new System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7>));
 		}
 
 		public override void ClearInstance()
@@ -321,14 +321,14 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Arg0 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T0>>();
-			Arg1 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T1>>();
-			Arg2 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T2>>();
-			Arg3 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T3>>();
-			Arg4 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T4>>();
-			Arg5 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T5>>();
-			Arg6 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T6>>();
-			Arg7 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T7>>();
+			Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+			Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+			Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+			Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+			Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+			Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+			Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+			Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
 		}
 
 		// Same fixed order as the other bindings, so the member index of each argument is the same
@@ -361,38 +361,38 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes
 	/// Binding in which T1 to T4 are unmanaged. Only Arg1 to Arg4 bind to value outputs, while Arg0
 	/// and Arg5 to Arg7 bind to object outputs.
 	/// </summary>
-	[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 	[GenericTypes(GenericTypesAttribute.Group.Common)]
 	public class AsyncMethodProxy_00E1<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged
 	{
-		public override System.Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E1<T0, T1, T2, T3, T4, T5, T6, T7>);
+		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E1<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-		public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E1<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E1<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 		// Arg0 is an object output because T0 is unconstrained in this variant.
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
 
 		public override N Instantiate<N>()
 		{
 			if (TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
-			var val = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E1<T0, T1, T2, T3, T4, T5, T6, T7>();
+			var val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E1<T0, T1, T2, T3, T4, T5, T6, T7>();
 			TypedNodeInstance = val;
 			return val as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 		{
-			if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E1<T0, T1, T2, T3, T4, T5, T6, T7> typedNode) TypedNodeInstance = typedNode;
-			else throw new System.ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E1<T0, T1, T2, T3, T4, T5, T6, T7>));
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E1<T0, T1, T2, T3, T4, T5, T6, T7> typedNode) TypedNodeInstance = typedNode;
+			else throw new System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E1<T0, T1, T2, T3, T4, T5, T6, T7>));
 		}
 
 		public override void ClearInstance()
@@ -426,14 +426,14 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Arg0 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T0>>();
-			Arg1 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T1>>();
-			Arg2 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T2>>();
-			Arg3 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T3>>();
-			Arg4 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T4>>();
-			Arg5 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T5>>();
-			Arg6 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T6>>();
-			Arg7 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T7>>();
+			Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+			Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+			Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+			Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+			Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+			Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+			Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+			Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
 		}
 
 		public override ISyncMember GetSyncMember(int index) => index switch
@@ -464,32 +464,32 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes
 	/// Binding in which T0 and T2 to T4 are unmanaged. Arg1 binds to an object output between value
 	/// outputs, and Arg5 to Arg7 are object outputs.
 	/// </summary>
-	[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 	[GenericTypes(GenericTypesAttribute.Group.Common)]
 	public class AsyncMethodProxy_00E2<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged
 	{
-		public override System.Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E2<T0, T1, T2, T3, T4, T5, T6, T7>);
+		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E2<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-		public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E2<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E2<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
 		// T1 has no unmanaged constraint here, so this argument is an object output even though
 		// its neighbours are value outputs.
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>> Arg7;
 
 		public override N Instantiate<N>()
 		{
 			// Same single-instance rule: this throws until ClearInstance resets the binding.
 			if (TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
-			var val = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E2<T0, T1, T2, T3, T4, T5, T6, T7>();
+			var val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E2<T0, T1, T2, T3, T4, T5, T6, T7>();
 			TypedNodeInstance = val;
 			return val as N;
 		}
@@ -498,8 +498,8 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes
 		{
 			// Only the exact closed generic node type is accepted. Any other node throws, and the
 			// current instance is kept.
-			if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E2<T0, T1, T2, T3, T4, T5, T6, T7> typedNode) TypedNodeInstance = typedNode;
-			else throw new System.ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E2<T0, T1, T2, T3, T4, T5, T6, T7>));
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E2<T0, T1, T2, T3, T4, T5, T6, T7> typedNode) TypedNodeInstance = typedNode;
+			else throw new System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E2<T0, T1, T2, T3, T4, T5, T6, T7>));
 		}
 
 		public override void ClearInstance()
@@ -533,14 +533,14 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Arg0 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T0>>();
-			Arg1 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T1>>();
-			Arg2 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T2>>();
-			Arg3 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T3>>();
-			Arg4 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T4>>();
-			Arg5 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T5>>();
-			Arg6 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T6>>();
-			Arg7 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T7>>();
+			Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+			Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+			Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+			Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+			Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+			Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+			Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+			Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T7>>();
 		}
 
 		public override ISyncMember GetSyncMember(int index) => index switch

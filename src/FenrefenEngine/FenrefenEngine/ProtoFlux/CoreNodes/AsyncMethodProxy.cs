@@ -1,25 +1,25 @@
 using System;
 using System.Threading.Tasks;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Binding for a proxy node whose method takes six arguments, each wired from an object output; the
 /// node itself lives in the non-duplicated namespace.
 /// </summary>
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncMethodProxy<T0, T1, T2, T3, T4, T5>() : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, Task>>
 {
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -27,7 +27,7 @@ public class AsyncMethodProxy<T0, T1, T2, T3, T4, T5>() : DataModelAsyncMethodPr
 	{
 		// A binding owns at most one node; call ClearInstance before instantiating again.
 		if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-		var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5>();
 		TypedNodeInstance = node;
 		// Yields null when N is not a type the node can be cast to; the instance is still
 		// recorded.
@@ -38,10 +38,10 @@ public class AsyncMethodProxy<T0, T1, T2, T3, T4, T5>() : DataModelAsyncMethodPr
 	{
 		// Adopting a node of any other type throws, so TypedNodeInstance is never left holding a
 		// mismatched node.
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5> typedNode)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5> typedNode)
 			TypedNodeInstance = typedNode;
 		else
-			throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5>)?.ToString());
+			throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy<T0, T1, T2, T3, T4, T5>)?.ToString());
 	}
 
 	public override void ClearInstance()
@@ -81,12 +81,12 @@ public class AsyncMethodProxy<T0, T1, T2, T3, T4, T5>() : DataModelAsyncMethodPr
 	{
 		// Base members are created first so their slots exist before the arguments are added.
 		base.InitializeSyncMembers();
-		Arg0 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T0>>();
-		Arg1 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T1>>();
-		Arg2 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T2>>();
-		Arg3 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T3>>();
-		Arg4 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T4>>();
-		Arg5 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T5>>();
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
 	}
 
 	/// <summary>

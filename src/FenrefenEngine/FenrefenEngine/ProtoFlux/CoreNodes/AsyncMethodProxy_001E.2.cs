@@ -1,21 +1,21 @@
 using System;
 using System.Threading.Tasks;
-using FenrefenEngine.ProtoFlux;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Async;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async;
 
 #pragma warning disable CS0108, CS8618
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Component binding for a six-argument asynchronous method proxy. Arg0 and Arg5 are value types
 /// (unmanaged), and Arg1 to Arg4 are objects.
 /// </summary>
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.Ungrouped)]
 public class AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, Task>> where T0 : unmanaged where T5 : unmanaged
 {
@@ -28,9 +28,9 @@ public class AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
     // T5 is unmanaged, so Arg5 uses a value output like Arg0.
     public SyncRef<INodeValueOutput<T5>> Arg5;
 
-    public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5>);
 
-    public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -40,7 +40,7 @@ public class AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
         // instantiate again.
         if (TypedNodeInstance is not null)
             throw new System.InvalidOperationException("Node has already been instantiated");
-        var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5>();
         TypedNodeInstance = node;
         // Returns null if N does not fit the created node, but TypedNodeInstance is already set by
         // then.
@@ -51,12 +51,12 @@ public class AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
     {
         // Only this exact six-argument node type is accepted. Anything else throws, leaving the
         // previous instance untouched.
-        if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
-        throw new System.ArgumentException($"Node instance is not of type {typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5>)}");
+        throw new System.ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5>)}");
     }
 
     public override void ClearInstance()

@@ -1,21 +1,21 @@
 using System;
 using System.Threading.Tasks;
-using FenrefenEngine.ProtoFlux;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Async;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async;
 
 #pragma warning disable CS0108, CS8618
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Component binding for a seven-argument asynchronous method proxy. Arg0, Arg5 and Arg6 are
 /// unmanaged values, and Arg1 to Arg4 are objects.
 /// </summary>
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.Ungrouped)]
 public class AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task>> where T0 : unmanaged where T5 : unmanaged where T6 : unmanaged
 {
@@ -29,9 +29,9 @@ public class AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
     public SyncRef<INodeValueOutput<T5>> Arg5;
     public SyncRef<INodeValueOutput<T6>> Arg6;
 
-    public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6>);
 
-    public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -41,7 +41,7 @@ public class AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
         // replacing the first.
         if (TypedNodeInstance is not null)
             throw new System.InvalidOperationException("Node has already been instantiated");
-        var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6>();
         TypedNodeInstance = node;
         // The result is null when N cannot hold this node type, even though the instance is kept.
         return node as N;
@@ -51,12 +51,12 @@ public class AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
     {
         // A type mismatch throws ArgumentException. The message names the expected closed generic
         // type.
-        if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
-        throw new System.ArgumentException($"Node instance is not of type {typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6>)}");
+        throw new System.ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6>)}");
     }
 
     public override void ClearInstance()

@@ -1,21 +1,21 @@
 using System;
 using System.Threading.Tasks;
-using FenrefenEngine.ProtoFlux;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Async;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async;
 
 #pragma warning disable CS0108, CS8618
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Component binding for an eight-argument asynchronous method proxy. Arg0 and Arg5 to Arg7 are
 /// unmanaged values, and Arg1 to Arg4 are objects.
 /// </summary>
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.Ungrouped)]
 public class AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T0 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
 {
@@ -31,9 +31,9 @@ public class AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
     public SyncRef<INodeValueOutput<T6>> Arg6;
     public SyncRef<INodeValueOutput<T7>> Arg7;
 
-    public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-    public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -42,7 +42,7 @@ public class AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         // Only one node can be instantiated per component until ClearInstance resets it.
         if (TypedNodeInstance is not null)
             throw new System.InvalidOperationException("Node has already been instantiated");
-        var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7>();
         TypedNodeInstance = node;
         // Returns null if N is incompatible with the created node. TypedNodeInstance stays set
         // anyway.
@@ -53,12 +53,12 @@ public class AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
     {
         // Associating a node of any other type throws. A successful call replaces any existing
         // instance.
-        if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
-        throw new System.ArgumentException($"Node instance is not of type {typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7>)}");
+        throw new System.ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7>)}");
     }
 
     public override void ClearInstance()

@@ -1,22 +1,22 @@
 using System;
 using System.Threading.Tasks;
-using FenrefenEngine.ProtoFlux;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Async;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async;
 
 #pragma warning disable CS0108, CS8618
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Component binding for a proxy node that calls an asynchronous method taking five arguments. Arg0
 /// is a value type and Arg1 to Arg4 are objects. The generic parameters and the argument kinds must
 /// match the node type named in NodeType.
 /// </summary>
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.Ungrouped)]
 public class AsyncMethodProxy_001E<T0, T1, T2, T3, T4> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, Task>> where T0 : unmanaged
 {
@@ -29,9 +29,9 @@ public class AsyncMethodProxy_001E<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
     public SyncRef<INodeObjectOutput<T3>> Arg3;
     public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-    public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4>);
 
-    public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -41,7 +41,7 @@ public class AsyncMethodProxy_001E<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
         // a new one.
         if (TypedNodeInstance is not null)
             throw new System.InvalidOperationException("Node has already been instantiated");
-        var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4>();
         TypedNodeInstance = node;
         // The "as" cast returns null, not throwing, when N is not a type the created node can be
         // assigned to. The instance is still recorded even then.
@@ -52,12 +52,12 @@ public class AsyncMethodProxy_001E<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
     {
         // Any other node type is rejected, so TypedNodeInstance is either null or exactly this
         // generic node.
-        if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
-        throw new System.ArgumentException($"Node instance is not of type {typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4>)}");
+        throw new System.ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001E<T0, T1, T2, T3, T4>)}");
     }
 
     public override void ClearInstance()

@@ -1,21 +1,21 @@
 using System;
 using System.Threading.Tasks;
-using FenrefenEngine.ProtoFlux;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Async;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async;
 
 #pragma warning disable CS0108, CS8618
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Component binding for a five-argument asynchronous method proxy where every argument is an
 /// object output. No type is constrained, and this variant carries no GenericTypes attribute.
 /// </summary>
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncMethodProxy_001F<T0, T1, T2, T3, T4> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, Task>>
 {
     public SyncRef<INodeObjectOutput<T0>> Arg0;
@@ -24,9 +24,9 @@ public class AsyncMethodProxy_001F<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
     public SyncRef<INodeObjectOutput<T3>> Arg3;
     public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-    public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001F<T0, T1, T2, T3, T4>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001F<T0, T1, T2, T3, T4>);
 
-    public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001F<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001F<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -35,7 +35,7 @@ public class AsyncMethodProxy_001F<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
         // Throws if a node is already held. Call ClearInstance before instantiating again.
         if (TypedNodeInstance is not null)
             throw new System.InvalidOperationException("Node has already been instantiated");
-        var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001F<T0, T1, T2, T3, T4>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001F<T0, T1, T2, T3, T4>();
         TypedNodeInstance = node;
         // Yields null when N does not match, although the node remains recorded.
         return node as N;
@@ -44,12 +44,12 @@ public class AsyncMethodProxy_001F<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
     protected override void AssociateInstanceInternal(INode node)
     {
         // Only this exact all-object five-argument node is accepted. Other nodes throw.
-        if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001F<T0, T1, T2, T3, T4> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001F<T0, T1, T2, T3, T4> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
-        throw new System.ArgumentException($"Node instance is not of type {typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001F<T0, T1, T2, T3, T4>)}");
+        throw new System.ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001F<T0, T1, T2, T3, T4>)}");
     }
 
     public override void ClearInstance()

@@ -1,16 +1,16 @@
 using System;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using System.Threading.Tasks;
-using FenrefenEngine;
+using FrooxEngine;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Binds a five-argument asynchronous function whose task result is an object. T1 is unmanaged and
 /// is wired through a value output, while the others are wired through object outputs.
 /// </summary>
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.ObjectsAndValueSpecialized)]
 public class AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, Task<TResult>>> where T1 : unmanaged
 {
@@ -33,9 +33,9 @@ public class AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, TResult> : DataMo
 	/// </summary>
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, TResult>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -50,7 +50,7 @@ public class AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, TResult> : DataMo
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, TResult> result = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, TResult> result = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, TResult>();
 		TypedNodeInstance = result;
 		return result as N;
 	}
@@ -61,12 +61,12 @@ public class AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, TResult> : DataMo
 	/// </summary>
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException(string.Concat("Node instance is not of type ", typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, TResult>)));
+		throw new ArgumentException(string.Concat("Node instance is not of type ", typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, TResult>)));
 	}
 
 	public override void ClearInstance()
@@ -199,7 +199,7 @@ public class AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, TResult> : DataMo
 /// This is the six-argument form. T1 and T5 are unmanaged and use value outputs, and the rest use
 /// object outputs.
 /// </summary>
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.ObjectsAndValueSpecialized)]
 public class AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, Task<TResult>>> where T1 : unmanaged where T5 : unmanaged
 {
@@ -217,9 +217,9 @@ public class AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, TResult> : Da
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, TResult>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -229,19 +229,19 @@ public class AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, TResult> : Da
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, TResult> result = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, TResult> result = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, TResult>();
 		TypedNodeInstance = result;
 		return result as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException(string.Concat("Node instance is not of type ", typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, TResult>)));
+		throw new ArgumentException(string.Concat("Node instance is not of type ", typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, TResult>)));
 	}
 
 	public override void ClearInstance()
@@ -356,7 +356,7 @@ public class AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, TResult> : Da
 /// <summary>
 /// This is the seven-argument form. T1, T5 and T6 are unmanaged and use value outputs.
 /// </summary>
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.ObjectsAndValueSpecialized)]
 public class AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>> where T1 : unmanaged where T5 : unmanaged where T6 : unmanaged
 {
@@ -376,9 +376,9 @@ public class AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult> 
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -388,19 +388,19 @@ public class AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult> 
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult> result = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult> result = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = result;
 		return result as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException(string.Concat("Node instance is not of type ", typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult>)));
+		throw new ArgumentException(string.Concat("Node instance is not of type ", typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult>)));
 	}
 
 	public override void ClearInstance()
@@ -519,7 +519,7 @@ public class AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, TResult> 
 /// This is the eight-argument form. T0, T1, T5, T6 and T7 are unmanaged and use value outputs,
 /// while T2 to T4 use object outputs. The node type is chosen to match that split.
 /// </summary>
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.ObjectsAndValueSpecialized)]
 public class AsyncObjectFunctionProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
 {
@@ -541,9 +541,9 @@ public class AsyncObjectFunctionProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -553,19 +553,19 @@ public class AsyncObjectFunctionProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> result = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> result = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = result;
 		return result as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException(string.Concat("Node instance is not of type ", typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)));
+		throw new ArgumentException(string.Concat("Node instance is not of type ", typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)));
 	}
 
 	public override void ClearInstance()

@@ -1,28 +1,28 @@
 using System;
 using System.Threading.Tasks;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument value variant: value inputs for T0 to T5 and T7, with T6 alone an object input
 /// and left unconstrained.
 /// </summary>
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.connectableStructs)]
 public class AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>() : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T7 : unmanaged
 {
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -30,7 +30,7 @@ public class AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>() : DataModel
 	{
 		// One node per binding; a repeat call throws until ClearInstance runs.
 		if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-		var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = node;
 		// Null comes back for an unsuited N, while the node stays recorded.
 		return node as N;
@@ -39,10 +39,10 @@ public class AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>() : DataModel
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		// Nodes of any other type throw rather than being adopted.
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7> typedNode)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7> typedNode)
 			TypedNodeInstance = typedNode;
 		else
-			throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
+			throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
 	}
 
 	public override void ClearInstance()
@@ -81,15 +81,15 @@ public class AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>() : DataModel
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Arg0 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T0>>();
-		Arg1 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T1>>();
-		Arg2 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T2>>();
-		Arg3 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T3>>();
-		Arg4 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T4>>();
-		Arg5 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T5>>();
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
 		// Object output in the middle of value outputs, matching the unconstrained T6.
-		Arg6 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T6>>();
-		Arg7 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T7>>();
+		Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+		Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
 	}
 
 	/// <summary>

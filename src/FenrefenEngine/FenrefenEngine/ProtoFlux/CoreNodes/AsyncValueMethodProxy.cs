@@ -1,27 +1,27 @@
 using System;
 using System.Threading.Tasks;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Value variant: the first six arguments are unmanaged value inputs and T6 is an object input,
 /// unlike the object-first forms.
 /// </summary>
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.connectableStructs)]
 public class AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6>() : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged
 {
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-	public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -29,7 +29,7 @@ public class AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6>() : DataModelAsyn
 	{
 		// Only one node per binding; clear it before creating another.
 		if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-		var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6>();
 		TypedNodeInstance = node;
 		// A mismatched N gives null, but the node is kept as the instance.
 		return node as N;
@@ -38,10 +38,10 @@ public class AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6>() : DataModelAsyn
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		// Rejects any node that is not this exact value-proxy type.
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6> typedNode)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6> typedNode)
 			TypedNodeInstance = typedNode;
 		else
-			throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6>)?.ToString());
+			throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6>)?.ToString());
 	}
 
 	public override void ClearInstance()
@@ -80,15 +80,15 @@ public class AsyncValueMethodProxy<T0, T1, T2, T3, T4, T5, T6>() : DataModelAsyn
 	{
 		// Base members must be created before these arguments.
 		base.InitializeSyncMembers();
-		Arg0 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T0>>();
-		Arg1 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T1>>();
-		Arg2 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T2>>();
-		Arg3 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T3>>();
-		Arg4 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T4>>();
-		Arg5 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T5>>();
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
 		// Arg6 is an object output even though the arguments before it are value outputs; the node
 		// signature relies on this mix.
-		Arg6 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T6>>();
+		Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
 	}
 
 	/// <summary>

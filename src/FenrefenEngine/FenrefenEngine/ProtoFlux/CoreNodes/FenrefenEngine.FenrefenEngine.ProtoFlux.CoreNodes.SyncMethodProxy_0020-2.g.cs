@@ -1,16 +1,16 @@
 using System;
-using FenrefenEngine.ProtoFlux;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux.Runtimes;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux.Runtimes;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Core;
 using ProtoFlux.Nodes.Core;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
 	[GenericTypes(GenericTypesAttribute.Group.Group3)]
-	[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 	public class SyncMethodProxy_0020<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6, T7>>
 		where T0 : unmanaged
 		where T1 : unmanaged
@@ -20,38 +20,38 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes
 		where T6 : unmanaged
 		where T7 : unmanaged
 	{
-		public override global::System.Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0020<T0, T1, T2, T3, T4, T5, T6, T7>);
+		public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0020<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-		public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0020<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0020<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
-		public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
 
 		public override N Instantiate<N>()
 		{
 			if (TypedNodeInstance != null) {
 				throw new global::System.InvalidOperationException("Node has already been instantiated");
 			}
-			var result = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0020<T0, T1, T2, T3, T4, T5, T6, T7>();
+			var result = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0020<T0, T1, T2, T3, T4, T5, T6, T7>();
 			TypedNodeInstance = result;
 			return result as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 		{
-			if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0020<T0, T1, T2, T3, T4, T5, T6, T7> typedNode) {
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0020<T0, T1, T2, T3, T4, T5, T6, T7> typedNode) {
 				TypedNodeInstance = typedNode;
 				return;
 			}
-			throw new global::System.ArgumentException("Node instance is not of type " + (typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0020<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString()));
+			throw new global::System.ArgumentException("Node instance is not of type " + (typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0020<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString()));
 		}
 
 		public override void ClearInstance()
@@ -86,16 +86,16 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Arg0 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T0>>();
-			Arg1 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T1>>();
-			Arg2 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T2>>();
-			Arg3 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T3>>();
-			Arg4 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T4>>();
-			Arg5 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T5>>();
-			Arg6 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T6>>();
-			Arg7 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T7>>();
+			Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+			Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+			Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+			Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+			Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+			Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+			Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+			Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
 		}
-		public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
 			switch (index)
 			{

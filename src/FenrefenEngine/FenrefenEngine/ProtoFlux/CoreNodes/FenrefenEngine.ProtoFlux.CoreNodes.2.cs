@@ -1,18 +1,18 @@
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using System;
 using Elements.Core;
-using FenrefenEngine;
+using FrooxEngine;
 
 #nullable disable
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Bound to Action&lt;T0..T7&gt;. Only Arg1 and Arg4 take value outputs, and that is why only T1
 /// and T4 are constrained to unmanaged. The other six take object outputs.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
-[Category(new string[] {"ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes"})]
+[Category(new string[] {"ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"})]
 public class SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>>
   where T1 : unmanaged
   where T4 : unmanaged
@@ -28,9 +28,9 @@ public class SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
   public SyncRef<INodeObjectOutput<T6>> Arg6;
   public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-  public override Type NodeType => typeof (global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7>);
+  public override Type NodeType => typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-  public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+  public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
   public override INode NodeInstance => (INode) this.TypedNodeInstance;
 
@@ -40,7 +40,7 @@ public class SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
   {
     if (this.TypedNodeInstance != null)
       throw new InvalidOperationException("Node has already been instantiated");
-    global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7>();
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7>();
     this.TypedNodeInstance = instance;
     // Because of the "as" cast, this returns null rather than throwing when N is not a type this
     // node can be converted to. TypedNodeInstance is still set in that case.
@@ -51,15 +51,15 @@ public class SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
   // type arguments throws, and the current instance is left unchanged.
   protected override void AssociateInstanceInternal(INode node)
   {
-    global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7> instance = node as global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7>;
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7> instance = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7>;
     if (instance == null)
-      throw new ArgumentException("Node instance is not of type " + typeof (global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7>).ToString());
+      throw new ArgumentException("Node instance is not of type " + typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7>).ToString());
     this.TypedNodeInstance = instance;
   }
 
   // This only drops the reference to the node. The wired argument fields are kept, so a later
   // Instantiate or Associate sees the same wiring.
-  public override void ClearInstance() => this.TypedNodeInstance = (global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7>) null;
+  public override void ClearInstance() => this.TypedNodeInstance = (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7>) null;
 
   // Must stay equal to the number of cases in GetInputInternal. Callers use this count to
   // enumerate inputs by index.
@@ -170,7 +170,7 @@ public class SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 /// The remaining arguments are object inputs.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
-[Category(new string[] {"ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes"})]
+[Category(new string[] {"ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"})]
 public class SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>>
   where T0 : unmanaged
   where T4 : unmanaged
@@ -184,9 +184,9 @@ public class SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
   public SyncRef<INodeObjectOutput<T6>> Arg6;
   public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-  public override Type NodeType => typeof (global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7>);
+  public override Type NodeType => typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-  public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+  public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
   public override INode NodeInstance => (INode) this.TypedNodeInstance;
 
@@ -196,7 +196,7 @@ public class SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
   {
     if (this.TypedNodeInstance != null)
       throw new InvalidOperationException("Node has already been instantiated");
-    global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7>();
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7>();
     this.TypedNodeInstance = instance;
     // A null result means N does not match this node type. The created node is stored regardless.
     return (object) instance as N;
@@ -206,13 +206,13 @@ public class SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
   // keeps the previous instance.
   protected override void AssociateInstanceInternal(INode node)
   {
-    global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7> instance = node as global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7>;
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7> instance = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7>;
     if (instance == null)
-      throw new ArgumentException("Node instance is not of type " + typeof (global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7>).ToString());
+      throw new ArgumentException("Node instance is not of type " + typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7>).ToString());
     this.TypedNodeInstance = instance;
   }
 
-  public override void ClearInstance() => this.TypedNodeInstance = (global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7>) null;
+  public override void ClearInstance() => this.TypedNodeInstance = (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7>) null;
 
   // Kept in step with the eight cases of GetInputInternal below.
   public override int NodeInputCount => base.NodeInputCount + 8;
@@ -316,7 +316,7 @@ public class SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 /// other arguments are wired to object outputs.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
-[Category(new string[] {"ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes"})]
+[Category(new string[] {"ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"})]
 public class SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>>
   where T4 : unmanaged
 {
@@ -329,9 +329,9 @@ public class SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
   public SyncRef<INodeObjectOutput<T6>> Arg6;
   public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-  public override Type NodeType => typeof (global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7>);
+  public override Type NodeType => typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-  public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+  public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
   public override INode NodeInstance => (INode) this.TypedNodeInstance;
 
@@ -340,7 +340,7 @@ public class SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
   {
     if (this.TypedNodeInstance != null)
       throw new InvalidOperationException("Node has already been instantiated");
-    global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7>();
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7>();
     this.TypedNodeInstance = instance;
     // Returns null when N cannot hold this node type. The node is stored anyway.
     return (object) instance as N;
@@ -350,13 +350,13 @@ public class SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
   // the argument fields.
   protected override void AssociateInstanceInternal(INode node)
   {
-    global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7> instance = node as global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7>;
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7> instance = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7>;
     if (instance == null)
-      throw new ArgumentException("Node instance is not of type " + typeof (global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7>).ToString());
+      throw new ArgumentException("Node instance is not of type " + typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7>).ToString());
     this.TypedNodeInstance = instance;
   }
 
-  public override void ClearInstance() => this.TypedNodeInstance = (global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7>) null;
+  public override void ClearInstance() => this.TypedNodeInstance = (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7>) null;
 
   // Eight inputs are added on top of those of the base class, one per argument.
   public override int NodeInputCount => base.NodeInputCount + 8;
@@ -460,7 +460,7 @@ public class SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 /// Arg4 to Arg7 are object inputs and have no constraint.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
-[Category(new string[] {"ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes"})]
+[Category(new string[] {"ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"})]
 public class SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>>
   where T0 : unmanaged
   where T1 : unmanaged
@@ -476,9 +476,9 @@ public class SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
   public SyncRef<INodeObjectOutput<T6>> Arg6;
   public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-  public override Type NodeType => typeof (global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7>);
+  public override Type NodeType => typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-  public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+  public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
   public override INode NodeInstance => (INode) this.TypedNodeInstance;
 
@@ -487,7 +487,7 @@ public class SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
   {
     if (this.TypedNodeInstance != null)
       throw new InvalidOperationException("Node has already been instantiated");
-    global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7>();
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7>();
     this.TypedNodeInstance = instance;
     // The result is null if N does not fit this node type.
     return (object) instance as N;
@@ -496,13 +496,13 @@ public class SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
   // Accepts only this exact generic node type and throws for anything else.
   protected override void AssociateInstanceInternal(INode node)
   {
-    global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7> instance = node as global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7>;
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7> instance = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7>;
     if (instance == null)
-      throw new ArgumentException("Node instance is not of type " + typeof (global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7>).ToString());
+      throw new ArgumentException("Node instance is not of type " + typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7>).ToString());
     this.TypedNodeInstance = instance;
   }
 
-  public override void ClearInstance() => this.TypedNodeInstance = (global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7>) null;
+  public override void ClearInstance() => this.TypedNodeInstance = (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7>) null;
 
   // Must match the eight argument cases that follow.
   public override int NodeInputCount => base.NodeInputCount + 8;
@@ -606,7 +606,7 @@ public class SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 /// and Arg4 to Arg7 are object inputs.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
-[Category(new string[] {"ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes"})]
+[Category(new string[] {"ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"})]
 public class SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>>
   where T1 : unmanaged
   where T2 : unmanaged
@@ -621,9 +621,9 @@ public class SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
   public SyncRef<INodeObjectOutput<T6>> Arg6;
   public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-  public override Type NodeType => typeof (global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7>);
+  public override Type NodeType => typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-  public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+  public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
   public override INode NodeInstance => (INode) this.TypedNodeInstance;
 
@@ -632,7 +632,7 @@ public class SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
   {
     if (this.TypedNodeInstance != null)
       throw new InvalidOperationException("Node has already been instantiated");
-    global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7>();
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7>();
     this.TypedNodeInstance = instance;
     // Null is returned when N does not match, but the node is kept.
     return (object) instance as N;
@@ -641,13 +641,13 @@ public class SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
   // A node of any other type throws, and the existing instance stays as it was.
   protected override void AssociateInstanceInternal(INode node)
   {
-    global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7> instance = node as global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7>;
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7> instance = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7>;
     if (instance == null)
-      throw new ArgumentException("Node instance is not of type " + typeof (global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7>).ToString());
+      throw new ArgumentException("Node instance is not of type " + typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7>).ToString());
     this.TypedNodeInstance = instance;
   }
 
-  public override void ClearInstance() => this.TypedNodeInstance = (global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7>) null;
+  public override void ClearInstance() => this.TypedNodeInstance = (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7>) null;
 
   // This count and the switch in GetInputInternal must change together.
   public override int NodeInputCount => base.NodeInputCount + 8;

@@ -1,4 +1,4 @@
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 #pragma warning disable CS1591
 
@@ -8,14 +8,14 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
 /// </summary>
 [CategoryAttribute(new string[] /*Length 1*/
 {
-    "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes"
+    "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"
 })]
 [GenericTypes(GenericTypesAttribute.Group.Valuetype)]
 public class SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5>> where T1 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged
 {
-    public override global::System.Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5>);
+    public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5>);
 
-    public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5> TypedNodeInstance
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5> TypedNodeInstance
     {
         get;
         private set;
@@ -36,7 +36,7 @@ public class SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
         {
             throw new global::System.InvalidOperationException("Node has already been instantiated");
         }
-        var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5>();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -45,14 +45,14 @@ public class SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
     // bound.
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
     {
-        var typedNode = node as global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5>;
+        var typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5>;
         if (typedNode != null)
         {
             TypedNodeInstance = typedNode;
         }
         else
         {
-            throw new global::System.ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5>));
+            throw new global::System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5>));
         }
     }
 
@@ -86,17 +86,17 @@ public class SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
     }
     public override string NodeName => "Method Proxy";
 
-    public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 
-    public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
 
-    public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
 
-    public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
 
-    public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
 
-    public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
 
     protected override void InitializeSyncMembers()
     {
@@ -104,17 +104,17 @@ public class SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
         // aligned.
         base.InitializeSyncMembers();
         // Arg0
-        Arg0 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T0>>();
+        Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
         // Arg1
-        Arg1 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T1>>();
+        Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
         // Arg2
-        Arg2 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T2>>();
+        Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
         // Arg3
-        Arg3 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T3>>();
+        Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
         // Arg4
-        Arg4 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T4>>();
+        Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
         // Arg5
-        Arg5 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T5>>();
+        Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
     }
 
     // Arguments start at index 5 after the five base members, so valid indices run from 0 to 10;

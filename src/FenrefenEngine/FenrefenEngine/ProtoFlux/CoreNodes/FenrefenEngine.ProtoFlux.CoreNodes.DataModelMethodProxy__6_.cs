@@ -1,4 +1,4 @@
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 #pragma warning disable CS1591
 
@@ -8,14 +8,14 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
 /// </summary>
 [CategoryAttribute(new string[] /*Length 1*/
 {
-    "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes"
+    "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"
 })]
 [GenericTypes(GenericTypesAttribute.Group.Valuetype)]
 public class SyncMethodProxy_0006<T0, T1, T2> : DataModelMethodProxy<global::System.Action<T0, T1, T2>> where T0 : unmanaged
 {
-    public override global::System.Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0006<T0, T1, T2>);
+    public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0006<T0, T1, T2>);
 
-    public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0006<T0, T1, T2> TypedNodeInstance
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0006<T0, T1, T2> TypedNodeInstance
     {
         get;
         private set;
@@ -36,21 +36,21 @@ public class SyncMethodProxy_0006<T0, T1, T2> : DataModelMethodProxy<global::Sys
         {
             throw new global::System.InvalidOperationException("Node has already been instantiated");
         }
-        var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0006<T0, T1, T2>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0006<T0, T1, T2>();
         TypedNodeInstance = node;
         return node as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
     {
-        var typedNode = node as global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0006<T0, T1, T2>;
+        var typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0006<T0, T1, T2>;
         if (typedNode != null)
         {
             TypedNodeInstance = typedNode;
         }
         else
         {
-            throw new global::System.ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0006<T0, T1, T2>));
+            throw new global::System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0006<T0, T1, T2>));
         }
     }
 
@@ -81,21 +81,21 @@ public class SyncMethodProxy_0006<T0, T1, T2> : DataModelMethodProxy<global::Sys
     }
     public override string NodeName => "Method Proxy";
 
-    public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
 
-    public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
 
-    public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
 
     protected override void InitializeSyncMembers()
     {
         base.InitializeSyncMembers();
         // Arg0
-        Arg0 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T0>>();
+        Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
         // Arg1
-        Arg1 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T1>>();
+        Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
         // Arg2
-        Arg2 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T2>>();
+        Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
     }
 
     // Arguments follow the five base members at 5 to 7, and any other index throws.

@@ -1,4 +1,4 @@
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 #pragma warning disable CS1591
 
@@ -8,14 +8,14 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
 /// </summary>
 [CategoryAttribute(new string[] /*Length 1*/
 {
-    "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes"
+    "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"
 })]
 [GenericTypes(GenericTypesAttribute.Group.Valuetype)]
 public class SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6>> where T1 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged
 {
-    public override global::System.Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5, T6>);
+    public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5, T6>);
 
-    public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance
     {
         get;
         private set;
@@ -37,7 +37,7 @@ public class SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
         {
             throw new global::System.InvalidOperationException("Node has already been instantiated");
         }
-        var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5, T6>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5, T6>();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -46,14 +46,14 @@ public class SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
     // silently accepted.
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
     {
-        var typedNode = node as global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5, T6>;
+        var typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5, T6>;
         if (typedNode != null)
         {
             TypedNodeInstance = typedNode;
         }
         else
         {
-            throw new global::System.ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5, T6>));
+            throw new global::System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5, T6>));
         }
     }
 
@@ -89,38 +89,38 @@ public class SyncMethodProxy_0005<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
     }
     public override string NodeName => "Method Proxy";
 
-    public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 
-    public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
 
-    public SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
 
-    public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
 
-    public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
 
-    public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
 
-    public SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
 
     protected override void InitializeSyncMembers()
     {
         // The base call must come first so the base sync members occupy indices 0 to 4.
         base.InitializeSyncMembers();
         // Arg0
-        Arg0 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T0>>();
+        Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
         // Arg1
-        Arg1 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T1>>();
+        Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
         // Arg2
-        Arg2 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T2>>();
+        Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
         // Arg3
-        Arg3 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T3>>();
+        Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
         // Arg4
-        Arg4 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T4>>();
+        Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
         // Arg5
-        Arg5 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T5>>();
+        Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
         // Arg6
-        Arg6 = new SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T6>>();
+        Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
     }
 
     // Sync member layout is five base members followed by Arg0 to Arg6 at 5 to 11; this order is

@@ -1,8 +1,8 @@
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 using global::ProtoFlux.Core;
-using global::FenrefenEngine.ProtoFlux;
-using global::FenrefenEngine;
+using global::FrooxEngine.ProtoFlux;
+using global::FrooxEngine;
 using System;
 
 /// <summary>
@@ -11,7 +11,7 @@ using System;
 /// signature.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Final)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T0: unmanaged where T3: unmanaged where T6: unmanaged where T7: unmanaged
 {
 	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
@@ -30,9 +30,9 @@ public class SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
 	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -44,7 +44,7 @@ public class SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = instance;
 		// Returns null rather than throwing when N is not a type the runtime node can be cast to,
 		// although the instance stays recorded here.
@@ -55,9 +55,9 @@ public class SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	{
 		// Rejects a node of any other closed generic type, so the argument types stay aligned with
 		// the runtime node.
-		if (!(node is global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance))
+		if (!(node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance))
 		{
-			throw new ArgumentException($"Node instance is not of type {typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7>)}");
+			throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7>)}");
 		}
 		TypedNodeInstance = typedNodeInstance;
 	}
@@ -150,7 +150,7 @@ public class SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 /// object outputs.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Final)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5>> where T3: unmanaged
 {
 	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
@@ -165,9 +165,9 @@ public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 
 	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -177,16 +177,16 @@ public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5> instance = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5>();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (!(node is global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5> typedNodeInstance))
+		if (!(node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5> typedNodeInstance))
 		{
-			throw new ArgumentException($"Node instance is not of type {typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5>)}");
+			throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5>)}");
 		}
 		TypedNodeInstance = typedNodeInstance;
 	}
@@ -262,7 +262,7 @@ public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 /// Seven-argument overload of the same proxy, in which T3 and T6 are value outputs.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Final)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6>> where T3: unmanaged where T6: unmanaged
 {
 	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
@@ -279,9 +279,9 @@ public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 
 	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -291,16 +291,16 @@ public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6> instance = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6>();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (!(node is global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6> typedNodeInstance))
+		if (!(node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6> typedNodeInstance))
 		{
-			throw new ArgumentException($"Node instance is not of type {typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6>)}");
+			throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6>)}");
 		}
 		TypedNodeInstance = typedNodeInstance;
 	}
@@ -378,7 +378,7 @@ public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 /// T3, T6 and T7 are value outputs.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Final)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T3: unmanaged where T6: unmanaged where T7: unmanaged
 {
 	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
@@ -397,9 +397,9 @@ public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
 	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -409,16 +409,16 @@ public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (!(node is global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance))
+		if (!(node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance))
 		{
-			throw new ArgumentException($"Node instance is not of type {typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7>)}");
+			throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7>)}");
 		}
 		TypedNodeInstance = typedNodeInstance;
 	}
@@ -499,7 +499,7 @@ public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 /// object outputs.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Final)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_0038<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5>> where T0: unmanaged where T1: unmanaged where T2: unmanaged
 {
 	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
@@ -514,9 +514,9 @@ public class SyncMethodProxy_0038<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 
 	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0038<T0, T1, T2, T3, T4, T5>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0038<T0, T1, T2, T3, T4, T5>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0038<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0038<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -526,16 +526,16 @@ public class SyncMethodProxy_0038<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0038<T0, T1, T2, T3, T4, T5> instance = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0038<T0, T1, T2, T3, T4, T5>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0038<T0, T1, T2, T3, T4, T5> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0038<T0, T1, T2, T3, T4, T5>();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (!(node is global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0038<T0, T1, T2, T3, T4, T5> typedNodeInstance))
+		if (!(node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0038<T0, T1, T2, T3, T4, T5> typedNodeInstance))
 		{
-			throw new ArgumentException($"Node instance is not of type {typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0038<T0, T1, T2, T3, T4, T5>)}");
+			throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0038<T0, T1, T2, T3, T4, T5>)}");
 		}
 		TypedNodeInstance = typedNodeInstance;
 	}

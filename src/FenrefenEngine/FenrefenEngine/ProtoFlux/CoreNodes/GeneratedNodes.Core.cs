@@ -1,20 +1,20 @@
 using System;
 using System.Threading.Tasks;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Binds the 8-argument form to its runtime node. Value inputs (T1, T3..T7) must be unmanaged; T0
 /// and T2 are object inputs, so they carry no such constraint.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T1 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
 {
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-	public new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 	// Only one runtime node can exist per binding. A second call throws until ClearInstance resets
 	// the instance. The result is cast with `as`, so a type N that the node cannot become yields
@@ -23,7 +23,7 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> :
 	{
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
-		var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
@@ -31,10 +31,10 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> :
 	// instance is left unchanged.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typed)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typed)
 			TypedNodeInstance = typed;
 		else
-			throw new ArgumentException($"Node instance is not of type {typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+			throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
 	}
 	public override void ClearInstance() => TypedNodeInstance = null;
 
@@ -155,11 +155,11 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> :
 	}
 }
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncObjectFunctionProxy<T0, T1, T2, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, Task<TResult>>> where T0 : unmanaged
 {
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, TResult>);
-	public new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, TResult>);
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 	// A repeat call throws while an instance is attached. ClearInstance allows a fresh node to be
 	// made.
@@ -167,16 +167,16 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, TResult> : DataModelAsyncMetho
 	{
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
-		var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, TResult> typed)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, TResult> typed)
 			TypedNodeInstance = typed;
 		else
-			throw new ArgumentException($"Node instance is not of type {typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, TResult>)}");
+			throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, TResult>)}");
 	}
 	public override void ClearInstance() => TypedNodeInstance = null;
 
@@ -250,26 +250,26 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, TResult> : DataModelAsyncMetho
 	}
 }
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncObjectFunctionProxy<T0, T1, T2, T3, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, Task<TResult>>> where T0 : unmanaged where T3 : unmanaged
 {
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, TResult>);
-	public new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, TResult>);
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 	public override N Instantiate<N>() where N : class
 	{
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
-		var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, TResult> typed)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, TResult> typed)
 			TypedNodeInstance = typed;
 		else
-			throw new ArgumentException($"Node instance is not of type {typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, TResult>)}");
+			throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, TResult>)}");
 	}
 	public override void ClearInstance() => TypedNodeInstance = null;
 
@@ -347,26 +347,26 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, TResult> : DataModelAsyncM
 	}
 }
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, Task<TResult>>> where T0 : unmanaged where T3 : unmanaged where T4 : unmanaged
 {
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>);
-	public new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>);
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 	public override N Instantiate<N>() where N : class
 	{
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
-		var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> typed)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> typed)
 			TypedNodeInstance = typed;
 		else
-			throw new ArgumentException($"Node instance is not of type {typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>)}");
+			throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>)}");
 	}
 	public override void ClearInstance() => TypedNodeInstance = null;
 
@@ -451,26 +451,26 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataModelAs
 	}
 }
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, Task<TResult>>> where T0 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged
 {
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
-	public new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 	public override N Instantiate<N>() where N : class
 	{
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
-		var node = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> typed)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> typed)
 			TypedNodeInstance = typed;
 		else
-			throw new ArgumentException($"Node instance is not of type {typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>)}");
+			throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>)}");
 	}
 	public override void ClearInstance() => TypedNodeInstance = null;
 

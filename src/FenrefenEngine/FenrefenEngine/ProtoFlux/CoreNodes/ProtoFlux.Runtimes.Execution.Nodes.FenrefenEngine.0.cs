@@ -1,10 +1,10 @@
 using System;
 using System.Threading.Tasks;
 using Elements.Core;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Binds the runtime node that calls an async function of eight inputs and yields one value.
@@ -12,7 +12,7 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
 /// rest link to object outputs.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncValueFunctionProxy_0059<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>>
     where T1 : unmanaged
     where T2 : unmanaged
@@ -32,9 +32,9 @@ public class AsyncValueFunctionProxy_0059<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     public SyncRef<INodeValueOutput<T7>> Arg7;
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0059<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0059<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0059<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0059<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
     public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -44,7 +44,7 @@ public class AsyncValueFunctionProxy_0059<T0, T1, T2, T3, T4, T5, T6, T7, TResul
         // throws, so the old instance is never silently replaced.
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        var instance = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0059<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0059<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = instance;
         // If N is not compatible with the node type, the result is null rather than an exception,
         // but the instance is still stored.
@@ -53,14 +53,14 @@ public class AsyncValueFunctionProxy_0059<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
     {
-        if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0059<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0059<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
         // An attached node must match all nine type arguments exactly. Any other node leaves the
         // current instance unchanged and throws.
-        throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0059<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0059<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;

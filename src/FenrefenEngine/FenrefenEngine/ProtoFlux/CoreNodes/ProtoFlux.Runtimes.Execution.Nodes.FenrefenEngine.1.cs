@@ -1,17 +1,17 @@
 using System;
 using System.Threading.Tasks;
 using Elements.Core;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven inputs, with arguments 0, 2 and 5 and the result unmanaged, so they link to value outputs.
 /// The others link to object outputs.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>>
     where T0 : unmanaged
     where T2 : unmanaged
@@ -27,9 +27,9 @@ public class AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult> :
     public SyncRef<INodeObjectOutput<T6>> Arg6;
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-    public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
     public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -38,7 +38,7 @@ public class AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult> :
         // Creating a node twice throws, so a binding never holds more than one runtime instance.
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        var instance = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = instance;
         // An incompatible N gives null, but the instance has still been recorded.
         return (object)instance as N;
@@ -46,14 +46,14 @@ public class AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult> :
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
     {
-        if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
         // Only the exact closed generic type is accepted. A mismatch throws and keeps the previous
         // instance.
-        throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult>));
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;

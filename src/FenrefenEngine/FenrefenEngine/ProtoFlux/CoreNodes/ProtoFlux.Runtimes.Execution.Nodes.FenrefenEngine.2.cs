@@ -1,17 +1,17 @@
 using System;
 using System.Threading.Tasks;
 using Elements.Core;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// This shares the name with the seven-input version and differs only in arity. It has eight
 /// inputs, and arguments 0, 2, 5 and 7 plus the result are value types linked to value outputs.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>>
     where T0 : unmanaged
     where T2 : unmanaged
@@ -31,9 +31,9 @@ public class AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     public SyncRef<INodeValueOutput<T7>> Arg7;
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
     public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -42,7 +42,7 @@ public class AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResul
         // A second creation without clearing throws, so only one node instance is ever owned.
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        var instance = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = instance;
         // If N does not fit, the caller gets null while the instance stays recorded.
         return (object)instance as N;
@@ -50,14 +50,14 @@ public class AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
     {
-        if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
         // A node whose generic arity or arguments differ, including the seven-input type of the
         // same name, is rejected here.
-        throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;

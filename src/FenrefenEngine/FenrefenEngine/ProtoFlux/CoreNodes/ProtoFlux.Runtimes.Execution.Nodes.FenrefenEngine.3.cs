@@ -1,17 +1,17 @@
 using System;
 using System.Threading.Tasks;
 using Elements.Core;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven inputs where only arguments 2 and 5 and the result are unmanaged value links. The other
 /// five are object links, so those types may be reference types.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>>
     where T2 : unmanaged
     where T5 : unmanaged
@@ -26,9 +26,9 @@ public class AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult> :
     public SyncRef<INodeObjectOutput<T6>> Arg6;
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-    public global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
     public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -37,7 +37,7 @@ public class AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult> :
         // A node already held makes this throw, keeping one instance per binding.
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        var instance = new global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = instance;
         // A mismatched N returns null after the instance has been stored.
         return (object)instance as N;
@@ -45,14 +45,14 @@ public class AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult> :
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
     {
-        if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
         // Only this exact generic type can be attached. Otherwise it throws and the current
         // instance is kept.
-        throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult>));
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;

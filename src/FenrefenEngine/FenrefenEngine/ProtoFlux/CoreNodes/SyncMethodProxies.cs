@@ -1,10 +1,10 @@
 using System;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// This is a binding for a method with eight arguments. Arguments 2, 4 and 7 are unmanaged and use
@@ -12,24 +12,24 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
 /// with the constraint on its T.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Object)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T2 : unmanaged where T4 : unmanaged where T7 : unmanaged
 {
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+	public SyncRef<INodeValueOutput<T7>> Arg7;
 
 	public override Type NodeType => typeof(SyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7>);
 
@@ -167,22 +167,22 @@ public class SyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 /// rest are object inputs.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Object)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged
 {
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
 
 	public override Type NodeType => typeof(SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6>);
 
@@ -300,24 +300,24 @@ public class SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 /// input.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Object)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged where T7 : unmanaged
 {
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+	public SyncRef<INodeValueOutput<T7>> Arg7;
 
 	public override Type NodeType => typeof(SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7>);
 
@@ -437,22 +437,22 @@ public class SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 /// This is a binding for seven arguments. Only arguments 1 and 4 are value inputs.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Object)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6>> where T1 : unmanaged where T4 : unmanaged
 {
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
 
 	public override Type NodeType => typeof(SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6>);
 
@@ -566,24 +566,24 @@ public class SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 /// This is the eight-argument form of the pattern above. Argument 7 is added as a value input.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Object)]
-[Category(new string[] { "ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes" })]
+[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T1 : unmanaged where T4 : unmanaged where T7 : unmanaged
 {
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeValueOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+	public SyncRef<INodeValueOutput<T7>> Arg7;
 
 	public override Type NodeType => typeof(SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7>);
 

@@ -1,21 +1,21 @@
 using System;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Binding for a function with one object argument and four unmanaged value arguments returning
     /// an object.
     /// </summary>
     [GenericTypes((GenericTypesAttribute.Group)3)]
-    [Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+    [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
     public class SyncObjectFunctionProxy_0001<T0, T1, T2, T3, T4, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, TResult>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged
     {
-        public override System.Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, T4, TResult>);/// <summary>
+        public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, T4, TResult>);/// <summary>
 /// The node instance is registered here once instantiated in the world.
 /// </summary>
-public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set;}
+public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set;}
 
 public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -28,8 +28,8 @@ public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
             if (TypedNodeInstance != null) {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, T4, TResult> instance;
-            TypedNodeInstance = instance = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, T4, TResult>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, T4, TResult> instance;
+            TypedNodeInstance = instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, T4, TResult>();
             // Returns null instead of throwing when N does not match the created node type.
             return instance as N;
         }
@@ -39,11 +39,11 @@ public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
         /// ArgumentException.
         /// </summary>
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node) {
-            if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, T4, TResult> typedInstance) {
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, T4, TResult> typedInstance) {
                 TypedNodeInstance = typedInstance;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, T4, TResult>)?.ToString());
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, T4, TResult>)?.ToString());
         }
 
         public override void ClearInstance() {
@@ -83,7 +83,7 @@ index -= 5; return null;
 /// <summary>
 /// Result is the only extra output, at local index 0 after the base outputs.
 /// </summary>
-protected override global::FenrefenEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 {
 var output = base.GetOutputInternal(ref index);
 if (output != null) { return output; }
@@ -96,12 +96,12 @@ index -= 1; return null;
 }
 }
         
-public global::FenrefenEngine.SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-        public global::FenrefenEngine.SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-        public global::FenrefenEngine.SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-        public global::FenrefenEngine.SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-        public global::FenrefenEngine.SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-        public global::FenrefenEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+        public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
         
         public override string NodeName => "Function Proxy";
 
@@ -117,12 +117,12 @@ public global::FenrefenEngine.SyncRef<global::FenrefenEngine.ProtoFlux.INodeObje
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            Arg0 = new global::FenrefenEngine.SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T0>>();
-Arg1 = new global::FenrefenEngine.SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T1>>();
-Arg2 = new global::FenrefenEngine.SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T2>>();
-Arg3 = new global::FenrefenEngine.SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T3>>();
-Arg4 = new global::FenrefenEngine.SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T4>>();
-Result = new global::FenrefenEngine.ProtoFlux.NodeObjectOutput<TResult>();
+            Arg0 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+Arg1 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+Arg2 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+Arg3 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+Arg4 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+Result = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
         }
 
         /// <summary>

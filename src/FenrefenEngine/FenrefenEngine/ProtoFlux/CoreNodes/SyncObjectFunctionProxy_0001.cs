@@ -1,21 +1,21 @@
 using System;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Binding for a function with one object argument and three value arguments returning an
     /// object; the value arguments must be unmanaged types.
     /// </summary>
     [GenericTypes((GenericTypesAttribute.Group)3)]
-    [Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+    [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
     public class SyncObjectFunctionProxy_0001<T0, T1, T2, T3, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, TResult>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged
     {
-        public override System.Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, TResult>);/// <summary>
+        public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, TResult>);/// <summary>
 /// The node instance is registered here once instantiated in the world.
 /// </summary>
-public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set;}
+public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set;}
 
 public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -28,8 +28,8 @@ public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
             if (TypedNodeInstance != null) {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, TResult> instance;
-            TypedNodeInstance = instance = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, TResult>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, TResult> instance;
+            TypedNodeInstance = instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, TResult>();
             // The "as" cast yields null rather than throwing when N is not compatible with the
             // created node type.
             return instance as N;
@@ -40,11 +40,11 @@ public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
         /// is rejected with an ArgumentException.
         /// </summary>
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node) {
-            if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, TResult> typedInstance) {
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, TResult> typedInstance) {
                 TypedNodeInstance = typedInstance;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, TResult>)?.ToString());
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0001<T0, T1, T2, T3, TResult>)?.ToString());
         }
 
         public override void ClearInstance() {
@@ -82,7 +82,7 @@ index -= 4; return null;
 /// <summary>
 /// Same chaining as the inputs: the base outputs come first, then Result at local index 0.
 /// </summary>
-protected override global::FenrefenEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 {
 var output = base.GetOutputInternal(ref index);
 if (output != null) { return output; }
@@ -95,11 +95,11 @@ index -= 1; return null;
 }
 }
         
-public global::FenrefenEngine.SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-        public global::FenrefenEngine.SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-        public global::FenrefenEngine.SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-        public global::FenrefenEngine.SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-        public global::FenrefenEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+        public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
         
         public override string NodeName => "Function Proxy";
 
@@ -115,11 +115,11 @@ public global::FenrefenEngine.SyncRef<global::FenrefenEngine.ProtoFlux.INodeObje
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            Arg0 = new global::FenrefenEngine.SyncRef<global::FenrefenEngine.ProtoFlux.INodeObjectOutput<T0>>();
-Arg1 = new global::FenrefenEngine.SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T1>>();
-Arg2 = new global::FenrefenEngine.SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T2>>();
-Arg3 = new global::FenrefenEngine.SyncRef<global::FenrefenEngine.ProtoFlux.INodeValueOutput<T3>>();
-Result = new global::FenrefenEngine.ProtoFlux.NodeObjectOutput<TResult>();
+            Arg0 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+Arg1 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+Arg2 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+Arg3 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+Result = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
         }
 
         /// <summary>

@@ -1,16 +1,16 @@
 using System;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven-argument variant. Arg1 and Arg6 are unmanaged and read through value outputs. The rest of
 /// the arguments and the result use object outputs.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Data)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>>
     where T1 : unmanaged
     where T6 : unmanaged
@@ -24,9 +24,9 @@ public class SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, TResult> :
     public SyncRef<INodeValueOutput<T6>> Arg6;
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-    public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, TResult>? TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, TResult>? TypedNodeInstance { get; private set; }
     public override INode? NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
@@ -35,7 +35,7 @@ public class SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, TResult> :
         // throws rather than silently replacing the node.
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        var instance = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = instance;
         // An N that does not match yields null, even though the instance has already been stored.
         return instance as N;
@@ -44,13 +44,13 @@ public class SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, TResult> :
     protected override void AssociateInstanceInternal(INode node)
     {
         // Only a node with exactly these type arguments is accepted, and any other node throws.
-        if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, TResult> result)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, TResult> result)
         {
             TypedNodeInstance = result;
             return;
         }
 
-        throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, TResult>));
     }
 
     public override void ClearInstance()

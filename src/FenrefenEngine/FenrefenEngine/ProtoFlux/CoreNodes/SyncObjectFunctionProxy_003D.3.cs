@@ -1,16 +1,16 @@
 using System;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument variant. Arg1, Arg6 and Arg7 are unmanaged value inputs, and all the other
 /// arguments and the result are objects.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Data)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
     where T1 : unmanaged
     where T6 : unmanaged
@@ -26,9 +26,9 @@ public class SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     public SyncRef<INodeValueOutput<T7>> Arg7;
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
     public override INode? NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
@@ -37,7 +37,7 @@ public class SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7, TResul
         // two runtime nodes.
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        var instance = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = instance;
         // The instance is stored even when the cast to N fails and null comes back.
         return instance as N;
@@ -46,13 +46,13 @@ public class SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     protected override void AssociateInstanceInternal(INode node)
     {
         // The node must match these exact nine type arguments, or an ArgumentException is thrown.
-        if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> result)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> result)
         {
             TypedNodeInstance = result;
             return;
         }
 
-        throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
     }
 
     public override void ClearInstance()

@@ -1,9 +1,9 @@
 using System;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Binds the data model to a six-argument function-proxy node. Only Arg1 is constrained to
@@ -11,7 +11,7 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
 /// object outputs.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Data)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, TResult>>
     where T1 : unmanaged
 {
@@ -23,9 +23,9 @@ public class SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, TResult> : Dat
     public SyncRef<INodeObjectOutput<T5>> Arg5;
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, TResult>);
 
-    public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, TResult>? TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, TResult>? TypedNodeInstance { get; private set; }
     public override INode? NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
@@ -34,7 +34,7 @@ public class SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, TResult> : Dat
         // it. ClearInstance has to run before this can be called again.
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        var instance = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, TResult>();
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, TResult>();
         TypedNodeInstance = instance;
         // If N does not match the created type, the caller gets null, but the instance stays
         // recorded all the same.
@@ -45,13 +45,13 @@ public class SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, TResult> : Dat
     {
         // Accepts only this exact generic instantiation. A node with other type arguments falls
         // through to the throw.
-        if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, TResult> result)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, TResult> result)
         {
             TypedNodeInstance = result;
             return;
         }
 
-        throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003D<T0, T1, T2, T3, T4, T5, TResult>));
     }
 
     public override void ClearInstance()

@@ -1,9 +1,9 @@
 using System;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Six-argument variant whose first argument, Arg0, is the unmanaged value input. Arg1-Arg5 and the
@@ -11,7 +11,7 @@ namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
 /// which argument is the value.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Data)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncObjectFunctionProxy_003E<T0, T1, T2, T3, T4, T5, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, TResult>>
     where T0 : unmanaged
 {
@@ -23,9 +23,9 @@ public class SyncObjectFunctionProxy_003E<T0, T1, T2, T3, T4, T5, TResult> : Dat
     public SyncRef<INodeObjectOutput<T5>> Arg5;
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003E<T0, T1, T2, T3, T4, T5, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003E<T0, T1, T2, T3, T4, T5, TResult>);
 
-    public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003E<T0, T1, T2, T3, T4, T5, TResult>? TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003E<T0, T1, T2, T3, T4, T5, TResult>? TypedNodeInstance { get; private set; }
     public override INode? NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
@@ -34,7 +34,7 @@ public class SyncObjectFunctionProxy_003E<T0, T1, T2, T3, T4, T5, TResult> : Dat
         // ClearInstance resets it.
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        var instance = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003E<T0, T1, T2, T3, T4, T5, TResult>();
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003E<T0, T1, T2, T3, T4, T5, TResult>();
         TypedNodeInstance = instance;
         // A mismatched N returns null, and the created instance still stays recorded.
         return instance as N;
@@ -44,13 +44,13 @@ public class SyncObjectFunctionProxy_003E<T0, T1, T2, T3, T4, T5, TResult> : Dat
     {
         // Nodes with any other type arguments, including the _003D form, are rejected with an
         // exception.
-        if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003E<T0, T1, T2, T3, T4, T5, TResult> result)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003E<T0, T1, T2, T3, T4, T5, TResult> result)
         {
             TypedNodeInstance = result;
             return;
         }
 
-        throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003E<T0, T1, T2, T3, T4, T5, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003E<T0, T1, T2, T3, T4, T5, TResult>));
     }
 
     public override void ClearInstance()

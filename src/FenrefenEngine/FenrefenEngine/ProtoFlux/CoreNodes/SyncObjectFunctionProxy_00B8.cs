@@ -1,20 +1,20 @@
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
-using ProtoFlux.Nodes.FenrefenEngine;
+using ProtoFlux.Nodes.FrooxEngine;
 using ProtoFlux.Runtimes.Execution;
 using System;
 
 #pragma warning disable CS0109
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Value inputs are T0, T1, T2 and T6, each constrained to unmanaged; T3, T4, T5 and T7 are object
 /// inputs, and the result is always an object output.
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T6 : unmanaged
 {
     public override Type NodeType => typeof(SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);

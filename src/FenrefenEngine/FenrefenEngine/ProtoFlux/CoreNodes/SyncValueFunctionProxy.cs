@@ -1,13 +1,13 @@
 using System;
 using System.Runtime.CompilerServices;
 using Elements.Core;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FenrefenEngine.FenrefenEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.MixedUnmanaged)]
 public class SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T0 : unmanaged where T1 : unmanaged where TResult : unmanaged
 {
@@ -27,9 +27,9 @@ public class SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, TResult> : 
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -41,7 +41,7 @@ public class SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, TResult> : 
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, TResult> syncValueFunctionProxy = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, TResult> syncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = syncValueFunctionProxy;
 		// If N is not a type this node can be cast to, the caller gets null, although the instance
 		// has still been stored.
@@ -52,12 +52,12 @@ public class SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, TResult> : 
 	{
 		// Linking to an existing node requires this exact closed generic type. Any other node
 		// throws and leaves the current instance unchanged.
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -174,7 +174,7 @@ public class SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, TResult> : 
 		return new SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, TResult>();
 	}
 }
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.MixedUnmanaged)]
 public class SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T1 : unmanaged where T7 : unmanaged where TResult : unmanaged
 {
@@ -196,9 +196,9 @@ public class SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -208,19 +208,19 @@ public class SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = syncValueFunctionProxy;
 		return syncValueFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -329,7 +329,7 @@ public class SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 		return new SyncValueFunctionProxy_007C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 	}
 }
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.MixedUnmanaged)]
 public class SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T1 : unmanaged where TResult : unmanaged
 {
@@ -349,9 +349,9 @@ public class SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, TResult> : 
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -361,19 +361,19 @@ public class SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, TResult> : 
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, TResult> syncValueFunctionProxy = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, TResult> syncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = syncValueFunctionProxy;
 		return syncValueFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -474,7 +474,7 @@ public class SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, TResult> : 
 		return new SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, TResult>();
 	}
 }
-[Category("ProtoFlux/FenrefenEngine/ProtoFlux/CoreNodes")]
+[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.MixedUnmanaged)]
 public class SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T1 : unmanaged where T7 : unmanaged where TResult : unmanaged
 {
@@ -496,9 +496,9 @@ public class SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -508,19 +508,19 @@ public class SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy = new global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = syncValueFunctionProxy;
 		return syncValueFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(global::FenrefenEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

@@ -20,10 +20,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 	[Grouping("Core.Multiplex")]
 	public class ValueMultiplex<T> : VoidNode<ExecutionContext> where T : unmanaged
 	{
-		public readonly SyncRefList<INodeValueOutput<T>> Inputs;
-		public readonly SyncRef<INodeValueOutput<int>> Index;
-		public readonly NodeValueOutput<T> Output;
-		public readonly NodeValueOutput<int> InputCount;
+		public SyncRefList<INodeValueOutput<T>> Inputs;
+		public SyncRef<INodeValueOutput<int>> Index;
+		public NodeValueOutput<T> Output;
+		public NodeValueOutput<int> InputCount;
 			public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.ValueMultiplex<T>);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.ValueMultiplex<T> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
@@ -168,8 +168,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 	[Category( "ProtoFlux/Runtimes/Execution/Nodes" )]
 	public abstract class WriteBase<C,T> : ActionNode<C> where C : ExecutionContext
 	{
-		public readonly SyncRef<INodeOperation> OnWritten;
-		public readonly SyncRef<INodeOperation> OnFail;
+		public SyncRef<INodeOperation> OnWritten;
+		public SyncRef<INodeOperation> OnFail;
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.WriteBase<C,T>);
 			public override int NodeImpulseCount => base.NodeImpulseCount+2;
 	/// <summary>
@@ -273,11 +273,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 	[Category( "ProtoFlux/Runtimes/Execution/Nodes" )]
 	public abstract class WriteLatchBase<C,T> : VoidNode<C> where C : ExecutionContext
 	{
-		public readonly SyncRef<INodeOperation> OnSet;
-		public readonly SyncRef<INodeOperation> OnReset;
-		public readonly SyncRef<INodeOperation> OnFail;
-		public readonly SyncNodeOperation Set;
-		public readonly SyncNodeOperation Reset;
+		public SyncRef<INodeOperation> OnSet;
+		public SyncRef<INodeOperation> OnReset;
+		public SyncRef<INodeOperation> OnFail;
+		public SyncNodeOperation Set;
+		public SyncNodeOperation Reset;
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.WriteLatchBase<C,T>);
 			/// <summary>
 			/// Three impulses and two operations are added on top of the base counts. The switch
@@ -346,9 +346,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 	[Category( "ProtoFlux/Runtimes/Execution/Nodes/Actions" )]
 	public class ValueWriteLatch<C,T> : WriteLatchBase<C,T> where C : ExecutionContext where T : unmanaged
 	{
-		public readonly SyncRef<IVariable<C,T>> Variable;
-		public readonly SyncRef<INodeValueOutput<T>> SetValue;
-		public readonly SyncRef<INodeValueOutput<T>> ResetValue;
+		public SyncRef<IVariable<C,T>> Variable;
+		public SyncRef<INodeValueOutput<T>> SetValue;
+		public SyncRef<INodeValueOutput<T>> ResetValue;
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.ValueWriteLatch<C,T>);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.ValueWriteLatch<C,T> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
@@ -570,8 +570,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 	[Category( "ProtoFlux/Runtimes/Execution/Nodes/Actions" )]
 	public class ValueWrite<C,T> : WriteBase<C,T> where C : ExecutionContext where T : unmanaged
 	{
-		public readonly SyncRef<IVariable<C,T>> Variable;
-		public readonly SyncRef<INodeValueOutput<T>> Value;
+		public SyncRef<IVariable<C,T>> Variable;
+		public SyncRef<INodeValueOutput<T>> Value;
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.ValueWrite<C,T>);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.ValueWrite<C,T> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
@@ -666,14 +666,14 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 	[Category( "ProtoFlux/Runtimes/Execution/Nodes/Flow" )]
 	public class While : ActionNode<ExecutionContext>
 	{
-		public readonly SyncRef<INodeValueOutput<bool>> Condition;
+		public SyncRef<INodeValueOutput<bool>> Condition;
 		/// <summary>
 		/// LoopStart and LoopIteration accept only synchronous operations, while LoopEnd accepts
 		/// any operation. Loosening these types changes which nodes can be connected.
 		/// </summary>
-		public readonly SyncRef<ISyncNodeOperation> LoopStart;
-		public readonly SyncRef<ISyncNodeOperation> LoopIteration;
-		public readonly SyncRef<INodeOperation> LoopEnd;
+		public SyncRef<ISyncNodeOperation> LoopStart;
+		public SyncRef<ISyncNodeOperation> LoopIteration;
+		public SyncRef<INodeOperation> LoopEnd;
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.While);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.While TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;

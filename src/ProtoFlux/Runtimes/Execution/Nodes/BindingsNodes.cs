@@ -172,7 +172,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
     {
         // The call target is held as an impulse reference and not as an input; GetImpulseInternal
         // exposes it after all base impulses.
-        public readonly SyncRef<ISyncNodeOperation> Target;
+        public SyncRef<ISyncNodeOperation> Target;
+        protected override void InitializeSyncMembers() { base.InitializeSyncMembers(); Target = new SyncRef<ISyncNodeOperation>(); }
+        public override ISyncMember GetSyncMember(int index) => index == 3 ? Target : base.GetSyncMember(index);
 
         public override Type NodeType => typeof (global::ProtoFlux.Runtimes.Execution.Nodes.ExternalCall<C>);
 
@@ -227,7 +229,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
     {
         // The async variant takes any INode operation, while the sync call only accepts an
         // ISyncNodeOperation.
-        public readonly SyncRef<INodeOperation> Target;
+        public SyncRef<INodeOperation> Target;
+        protected override void InitializeSyncMembers() { base.InitializeSyncMembers(); Target = new SyncRef<INodeOperation>(); }
+        public override ISyncMember GetSyncMember(int index) => index == 3 ? Target : base.GetSyncMember(index);
 
         public override Type NodeType => typeof (global::ProtoFlux.Runtimes.Execution.Nodes.ExternalAsyncCall<C>);
 

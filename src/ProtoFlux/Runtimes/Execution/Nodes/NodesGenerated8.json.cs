@@ -17,7 +17,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 		/// OldName lets data saved under "_value" load into this field.
 		/// </summary>
 		[global::Elements.Data.OldName("_value")]
-		public readonly global::FrooxEngine.Sync<T> Value;
+		public global::FrooxEngine.Sync<T> Value;
+
+		protected override void InitializeSyncMembers() { base.InitializeSyncMembers(); Value = new global::FrooxEngine.Sync<T>(); }
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index == 3 ? Value : base.GetSyncMember(index);
 
 		T IInput<T>.Value
 		{
@@ -177,7 +180,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 	{
 
 		[global::Elements.Data.OldName("_value")]
-		public readonly global::FrooxEngine.Sync<T> Value;
+		public global::FrooxEngine.Sync<T> Value;
+
+		protected override void InitializeSyncMembers() { base.InitializeSyncMembers(); Value = new global::FrooxEngine.Sync<T>(); }
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index == 3 ? Value : base.GetSyncMember(index);
 
 		/// <summary>
 		/// Only types that the Coder treats as engine primitives are valid for T.
@@ -270,7 +276,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 	public class RefObjectInput<T> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ExternalObjectInputWithFilter<FrooxEngineContext, T>, IInput<T>, IInput, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement where T : class, global::FrooxEngine.IWorldElement
 	{
 
-		public readonly global::FrooxEngine.DestroyRelayRef<T> Target;
+		public global::FrooxEngine.DestroyRelayRef<T> Target;
+
+		protected override void InitializeSyncMembers() { base.InitializeSyncMembers(); Target = new global::FrooxEngine.DestroyRelayRef<T>(); }
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index == 3 ? Target : base.GetSyncMember(index);
 
 		public override global::System.Nullable<float> OverrideWidth => 320f;
 
@@ -356,7 +365,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 	})]
 	public class AssetInput<A> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ExternalObjectInputWithFilter<FrooxEngineContext, global::FrooxEngine.IAssetProvider<A>>, global::FrooxEngine.IProtoFluxLegacyLoader, IInput<global::FrooxEngine.IAssetProvider<A>>, IInput, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement where A : class, global::FrooxEngine.IAsset
 	{
-		public readonly global::FrooxEngine.AssetRef<A> Target;
+		public global::FrooxEngine.AssetRef<A> Target;
+
+		protected override void InitializeSyncMembers() { base.InitializeSyncMembers(); Target = new global::FrooxEngine.AssetRef<A>(); }
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index == 3 ? Target : base.GetSyncMember(index);
 
 		public override global::System.Nullable<float> OverrideWidth => 320f;
 
@@ -443,7 +455,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 	public class TypeObjectInput : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ExternalObjectInput<FrooxEngineContext, Type>, IInput<Type>, IInput, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement
 	{
 		[global::Elements.Data.OldName("_value")]
-		public readonly global::FrooxEngine.SyncType Type;
+		public global::FrooxEngine.SyncType Type;
+
+		protected override void InitializeSyncMembers() { base.InitializeSyncMembers(); Type = new global::FrooxEngine.SyncType(); }
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index == 3 ? Type : base.GetSyncMember(index);
 
 		public override string NodeName => "Type Input";
 

@@ -1,9 +1,9 @@
 using System;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 
 /// <summary>
 /// Scene-side binding for the runtime demultiplex node: it holds the synced wiring and creates or

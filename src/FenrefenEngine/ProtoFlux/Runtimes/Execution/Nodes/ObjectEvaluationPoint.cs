@@ -1,9 +1,9 @@
 using System;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 
 /// <summary>
 /// Binding for the runtime evaluation point, with a single object input and no outputs.

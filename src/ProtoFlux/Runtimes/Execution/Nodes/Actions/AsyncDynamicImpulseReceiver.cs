@@ -37,9 +37,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions
 	[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow/Async" })]
 	public class AsyncDynamicImpulseReceiver : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.Actions.AsyncDynamicImpulseReceiver.Proxy>
 	{
-		public readonly SyncRef<IGlobalValueProxy<string>> Tag;
+		public SyncRef<IGlobalValueProxy<string>> Tag;
 
-		public readonly SyncRef<INodeOperation> OnTriggered;
+		public SyncRef<INodeOperation> OnTriggered;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Actions.AsyncDynamicImpulseReceiver);
 

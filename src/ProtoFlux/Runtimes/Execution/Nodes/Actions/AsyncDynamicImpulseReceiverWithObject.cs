@@ -38,11 +38,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions
 	[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow/Async" })]
 	public class AsyncDynamicImpulseReceiverWithObject<T> : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.Actions.AsyncDynamicImpulseReceiverWithObject<T>.Proxy>
 	{
-		public readonly SyncRef<IGlobalValueProxy<string>> Tag;
+		public SyncRef<IGlobalValueProxy<string>> Tag;
 
-		public readonly SyncRef<INodeOperation> OnTriggered;
+		public SyncRef<INodeOperation> OnTriggered;
 
-		public readonly NodeObjectOutput<T> Value;
+		public NodeObjectOutput<T> Value;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Actions.AsyncDynamicImpulseReceiverWithObject<T>);
 

@@ -39,11 +39,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions
 	[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow/Async" })]
 	public class AsyncDynamicImpulseReceiverWithValue<T> : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.Actions.AsyncDynamicImpulseReceiverWithValue<T>.Proxy> where T : unmanaged
 	{
-		public readonly SyncRef<IGlobalValueProxy<string>> Tag;
+		public SyncRef<IGlobalValueProxy<string>> Tag;
 
-		public readonly SyncRef<INodeOperation> OnTriggered;
+		public SyncRef<INodeOperation> OnTriggered;
 
-		public readonly NodeValueOutput<T> Value;
+		public NodeValueOutput<T> Value;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Actions.AsyncDynamicImpulseReceiverWithValue<T>);
 

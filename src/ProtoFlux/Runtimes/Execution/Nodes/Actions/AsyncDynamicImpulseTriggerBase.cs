@@ -37,13 +37,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions
 	[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow/Async" })]
 	public abstract class AsyncDynamicImpulseTriggerBase : AsyncActionBreakableFlowNode<FrooxEngineContext>
 	{
-		public readonly SyncRef<INodeObjectOutput<string>> Tag;
+		public SyncRef<INodeObjectOutput<string>> Tag;
 
-		public readonly SyncRef<INodeObjectOutput<Slot>> TargetHierarchy;
+		public SyncRef<INodeObjectOutput<Slot>> TargetHierarchy;
 
-		public readonly SyncRef<INodeValueOutput<bool>> ExcludeDisabled;
+		public SyncRef<INodeValueOutput<bool>> ExcludeDisabled;
 
-		public readonly NodeValueOutput<int> TriggeredCount;
+		public NodeValueOutput<int> TriggeredCount;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Actions.AsyncDynamicImpulseTriggerBase);
 

@@ -38,7 +38,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions
 	[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow/Async" })]
 	public class AsyncDynamicImpulseTriggerWithObject<T> : AsyncDynamicImpulseTriggerBase
 	{
-		public readonly SyncRef<INodeObjectOutput<T>> Value;
+		public SyncRef<INodeObjectOutput<T>> Value;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Actions.AsyncDynamicImpulseTriggerWithObject<T>);
 

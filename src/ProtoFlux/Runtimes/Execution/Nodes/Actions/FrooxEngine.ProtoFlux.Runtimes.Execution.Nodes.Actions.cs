@@ -18,7 +18,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow" })]
 public class FireOnRefChange<T> : FireOnChange<T, global::ProtoFlux.Runtimes.Execution.Nodes.Actions.RefProxy<T>> where T : class, IWorldElement
 {
-	public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<T>> Value;
+	public global::FrooxEngine.SyncRef<INodeObjectOutput<T>> Value;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Actions.FireOnRefChange<T>);
 
@@ -154,9 +154,9 @@ public abstract class IncrementBase<C, T> : WriteBase<C, T> where C : global::Pr
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow" })]
 public class LocalFireWhileTrue : VoidNode<FrooxEngineContext>, IExecutionUpdateReceiver<FrooxEngineContext>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IExecutionUpdateReceiver<FrooxEngineContext>>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>, global::FrooxEngine.FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode<global::FrooxEngine.ProtoFlux.IMappableNode>
 {
-	public readonly global::FrooxEngine.SyncRef<ISyncNodeOperation> OnUpdate;
+	public global::FrooxEngine.SyncRef<ISyncNodeOperation> OnUpdate;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<bool>> Condition;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<bool>> Condition;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Actions.LocalFireWhileTrue);
 
@@ -270,11 +270,11 @@ public class LocalFireWhileTrue : VoidNode<FrooxEngineContext>, IExecutionUpdate
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow" })]
 public abstract class LocalImpulseTimeout : VoidNode<FrooxEngineContext>
 {
-	public readonly SyncNodeOperation Trigger;
+	public SyncNodeOperation Trigger;
 
-	public readonly SyncNodeOperation Reset;
+	public SyncNodeOperation Reset;
 
-	public readonly global::FrooxEngine.SyncRef<INodeOperation> Next;
+	public global::FrooxEngine.SyncRef<INodeOperation> Next;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Actions.LocalImpulseTimeout);
 
@@ -339,7 +339,7 @@ public class LocalImpulseTimeoutSeconds : LocalImpulseTimeout
 {
 	// This lets data saved under the old member name still bind to this field after the rename.
 	[OldName("TimeoutSeconds")]
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<float>> Timeout;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<float>> Timeout;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Actions.LocalImpulseTimeoutSeconds);
 
@@ -437,7 +437,7 @@ public class LocalImpulseTimeoutSeconds : LocalImpulseTimeout
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow" })]
 public class LocalImpulseTimeoutTimeSpan : LocalImpulseTimeout
 {
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<TimeSpan>> Timeout;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<TimeSpan>> Timeout;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Actions.LocalImpulseTimeoutTimeSpan);
 
@@ -533,19 +533,19 @@ public class LocalImpulseTimeoutTimeSpan : LocalImpulseTimeout
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow" })]
 public class LocalLeakyImpulseBucket : VoidNode<FrooxEngineContext>, global::FrooxEngine.FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<global::FrooxEngine.ProtoFlux.IMappableNode>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>
 {
-	public readonly global::FrooxEngine.SyncRef<ISyncNodeOperation> Pulse;
+	public global::FrooxEngine.SyncRef<ISyncNodeOperation> Pulse;
 
-	public readonly global::FrooxEngine.SyncRef<INodeOperation> Overflow;
+	public global::FrooxEngine.SyncRef<INodeOperation> Overflow;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<float>> Interval;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<float>> Interval;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<int>> MaximumCapacity;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<int>> MaximumCapacity;
 
-	public readonly NodeValueOutput<int> CurrentCapacity;
+	public NodeValueOutput<int> CurrentCapacity;
 
-	public readonly SyncNodeOperation Trigger;
+	public SyncNodeOperation Trigger;
 
-	public readonly SyncNodeOperation Reset;
+	public SyncNodeOperation Reset;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Actions.LocalLeakyImpulseBucket);
 
@@ -721,7 +721,7 @@ public class LocalLeakyImpulseBucket : VoidNode<FrooxEngineContext>, global::Fro
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow" })]
 public class LocalUpdate : VoidNode<FrooxEngineContext>, IExecutionUpdateReceiver<FrooxEngineContext>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IExecutionUpdateReceiver<FrooxEngineContext>>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>, global::FrooxEngine.FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode<global::FrooxEngine.ProtoFlux.IMappableNode>
 {
-	public readonly global::FrooxEngine.SyncRef<ISyncNodeOperation> OnUpdate;
+	public global::FrooxEngine.SyncRef<ISyncNodeOperation> OnUpdate;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Actions.LocalUpdate);
 

@@ -5,12 +5,12 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions {
         /// Optional input restricting the change detection to one user; left unconnected it stays a
         /// null reference.
         /// </summary>
-        public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.User>> OnlyForUser;
+        public global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.User>> OnlyForUser;
         
         /// <summary>
         /// Impulse output fired when the watched value changes.
         /// </summary>
-        public readonly global::FrooxEngine.SyncRef<ISyncNodeOperation> OnChanged;
+        public global::FrooxEngine.SyncRef<ISyncNodeOperation> OnChanged;
         
         public override global::System.Type NodeType {
             get {
@@ -91,9 +91,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions {
 namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions {
     [global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Flow")]
     public abstract class FireOnLocalBool<C> : VoidNode<FrooxEngineContext>, global::FrooxEngine.FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement, IProtoFluxNode<IMappableNode>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode> where C : FrooxEngineContext {
-        public readonly global::FrooxEngine.SyncRef<INodeValueOutput<bool>> Condition;
+        public global::FrooxEngine.SyncRef<INodeValueOutput<bool>> Condition;
         
-        public readonly global::FrooxEngine.SyncRef<ISyncNodeOperation> OnChange;
+        public global::FrooxEngine.SyncRef<ISyncNodeOperation> OnChange;
         
         public override global::System.Type NodeType {
             get {
@@ -430,9 +430,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions {
     [global::FrooxEngine.GroupingAttribute("Core.Action.FireOnLocalChange")]
     [global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Flow")]
     public class FireOnLocalObjectChange<C, T> : VoidNode<FrooxEngineContext>, global::FrooxEngine.FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement, IProtoFluxNode<IMappableNode>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode> where C : FrooxEngineContext {
-        public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<T>> Value;
+        public global::FrooxEngine.SyncRef<INodeObjectOutput<T>> Value;
         
-        public readonly global::FrooxEngine.SyncRef<ISyncNodeOperation> OnChange;
+        public global::FrooxEngine.SyncRef<ISyncNodeOperation> OnChange;
         
         public override global::System.Type NodeType {
             get {
@@ -822,9 +822,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions {
     [global::FrooxEngine.GroupingAttribute("Core.Action.FireOnLocalChange")]
     [global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Flow")]
     public class FireOnLocalValueChange<C, T> : VoidNode<FrooxEngineContext>, global::FrooxEngine.FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement, IProtoFluxNode<IMappableNode>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode> where C : FrooxEngineContext where T : unmanaged {
-        public readonly global::FrooxEngine.SyncRef<INodeValueOutput<T>> Value;
+        public global::FrooxEngine.SyncRef<INodeValueOutput<T>> Value;
         
-        public readonly global::FrooxEngine.SyncRef<ISyncNodeOperation> OnChange;
+        public global::FrooxEngine.SyncRef<ISyncNodeOperation> OnChange;
         
         public override global::System.Type NodeType {
             get {

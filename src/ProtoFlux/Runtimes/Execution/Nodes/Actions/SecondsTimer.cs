@@ -38,9 +38,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions
 	[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow" })]
 	public class SecondsTimer : UserUpdateBase, IProtoFluxLegacyLoader
 	{
-		public readonly SyncRef<ISyncNodeOperation> OnUpdate;
+		public SyncRef<ISyncNodeOperation> OnUpdate;
 
-		public readonly SyncRef<INodeValueOutput<float>> Interval;
+		public SyncRef<INodeValueOutput<float>> Interval;
 
 		// Legacy loader for the older timer format. Each old field is read only when present, so a
 		// partial save leaves the missing members at their defaults.

@@ -8,37 +8,37 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Binary;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Utility/Binary" })]
 public class ComposeBits_ushort : ValueFunctionNode<ExecutionContext, ushort>
 {
-	public readonly SyncRef<INodeValueOutput<bool>> Bit0;
+	public SyncRef<INodeValueOutput<bool>> Bit0;
 
-	public readonly SyncRef<INodeValueOutput<bool>> Bit1;
+	public SyncRef<INodeValueOutput<bool>> Bit1;
 
-	public readonly SyncRef<INodeValueOutput<bool>> Bit2;
+	public SyncRef<INodeValueOutput<bool>> Bit2;
 
-	public readonly SyncRef<INodeValueOutput<bool>> Bit3;
+	public SyncRef<INodeValueOutput<bool>> Bit3;
 
-	public readonly SyncRef<INodeValueOutput<bool>> Bit4;
+	public SyncRef<INodeValueOutput<bool>> Bit4;
 
-	public readonly SyncRef<INodeValueOutput<bool>> Bit5;
+	public SyncRef<INodeValueOutput<bool>> Bit5;
 
-	public readonly SyncRef<INodeValueOutput<bool>> Bit6;
+	public SyncRef<INodeValueOutput<bool>> Bit6;
 
-	public readonly SyncRef<INodeValueOutput<bool>> Bit7;
+	public SyncRef<INodeValueOutput<bool>> Bit7;
 
-	public readonly SyncRef<INodeValueOutput<bool>> Bit8;
+	public SyncRef<INodeValueOutput<bool>> Bit8;
 
-	public readonly SyncRef<INodeValueOutput<bool>> Bit9;
+	public SyncRef<INodeValueOutput<bool>> Bit9;
 
-	public readonly SyncRef<INodeValueOutput<bool>> Bit10;
+	public SyncRef<INodeValueOutput<bool>> Bit10;
 
-	public readonly SyncRef<INodeValueOutput<bool>> Bit11;
+	public SyncRef<INodeValueOutput<bool>> Bit11;
 
-	public readonly SyncRef<INodeValueOutput<bool>> Bit12;
+	public SyncRef<INodeValueOutput<bool>> Bit12;
 
-	public readonly SyncRef<INodeValueOutput<bool>> Bit13;
+	public SyncRef<INodeValueOutput<bool>> Bit13;
 
-	public readonly SyncRef<INodeValueOutput<bool>> Bit14;
+	public SyncRef<INodeValueOutput<bool>> Bit14;
 
-	public readonly SyncRef<INodeValueOutput<bool>> Bit15;
+	public SyncRef<INodeValueOutput<bool>> Bit15;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Binary.ComposeBits_ushort);
 

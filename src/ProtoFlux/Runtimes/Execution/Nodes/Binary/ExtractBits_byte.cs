@@ -8,23 +8,23 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Binary;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Utility/Binary" })]
 public class ExtractBits_byte : VoidNode<ExecutionContext>
 {
-	public readonly SyncRef<INodeValueOutput<byte>> Integer;
+	public SyncRef<INodeValueOutput<byte>> Integer;
 
-	public readonly NodeValueOutput<bool> Bit0;
+	public NodeValueOutput<bool> Bit0;
 
-	public readonly NodeValueOutput<bool> Bit1;
+	public NodeValueOutput<bool> Bit1;
 
-	public readonly NodeValueOutput<bool> Bit2;
+	public NodeValueOutput<bool> Bit2;
 
-	public readonly NodeValueOutput<bool> Bit3;
+	public NodeValueOutput<bool> Bit3;
 
-	public readonly NodeValueOutput<bool> Bit4;
+	public NodeValueOutput<bool> Bit4;
 
-	public readonly NodeValueOutput<bool> Bit5;
+	public NodeValueOutput<bool> Bit5;
 
-	public readonly NodeValueOutput<bool> Bit6;
+	public NodeValueOutput<bool> Bit6;
 
-	public readonly NodeValueOutput<bool> Bit7;
+	public NodeValueOutput<bool> Bit7;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Binary.ExtractBits_byte);
 

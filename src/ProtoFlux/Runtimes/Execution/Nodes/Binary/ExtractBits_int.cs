@@ -8,71 +8,71 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Binary;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Utility/Binary" })]
 public class ExtractBits_int : VoidNode<ExecutionContext>
 {
-	public readonly SyncRef<INodeValueOutput<int>> Integer;
+	public SyncRef<INodeValueOutput<int>> Integer;
 
-	public readonly NodeValueOutput<bool> Bit0;
+	public NodeValueOutput<bool> Bit0;
 
-	public readonly NodeValueOutput<bool> Bit1;
+	public NodeValueOutput<bool> Bit1;
 
-	public readonly NodeValueOutput<bool> Bit2;
+	public NodeValueOutput<bool> Bit2;
 
-	public readonly NodeValueOutput<bool> Bit3;
+	public NodeValueOutput<bool> Bit3;
 
-	public readonly NodeValueOutput<bool> Bit4;
+	public NodeValueOutput<bool> Bit4;
 
-	public readonly NodeValueOutput<bool> Bit5;
+	public NodeValueOutput<bool> Bit5;
 
-	public readonly NodeValueOutput<bool> Bit6;
+	public NodeValueOutput<bool> Bit6;
 
-	public readonly NodeValueOutput<bool> Bit7;
+	public NodeValueOutput<bool> Bit7;
 
-	public readonly NodeValueOutput<bool> Bit8;
+	public NodeValueOutput<bool> Bit8;
 
-	public readonly NodeValueOutput<bool> Bit9;
+	public NodeValueOutput<bool> Bit9;
 
-	public readonly NodeValueOutput<bool> Bit10;
+	public NodeValueOutput<bool> Bit10;
 
-	public readonly NodeValueOutput<bool> Bit11;
+	public NodeValueOutput<bool> Bit11;
 
-	public readonly NodeValueOutput<bool> Bit12;
+	public NodeValueOutput<bool> Bit12;
 
-	public readonly NodeValueOutput<bool> Bit13;
+	public NodeValueOutput<bool> Bit13;
 
-	public readonly NodeValueOutput<bool> Bit14;
+	public NodeValueOutput<bool> Bit14;
 
-	public readonly NodeValueOutput<bool> Bit15;
+	public NodeValueOutput<bool> Bit15;
 
-	public readonly NodeValueOutput<bool> Bit16;
+	public NodeValueOutput<bool> Bit16;
 
-	public readonly NodeValueOutput<bool> Bit17;
+	public NodeValueOutput<bool> Bit17;
 
-	public readonly NodeValueOutput<bool> Bit18;
+	public NodeValueOutput<bool> Bit18;
 
-	public readonly NodeValueOutput<bool> Bit19;
+	public NodeValueOutput<bool> Bit19;
 
-	public readonly NodeValueOutput<bool> Bit20;
+	public NodeValueOutput<bool> Bit20;
 
-	public readonly NodeValueOutput<bool> Bit21;
+	public NodeValueOutput<bool> Bit21;
 
-	public readonly NodeValueOutput<bool> Bit22;
+	public NodeValueOutput<bool> Bit22;
 
-	public readonly NodeValueOutput<bool> Bit23;
+	public NodeValueOutput<bool> Bit23;
 
-	public readonly NodeValueOutput<bool> Bit24;
+	public NodeValueOutput<bool> Bit24;
 
-	public readonly NodeValueOutput<bool> Bit25;
+	public NodeValueOutput<bool> Bit25;
 
-	public readonly NodeValueOutput<bool> Bit26;
+	public NodeValueOutput<bool> Bit26;
 
-	public readonly NodeValueOutput<bool> Bit27;
+	public NodeValueOutput<bool> Bit27;
 
-	public readonly NodeValueOutput<bool> Bit28;
+	public NodeValueOutput<bool> Bit28;
 
-	public readonly NodeValueOutput<bool> Bit29;
+	public NodeValueOutput<bool> Bit29;
 
-	public readonly NodeValueOutput<bool> Bit30;
+	public NodeValueOutput<bool> Bit30;
 
-	public readonly NodeValueOutput<bool> Bit31;
+	public NodeValueOutput<bool> Bit31;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Binary.ExtractBits_int);
 

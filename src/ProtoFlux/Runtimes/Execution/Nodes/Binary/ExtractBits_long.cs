@@ -13,143 +13,143 @@ public class ExtractBits_long : VoidNode<global::ProtoFlux.Runtimes.Execution.Ex
 	/// This is a reference to another node's long output, not a stored value. Until it is wired,
 	/// the component holds no integer of its own.
 	/// </summary>
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<long>> Integer;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<long>> Integer;
 
 	/// <summary>
 	/// Bit0 is the lowest bit. For a long of 5 (binary 101), Bit0 and Bit2 are true and Bit1 is
 	/// false.
 	/// </summary>
-	public readonly NodeValueOutput<bool> Bit0;
+	public NodeValueOutput<bool> Bit0;
 
-	public readonly NodeValueOutput<bool> Bit1;
+	public NodeValueOutput<bool> Bit1;
 
-	public readonly NodeValueOutput<bool> Bit2;
+	public NodeValueOutput<bool> Bit2;
 
-	public readonly NodeValueOutput<bool> Bit3;
+	public NodeValueOutput<bool> Bit3;
 
-	public readonly NodeValueOutput<bool> Bit4;
+	public NodeValueOutput<bool> Bit4;
 
-	public readonly NodeValueOutput<bool> Bit5;
+	public NodeValueOutput<bool> Bit5;
 
-	public readonly NodeValueOutput<bool> Bit6;
+	public NodeValueOutput<bool> Bit6;
 
-	public readonly NodeValueOutput<bool> Bit7;
+	public NodeValueOutput<bool> Bit7;
 
-	public readonly NodeValueOutput<bool> Bit8;
+	public NodeValueOutput<bool> Bit8;
 
-	public readonly NodeValueOutput<bool> Bit9;
+	public NodeValueOutput<bool> Bit9;
 
-	public readonly NodeValueOutput<bool> Bit10;
+	public NodeValueOutput<bool> Bit10;
 
-	public readonly NodeValueOutput<bool> Bit11;
+	public NodeValueOutput<bool> Bit11;
 
-	public readonly NodeValueOutput<bool> Bit12;
+	public NodeValueOutput<bool> Bit12;
 
-	public readonly NodeValueOutput<bool> Bit13;
+	public NodeValueOutput<bool> Bit13;
 
-	public readonly NodeValueOutput<bool> Bit14;
+	public NodeValueOutput<bool> Bit14;
 
-	public readonly NodeValueOutput<bool> Bit15;
+	public NodeValueOutput<bool> Bit15;
 
-	public readonly NodeValueOutput<bool> Bit16;
+	public NodeValueOutput<bool> Bit16;
 
-	public readonly NodeValueOutput<bool> Bit17;
+	public NodeValueOutput<bool> Bit17;
 
-	public readonly NodeValueOutput<bool> Bit18;
+	public NodeValueOutput<bool> Bit18;
 
-	public readonly NodeValueOutput<bool> Bit19;
+	public NodeValueOutput<bool> Bit19;
 
-	public readonly NodeValueOutput<bool> Bit20;
+	public NodeValueOutput<bool> Bit20;
 
-	public readonly NodeValueOutput<bool> Bit21;
+	public NodeValueOutput<bool> Bit21;
 
-	public readonly NodeValueOutput<bool> Bit22;
+	public NodeValueOutput<bool> Bit22;
 
-	public readonly NodeValueOutput<bool> Bit23;
+	public NodeValueOutput<bool> Bit23;
 
-	public readonly NodeValueOutput<bool> Bit24;
+	public NodeValueOutput<bool> Bit24;
 
-	public readonly NodeValueOutput<bool> Bit25;
+	public NodeValueOutput<bool> Bit25;
 
-	public readonly NodeValueOutput<bool> Bit26;
+	public NodeValueOutput<bool> Bit26;
 
-	public readonly NodeValueOutput<bool> Bit27;
+	public NodeValueOutput<bool> Bit27;
 
-	public readonly NodeValueOutput<bool> Bit28;
+	public NodeValueOutput<bool> Bit28;
 
-	public readonly NodeValueOutput<bool> Bit29;
+	public NodeValueOutput<bool> Bit29;
 
-	public readonly NodeValueOutput<bool> Bit30;
+	public NodeValueOutput<bool> Bit30;
 
-	public readonly NodeValueOutput<bool> Bit31;
+	public NodeValueOutput<bool> Bit31;
 
-	public readonly NodeValueOutput<bool> Bit32;
+	public NodeValueOutput<bool> Bit32;
 
-	public readonly NodeValueOutput<bool> Bit33;
+	public NodeValueOutput<bool> Bit33;
 
-	public readonly NodeValueOutput<bool> Bit34;
+	public NodeValueOutput<bool> Bit34;
 
-	public readonly NodeValueOutput<bool> Bit35;
+	public NodeValueOutput<bool> Bit35;
 
-	public readonly NodeValueOutput<bool> Bit36;
+	public NodeValueOutput<bool> Bit36;
 
-	public readonly NodeValueOutput<bool> Bit37;
+	public NodeValueOutput<bool> Bit37;
 
-	public readonly NodeValueOutput<bool> Bit38;
+	public NodeValueOutput<bool> Bit38;
 
-	public readonly NodeValueOutput<bool> Bit39;
+	public NodeValueOutput<bool> Bit39;
 
-	public readonly NodeValueOutput<bool> Bit40;
+	public NodeValueOutput<bool> Bit40;
 
-	public readonly NodeValueOutput<bool> Bit41;
+	public NodeValueOutput<bool> Bit41;
 
-	public readonly NodeValueOutput<bool> Bit42;
+	public NodeValueOutput<bool> Bit42;
 
-	public readonly NodeValueOutput<bool> Bit43;
+	public NodeValueOutput<bool> Bit43;
 
-	public readonly NodeValueOutput<bool> Bit44;
+	public NodeValueOutput<bool> Bit44;
 
-	public readonly NodeValueOutput<bool> Bit45;
+	public NodeValueOutput<bool> Bit45;
 
-	public readonly NodeValueOutput<bool> Bit46;
+	public NodeValueOutput<bool> Bit46;
 
-	public readonly NodeValueOutput<bool> Bit47;
+	public NodeValueOutput<bool> Bit47;
 
-	public readonly NodeValueOutput<bool> Bit48;
+	public NodeValueOutput<bool> Bit48;
 
-	public readonly NodeValueOutput<bool> Bit49;
+	public NodeValueOutput<bool> Bit49;
 
-	public readonly NodeValueOutput<bool> Bit50;
+	public NodeValueOutput<bool> Bit50;
 
-	public readonly NodeValueOutput<bool> Bit51;
+	public NodeValueOutput<bool> Bit51;
 
-	public readonly NodeValueOutput<bool> Bit52;
+	public NodeValueOutput<bool> Bit52;
 
-	public readonly NodeValueOutput<bool> Bit53;
+	public NodeValueOutput<bool> Bit53;
 
-	public readonly NodeValueOutput<bool> Bit54;
+	public NodeValueOutput<bool> Bit54;
 
-	public readonly NodeValueOutput<bool> Bit55;
+	public NodeValueOutput<bool> Bit55;
 
-	public readonly NodeValueOutput<bool> Bit56;
+	public NodeValueOutput<bool> Bit56;
 
-	public readonly NodeValueOutput<bool> Bit57;
+	public NodeValueOutput<bool> Bit57;
 
-	public readonly NodeValueOutput<bool> Bit58;
+	public NodeValueOutput<bool> Bit58;
 
-	public readonly NodeValueOutput<bool> Bit59;
+	public NodeValueOutput<bool> Bit59;
 
-	public readonly NodeValueOutput<bool> Bit60;
+	public NodeValueOutput<bool> Bit60;
 
-	public readonly NodeValueOutput<bool> Bit61;
+	public NodeValueOutput<bool> Bit61;
 
-	public readonly NodeValueOutput<bool> Bit62;
+	public NodeValueOutput<bool> Bit62;
 
 	/// <summary>
 	/// Bit63 is the sign bit of a signed long. Any negative input sets it. For example, -1 sets all
 	/// 64 outputs to true.
 	/// </summary>
-	public readonly NodeValueOutput<bool> Bit63;
+	public NodeValueOutput<bool> Bit63;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Binary.ExtractBits_long);
 

@@ -9,23 +9,23 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Binary;
 [global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Utility/Binary")]
 public class ExtractBits_sbyte : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext>
 {
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<sbyte>> Integer;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<sbyte>> Integer;
 
-	public readonly NodeValueOutput<bool> Bit0;
+	public NodeValueOutput<bool> Bit0;
 
-	public readonly NodeValueOutput<bool> Bit1;
+	public NodeValueOutput<bool> Bit1;
 
-	public readonly NodeValueOutput<bool> Bit2;
+	public NodeValueOutput<bool> Bit2;
 
-	public readonly NodeValueOutput<bool> Bit3;
+	public NodeValueOutput<bool> Bit3;
 
-	public readonly NodeValueOutput<bool> Bit4;
+	public NodeValueOutput<bool> Bit4;
 
-	public readonly NodeValueOutput<bool> Bit5;
+	public NodeValueOutput<bool> Bit5;
 
-	public readonly NodeValueOutput<bool> Bit6;
+	public NodeValueOutput<bool> Bit6;
 
-	public readonly NodeValueOutput<bool> Bit7;
+	public NodeValueOutput<bool> Bit7;
 
 	/// <summary>
 	/// Bit7 is the sign bit of an sbyte. For example, -128 sets only Bit7, and -1 sets all eight

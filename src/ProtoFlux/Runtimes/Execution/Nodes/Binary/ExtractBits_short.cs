@@ -9,43 +9,43 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Binary;
 [global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Utility/Binary")]
 public class ExtractBits_short : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext>
 {
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<short>> Integer;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<short>> Integer;
 
-	public readonly NodeValueOutput<bool> Bit0;
+	public NodeValueOutput<bool> Bit0;
 
-	public readonly NodeValueOutput<bool> Bit1;
+	public NodeValueOutput<bool> Bit1;
 
-	public readonly NodeValueOutput<bool> Bit2;
+	public NodeValueOutput<bool> Bit2;
 
-	public readonly NodeValueOutput<bool> Bit3;
+	public NodeValueOutput<bool> Bit3;
 
-	public readonly NodeValueOutput<bool> Bit4;
+	public NodeValueOutput<bool> Bit4;
 
-	public readonly NodeValueOutput<bool> Bit5;
+	public NodeValueOutput<bool> Bit5;
 
-	public readonly NodeValueOutput<bool> Bit6;
+	public NodeValueOutput<bool> Bit6;
 
-	public readonly NodeValueOutput<bool> Bit7;
+	public NodeValueOutput<bool> Bit7;
 
-	public readonly NodeValueOutput<bool> Bit8;
+	public NodeValueOutput<bool> Bit8;
 
-	public readonly NodeValueOutput<bool> Bit9;
+	public NodeValueOutput<bool> Bit9;
 
-	public readonly NodeValueOutput<bool> Bit10;
+	public NodeValueOutput<bool> Bit10;
 
-	public readonly NodeValueOutput<bool> Bit11;
+	public NodeValueOutput<bool> Bit11;
 
-	public readonly NodeValueOutput<bool> Bit12;
+	public NodeValueOutput<bool> Bit12;
 
-	public readonly NodeValueOutput<bool> Bit13;
+	public NodeValueOutput<bool> Bit13;
 
-	public readonly NodeValueOutput<bool> Bit14;
+	public NodeValueOutput<bool> Bit14;
 
 	/// <summary>
 	/// Bit15 is the sign bit of a short. For example, -32768 sets only Bit15, and -1 sets all
 	/// sixteen outputs.
 	/// </summary>
-	public readonly NodeValueOutput<bool> Bit15;
+	public NodeValueOutput<bool> Bit15;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Binary.ExtractBits_short);
 

@@ -7,7 +7,6 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.CoreNodes;
 using FrooxEngine.ProtoFlux.Runtimes.Execution;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.DataModel;
 namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
 
 /// <summary>

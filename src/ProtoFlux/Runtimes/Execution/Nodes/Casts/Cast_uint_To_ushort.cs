@@ -1,5 +1,4 @@
 using ProtoFlux.Core;
-using ProtoFluxBindings;
 using System;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;

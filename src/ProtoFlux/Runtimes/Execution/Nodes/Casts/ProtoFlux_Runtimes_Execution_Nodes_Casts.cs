@@ -44,7 +44,6 @@ using FrooxEngine.LogiX.ProgramFlow;
 using FrooxEngine.LogiX.Spatial;
 using FrooxEngine.LogiX.Video;
 using FrooxEngine.ProtoFlux.CoreNodes;
-using FrooxEngine.ProtoFlux.GUIX;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using FrooxEngine.SerializationSchema;
 using SkyFrost.Base.Models;

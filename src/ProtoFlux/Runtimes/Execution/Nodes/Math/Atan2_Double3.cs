@@ -1,6 +1,5 @@
 using System;
 using ProtoFlux.Core;
-using ProtoFluxBindings;
 using ProtoFlux.Nodes.Core;
 
 using FrooxEngine;

@@ -13,11 +13,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Interpolation" })]
 public class CubicLerp_Double4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double4>, global::FrooxEngine.IProtoFluxLegacyLoader
 {
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>> From;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>> From;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>> To;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>> To;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Lerp;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Lerp;
 
 	// Each endpoint whose point or tangent was saved gets its own injected pack node. If neither
 	// key for an endpoint was saved, that endpoint is left unwired.

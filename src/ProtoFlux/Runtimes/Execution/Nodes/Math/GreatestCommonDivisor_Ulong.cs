@@ -7,8 +7,6 @@ using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Trigonometry;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Variables;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 

@@ -15,11 +15,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 	[Grouping("Core.Math.InverseLerp")]
 	public class InverseLerp_ColorX : ValueFunctionNode<ExecutionContext, colorX>
 	{
-		public readonly SyncRef<INodeValueOutput<colorX>> From;
+		public SyncRef<INodeValueOutput<colorX>> From;
 
-		public readonly SyncRef<INodeValueOutput<colorX>> To;
+		public SyncRef<INodeValueOutput<colorX>> To;
 
-		public readonly SyncRef<INodeValueOutput<colorX>> Value;
+		public SyncRef<INodeValueOutput<colorX>> Value;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.InverseLerp_ColorX);
 

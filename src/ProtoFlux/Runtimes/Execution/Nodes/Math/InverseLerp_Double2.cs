@@ -14,11 +14,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 	[Grouping("Core.Math.InverseLerp")]
 	public class InverseLerp_Double2 : ValueFunctionNode<ExecutionContext, double2>
 	{
-		public readonly SyncRef<INodeValueOutput<double2>> From;
+		public SyncRef<INodeValueOutput<double2>> From;
 
-		public readonly SyncRef<INodeValueOutput<double2>> To;
+		public SyncRef<INodeValueOutput<double2>> To;
 
-		public readonly SyncRef<INodeValueOutput<double2>> Value;
+		public SyncRef<INodeValueOutput<double2>> Value;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.InverseLerp_Double2);
 

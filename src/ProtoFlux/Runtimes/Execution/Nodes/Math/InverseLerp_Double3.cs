@@ -15,11 +15,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 	[Grouping("Core.Math.InverseLerp")]
 	public class InverseLerp_Double3 : ValueFunctionNode<ExecutionContext, double3>
 	{
-		public readonly SyncRef<INodeValueOutput<double3>> From;
+		public SyncRef<INodeValueOutput<double3>> From;
 
-		public readonly SyncRef<INodeValueOutput<double3>> To;
+		public SyncRef<INodeValueOutput<double3>> To;
 
-		public readonly SyncRef<INodeValueOutput<double3>> Value;
+		public SyncRef<INodeValueOutput<double3>> Value;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.InverseLerp_Double3);
 

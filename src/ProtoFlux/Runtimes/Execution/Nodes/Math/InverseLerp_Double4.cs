@@ -14,11 +14,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 	[Grouping("Core.Math.InverseLerp")]
 	public class InverseLerp_Double4 : ValueFunctionNode<ExecutionContext, double4>
 	{
-		public readonly SyncRef<INodeValueOutput<double4>> From;
+		public SyncRef<INodeValueOutput<double4>> From;
 
-		public readonly SyncRef<INodeValueOutput<double4>> To;
+		public SyncRef<INodeValueOutput<double4>> To;
 
-		public readonly SyncRef<INodeValueOutput<double4>> Value;
+		public SyncRef<INodeValueOutput<double4>> Value;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.InverseLerp_Double4);
 

@@ -14,11 +14,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 	[Grouping("Core.Math.InverseLerp")]
 	public class InverseLerp_Float2 : ValueFunctionNode<ExecutionContext, float2>
 	{
-		public readonly SyncRef<INodeValueOutput<float2>> From;
+		public SyncRef<INodeValueOutput<float2>> From;
 
-		public readonly SyncRef<INodeValueOutput<float2>> To;
+		public SyncRef<INodeValueOutput<float2>> To;
 
-		public readonly SyncRef<INodeValueOutput<float2>> Value;
+		public SyncRef<INodeValueOutput<float2>> Value;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.InverseLerp_Float2);
 

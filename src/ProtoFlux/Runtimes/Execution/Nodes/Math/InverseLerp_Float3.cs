@@ -14,11 +14,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 	[Grouping("Core.Math.InverseLerp")]
 	public class InverseLerp_Float3 : ValueFunctionNode<ExecutionContext, float3>
 	{
-		public readonly SyncRef<INodeValueOutput<float3>> From;
+		public SyncRef<INodeValueOutput<float3>> From;
 
-		public readonly SyncRef<INodeValueOutput<float3>> To;
+		public SyncRef<INodeValueOutput<float3>> To;
 
-		public readonly SyncRef<INodeValueOutput<float3>> Value;
+		public SyncRef<INodeValueOutput<float3>> Value;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.InverseLerp_Float3);
 

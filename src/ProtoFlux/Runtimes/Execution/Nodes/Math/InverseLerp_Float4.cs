@@ -14,11 +14,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 	[Grouping("Core.Math.InverseLerp")]
 	public class InverseLerp_Float4 : ValueFunctionNode<ExecutionContext, float4>
 	{
-		public readonly SyncRef<INodeValueOutput<float4>> From;
+		public SyncRef<INodeValueOutput<float4>> From;
 
-		public readonly SyncRef<INodeValueOutput<float4>> To;
+		public SyncRef<INodeValueOutput<float4>> To;
 
-		public readonly SyncRef<INodeValueOutput<float4>> Value;
+		public SyncRef<INodeValueOutput<float4>> Value;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.InverseLerp_Float4);
 

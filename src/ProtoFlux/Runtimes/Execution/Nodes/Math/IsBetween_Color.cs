@@ -18,11 +18,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 	[Grouping("Core.Math.IsBetween")]
 	public class IsBetween_Color : ValueFunctionNode<ExecutionContext, bool>
 	{
-		public readonly SyncRef<INodeValueOutput<color>> Value;
+		public SyncRef<INodeValueOutput<color>> Value;
 
-		public readonly SyncRef<INodeValueOutput<color>> Min;
+		public SyncRef<INodeValueOutput<color>> Min;
 
-		public readonly SyncRef<INodeValueOutput<color>> Max;
+		public SyncRef<INodeValueOutput<color>> Max;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.IsBetween_Color);
 

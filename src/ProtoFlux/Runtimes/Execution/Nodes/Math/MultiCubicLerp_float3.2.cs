@@ -15,10 +15,10 @@ public class MultiCubicLerp_Double3 : ValueFunctionNode<global::ProtoFlux.Runtim
 {
 	// Each entry wires one tangent point, so the list length is the number of control points the
 	// node interpolates across.
-	public readonly global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble3>> Operands;
+	public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble3>> Operands;
 
 	// The interpolation factor stays a float even though the operands are double3.
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Lerp;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Lerp;
 
 	// Legacy loader. Old graphs stored a raw point and tangent inline on each operand, and the
 	// current node only accepts a wired tangent-point output, so a pack node is injected per
@@ -195,9 +195,9 @@ public class MultiCubicLerp_Double3 : ValueFunctionNode<global::ProtoFlux.Runtim
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Interpolation" })]
 public class MultiCubicLerp_Double4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double4>, global::FrooxEngine.IProtoFluxLegacyLoader
 {
-	public readonly global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>> Operands;
+	public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>> Operands;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Lerp;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Lerp;
 
 	// Same legacy conversion as the double3 variant, injecting one double4 pack per saved operand.
 	public void Load(global::Elements.Core.DataTreeDictionary node, global::FrooxEngine.LoadControl control, global::FrooxEngine.ElementMappingHandler onRemapped)

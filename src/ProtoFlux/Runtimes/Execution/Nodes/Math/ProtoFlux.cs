@@ -16,7 +16,7 @@ public class Sign_Double3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Executi
     ///<summary>
     /// Input N
     ///</summary>
-    public readonly global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.double3>> N;
+    public global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.double3>> N;
     
     public override global::System.Type NodeType { get { return typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Double3); } }
     
@@ -142,7 +142,7 @@ public class Sign_Double4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Executi
     ///<summary>
     /// Input N
     ///</summary>
-    public readonly global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.double4>> N;
+    public global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.double4>> N;
     
     public override global::System.Type NodeType { get { return typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Double4); } }
     
@@ -247,7 +247,7 @@ public class Sign_Float : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
     ///<summary>
     /// Input N
     ///</summary>
-    public readonly global::FrooxEngine.SyncRef<INodeValueOutput<float>> N;
+    public global::FrooxEngine.SyncRef<INodeValueOutput<float>> N;
     
     public override global::System.Type NodeType { get { return typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Float); } }
     
@@ -354,7 +354,7 @@ public class Sign_Float2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
     ///<summary>
     /// Input N
     ///</summary>
-    public readonly global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.float2>> N;
+    public global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.float2>> N;
     
     public override global::System.Type NodeType { get { return typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Float2); } }
     
@@ -455,7 +455,7 @@ public class Sign_Float3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
     ///<summary>
     /// Input N
     ///</summary>
-    public readonly global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.float3>> N;
+    public global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.float3>> N;
     
     public override global::System.Type NodeType { get { return typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Float3); } }
     
@@ -557,7 +557,7 @@ public class Sign_Float4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
     ///<summary>
     /// Input N
     ///</summary>
-    public readonly global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.float4>> N;
+    public global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.float4>> N;
     
     public override global::System.Type NodeType { get { return typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Float4); } }
     
@@ -658,7 +658,7 @@ public class Sign_Int : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.E
     ///<summary>
     /// Input N
     ///</summary>
-    public readonly global::FrooxEngine.SyncRef<INodeValueOutput<int>> N;
+    public global::FrooxEngine.SyncRef<INodeValueOutput<int>> N;
     
     public override global::System.Type NodeType { get { return typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Int); } }
     
@@ -759,7 +759,7 @@ public class Sign_Int2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.
     ///<summary>
     /// Input N
     ///</summary>
-    public readonly global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.int2>> N;
+    public global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.int2>> N;
     
     public override global::System.Type NodeType { get { return typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Int2); } }
     
@@ -860,7 +860,7 @@ public class Sign_Int3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.
     ///<summary>
     /// Input N
     ///</summary>
-    public readonly global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.int3>> N;
+    public global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.int3>> N;
     
     public override global::System.Type NodeType { get { return typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Int3); } }
     

@@ -11,13 +11,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 public class Mask_Int2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, int2>
 {
 	// The component taken where the matching Mask element is true.
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int2>> OnTrue;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int2>> OnTrue;
 
 	// The component taken where the matching Mask element is false.
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int2>> OnFalse;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int2>> OnFalse;
 
 	// Must have the same width as the value inputs, here two elements.
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool2>> Mask;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool2>> Mask;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mask_Int2);
 
@@ -131,12 +131,12 @@ public class Mask_Int2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Mask_Int3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, int3>
 {
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int3>> OnTrue;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int3>> OnTrue;
 
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int3>> OnFalse;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int3>> OnFalse;
 
 	// Three elements, which matches the width of OnTrue and OnFalse.
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool3>> Mask;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool3>> Mask;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mask_Int3);
 
@@ -234,12 +234,12 @@ public class Mask_Int3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Mask_Int4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, int4>
 {
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int4>> OnTrue;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int4>> OnTrue;
 
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int4>> OnFalse;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int4>> OnFalse;
 
 	// Four elements, one for each component of the int4 inputs.
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool4>> Mask;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool4>> Mask;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mask_Int4);
 
@@ -336,12 +336,12 @@ public class Mask_Int4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Mask_Long2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, long2>
 {
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long2>> OnTrue;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long2>> OnTrue;
 
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long2>> OnFalse;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long2>> OnFalse;
 
 	// Two elements, which matches the long2 inputs.
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool2>> Mask;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool2>> Mask;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mask_Long2);
 
@@ -437,12 +437,12 @@ public class Mask_Long2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Mask_Long3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, long3>
 {
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long3>> OnTrue;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long3>> OnTrue;
 
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long3>> OnFalse;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long3>> OnFalse;
 
 	// Three elements, which matches the long3 inputs.
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool3>> Mask;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool3>> Mask;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mask_Long3);
 
@@ -538,12 +538,12 @@ public class Mask_Long3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Mask_Long4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, long4>
 {
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long4>> OnTrue;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long4>> OnTrue;
 
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long4>> OnFalse;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long4>> OnFalse;
 
 	// Four elements, which matches the long4 inputs.
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool4>> Mask;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool4>> Mask;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mask_Long4);
 
@@ -640,12 +640,12 @@ public class Mask_Long4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Mask_Uint2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, uint2>
 {
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<uint2>> OnTrue;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<uint2>> OnTrue;
 
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<uint2>> OnFalse;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<uint2>> OnFalse;
 
 	// Two elements, which matches the uint2 inputs.
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool2>> Mask;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool2>> Mask;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mask_Uint2);
 
@@ -741,12 +741,12 @@ public class Mask_Uint2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Mask_Uint3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, uint3>
 {
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<uint3>> OnTrue;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<uint3>> OnTrue;
 
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<uint3>> OnFalse;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<uint3>> OnFalse;
 
 	// Three elements, which matches the uint3 inputs.
-	public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool3>> Mask;
+	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool3>> Mask;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mask_Uint3);
 

@@ -21,7 +21,7 @@ public class ValueAddMulti<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 where T : unmanaged
 {
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueAddMulti<T>);
-	public readonly SyncRefList<global::FrooxEngine.ProtoFlux.CoreNodes.INodeValueOutput<T>> Inputs;
+	public SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> Inputs;
 	// Forwards to the runtime node's own check, so the set of allowed T is defined by the runtime
 	// node, not by this wrapper.
 	public static bool IsValidGenericType => global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueAddMulti<T>.IsValidGenericType;
@@ -102,7 +102,7 @@ where T : unmanaged
 		base.InitializeSyncMembers();
 		// Inputs is assigned here rather than in a constructor or initializer, so it is null until
 		// InitializeSyncMembers has run.
-		Inputs = new SyncRefList<global::FrooxEngine.ProtoFlux.CoreNodes.INodeValueOutput<T>>();
+		Inputs = new SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
 	}
 
 	public override ISyncMember GetSyncMember(int index)
@@ -134,8 +134,8 @@ public class ValueAdd<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
 where T : unmanaged
 {
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueAdd<T>);
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.CoreNodes.INodeValueOutput<T>> A;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.CoreNodes.INodeValueOutput<T>> B;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> A;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> B;
 	public static bool IsValidGenericType => global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueAdd<T>.IsValidGenericType;
 
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueAdd<T> TypedNodeInstance { get; private set; }
@@ -202,8 +202,8 @@ where T : unmanaged
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new SyncRef<global::FrooxEngine.ProtoFlux.CoreNodes.INodeValueOutput<T>>();
-		B = new SyncRef<global::FrooxEngine.ProtoFlux.CoreNodes.INodeValueOutput<T>>();
+		A = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
+		B = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
 	}
 
 	public override ISyncMember GetSyncMember(int index)
@@ -234,7 +234,7 @@ public class ValueCube<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.Executi
 where T : unmanaged
 {
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueCube<T>);
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.CoreNodes.INodeValueOutput<T>> N;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> N;
 	public static bool IsValidGenericType => global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueCube<T>.IsValidGenericType;
 
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueCube<T> TypedNodeInstance { get; private set; }
@@ -296,7 +296,7 @@ where T : unmanaged
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		N = new SyncRef<global::FrooxEngine.ProtoFlux.CoreNodes.INodeValueOutput<T>>();
+		N = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
 	}
 
 	public override ISyncMember GetSyncMember(int index)
@@ -324,7 +324,7 @@ public class ValueDec<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
 where T : unmanaged
 {
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueDec<T>);
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.CoreNodes.INodeValueOutput<T>> N;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> N;
 	public static bool IsValidGenericType => global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueDec<T>.IsValidGenericType;
 
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueDec<T> TypedNodeInstance { get; private set; }
@@ -386,7 +386,7 @@ where T : unmanaged
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		N = new SyncRef<global::FrooxEngine.ProtoFlux.CoreNodes.INodeValueOutput<T>>();
+		N = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
 	}
 
 	public override ISyncMember GetSyncMember(int index)
@@ -414,7 +414,7 @@ public class ValueDivMulti<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 where T : unmanaged
 {
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueDivMulti<T>);
-	public readonly SyncRefList<global::FrooxEngine.ProtoFlux.CoreNodes.INodeValueOutput<T>> Inputs;
+	public SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> Inputs;
 	public static bool IsValidGenericType => global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueDivMulti<T>.IsValidGenericType;
 
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueDivMulti<T> TypedNodeInstance { get; private set; }
@@ -474,7 +474,7 @@ where T : unmanaged
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Inputs = new SyncRefList<global::FrooxEngine.ProtoFlux.CoreNodes.INodeValueOutput<T>>();
+		Inputs = new SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
 	}
 
 	public override ISyncMember GetSyncMember(int index)
@@ -502,8 +502,8 @@ public class ValueDiv<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
 where T : unmanaged
 {
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueDiv<T>);
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.CoreNodes.INodeValueOutput<T>> A;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.CoreNodes.INodeValueOutput<T>> B;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> A;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> B;
 	public static bool IsValidGenericType => global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueDiv<T>.IsValidGenericType;
 
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueDiv<T> TypedNodeInstance { get; private set; }
@@ -567,8 +567,8 @@ where T : unmanaged
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new SyncRef<global::FrooxEngine.ProtoFlux.CoreNodes.INodeValueOutput<T>>();
-		B = new SyncRef<global::FrooxEngine.ProtoFlux.CoreNodes.INodeValueOutput<T>>();
+		A = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
+		B = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
 	}
 
 	public override ISyncMember GetSyncMember(int index)
@@ -608,8 +608,8 @@ public class ValueFilterInvalid<T> : ValueFunctionNode<global::ProtoFlux.Runtime
 where T : unmanaged
 {
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueFilterInvalid<T>);
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.CoreNodes.INodeValueOutput<T>> Value;
-	public readonly SyncRef<global::FrooxEngine.ProtoFlux.CoreNodes.INodeValueOutput<T>> Fallback;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> Value;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> Fallback;
 	public static bool IsValidGenericType => global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueFilterInvalid<T>.IsValidGenericType;
 
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueFilterInvalid<T> TypedNodeInstance { get; private set; }
@@ -672,8 +672,8 @@ where T : unmanaged
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Value = new SyncRef<global::FrooxEngine.ProtoFlux.CoreNodes.INodeValueOutput<T>>();
-		Fallback = new SyncRef<global::FrooxEngine.ProtoFlux.CoreNodes.INodeValueOutput<T>>();
+		Value = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
+		Fallback = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
 	}
 
 	public override ISyncMember GetSyncMember(int index)

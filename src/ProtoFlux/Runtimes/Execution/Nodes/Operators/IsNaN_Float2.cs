@@ -52,7 +52,7 @@ public partial class IsNaN_Float2 : global::FrooxEngine.ProtoFlux.Runtimes.Execu
 {
 	// Wraps the runtime IsNaN_Float2 node and exposes its single float2 input as a synced
 	// reference. The bool result type comes from the base ValueFunctionNode.
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float2>> Value;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float2>> Value;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.IsNaN_Float2);
 

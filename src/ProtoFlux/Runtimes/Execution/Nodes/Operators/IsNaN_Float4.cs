@@ -52,7 +52,7 @@ public partial class IsNaN_Float4 : global::FrooxEngine.ProtoFlux.Runtimes.Execu
 {
 	// Wraps the runtime IsNaN_Float4 node and exposes its single float4 input as a synced
 	// reference. The bool result type comes from the base ValueFunctionNode.
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float4>> Value;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float4>> Value;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.IsNaN_Float4);
 

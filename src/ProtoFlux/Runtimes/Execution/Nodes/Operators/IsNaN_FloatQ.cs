@@ -52,7 +52,7 @@ public partial class IsNaN_FloatQ : global::FrooxEngine.ProtoFlux.Runtimes.Execu
 {
 	// Wraps the runtime IsNaN_FloatQ node and exposes its single floatQ input as a synced
 	// reference. The bool result type comes from the base ValueFunctionNode.
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<floatQ>> Value;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<floatQ>> Value;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.IsNaN_FloatQ);
 

@@ -57,8 +57,8 @@ public partial class LessOrEqual_Color : global::FrooxEngine.ProtoFlux.Runtimes.
 	// (true,true,false,true). The OldTypeName attribute keeps the earlier SmallerOrEqual_Color
 	// name mapped here. The FeatureUpgradeReplacement attribute links this type to ColorX under
 	// "ColorManagement".
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<color>> A;
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<color>> B;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<color>> A;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<color>> B;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.LessOrEqual_Color);
 

@@ -24,9 +24,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Mul_Double3_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double3>
 {
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<double3>> A;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<double3>> A;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<double>> B;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<double>> B;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mul_Double3_Double);
 

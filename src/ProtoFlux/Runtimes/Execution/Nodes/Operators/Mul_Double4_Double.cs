@@ -23,9 +23,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Mul_Double4_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double4>
 {
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<double4>> A;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<double4>> A;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<double>> B;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<double>> B;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mul_Double4_Double);
 

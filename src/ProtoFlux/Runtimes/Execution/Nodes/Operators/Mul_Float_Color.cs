@@ -10,7 +10,6 @@ using ProtoFlux.Runtimes.Execution.Nodes.Strings;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Core;
 
 namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 

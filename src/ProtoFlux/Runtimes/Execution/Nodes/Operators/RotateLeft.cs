@@ -15,9 +15,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [Grouping("Core.Operators.RotateLeft")]
 public class RotateLeft_Ulong : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, ulong>
 {
-	public readonly SyncRef<INodeValueOutput<ulong>> A;
+	public SyncRef<INodeValueOutput<ulong>> A;
 
-	public readonly SyncRef<INodeValueOutput<int>> Rotate;
+	public SyncRef<INodeValueOutput<int>> Rotate;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.RotateLeft_Ulong);
 
@@ -128,9 +128,9 @@ public class RotateLeft_Ulong : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 [Grouping("Core.Operators.RotateLeft")]
 public class RotateLeft_Uint : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, uint>
 {
-	public readonly SyncRef<INodeValueOutput<uint>> A;
+	public SyncRef<INodeValueOutput<uint>> A;
 
-	public readonly SyncRef<INodeValueOutput<int>> Rotate;
+	public SyncRef<INodeValueOutput<int>> Rotate;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.RotateLeft_Uint);
 
@@ -218,9 +218,9 @@ public class RotateLeft_Uint : ValueFunctionNode<global::ProtoFlux.Runtimes.Exec
 [Grouping("Core.Operators.RotateLeft")]
 public class RotateLeft_Long : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, long>
 {
-	public readonly SyncRef<INodeValueOutput<long>> A;
+	public SyncRef<INodeValueOutput<long>> A;
 
-	public readonly SyncRef<INodeValueOutput<int>> Rotate;
+	public SyncRef<INodeValueOutput<int>> Rotate;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.RotateLeft_Long);
 

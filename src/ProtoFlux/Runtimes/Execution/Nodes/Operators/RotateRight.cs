@@ -16,9 +16,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [Grouping("Core.Operators.RotateRight")]
 public class RotateRight_Int : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, int>
 {
-	public readonly SyncRef<INodeValueOutput<int>> A;
+	public SyncRef<INodeValueOutput<int>> A;
 
-	public readonly SyncRef<INodeValueOutput<int>> Rotate;
+	public SyncRef<INodeValueOutput<int>> Rotate;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.RotateRight_Int);
 
@@ -142,9 +142,9 @@ public class RotateRight_Int : ValueFunctionNode<global::ProtoFlux.Runtimes.Exec
 [Grouping("Core.Operators.RotateRight")]
 public class RotateRight_Bool2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool2>
 {
-	public readonly SyncRef<INodeValueOutput<bool2>> A;
+	public SyncRef<INodeValueOutput<bool2>> A;
 
-	public readonly SyncRef<INodeValueOutput<int>> Rotate;
+	public SyncRef<INodeValueOutput<int>> Rotate;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.RotateRight_Bool2);
 
@@ -235,9 +235,9 @@ public class RotateRight_Bool2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Ex
 [Grouping("Core.Operators.RotateRight")]
 public class RotateRight_Bool3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool3>
 {
-	public readonly SyncRef<INodeValueOutput<bool3>> A;
+	public SyncRef<INodeValueOutput<bool3>> A;
 
-	public readonly SyncRef<INodeValueOutput<int>> Rotate;
+	public SyncRef<INodeValueOutput<int>> Rotate;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.RotateRight_Bool3);
 
@@ -325,9 +325,9 @@ public class RotateRight_Bool3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Ex
 [Grouping("Core.Operators.RotateRight")]
 public class RotateRight_Bool4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool4>
 {
-	public readonly SyncRef<INodeValueOutput<bool4>> A;
+	public SyncRef<INodeValueOutput<bool4>> A;
 
-	public readonly SyncRef<INodeValueOutput<int>> Rotate;
+	public SyncRef<INodeValueOutput<int>> Rotate;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.RotateRight_Bool4);
 
@@ -415,9 +415,9 @@ public class RotateRight_Bool4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Ex
 [Grouping("Core.Operators.RotateRight")]
 public class RotateRight_Long : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, long>
 {
-	public readonly SyncRef<INodeValueOutput<long>> A;
+	public SyncRef<INodeValueOutput<long>> A;
 
-	public readonly SyncRef<INodeValueOutput<int>> Rotate;
+	public SyncRef<INodeValueOutput<int>> Rotate;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.RotateRight_Long);
 

@@ -7,9 +7,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Sub_Int4_Int : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.int4>
 {
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.int4>> A;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.int4>> A;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<int>> B;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<int>> B;
 
 	public override global::System.Type NodeType
 	{

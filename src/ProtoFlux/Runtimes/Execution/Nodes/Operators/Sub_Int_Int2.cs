@@ -7,9 +7,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Sub_Int_Int2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.int2>
 {
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<int>> A;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<int>> A;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.int2>> B;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.int2>> B;
 
 	public override global::System.Type NodeType
 	{

@@ -7,9 +7,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Sub_Int_Int4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.int4>
 {
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<int>> A;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<int>> A;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.int4>> B;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.int4>> B;
 
 	public override global::System.Type NodeType
 	{

@@ -7,9 +7,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Sub_Long2_Long : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.long2>
 {
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.long2>> A;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.long2>> A;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<long>> B;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<long>> B;
 
 	public override global::System.Type NodeType
 	{

@@ -22,7 +22,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 	{
 		// Each entry links to one uint output that feeds the node; the list may grow or shrink in
 		// the editor.
-		public readonly SyncRefList<INodeValueOutput<uint>> Operands;
+		public SyncRefList<INodeValueOutput<uint>> Operands;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.XNOR_Multi_Uint);
 

@@ -23,7 +23,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 	{
 		// Each entry links to one uint4 output that feeds the node; the list may grow or shrink in
 		// the editor.
-		public readonly SyncRefList<INodeValueOutput<uint4>> Operands;
+		public SyncRefList<INodeValueOutput<uint4>> Operands;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.XNOR_Multi_Uint4);
 

@@ -20,9 +20,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 	[Grouping("Core.Operators.XNOR")]
 	public class XNOR_Uint : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, uint>
 	{
-		public readonly SyncRef<INodeValueOutput<uint>> A;
+		public SyncRef<INodeValueOutput<uint>> A;
 
-		public readonly SyncRef<INodeValueOutput<uint>> B;
+		public SyncRef<INodeValueOutput<uint>> B;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.XNOR_Uint);
 

@@ -5,15 +5,6 @@ using FrooxEngine.ProceduralAssets;
 using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.CoreNodes;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.CSg;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Debugging;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Networking;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.OpenXR;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Procedural;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Procedural.Meshing;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.UserRoot;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Users;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Video;
 using FrooxEngine.UIX;
 using FrooxEngine.Undo;
 using FrooxEngine.Video;
@@ -36,10 +27,10 @@ public class XOR_Uint : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.E
 {
 	
 	// Left operand. It is a reference to another node's uint output, not a stored value.
-	public readonly SyncRef<INodeValueOutput<uint>> A;
+	public SyncRef<INodeValueOutput<uint>> A;
 
 	
-	public readonly SyncRef<INodeValueOutput<uint>> B;
+	public SyncRef<INodeValueOutput<uint>> B;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.XOR_Uint);
 

@@ -5,15 +5,6 @@ using FrooxEngine.ProceduralAssets;
 using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.CoreNodes;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.CSg;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Debugging;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Networking;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.OpenXR;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Procedural;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Procedural.Meshing;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.UserRoot;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Users;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Video;
 using FrooxEngine.UIX;
 using FrooxEngine.Undo;
 using FrooxEngine.Video;
@@ -37,10 +28,10 @@ public class XOR_Ulong3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
 {
 	
 	// Left operand. It is a reference to another node's ulong3 output, not a stored value.
-	public readonly SyncRef<INodeValueOutput<ulong3>> A;
+	public SyncRef<INodeValueOutput<ulong3>> A;
 
 	
-	public readonly SyncRef<INodeValueOutput<ulong3>> B;
+	public SyncRef<INodeValueOutput<ulong3>> B;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.XOR_Ulong3);
 

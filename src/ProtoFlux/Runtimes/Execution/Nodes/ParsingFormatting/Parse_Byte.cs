@@ -21,11 +21,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting;
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings/Parsing" })]
 public class Parse_Byte : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext>
 {
-	public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<string>> Str;
+	public global::FrooxEngine.SyncRef<INodeObjectOutput<string>> Str;
 
-	public readonly NodeValueOutput<byte> Value;
+	public NodeValueOutput<byte> Value;
 
-	public readonly NodeValueOutput<bool> IsParsed;
+	public NodeValueOutput<bool> IsParsed;
 
 	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Byte);
 

@@ -17,15 +17,15 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 	[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings/Parsing" })]
 	public class Parse_Double4x4 : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext>
 	{
-		public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<string>> Str;
+		public global::FrooxEngine.SyncRef<INodeObjectOutput<string>> Str;
 
-		public readonly global::FrooxEngine.SyncRef<INodeValueOutput<global::System.Globalization.NumberStyles>> NumberStyle;
+		public global::FrooxEngine.SyncRef<INodeValueOutput<global::System.Globalization.NumberStyles>> NumberStyle;
 
-		public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
+		public global::FrooxEngine.SyncRef<INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
 
-		public readonly NodeValueOutput<double4x4> Value;
+		public NodeValueOutput<double4x4> Value;
 
-		public readonly NodeValueOutput<bool> IsParsed;
+		public NodeValueOutput<bool> IsParsed;
 
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Double4x4);
 

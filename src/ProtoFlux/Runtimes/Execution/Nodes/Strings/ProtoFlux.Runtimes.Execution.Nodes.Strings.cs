@@ -5,7 +5,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings
 	[Category("ProtoFlux/Runtimes/Execution/Nodes/Strings")]
 	public class EscapeString : ObjectFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, string>
 	{
-		public readonly SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<string>> String;
+		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<string>> String;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.EscapeString);
 
@@ -132,11 +132,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings
 	[Category("ProtoFlux/Runtimes/Execution/Nodes/Strings/Formatting")]
 	public class FormatAsTime : ObjectFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, string>
 	{
-		public readonly SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> Time;
+		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> Time;
 
-		public readonly SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<int>> DecimalPlaces;
+		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<int>> DecimalPlaces;
 
-		public readonly SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<IFormatProvider>> FormatProvider;
+		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<IFormatProvider>> FormatProvider;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.FormatAsTime);
 
@@ -245,9 +245,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings
 	[Category("ProtoFlux/Runtimes/Execution/Nodes/Strings/Formatting")]
 	public class FormatDateTimeAsDate : ObjectFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, string>
 	{
-		public readonly SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<DateTime>> Date;
+		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<DateTime>> Date;
 
-		public readonly SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<IFormatProvider>> FormatProvider;
+		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<IFormatProvider>> FormatProvider;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.FormatDateTimeAsDate);
 
@@ -347,15 +347,15 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings
 	[Category("ProtoFlux/Runtimes/Execution/Nodes/Strings/Formatting")]
 	public class FormatDateTimeAsTime : ObjectFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, string>
 	{
-		public readonly SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<DateTime>> Date;
+		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<DateTime>> Date;
 
-		public readonly SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> Use24HourClock;
+		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> Use24HourClock;
 
-		public readonly SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> ShowSeconds;
+		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> ShowSeconds;
 
-		public readonly SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> ShowMilliseconds;
+		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> ShowMilliseconds;
 
-		public readonly SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<IFormatProvider>> FormatProvider;
+		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<IFormatProvider>> FormatProvider;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.FormatDateTimeAsTime);
 
@@ -470,15 +470,15 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings
 	[Category("ProtoFlux/Runtimes/Execution/Nodes/Strings/Formatting")]
 	public class FormatString : ObjectFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, string>
 	{
-		public readonly SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<string>> Format;
+		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<string>> Format;
 
 		/// <summary>
 		/// A list of links, so the number of parameters can grow or shrink. Each entry is an object
 		/// output.
 		/// </summary>
-		public readonly SyncRefList<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<object>> Parameters;
+		public SyncRefList<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<object>> Parameters;
 
-		public readonly SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<IFormatProvider>> FormatProvider;
+		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<IFormatProvider>> FormatProvider;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.FormatString);
 
@@ -617,13 +617,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings
 		/// The field is named like System.TimeSpan. Inside this class, the type in the declarations
 		/// resolves to the type, not the field, because it appears in a type position.
 		/// </summary>
-		public readonly SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<TimeSpan>> TimeSpan;
+		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<TimeSpan>> TimeSpan;
 
-		public readonly SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> ShowSeconds;
+		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> ShowSeconds;
 
-		public readonly SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> ShowMilliseconds;
+		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> ShowMilliseconds;
 
-		public readonly SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<IFormatProvider>> FormatProvider;
+		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<IFormatProvider>> FormatProvider;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.FormatTimespan);
 

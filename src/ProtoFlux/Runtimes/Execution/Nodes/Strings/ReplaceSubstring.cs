@@ -13,13 +13,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings" })]
 public class ReplaceSubstring : ObjectFunctionNode<ExecutionContext, string>
 {
-	public readonly SyncRef<INodeObjectOutput<string>> Str;
+	public SyncRef<INodeObjectOutput<string>> Str;
 
-	public readonly SyncRef<INodeObjectOutput<string>> SearchFor;
+	public SyncRef<INodeObjectOutput<string>> SearchFor;
 
-	public readonly SyncRef<INodeObjectOutput<string>> ReplaceWith;
+	public SyncRef<INodeObjectOutput<string>> ReplaceWith;
 
-	public readonly SyncRef<INodeValueOutput<StringComparison>> ComparisonMode;
+	public SyncRef<INodeValueOutput<StringComparison>> ComparisonMode;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.ReplaceSubstring);
 

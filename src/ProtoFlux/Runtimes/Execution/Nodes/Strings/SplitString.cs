@@ -13,13 +13,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings" })]
 public class SplitString : ObjectFunctionNode<ExecutionContext, string[]>
 {
-	public readonly SyncRef<INodeObjectOutput<string>> String;
+	public SyncRef<INodeObjectOutput<string>> String;
 
-	public readonly SyncRef<INodeObjectOutput<string>> Separator;
+	public SyncRef<INodeObjectOutput<string>> Separator;
 
-	public readonly SyncRef<INodeValueOutput<bool>> RemoveEmptyEntries;
+	public SyncRef<INodeValueOutput<bool>> RemoveEmptyEntries;
 
-	public readonly SyncRef<INodeValueOutput<bool>> TrimEntries;
+	public SyncRef<INodeValueOutput<bool>> TrimEntries;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.SplitString);
 

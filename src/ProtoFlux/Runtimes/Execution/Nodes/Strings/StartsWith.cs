@@ -12,9 +12,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings" })]
 public class StartsWith : ValueFunctionNode<ExecutionContext, bool>
 {
-	public readonly SyncRef<INodeObjectOutput<string>> Str;
+	public SyncRef<INodeObjectOutput<string>> Str;
 
-	public readonly SyncRef<INodeObjectOutput<string>> Substring;
+	public SyncRef<INodeObjectOutput<string>> Substring;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.StartsWith);
 

@@ -14,11 +14,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings" })]
 public abstract class StringComparer<T> : ValueFunctionNode<ExecutionContext, T> where T : unmanaged
 {
-	public readonly SyncRef<INodeObjectOutput<string>> A;
+	public SyncRef<INodeObjectOutput<string>> A;
 
-	public readonly SyncRef<INodeObjectOutput<string>> B;
+	public SyncRef<INodeObjectOutput<string>> B;
 
-	public readonly SyncRef<INodeValueOutput<StringComparison>> ComparisonType;
+	public SyncRef<INodeValueOutput<StringComparison>> ComparisonType;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.StringComparer<T>);
 

@@ -12,11 +12,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings" })]
 public class StringInsert : ObjectFunctionNode<ExecutionContext, string>
 {
-	public readonly SyncRef<INodeObjectOutput<string>> Str;
+	public SyncRef<INodeObjectOutput<string>> Str;
 
-	public readonly SyncRef<INodeObjectOutput<string>> Value;
+	public SyncRef<INodeObjectOutput<string>> Value;
 
-	public readonly SyncRef<INodeValueOutput<int>> StartIndex;
+	public SyncRef<INodeValueOutput<int>> StartIndex;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.StringInsert);
 

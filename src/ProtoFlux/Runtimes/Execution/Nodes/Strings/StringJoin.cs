@@ -12,9 +12,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings" })]
 public class StringJoin : ObjectFunctionNode<ExecutionContext, string>
 {
-	public readonly SyncRefList<INodeObjectOutput<string>> Inputs;
+	public SyncRefList<INodeObjectOutput<string>> Inputs;
 
-	public readonly SyncRef<INodeObjectOutput<string>> Separator;
+	public SyncRef<INodeObjectOutput<string>> Separator;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.StringJoin);
 

@@ -12,7 +12,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings" })]
 public class StringLength : ValueFunctionNode<ExecutionContext, int>
 {
-	public readonly SyncRef<INodeObjectOutput<string>> A;
+	public SyncRef<INodeObjectOutput<string>> A;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.StringLength);
 

@@ -16,11 +16,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings" })]
 public class Substring : ObjectFunctionNode<ExecutionContext, string>
 {
-	public readonly SyncRef<INodeObjectOutput<string>> Str;
+	public SyncRef<INodeObjectOutput<string>> Str;
 
-	public readonly SyncRef<INodeValueOutput<int>> StartIndex;
+	public SyncRef<INodeValueOutput<int>> StartIndex;
 
-	public readonly SyncRef<INodeValueOutput<int>> Length;
+	public SyncRef<INodeValueOutput<int>> Length;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.Substring);
 

@@ -17,7 +17,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings/Formatting" })]
 public class ToLower : ObjectFunctionNode<ExecutionContext, string>
 {
-	public readonly SyncRef<INodeObjectOutput<string>> Str;
+	public SyncRef<INodeObjectOutput<string>> Str;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.ToLower);
 

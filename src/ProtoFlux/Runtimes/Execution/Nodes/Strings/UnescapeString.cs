@@ -16,7 +16,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings" })]
 public class UnescapeString : ObjectFunctionNode<ExecutionContext, string>
 {
-	public readonly SyncRef<INodeObjectOutput<string>> String;
+	public SyncRef<INodeObjectOutput<string>> String;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.UnescapeString);
 

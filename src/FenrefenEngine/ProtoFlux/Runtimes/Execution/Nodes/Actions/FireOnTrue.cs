@@ -2,11 +2,11 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using Elements.Assets;
 using Elements.Core;
-using FenrefenEngine;
-using FenrefenEngine.Undo;
-using FenrefenEngine.ProtoFlux;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine;
+using FrooxEngine.Undo;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Core;
 using ProtoFlux.Nodes.Actions;
 using ProtoFlux.Runtimes.Execution.Nodes.Actions;
@@ -14,7 +14,7 @@ using ProtoFlux.Runtimes.Execution.Nodes.Actions;
 #pragma warning disable IDE0051
 #pragma warning disable IDE1006
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions;
 
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Flow")]
 public class FireOnTrue : FireOnChange<bool, global::ProtoFlux.Runtimes.Execution.Nodes.Actions.ValueProxy<bool>>, IProtoFluxLegacyLoader

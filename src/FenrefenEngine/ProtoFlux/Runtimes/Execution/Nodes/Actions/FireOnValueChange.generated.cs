@@ -2,13 +2,13 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using Elements.Assets;
 using Elements.Core;
-using FenrefenEngine;
-using FenrefenEngine.Undo;
+using FrooxEngine;
+using FrooxEngine.Undo;
 using System.Net.Mail;
 using Elements.Data;
-using FenrefenEngine.ProtoFlux;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Core;
 using ProtoFlux.Nodes.Actions;
 using ProtoFlux.Runtimes.Execution.Nodes.Actions;
@@ -17,7 +17,7 @@ using TwitchLib.Client.Enums;
 #pragma warning disable IDE0051
 #pragma warning disable IDE1006
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions;
 
 /// <summary>
 /// Fires OnChanged when the watched value differs from the previous one, which is held in a

@@ -1,15 +1,15 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Runtimes.Execution.Nodes.Binary;
 #pragma warning disable CS0649
 #pragma warning disable IDE0051
 #pragma warning disable IDE1006
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Binary;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Binary;
 
 /// <summary>
 /// Binds the engine component to the runtime node that reinterprets a float's 32 bits as a uint;

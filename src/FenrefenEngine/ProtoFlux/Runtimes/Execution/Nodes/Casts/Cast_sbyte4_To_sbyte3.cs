@@ -1,6 +1,6 @@
 using System;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
 
 /// <summary>
 /// Editor-side wrapper that pairs this component with one runtime node converting a four-part

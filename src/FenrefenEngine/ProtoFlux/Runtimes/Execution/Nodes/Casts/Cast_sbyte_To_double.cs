@@ -1,6 +1,6 @@
 using System;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
 
 /// <summary>
 /// Editor-side wrapper for the runtime node that converts a signed byte to a double.

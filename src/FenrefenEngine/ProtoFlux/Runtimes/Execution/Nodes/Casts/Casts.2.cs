@@ -1,13 +1,13 @@
 using Elements.Core;
 using ProtoFlux.Core;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution;
-using FenrefenEngine;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
+using FrooxEngine;
 using System;
 using System.Collections.Frozen;
 using ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Runtimes.Execution.Nodes.Casts;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
 
 /// <summary>
 /// The category path groups this node with the other cast bindings.

@@ -1,8 +1,8 @@
 using System;
 using ProtoFlux.Core;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
 using Elements.Core;
 using Awwdio;
 using Renderite.Shared;
@@ -11,7 +11,7 @@ using System.Net.Mail;
 using TwitchLib.Client.Enums;
 using SharpPipe;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 {
 	/// <summary>
 	/// The category path decides where this node is listed. All casts in this file share it.

@@ -1,6 +1,6 @@
 using Elements.Core;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution.Nodes;
@@ -9,9 +9,9 @@ using System;
 
 #pragma warning disable CS0109
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
 
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
 public class Cast_short3_To_ulong3 : ValueCast<global::Elements.Core.short3, global::Elements.Core.ulong3>
 {
 	public override global::System.Type NodeType
@@ -75,7 +75,7 @@ public class Cast_short3_To_ulong3 : ValueCast<global::Elements.Core.short3, glo
 		return new Cast_short3_To_ulong3();
 	}
 
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// Indices 0 to 3 are fixed in this order: persistent, updateOrder, EnabledField, then
 		// Input. Any other index, including negative ones, throws ArgumentOutOfRangeException.
@@ -90,7 +90,7 @@ public class Cast_short3_To_ulong3 : ValueCast<global::Elements.Core.short3, glo
 	}
 }
 
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
 public class Cast_short3_To_ushort3 : ValueCast<global::Elements.Core.short3, global::Elements.Core.ushort3>
 {
 	public override global::System.Type NodeType
@@ -149,7 +149,7 @@ public class Cast_short3_To_ushort3 : ValueCast<global::Elements.Core.short3, gl
 		return new Cast_short3_To_ushort3();
 	}
 
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// The index order must match Cast_short3_To_ulong3's GetSyncMember: 0 persistent, 1
 		// updateOrder, 2 EnabledField, 3 Input. Anything else throws.

@@ -1,6 +1,6 @@
 using Elements.Core;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution.Nodes;
@@ -9,9 +9,9 @@ using System;
 
 #pragma warning disable CS0109
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
 
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
 public class Cast_short4_To_byte4 : ValueCast<global::Elements.Core.short4, global::Elements.Core.byte4>
 {
 	public override global::System.Type NodeType
@@ -80,7 +80,7 @@ public class Cast_short4_To_byte4 : ValueCast<global::Elements.Core.short4, glob
 		return new Cast_short4_To_byte4();
 	}
 
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// Members are looked up by position, so 0 persistent, 1 updateOrder, 2 EnabledField and 3
 		// Input must keep this order. Out-of-range indices, such as 4 or -1, throw
@@ -96,7 +96,7 @@ public class Cast_short4_To_byte4 : ValueCast<global::Elements.Core.short4, glob
 	}
 }
 
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
 public class Cast_short4_To_double4 : ValueCast<global::Elements.Core.short4, global::Elements.Core.double4>
 {
 	public override global::System.Type NodeType
@@ -156,7 +156,7 @@ public class Cast_short4_To_double4 : ValueCast<global::Elements.Core.short4, gl
 		return new Cast_short4_To_double4();
 	}
 
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// The fixed order is persistent, updateOrder, EnabledField, then Input. Indices outside 0
 		// to 3 throw.
@@ -171,7 +171,7 @@ public class Cast_short4_To_double4 : ValueCast<global::Elements.Core.short4, gl
 	}
 }
 
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
 public class Cast_short4_To_float4 : ValueCast<global::Elements.Core.short4, global::Elements.Core.float4>
 {
 	public override global::System.Type NodeType
@@ -231,7 +231,7 @@ public class Cast_short4_To_float4 : ValueCast<global::Elements.Core.short4, glo
 		return new Cast_short4_To_float4();
 	}
 
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// Index order is shared by every binding here: 0 persistent, 1 updateOrder, 2
 		// EnabledField, 3 Input. Other values throw.
@@ -246,7 +246,7 @@ public class Cast_short4_To_float4 : ValueCast<global::Elements.Core.short4, glo
 	}
 }
 
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
 public class Cast_short4_To_int4 : ValueCast<global::Elements.Core.short4, global::Elements.Core.int4>
 {
 	public override global::System.Type NodeType
@@ -305,7 +305,7 @@ public class Cast_short4_To_int4 : ValueCast<global::Elements.Core.short4, globa
 		return new Cast_short4_To_int4();
 	}
 
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// Indices 0 to 3 map to persistent, updateOrder, EnabledField and Input in that order. Any
 		// other value throws ArgumentOutOfRangeException.
@@ -320,7 +320,7 @@ public class Cast_short4_To_int4 : ValueCast<global::Elements.Core.short4, globa
 	}
 }
 
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
 public class Cast_short4_To_long4 : ValueCast<global::Elements.Core.short4, global::Elements.Core.long4>
 {
 	public override global::System.Type NodeType
@@ -379,7 +379,7 @@ public class Cast_short4_To_long4 : ValueCast<global::Elements.Core.short4, glob
 		return new Cast_short4_To_long4();
 	}
 
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// Index order is persistent, updateOrder, EnabledField, Input. Out-of-range values throw.
 		return index switch
@@ -393,7 +393,7 @@ public class Cast_short4_To_long4 : ValueCast<global::Elements.Core.short4, glob
 	}
 }
 
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
 public class Cast_short4_To_sbyte4 : ValueCast<global::Elements.Core.short4, global::Elements.Core.sbyte4>
 {
 	public override global::System.Type NodeType
@@ -452,7 +452,7 @@ public class Cast_short4_To_sbyte4 : ValueCast<global::Elements.Core.short4, glo
 		return new Cast_short4_To_sbyte4();
 	}
 
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// Indices 0 to 3 are fixed: persistent, updateOrder, EnabledField, Input. Anything else
 		// throws.
@@ -467,7 +467,7 @@ public class Cast_short4_To_sbyte4 : ValueCast<global::Elements.Core.short4, glo
 	}
 }
 
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
 public class Cast_short4_To_short2 : ValueCast<global::Elements.Core.short4, global::Elements.Core.short2>
 {
 	public override global::System.Type NodeType
@@ -526,7 +526,7 @@ public class Cast_short4_To_short2 : ValueCast<global::Elements.Core.short4, glo
 		return new Cast_short4_To_short2();
 	}
 
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// Index order is persistent, updateOrder, EnabledField, Input. Other indices throw.
 		return index switch
@@ -540,7 +540,7 @@ public class Cast_short4_To_short2 : ValueCast<global::Elements.Core.short4, glo
 	}
 }
 
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
 public class Cast_short4_To_short3 : ValueCast<global::Elements.Core.short4, global::Elements.Core.short3>
 {
 	public override global::System.Type NodeType
@@ -599,7 +599,7 @@ public class Cast_short4_To_short3 : ValueCast<global::Elements.Core.short4, glo
 		return new Cast_short4_To_short3();
 	}
 
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// Indices 0 to 3 map to persistent, updateOrder, EnabledField and Input, and the rest
 		// throw.
@@ -614,7 +614,7 @@ public class Cast_short4_To_short3 : ValueCast<global::Elements.Core.short4, glo
 	}
 }
 
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
 public class Cast_short4_To_uint4 : ValueCast<global::Elements.Core.short4, global::Elements.Core.uint4>
 {
 	public override global::System.Type NodeType
@@ -673,7 +673,7 @@ public class Cast_short4_To_uint4 : ValueCast<global::Elements.Core.short4, glob
 		return new Cast_short4_To_uint4();
 	}
 
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// Index order is persistent, updateOrder, EnabledField, Input. Out-of-range values throw.
 		return index switch
@@ -687,7 +687,7 @@ public class Cast_short4_To_uint4 : ValueCast<global::Elements.Core.short4, glob
 	}
 }
 
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
 public class Cast_short4_To_ulong4 : ValueCast<global::Elements.Core.short4, global::Elements.Core.ulong4>
 {
 	public override global::System.Type NodeType
@@ -747,7 +747,7 @@ public class Cast_short4_To_ulong4 : ValueCast<global::Elements.Core.short4, glo
 		return new Cast_short4_To_ulong4();
 	}
 
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// Indices 0 to 3 are persistent, updateOrder, EnabledField and Input. Any other index
 		// throws ArgumentOutOfRangeException.

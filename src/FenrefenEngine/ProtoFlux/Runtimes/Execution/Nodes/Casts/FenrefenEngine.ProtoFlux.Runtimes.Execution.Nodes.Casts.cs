@@ -2,25 +2,17 @@ using System;
 using Elements.Assets;
 using Elements.Core;
 using Elements.Quantity;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
-using FenrefenEngine.ProtoFlux.FenrefenEngine;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Audio;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Conversion;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Legacy;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Network;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Rendering;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Scene;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transforms;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.TypeManipulation;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Utility;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.VR;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Audio;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Network;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Utility;
 using ProtoFlux.Core;
 using BindingFlags = System.Reflection.BindingFlags;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 {
     /// <summary>
     /// Wraps the runtime cast node of the same name, which takes a float input and yields a ulong.

@@ -1,10 +1,10 @@
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 {
 	/// <summary>
 	/// The category path decides where this cast is listed. Every cast in this file shares it.
 	/// </summary>
-	[global::FenrefenEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte3_To_float3 : global::FenrefenEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.float3>
+	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
+	public class Cast_byte3_To_float3 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.float3>
 	{
 		// This must name the same runtime type that Instantiate creates and
 		// AssociateInstanceInternal accepts, or the wrapper and its node disagree.
@@ -54,7 +54,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 			base.InitializeSyncMembers();
 		}
 
-		public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
 			// The index order is fixed: 0 persistent, 1 updateOrder, 2 EnabledField, 3 Input. Any
 			// other index, including negative ones, throws ArgumentOutOfRangeException.
@@ -75,8 +75,8 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 			return new Cast_byte3_To_float3();
 		}
 	}
-	[global::FenrefenEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte3_To_int3 : global::FenrefenEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.int3>
+	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
+	public class Cast_byte3_To_int3 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.int3>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte3_To_int3);
 
@@ -120,7 +120,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 			base.InitializeSyncMembers();
 		}
 
-		public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
 			// The same fixed layout applies, with Input at 3. Keep it in step with the other casts
 			// if members are added.
@@ -139,8 +139,8 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 			return new Cast_byte3_To_int3();
 		}
 	}
-	[global::FenrefenEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte3_To_long3 : global::FenrefenEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.long3>
+	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
+	public class Cast_byte3_To_long3 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.long3>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte3_To_long3);
 
@@ -183,7 +183,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 			base.InitializeSyncMembers();
 		}
 
-		public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
 			// Indices 0 to 3 are valid. Every other value throws.
 			return index switch
@@ -201,8 +201,8 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 			return new Cast_byte3_To_long3();
 		}
 	}
-	[global::FenrefenEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte3_To_sbyte3 : global::FenrefenEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.sbyte3>
+	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
+	public class Cast_byte3_To_sbyte3 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.sbyte3>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte3_To_sbyte3);
 
@@ -244,7 +244,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 			base.InitializeSyncMembers();
 		}
 
-		public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
 			// Input sits at index 3 after the three base members.
 			return index switch
@@ -262,8 +262,8 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 			return new Cast_byte3_To_sbyte3();
 		}
 	}
-	[global::FenrefenEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte3_To_short3 : global::FenrefenEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.short3>
+	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
+	public class Cast_byte3_To_short3 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.short3>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte3_To_short3);
 
@@ -304,7 +304,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 			base.InitializeSyncMembers();
 		}
 
-		public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
 			// Member indices are fixed at 0 to 3, and out-of-range values throw.
 			return index switch
@@ -322,8 +322,8 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 			return new Cast_byte3_To_short3();
 		}
 	}
-	[global::FenrefenEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte3_To_uint3 : global::FenrefenEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.uint3>
+	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
+	public class Cast_byte3_To_uint3 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.uint3>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte3_To_uint3);
 
@@ -365,7 +365,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 			base.InitializeSyncMembers();
 		}
 
-		public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
 			// The same four-member layout applies, with Input last at index 3.
 			return index switch
@@ -383,8 +383,8 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 			return new Cast_byte3_To_uint3();
 		}
 	}
-	[global::FenrefenEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte3_To_ulong3 : global::FenrefenEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.ulong3>
+	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
+	public class Cast_byte3_To_ulong3 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.ulong3>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte3_To_ulong3);
 
@@ -425,7 +425,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 			base.InitializeSyncMembers();
 		}
 
-		public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
 			// Indices outside 0 to 3 throw.
 			return index switch
@@ -443,8 +443,8 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 			return new Cast_byte3_To_ulong3();
 		}
 	}
-	[global::FenrefenEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte3_To_ushort3 : global::FenrefenEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.ushort3>
+	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
+	public class Cast_byte3_To_ushort3 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.ushort3>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte3_To_ushort3);
 
@@ -484,7 +484,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 			base.InitializeSyncMembers();
 		}
 
-		public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
 			// Input is at index 3, and other indices past the base three throw.
 			return index switch
@@ -506,8 +506,8 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 	/// This wrapper narrows the component count, from four parts to two. Its input and output types
 	/// still follow the same wrapper pattern as the three-part casts.
 	/// </summary>
-	[global::FenrefenEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte4_To_byte2 : global::FenrefenEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte4, Elements.Core.byte2>
+	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
+	public class Cast_byte4_To_byte2 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte4, Elements.Core.byte2>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte4_To_byte2);
 
@@ -548,7 +548,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 			base.InitializeSyncMembers();
 		}
 
-		public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
 			// The layout matches the other casts, with Input at index 3.
 			return index switch
@@ -570,8 +570,8 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 	/// This is another cast from four parts down to fewer, here three. The member layout is
 	/// unchanged.
 	/// </summary>
-	[global::FenrefenEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte4_To_byte3 : global::FenrefenEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte4, Elements.Core.byte3>
+	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
+	public class Cast_byte4_To_byte3 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte4, Elements.Core.byte3>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte4_To_byte3);
 
@@ -611,7 +611,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 			base.InitializeSyncMembers();
 		}
 
-		public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
 			// The same fixed indices apply, with Input at 3.
 			return index switch
@@ -632,8 +632,8 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 	/// <summary>
 	/// This is a four-part cast whose input and output keep the same component count.
 	/// </summary>
-	[global::FenrefenEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte4_To_double4 : global::FenrefenEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte4, Elements.Core.double4>
+	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
+	public class Cast_byte4_To_double4 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte4, Elements.Core.double4>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte4_To_double4);
 
@@ -674,7 +674,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 			base.InitializeSyncMembers();
 		}
 
-		public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
 			// Indices 0 to 3 map to members, and all others throw.
 			return index switch
@@ -692,8 +692,8 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 			return new Cast_byte4_To_double4();
 		}
 	}
-	[global::FenrefenEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte4_To_float4 : global::FenrefenEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte4, Elements.Core.float4>
+	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
+	public class Cast_byte4_To_float4 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte4, Elements.Core.float4>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte4_To_float4);
 
@@ -735,7 +735,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 			base.InitializeSyncMembers();
 		}
 
-		public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
 			// Input is at index 3, and out-of-range indices throw.
 			return index switch

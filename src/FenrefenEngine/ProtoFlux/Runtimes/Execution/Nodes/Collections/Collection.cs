@@ -1,11 +1,11 @@
-using FenrefenEngine;
+using FrooxEngine;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Collections;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Collections;
 
 /// <summary>
 /// Reports whether a collection bound to Collection is empty. It only needs
@@ -16,7 +16,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Collections;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class ReadOnlyIsEmpty<TCollection, TValue> : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool> where TCollection : IReadOnlyCollection<TValue>
 {
-    public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
+    public SyncRef<INodeObjectOutput<TCollection>> Collection;
 
     // NodeType is the runtime node type that Instantiate creates and that
     // AssociateInstanceInternal checks for. Keep all three pointing at the same type.
@@ -123,17 +123,17 @@ public class ReadOnlyIsEmpty<TCollection, TValue> : ValueFunctionNode<global::Pr
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class RemoveAllObject<TCollection, TValue> : ActionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext> where TCollection : IList<TValue>
 {
-    public readonly SyncRef<INodeOperation> OnRemoved;
+    public SyncRef<INodeOperation> OnRemoved;
 
-    public readonly SyncRef<INodeOperation> OnFail;
+    public SyncRef<INodeOperation> OnFail;
 
     // This output is published through GetOutputInternal at local index 0, and NodeOutputCount
     // adds 1 for it.
-    public readonly NodeValueOutput<int> RemovedCount;
+    public NodeValueOutput<int> RemovedCount;
 
-    public readonly SyncRef<INodeObjectOutput<TValue>> Element;
+    public SyncRef<INodeObjectOutput<TValue>> Element;
 
-    public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
+    public SyncRef<INodeObjectOutput<TCollection>> Collection;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAllObject<TCollection, TValue>);
 
@@ -280,18 +280,18 @@ public class RemoveAllObject<TCollection, TValue> : ActionNode<global::ProtoFlux
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class RemoveAllValue<TCollection, TValue> : ActionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext> where TCollection : IList<TValue> where TValue : unmanaged
 {
-    public readonly SyncRef<INodeOperation> OnRemoved;
+    public SyncRef<INodeOperation> OnRemoved;
 
-    public readonly SyncRef<INodeOperation> OnFail;
+    public SyncRef<INodeOperation> OnFail;
 
-    public readonly NodeValueOutput<int> RemovedCount;
+    public NodeValueOutput<int> RemovedCount;
 
     // This is an INodeValueOutput rather than the INodeObjectOutput used by RemoveAllObject. That
     // is why the two RemoveAll bindings cannot share one class even though they share a grouping
     // and node name.
-    public readonly SyncRef<INodeValueOutput<TValue>> Element;
+    public SyncRef<INodeValueOutput<TValue>> Element;
 
-    public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
+    public SyncRef<INodeObjectOutput<TCollection>> Collection;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAllValue<TCollection, TValue>);
 
@@ -423,15 +423,15 @@ public class RemoveAllValue<TCollection, TValue> : ActionNode<global::ProtoFlux.
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class RemoveAt<TCollection> : ActionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext> where TCollection : IList
 {
-    public readonly SyncRef<INodeOperation> OnRemoved;
+    public SyncRef<INodeOperation> OnRemoved;
 
-    public readonly SyncRef<INodeOperation> OnFail;
+    public SyncRef<INodeOperation> OnFail;
 
     // The index arrives from a value output of int. Whether a negative or out-of-range value fires
     // OnFail is decided by the runtime node, not by this binding.
-    public readonly SyncRef<INodeValueOutput<int>> Index;
+    public SyncRef<INodeValueOutput<int>> Index;
 
-    public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
+    public SyncRef<INodeObjectOutput<TCollection>> Collection;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAt<TCollection>);
 
@@ -543,13 +543,13 @@ public class RemoveAt<TCollection> : ActionNode<global::ProtoFlux.Runtimes.Execu
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class RemoveAt<TCollection, TValue> : ActionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext> where TCollection : IList<TValue>
 {
-    public readonly SyncRef<INodeOperation> OnRemoved;
+    public SyncRef<INodeOperation> OnRemoved;
 
-    public readonly SyncRef<INodeOperation> OnFail;
+    public SyncRef<INodeOperation> OnFail;
 
-    public readonly SyncRef<INodeValueOutput<int>> Index;
+    public SyncRef<INodeValueOutput<int>> Index;
 
-    public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
+    public SyncRef<INodeObjectOutput<TCollection>> Collection;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAt<TCollection, TValue>);
 
@@ -661,15 +661,15 @@ public class RemoveAt<TCollection, TValue> : ActionNode<global::ProtoFlux.Runtim
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class RemoveObjectKey<TDictionary, TKey, TValue> : ActionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext> where TDictionary : IDictionary<TKey, TValue>
 {
-    public readonly SyncRef<INodeOperation> OnRemoved;
+    public SyncRef<INodeOperation> OnRemoved;
 
-    public readonly SyncRef<INodeOperation> OnDoesNotExist;
+    public SyncRef<INodeOperation> OnDoesNotExist;
 
-    public readonly SyncRef<INodeOperation> OnFail;
+    public SyncRef<INodeOperation> OnFail;
 
-    public readonly SyncRef<INodeObjectOutput<TKey>> Key;
+    public SyncRef<INodeObjectOutput<TKey>> Key;
 
-    public readonly SyncRef<INodeObjectOutput<TDictionary>> Collection;
+    public SyncRef<INodeObjectOutput<TDictionary>> Collection;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveObjectKey<TDictionary, TKey, TValue>);
 

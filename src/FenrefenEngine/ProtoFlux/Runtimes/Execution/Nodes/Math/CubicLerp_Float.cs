@@ -1,12 +1,12 @@
 using System;
 using ProtoFlux.Runtimes.Execution.Nodes.Math;
-using FenrefenEngine;
+using FrooxEngine;
 using Elements.Core;
 using Elements.Data;
 
 #pragma warning disable CS0109
 #pragma warning disable CS1591
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 {
 	[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Interpolation" })]
 	[GroupingAttribute("Core.Math.CubicLerp")]

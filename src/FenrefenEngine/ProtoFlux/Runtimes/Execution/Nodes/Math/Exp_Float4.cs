@@ -5,7 +5,7 @@ using ProtoFlux.Runtimes.Execution.Nodes.Math;
 using System;
 
 #nullable disable
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 
 /// <summary>
 /// Binds the runtime Exp_Float4 node as a synchronized component, taking one float4 input, N, and

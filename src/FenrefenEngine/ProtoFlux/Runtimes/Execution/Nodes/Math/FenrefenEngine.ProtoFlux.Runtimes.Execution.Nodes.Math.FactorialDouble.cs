@@ -5,7 +5,7 @@ using ProtoFlux.Runtimes.Execution.Nodes.Math;
 using System;
 
 #nullable disable
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 
 /// <summary>
 /// Factorial node producing a double from an int input N; FactorialFloat is the float twin in the

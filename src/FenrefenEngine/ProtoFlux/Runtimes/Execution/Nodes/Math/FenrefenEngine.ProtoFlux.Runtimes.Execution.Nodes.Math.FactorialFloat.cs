@@ -5,7 +5,7 @@ using ProtoFlux.Runtimes.Execution.Nodes.Math;
 using System;
 
 #nullable disable
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 
 /// <summary>
 /// Factorial node with an int input N and a float result; it is grouped with FactorialDouble so

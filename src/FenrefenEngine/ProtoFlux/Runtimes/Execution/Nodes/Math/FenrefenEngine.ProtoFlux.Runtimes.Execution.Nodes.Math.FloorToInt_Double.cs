@@ -6,7 +6,7 @@ using ProtoFlux.Runtimes.Execution.Nodes.Math;
 using System;
 
 #nullable disable
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 
 /// <summary>
 /// Floors a double to an int. The upgrade attribute names LegacyFloorToInt_Double as the

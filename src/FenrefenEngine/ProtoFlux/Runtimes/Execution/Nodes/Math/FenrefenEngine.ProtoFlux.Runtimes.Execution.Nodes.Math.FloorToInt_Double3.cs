@@ -6,7 +6,7 @@ using ProtoFlux.Runtimes.Execution.Nodes.Math;
 using System;
 
 #nullable disable
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 
 /// <summary>
 /// Floors each component of a double3 into an int3. The upgrade attribute names

@@ -1,15 +1,15 @@
 using ProtoFlux.Core;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 using System;
 using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Runtimes.Execution.Nodes.Math;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Math;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Locomotion;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Math;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Locomotion;
 using Elements.Core;
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Math")]
 [Grouping("Core.Math.PingPong")]

@@ -1,10 +1,10 @@
 using Elements.Core;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using System;
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 {
 	/// <summary>
 	/// This is one of several LegacyCeilToInt classes sharing a group. Each one differs only in its

@@ -2,16 +2,16 @@ using System;
 using System.Runtime.CompilerServices;
 using Elements.Core;
 using Elements.Data;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Core;
-using ProtoFlux.Nodes.FenrefenEngine.Core;
+using ProtoFlux.Nodes.FrooxEngine.Core;
 using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Runtimes.Execution.Nodes.Math;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 
 [GroupingAttribute("Core.Math.Repeat01")]
 [CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
@@ -103,7 +103,7 @@ public class Repeat01_Float2 : ValueFunctionNode<ExecutionContext, float2>
 	// Fixed positional map of synced members. Indices 0 to 2 are the base members and 3 is the
 	// input; the order is what identifies each member, so existing positions must not be reordered
 	// when members are added. Any other index, including negatives, throws.
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		return (index) switch
 		{
@@ -199,7 +199,7 @@ public class Repeat01_Float3 : ValueFunctionNode<ExecutionContext, float3>
 	}
 
 	// Positions 0 to 2 belong to the base; 3 is Value. Keep the order stable.
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		return (index) switch
 		{
@@ -292,7 +292,7 @@ public class Repeat01_Float4 : ValueFunctionNode<ExecutionContext, float4>
 	}
 
 	// Sync index 3 is the input; 0 to 2 come from the base class.
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		return (index) switch
 		{
@@ -388,7 +388,7 @@ public class RoundToInt_Double : ValueFunctionNode<ExecutionContext, int>
 	}
 
 	// Index 3 maps to the N input; indices 0 to 2 are base members. Other indices throw.
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		return (index) switch
 		{
@@ -480,7 +480,7 @@ public class RoundToInt_Double2 : ValueFunctionNode<ExecutionContext, int2>
 		N = new SyncRef<INodeValueOutput<double2>>();
 	}
 
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		return (index) switch
 		{
@@ -571,7 +571,7 @@ public class RoundToInt_Double3 : ValueFunctionNode<ExecutionContext, int3>
 	}
 
 	// Sync positions 0 to 2 come from the base and 3 is N; the order must stay fixed.
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		return (index) switch
 		{
@@ -662,7 +662,7 @@ public class RoundToInt_Double4 : ValueFunctionNode<ExecutionContext, int4>
 	}
 
 	// Index 3 is N; any other index outside 0 to 3 throws ArgumentOutOfRangeException.
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		return (index) switch
 		{
@@ -753,7 +753,7 @@ public class RoundToInt_Float : ValueFunctionNode<ExecutionContext, int>
 		N = new SyncRef<INodeValueOutput<float>>();
 	}
 
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		return (index) switch
 		{
@@ -847,7 +847,7 @@ public class RoundToInt_Float2 : ValueFunctionNode<ExecutionContext, int2>
 	}
 
 	// Sync positions: 0 to 2 are base members and 3 is N; keep the order stable.
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		return (index) switch
 		{

@@ -4,11 +4,11 @@ using ProtoFlux.Runtimes.Execution;
 using System;
 using System.CodeDom.Compiler;
 using Elements.Core;
-using FenrefenEngine;
+using FrooxEngine;
 
 #pragma warning disable CS0105
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 
 /// <summary>
 /// Binds the runtime LegacyRoundToInt_Float2 node into the editor. It takes one float2 input and

@@ -1,17 +1,17 @@
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 {
     /// <summary>
     /// Editor binding for the double3 sine node. It owns at most one runtime node at a time and
     /// exposes one input, N.
     /// </summary>
-    [global::FenrefenEngine.GroupingAttribute("Core.Math.Sin")]
-    [global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Trigonometry")]
+    [global::FrooxEngine.GroupingAttribute("Core.Math.Sin")]
+    [global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Trigonometry")]
     public class Sin_Double3 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double3>
     {
         /// <summary>
         /// Input slot. It is filled in InitializeSyncMembers, so it is null before that runs.
         /// </summary>
-        public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double3>> N;
+        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double3>> N;
         
         public override global::System.Type NodeType
             => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sin_Double3);
@@ -51,7 +51,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         /// This adds one slot to the base count. It must match the cases in GetInputInternal below.
         /// </summary>
         public override int NodeInputCount => base.NodeInputCount + 1;
-        protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+        protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
         {
             // The base consumes its own slots first and reduces index by their count. So when it
             // returns null, index 0 means N here.
@@ -73,14 +73,14 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.N = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double3>>();
+            this.N = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double3>>();
         }
         
         /// <summary>
         /// This order is fixed: base members at 0 to 2, then N at 3. Reordering it changes which
         /// member each sync index resolves to.
         /// </summary>
-        public override global::FenrefenEngine.ISyncMember GetSyncMember(int index) => index switch
+        public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
         {
             0 => this.persistent, 
             1 => this.updateOrder, 

@@ -1,16 +1,16 @@
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 {
     /// <summary>
     /// Editor binding for the double4 sine node. It holds a single runtime node and one input, N.
     /// </summary>
-    [global::FenrefenEngine.GroupingAttribute("Core.Math.Sin")]
-    [global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Trigonometry")]
+    [global::FrooxEngine.GroupingAttribute("Core.Math.Sin")]
+    [global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Trigonometry")]
     public class Sin_Double4 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double4>
     {
         /// <summary>
         /// Input slot. It stays null until InitializeSyncMembers creates it.
         /// </summary>
-        public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>> N;
+        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>> N;
         
         public override global::System.Type NodeType
             => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sin_Double4);
@@ -51,7 +51,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         /// GetInputInternal.
         /// </summary>
         public override int NodeInputCount => base.NodeInputCount + 1;
-        protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+        protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
         {
             // Base slots are resolved first, and the base shifts index past them. A remaining
             // index of 0 selects N.
@@ -73,14 +73,14 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.N = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>>();
+            this.N = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>>();
         }
         
         /// <summary>
         /// Sync indices are fixed: 0 to 2 belong to the base, and 3 is N. Changing the order remaps
         /// the stored members.
         /// </summary>
-        public override global::FenrefenEngine.ISyncMember GetSyncMember(int index) => index switch
+        public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
         {
             0 => this.persistent, 
             1 => this.updateOrder, 

@@ -1,16 +1,16 @@
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 {
     /// <summary>
     /// Editor binding for the float sine node. It has one runtime node and a single input, N.
     /// </summary>
-    [global::FenrefenEngine.GroupingAttribute("Core.Math.Sin")]
-    [global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Trigonometry")]
+    [global::FrooxEngine.GroupingAttribute("Core.Math.Sin")]
+    [global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Trigonometry")]
     public class Sin_Float : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float>
     {
         /// <summary>
         /// Input slot. It is assigned in InitializeSyncMembers and is null before that.
         /// </summary>
-        public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> N;
+        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> N;
         
         public override global::System.Type NodeType
             => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sin_Float);
@@ -50,7 +50,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         /// The base count plus this class's one input. Keep it in step with GetInputInternal.
         /// </summary>
         public override int NodeInputCount => base.NodeInputCount + 1;
-        protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+        protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
         {
             // The base handles its slots first and reduces index accordingly. When it returns
             // null, 0 here means N.
@@ -71,14 +71,14 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.N = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+            this.N = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
         }
         
         /// <summary>
         /// Order is fixed: base members at 0 to 2, then N at 3. Moving an entry changes which
         /// member an index refers to.
         /// </summary>
-        public override global::FenrefenEngine.ISyncMember GetSyncMember(int index) => index switch
+        public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
         {
             0 => this.persistent, 
             1 => this.updateOrder, 

@@ -1,17 +1,17 @@
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 {
     /// <summary>
     /// Editor binding for the float2 sine node. It owns at most one runtime node and has one input,
     /// N.
     /// </summary>
-    [global::FenrefenEngine.GroupingAttribute("Core.Math.Sin")]
-    [global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Trigonometry")]
+    [global::FrooxEngine.GroupingAttribute("Core.Math.Sin")]
+    [global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Trigonometry")]
     public class Sin_Float2 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.float2>
     {
         /// <summary>
         /// Input slot. It is null until InitializeSyncMembers assigns it.
         /// </summary>
-        public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float2>> N;
+        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float2>> N;
         
         public override global::System.Type NodeType
             => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sin_Float2);
@@ -51,7 +51,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         /// This adds exactly one input to the base count. It must match the switch cases below.
         /// </summary>
         public override int NodeInputCount => base.NodeInputCount + 1;
-        protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+        protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
         {
             // Base inputs come first, and index arrives already reduced by their count. So 0 then
             // picks N.
@@ -73,14 +73,14 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.N = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float2>>();
+            this.N = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float2>>();
         }
         
         /// <summary>
         /// The mapping is fixed: 0 to 2 are base members and 3 is N. Reordering remaps which member
         /// each index returns.
         /// </summary>
-        public override global::FenrefenEngine.ISyncMember GetSyncMember(int index) => index switch
+        public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
         {
             0 => this.persistent, 
             1 => this.updateOrder, 

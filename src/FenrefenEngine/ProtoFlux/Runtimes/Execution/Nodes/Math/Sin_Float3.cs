@@ -1,16 +1,16 @@
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 {
     /// <summary>
     /// Editor binding for the float3 sine node. It has a single runtime node and one input, N.
     /// </summary>
-    [global::FenrefenEngine.GroupingAttribute("Core.Math.Sin")]
-    [global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Trigonometry")]
+    [global::FrooxEngine.GroupingAttribute("Core.Math.Sin")]
+    [global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Trigonometry")]
     public class Sin_Float3 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.float3>
     {
         /// <summary>
         /// Input slot. It is created in InitializeSyncMembers and is null before that.
         /// </summary>
-        public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float3>> N;
+        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float3>> N;
         
         public override global::System.Type NodeType
             => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sin_Float3);
@@ -51,7 +51,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         /// GetInputInternal.
         /// </summary>
         public override int NodeInputCount => base.NodeInputCount + 1;
-        protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+        protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
         {
             // The base resolves and consumes its own slots first. A leftover index of 0 means N.
             var reference = base.GetInputInternal(ref index);
@@ -72,14 +72,14 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.N = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float3>>();
+            this.N = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float3>>();
         }
         
         /// <summary>
         /// Fixed order: base members at 0 to 2, then N at 3. Changing it changes which member each
         /// index yields.
         /// </summary>
-        public override global::FenrefenEngine.ISyncMember GetSyncMember(int index) => index switch
+        public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
         {
             0 => this.persistent, 
             1 => this.updateOrder, 

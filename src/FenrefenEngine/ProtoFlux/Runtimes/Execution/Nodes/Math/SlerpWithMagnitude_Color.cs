@@ -1,21 +1,21 @@
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 {
     /// <summary>
     /// Editor binding for the colour node that interpolates while keeping magnitude. It has three
     /// inputs: From, To and the float Lerp factor.
     /// </summary>
     [global::Elements.Data.FeatureUpgradeReplacement("ColorManagement", 0, "Color", "ColorX")]
-    [global::FenrefenEngine.GroupingAttribute("Core.Math.SlerpWithMagnitude")]
-    [global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Interpolation")]
+    [global::FrooxEngine.GroupingAttribute("Core.Math.SlerpWithMagnitude")]
+    [global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Interpolation")]
     public class SlerpWithMagnitude_Color : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.color>
     {
         /// <summary>
         /// The three input slots are null until InitializeSyncMembers creates them. Their
         /// declaration order matches every index table below.
         /// </summary>
-        public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>> From;
-        public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>> To;
-        public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Lerp;
+        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>> From;
+        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>> To;
+        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Lerp;
         
         public override global::System.Type NodeType
             => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.SlerpWithMagnitude_Color);
@@ -56,7 +56,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         /// GetInputInternal.
         /// </summary>
         public override int NodeInputCount => base.NodeInputCount + 3;
-        protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+        protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
         {
             // The base resolves its own slots first and reduces index by their count. Relative
             // indices 0, 1 and 2 then select From, To and Lerp.
@@ -80,16 +80,16 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.From = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>>();
-            this.To = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>>();
-            this.Lerp = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+            this.From = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>>();
+            this.To = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>>();
+            this.Lerp = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
         }
         
         /// <summary>
         /// Fixed layout: base members at 0 to 2, then From at 3, To at 4 and Lerp at 5. Swapping
         /// entries remaps the synchronized members.
         /// </summary>
-        public override global::FenrefenEngine.ISyncMember GetSyncMember(int index) => index switch
+        public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
         {
             0 => this.persistent, 
             1 => this.updateOrder, 

@@ -1,20 +1,20 @@
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 {
     /// <summary>
     /// Editor binding for the colorX node that interpolates while keeping magnitude. Its inputs are
     /// From, To and a float Lerp factor.
     /// </summary>
-    [global::FenrefenEngine.GroupingAttribute("Core.Math.SlerpWithMagnitude")]
-    [global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Interpolation")]
+    [global::FrooxEngine.GroupingAttribute("Core.Math.SlerpWithMagnitude")]
+    [global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Interpolation")]
     public class SlerpWithMagnitude_ColorX : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.colorX>
     {
         /// <summary>
         /// These slots stay null until InitializeSyncMembers. Their order, From, To, Lerp, is
         /// repeated in every index mapping.
         /// </summary>
-        public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>> From;
-        public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>> To;
-        public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Lerp;
+        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>> From;
+        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>> To;
+        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Lerp;
         
         public override global::System.Type NodeType
             => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.SlerpWithMagnitude_ColorX);
@@ -55,7 +55,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         /// GetInputInternal.
         /// </summary>
         public override int NodeInputCount => base.NodeInputCount + 3;
-        protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+        protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
         {
             // Base slots are consumed first, and index comes back reduced by their count. Then 0,
             // 1 and 2 mean From, To and Lerp.
@@ -79,16 +79,16 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.From = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>>();
-            this.To = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>>();
-            this.Lerp = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+            this.From = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>>();
+            this.To = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>>();
+            this.Lerp = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
         }
         
         /// <summary>
         /// The order is fixed: 0 to 2 are base members, then From, To and Lerp at 3, 4 and 5.
         /// Reordering changes what each index resolves to.
         /// </summary>
-        public override global::FenrefenEngine.ISyncMember GetSyncMember(int index) => index switch
+        public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
         {
             0 => this.persistent, 
             1 => this.updateOrder, 

@@ -1,6 +1,6 @@
 using System;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 
 /// <summary>
 /// Editor-side wrapper for the runtime node of the same name; it holds the two input links and at
@@ -96,7 +96,7 @@ public class Add_Ulong2_Ulong : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
     /// Sync member order is fixed: the three inherited members at 0 to 2, then A at 3 and B at 4;
     /// reordering would shift every stored index.
     /// </summary>
-    public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
     {
         switch(index)
         {

@@ -1,6 +1,6 @@
 using System;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 
 /// <summary>
 /// Same layout as the two-part variant, with a three-part vector on input A and the whole number on
@@ -87,7 +87,7 @@ public class Add_Ulong3_Ulong : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
     /// <summary>
     /// Members 0 to 2 are inherited; A is 3 and B is 4, and any other index throws.
     /// </summary>
-    public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
     {
         switch(index)
         {

@@ -1,6 +1,6 @@
 using System;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 
 /// <summary>
 /// Four-part vector on input A, whole number on B; the result keeps the four-part shape.
@@ -87,7 +87,7 @@ public class Add_Ulong4_Ulong : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
     /// <summary>
     /// Fixed order: inherited members at 0 to 2, A at 3, B at 4; out-of-range indices throw.
     /// </summary>
-    public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
     {
         switch(index)
         {

@@ -1,6 +1,6 @@
 using System;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 
 /// <summary>
 /// Operand order is reversed from Add_Ulong2_Ulong: the whole number is on A and the vector on B,
@@ -89,7 +89,7 @@ public class Add_Ulong_Ulong2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
     /// A at 3 is the whole number and B at 4 is the vector; swapping them would mismatch the
     /// declared types.
     /// </summary>
-    public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
     {
         switch(index)
         {

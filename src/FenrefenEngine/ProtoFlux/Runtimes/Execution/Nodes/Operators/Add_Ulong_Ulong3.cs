@@ -1,6 +1,6 @@
 using System;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 
 /// <summary>
 /// Whole number on A, three-part vector on B; this is the reversed-operand form of
@@ -88,7 +88,7 @@ public class Add_Ulong_Ulong3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
     /// <summary>
     /// Inherited members sit at 0 to 2, then A at 3 and B at 4; any other index throws.
     /// </summary>
-    public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
     {
         switch(index)
         {

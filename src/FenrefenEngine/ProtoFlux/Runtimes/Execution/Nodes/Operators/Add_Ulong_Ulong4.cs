@@ -1,6 +1,6 @@
 using System;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 
 /// <summary>
 /// Whole number on A, four-part vector on B; this is the reversed-operand form of Add_Ulong4_Ulong.
@@ -87,7 +87,7 @@ public class Add_Ulong_Ulong4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
     /// <summary>
     /// A is 3 and B is 4 after the three inherited members; other indices throw.
     /// </summary>
-    public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
     {
         switch(index)
         {

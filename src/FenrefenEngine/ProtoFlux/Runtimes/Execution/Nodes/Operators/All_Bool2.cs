@@ -1,6 +1,6 @@
 using System;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 
 /// <summary>
 /// Wraps the runtime node that reduces a two-part true/false vector to a single bool, so the output
@@ -82,7 +82,7 @@ public class All_Bool2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.
     /// <summary>
     /// V sits at 3, after the three inherited members; other indices throw.
     /// </summary>
-    public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
     {
         switch(index)
         {

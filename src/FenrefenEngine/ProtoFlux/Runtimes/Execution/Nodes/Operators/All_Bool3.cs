@@ -1,6 +1,6 @@
 using System;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 
 /// <summary>
 /// Same as All_Bool2, but V carries three parts; the output is still a single bool.
@@ -80,7 +80,7 @@ public class All_Bool3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.
     /// <summary>
     /// V is 3, after the inherited members at 0 to 2; any other index throws.
     /// </summary>
-    public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
     {
         switch(index)
         {

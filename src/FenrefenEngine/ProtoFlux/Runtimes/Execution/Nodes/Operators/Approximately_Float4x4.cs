@@ -1,14 +1,14 @@
 using System;
 using Elements.Core;
-using FenrefenEngine.ProtoFlux.CoreNodes;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution.Nodes.Operators;
 using ExecutionContext = ProtoFlux.Runtimes.Execution.ExecutionContext;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 
 /// <summary>
 /// Wraps one runtime approximate-equality node for 4×4 float matrices and exposes its two matrix

@@ -1,14 +1,14 @@
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 
 /// <summary>
 /// Editor node that divides a colorX by a float. Input A is the colour and input B is the divisor.
 /// </summary>
-[global::FenrefenEngine.GroupingAttribute("Core.Operators.Div")]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
+[global::FrooxEngine.GroupingAttribute("Core.Operators.Div")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Div_ColorX_Float : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.colorX>
 {
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.colorX>> A;
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<float>> B;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.colorX>> A;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<float>> B;
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_ColorX_Float);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_ColorX_Float TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
@@ -45,9 +45,9 @@ public class Div_ColorX_Float : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 	// This must stay equal to the number of cases in GetInputInternal, or indexed input lookups
 	// will miss or overrun.
 	public override int NodeInputCount => base.NodeInputCount + 2;
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -77,10 +77,10 @@ public class Div_ColorX_Float : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 		// The base members are created first so that A and B follow them, matching indices 3 and 4
 		// in GetSyncMember.
 		base.InitializeSyncMembers();
-		A = new global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.colorX>>();
-		B = new global::FenrefenEngine.SyncRef<INodeValueOutput<float>>();
+		A = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.colorX>>();
+		B = new global::FrooxEngine.SyncRef<INodeValueOutput<float>>();
 	}
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// The sync member indices are fixed: the three base members come first, then A at 3 and B
 		// at 4. Reordering them shifts every index that refers to them.
@@ -112,12 +112,12 @@ public class Div_ColorX_Float : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 /// ColorManagement upgrade, so existing color graphs can be replaced.
 /// </summary>
 [global::Elements.Data.FeatureUpgradeReplacement("ColorManagement", 0, "Color", "ColorX")]
-[global::FenrefenEngine.GroupingAttribute("Core.Operators.Div")]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
+[global::FrooxEngine.GroupingAttribute("Core.Operators.Div")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Div_Color_Float : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.color>
 {
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.color>> A;
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<float>> B;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.color>> A;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<float>> B;
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_Color_Float);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_Color_Float TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
@@ -146,9 +146,9 @@ public class Div_Color_Float : ValueFunctionNode<global::ProtoFlux.Runtimes.Exec
 		TypedNodeInstance = null;
 	}
 	public override int NodeInputCount => base.NodeInputCount + 2;
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -174,10 +174,10 @@ public class Div_Color_Float : ValueFunctionNode<global::ProtoFlux.Runtimes.Exec
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.color>>();
-		B = new global::FenrefenEngine.SyncRef<INodeValueOutput<float>>();
+		A = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.color>>();
+		B = new global::FrooxEngine.SyncRef<INodeValueOutput<float>>();
 	}
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// Index 3 is A and index 4 is B, after the three base members. Keep this in step with
 		// InitializeSyncMembers.
@@ -205,12 +205,12 @@ public class Div_Color_Float : ValueFunctionNode<global::ProtoFlux.Runtimes.Exec
 /// <summary>
 /// Editor node that divides every component of a double2 by the double in B.
 /// </summary>
-[global::FenrefenEngine.GroupingAttribute("Core.Operators.Div")]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
+[global::FrooxEngine.GroupingAttribute("Core.Operators.Div")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Div_Double2_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double2>
 {
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.double2>> A;
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<double>> B;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.double2>> A;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<double>> B;
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_Double2_Double);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_Double2_Double TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
@@ -239,9 +239,9 @@ public class Div_Double2_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 		TypedNodeInstance = null;
 	}
 	public override int NodeInputCount => base.NodeInputCount + 2;
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -267,10 +267,10 @@ public class Div_Double2_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.double2>>();
-		B = new global::FenrefenEngine.SyncRef<INodeValueOutput<double>>();
+		A = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.double2>>();
+		B = new global::FrooxEngine.SyncRef<INodeValueOutput<double>>();
 	}
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// Index 3 is A and index 4 is B, after the three base members. Keep this in step with
 		// InitializeSyncMembers.
@@ -298,12 +298,12 @@ public class Div_Double2_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 /// <summary>
 /// Editor node that divides every component of a double3 by the double in B.
 /// </summary>
-[global::FenrefenEngine.GroupingAttribute("Core.Operators.Div")]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
+[global::FrooxEngine.GroupingAttribute("Core.Operators.Div")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Div_Double3_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double3>
 {
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.double3>> A;
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<double>> B;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.double3>> A;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<double>> B;
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_Double3_Double);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_Double3_Double TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
@@ -332,9 +332,9 @@ public class Div_Double3_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 		TypedNodeInstance = null;
 	}
 	public override int NodeInputCount => base.NodeInputCount + 2;
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -360,10 +360,10 @@ public class Div_Double3_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.double3>>();
-		B = new global::FenrefenEngine.SyncRef<INodeValueOutput<double>>();
+		A = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.double3>>();
+		B = new global::FrooxEngine.SyncRef<INodeValueOutput<double>>();
 	}
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// Index 3 is A and index 4 is B, after the three base members. Keep this in step with
 		// InitializeSyncMembers.
@@ -391,12 +391,12 @@ public class Div_Double3_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 /// <summary>
 /// Editor node that divides every component of a double4 by the double in B.
 /// </summary>
-[global::FenrefenEngine.GroupingAttribute("Core.Operators.Div")]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
+[global::FrooxEngine.GroupingAttribute("Core.Operators.Div")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Div_Double4_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double4>
 {
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.double4>> A;
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<double>> B;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.double4>> A;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<double>> B;
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_Double4_Double);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_Double4_Double TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
@@ -425,9 +425,9 @@ public class Div_Double4_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 		TypedNodeInstance = null;
 	}
 	public override int NodeInputCount => base.NodeInputCount + 2;
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -453,10 +453,10 @@ public class Div_Double4_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.double4>>();
-		B = new global::FenrefenEngine.SyncRef<INodeValueOutput<double>>();
+		A = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.double4>>();
+		B = new global::FrooxEngine.SyncRef<INodeValueOutput<double>>();
 	}
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// Index 3 is A and index 4 is B, after the three base members. Keep this in step with
 		// InitializeSyncMembers.
@@ -485,12 +485,12 @@ public class Div_Double4_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 /// The operands are reversed here: A is the scalar dividend and B is the double2 divisor, and the
 /// result is a double2.
 /// </summary>
-[global::FenrefenEngine.GroupingAttribute("Core.Operators.Div")]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
+[global::FrooxEngine.GroupingAttribute("Core.Operators.Div")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Div_Double_Double2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double2>
 {
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<double>> A;
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.double2>> B;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<double>> A;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.double2>> B;
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_Double_Double2);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_Double_Double2 TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
@@ -519,9 +519,9 @@ public class Div_Double_Double2 : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 		TypedNodeInstance = null;
 	}
 	public override int NodeInputCount => base.NodeInputCount + 2;
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -547,10 +547,10 @@ public class Div_Double_Double2 : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FenrefenEngine.SyncRef<INodeValueOutput<double>>();
-		B = new global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.double2>>();
+		A = new global::FrooxEngine.SyncRef<INodeValueOutput<double>>();
+		B = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.double2>>();
 	}
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// Index 3 is the scalar A and index 4 is the vector B.
 		switch (index)
@@ -578,12 +578,12 @@ public class Div_Double_Double2 : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 /// The operands are reversed here: A is the scalar dividend and B is the double3 divisor, and the
 /// result is a double3.
 /// </summary>
-[global::FenrefenEngine.GroupingAttribute("Core.Operators.Div")]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
+[global::FrooxEngine.GroupingAttribute("Core.Operators.Div")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Div_Double_Double3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double3>
 {
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<double>> A;
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.double3>> B;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<double>> A;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.double3>> B;
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_Double_Double3);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_Double_Double3 TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
@@ -612,9 +612,9 @@ public class Div_Double_Double3 : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 		TypedNodeInstance = null;
 	}
 	public override int NodeInputCount => base.NodeInputCount + 2;
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -640,10 +640,10 @@ public class Div_Double_Double3 : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FenrefenEngine.SyncRef<INodeValueOutput<double>>();
-		B = new global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.double3>>();
+		A = new global::FrooxEngine.SyncRef<INodeValueOutput<double>>();
+		B = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.double3>>();
 	}
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// Index 3 is the scalar A and index 4 is the vector B.
 		switch (index)
@@ -671,12 +671,12 @@ public class Div_Double_Double3 : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 /// The operands are reversed here: A is the scalar dividend and B is the double4 divisor, and the
 /// result is a double4.
 /// </summary>
-[global::FenrefenEngine.GroupingAttribute("Core.Operators.Div")]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
+[global::FrooxEngine.GroupingAttribute("Core.Operators.Div")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Div_Double_Double4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double4>
 {
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<double>> A;
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.double4>> B;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<double>> A;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.double4>> B;
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_Double_Double4);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Div_Double_Double4 TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
@@ -705,9 +705,9 @@ public class Div_Double_Double4 : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 		TypedNodeInstance = null;
 	}
 	public override int NodeInputCount => base.NodeInputCount + 2;
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -733,10 +733,10 @@ public class Div_Double_Double4 : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FenrefenEngine.SyncRef<INodeValueOutput<double>>();
-		B = new global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.double4>>();
+		A = new global::FrooxEngine.SyncRef<INodeValueOutput<double>>();
+		B = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.double4>>();
 	}
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// Index 3 is the scalar A and index 4 is the vector B.
 		switch (index)

@@ -1,26 +1,26 @@
 using System;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
-using ProtoFlux.Nodes.FenrefenEngine;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Nodes.FrooxEngine;
 using Renderite.Shared;
 using Elements.Core;
 using Elements.Data;
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 
 /// <summary>
 /// Binding for the runtime Dot_Ulong3 node: it holds the two ulong3 input references and the typed
 /// runtime instance, and its result type is float.
 /// </summary>
-[global::FenrefenEngine.Grouping("Core.Operators.Dot")]
-[global::FenrefenEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Vectors" })]
+[global::FrooxEngine.Grouping("Core.Operators.Dot")]
+[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Vectors" })]
 public class Dot_Ulong3 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float>
 {
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong3>> A;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong3>> A;
 
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong3>> B;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong3>> B;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Dot_Ulong3);
 
@@ -66,9 +66,9 @@ public class Dot_Ulong3 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode
 
 	// Base inputs are resolved first; when the base does not claim the index, it has been shifted
 	// so that 0 and 1 mean A and B here.
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -94,13 +94,13 @@ public class Dot_Ulong3 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong3>>();
-		B = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong3>>();
+		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong3>>();
+		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong3>>();
 	}
 
 	// The order of sync members is fixed: the three base members come first, then A and B.
 	// Reordering would change which member each index resolves to.
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		return index switch
 		{
@@ -113,21 +113,21 @@ public class Dot_Ulong3 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode
 		};
 	}
 
-	public static global::FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Dot_Ulong3 __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Dot_Ulong3 __New()
 	{
-		return new global::FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Dot_Ulong3();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Dot_Ulong3();
 	}
 }
 /// <summary>
 /// Same as Dot_Ulong3 but for ulong4 inputs; the result type is still float.
 /// </summary>
-[global::FenrefenEngine.Grouping("Core.Operators.Dot")]
-[global::FenrefenEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Vectors" })]
+[global::FrooxEngine.Grouping("Core.Operators.Dot")]
+[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Vectors" })]
 public class Dot_Ulong4 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float>
 {
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong4>> A;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong4>> A;
 
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong4>> B;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong4>> B;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Dot_Ulong4);
 
@@ -164,9 +164,9 @@ public class Dot_Ulong4 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode
 	// Two inputs after the base ones; keep this in step with GetInputInternal below.
 	public override int NodeInputCount => base.NodeInputCount + 2;
 
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -190,12 +190,12 @@ public class Dot_Ulong4 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong4>>();
-		B = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong4>>();
+		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong4>>();
+		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong4>>();
 	}
 
 	// The index layout matches Dot_Ulong3: base members at 0–2, A at 3, B at 4.
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		return index switch
 		{
@@ -208,8 +208,8 @@ public class Dot_Ulong4 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode
 		};
 	}
 
-	public static global::FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Dot_Ulong4 __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Dot_Ulong4 __New()
 	{
-		return new global::FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Dot_Ulong4();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Dot_Ulong4();
 	}
 }

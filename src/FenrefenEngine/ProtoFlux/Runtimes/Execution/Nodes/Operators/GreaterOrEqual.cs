@@ -1,27 +1,27 @@
 using System;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
-using ProtoFlux.Nodes.FenrefenEngine;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using ProtoFlux.Nodes.FrooxEngine;
 using Renderite.Shared;
 using Elements.Core;
 using Elements.Data;
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 
 /// <summary>
 /// Binding for the color variant, with a bool4 result. The upgrade attribute marks it for
 /// replacement by the ColorX variant under the ColorManagement feature.
 /// </summary>
 [FeatureUpgradeReplacement("ColorManagement", 0, "Color", "ColorX")]
-[global::FenrefenEngine.Grouping("Core.Operators.GreaterOrEqual")]
-[global::FenrefenEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
+[global::FrooxEngine.Grouping("Core.Operators.GreaterOrEqual")]
+[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class GreaterOrEqual_Color : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.bool4>
 {
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>> A;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>> A;
 
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>> B;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>> B;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Color);
 
@@ -67,9 +67,9 @@ public class GreaterOrEqual_Color : global::ProtoFlux.Runtimes.Execution.ValueFu
 
 	// The base resolves its own indices first and shifts the index down. Here 0 is A and 1 is B,
 	// and higher values are reduced by 2 and answered with null.
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -93,13 +93,13 @@ public class GreaterOrEqual_Color : global::ProtoFlux.Runtimes.Execution.ValueFu
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>>();
-		B = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>>();
+		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>>();
+		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>>();
 	}
 
 	// Fixed index layout: persistent, updateOrder and EnabledField at 0–2, then A at 3 and B at 4.
 	// Reordering would change which member each index refers to.
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		return index switch
 		{
@@ -112,21 +112,21 @@ public class GreaterOrEqual_Color : global::ProtoFlux.Runtimes.Execution.ValueFu
 		};
 	}
 
-	public static global::FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Color __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Color __New()
 	{
-		return new global::FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Color();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Color();
 	}
 }
 /// <summary>
 /// color32 variant. It keeps the four-component bool4 result but has no upgrade attribute.
 /// </summary>
-[global::FenrefenEngine.Grouping("Core.Operators.GreaterOrEqual")]
-[global::FenrefenEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
+[global::FrooxEngine.Grouping("Core.Operators.GreaterOrEqual")]
+[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class GreaterOrEqual_Color32 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.bool4>
 {
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color32>> A;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color32>> A;
 
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color32>> B;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color32>> B;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Color32);
 
@@ -165,9 +165,9 @@ public class GreaterOrEqual_Color32 : global::ProtoFlux.Runtimes.Execution.Value
 
 	// Base inputs come first. Leftover indices 0 and 1 map to A and B, and anything higher is
 	// reduced by 2 with null returned.
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -191,12 +191,12 @@ public class GreaterOrEqual_Color32 : global::ProtoFlux.Runtimes.Execution.Value
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color32>>();
-		B = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color32>>();
+		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color32>>();
+		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color32>>();
 	}
 
 	// Same member layout as the other bindings: base at 0–2, A at 3, B at 4.
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		return index switch
 		{
@@ -209,22 +209,22 @@ public class GreaterOrEqual_Color32 : global::ProtoFlux.Runtimes.Execution.Value
 		};
 	}
 
-	public static global::FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Color32 __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Color32 __New()
 	{
-		return new global::FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Color32();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Color32();
 	}
 }
 /// <summary>
 /// ColorX variant, which is the replacement target named by the upgrade attribute on
 /// GreaterOrEqual_Color; the result is bool4.
 /// </summary>
-[global::FenrefenEngine.Grouping("Core.Operators.GreaterOrEqual")]
-[global::FenrefenEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
+[global::FrooxEngine.Grouping("Core.Operators.GreaterOrEqual")]
+[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class GreaterOrEqual_ColorX : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.bool4>
 {
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>> A;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>> A;
 
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>> B;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>> B;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_ColorX);
 
@@ -263,9 +263,9 @@ public class GreaterOrEqual_ColorX : global::ProtoFlux.Runtimes.Execution.ValueF
 
 	// Index 0 is A and 1 is B once the base has taken its share; higher indices are reduced by 2
 	// and return null.
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -289,12 +289,12 @@ public class GreaterOrEqual_ColorX : global::ProtoFlux.Runtimes.Execution.ValueF
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>>();
-		B = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>>();
+		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>>();
+		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>>();
 	}
 
 	// The base occupies indices 0–2; A and B follow at 3 and 4.
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		return index switch
 		{
@@ -307,21 +307,21 @@ public class GreaterOrEqual_ColorX : global::ProtoFlux.Runtimes.Execution.ValueF
 		};
 	}
 
-	public static global::FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_ColorX __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_ColorX __New()
 	{
-		return new global::FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_ColorX();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_ColorX();
 	}
 }
 /// <summary>
 /// Two-component double variant. The result width follows the input width, so the output is bool2.
 /// </summary>
-[global::FenrefenEngine.Grouping("Core.Operators.GreaterOrEqual")]
-[global::FenrefenEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
+[global::FrooxEngine.Grouping("Core.Operators.GreaterOrEqual")]
+[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class GreaterOrEqual_Double2 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.bool2>
 {
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double2>> A;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double2>> A;
 
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double2>> B;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double2>> B;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Double2);
 
@@ -360,9 +360,9 @@ public class GreaterOrEqual_Double2 : global::ProtoFlux.Runtimes.Execution.Value
 
 	// After the base inputs, 0 is A and 1 is B; any remaining index is reduced by 2 and answered
 	// with null.
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -386,11 +386,11 @@ public class GreaterOrEqual_Double2 : global::ProtoFlux.Runtimes.Execution.Value
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double2>>();
-		B = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double2>>();
+		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double2>>();
+		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double2>>();
 	}
 
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		return index switch
 		{
@@ -403,21 +403,21 @@ public class GreaterOrEqual_Double2 : global::ProtoFlux.Runtimes.Execution.Value
 		};
 	}
 
-	public static global::FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Double2 __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Double2 __New()
 	{
-		return new global::FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Double2();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Double2();
 	}
 }
 /// <summary>
 /// Three-component double variant with a bool3 result.
 /// </summary>
-[global::FenrefenEngine.Grouping("Core.Operators.GreaterOrEqual")]
-[global::FenrefenEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
+[global::FrooxEngine.Grouping("Core.Operators.GreaterOrEqual")]
+[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class GreaterOrEqual_Double3 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.bool3>
 {
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double3>> A;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double3>> A;
 
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double3>> B;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double3>> B;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Double3);
 
@@ -456,9 +456,9 @@ public class GreaterOrEqual_Double3 : global::ProtoFlux.Runtimes.Execution.Value
 
 	// Base inputs are resolved first. Then 0 is A, 1 is B, and the rest are reduced by 2 and
 	// return null.
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -482,11 +482,11 @@ public class GreaterOrEqual_Double3 : global::ProtoFlux.Runtimes.Execution.Value
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double3>>();
-		B = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double3>>();
+		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double3>>();
+		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double3>>();
 	}
 
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		return index switch
 		{
@@ -499,21 +499,21 @@ public class GreaterOrEqual_Double3 : global::ProtoFlux.Runtimes.Execution.Value
 		};
 	}
 
-	public static global::FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Double3 __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Double3 __New()
 	{
-		return new global::FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Double3();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Double3();
 	}
 }
 /// <summary>
 /// Four-component double variant with a bool4 result, the same width as the color variants.
 /// </summary>
-[global::FenrefenEngine.Grouping("Core.Operators.GreaterOrEqual")]
-[global::FenrefenEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
+[global::FrooxEngine.Grouping("Core.Operators.GreaterOrEqual")]
+[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class GreaterOrEqual_Double4 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.bool4>
 {
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>> A;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>> A;
 
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>> B;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>> B;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Double4);
 
@@ -550,9 +550,9 @@ public class GreaterOrEqual_Double4 : global::ProtoFlux.Runtimes.Execution.Value
 
 	public override int NodeInputCount => base.NodeInputCount + 2;
 
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -576,12 +576,12 @@ public class GreaterOrEqual_Double4 : global::ProtoFlux.Runtimes.Execution.Value
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>>();
-		B = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>>();
+		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>>();
+		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>>();
 	}
 
 	// Fixed layout: base members at 0–2, A at 3, B at 4; anything else throws.
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		return index switch
 		{
@@ -594,8 +594,8 @@ public class GreaterOrEqual_Double4 : global::ProtoFlux.Runtimes.Execution.Value
 		};
 	}
 
-	public static global::FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Double4 __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Double4 __New()
 	{
-		return new global::FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Double4();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Double4();
 	}
 }

@@ -1,16 +1,16 @@
 using Elements.Core;
 using Elements.Data;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 using System;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 
 /// <summary>
 /// Keeps saved data written under the former SmallerOrEqual name loading into this class, so the
 /// old name must stay as written.
 /// </summary>
-[OldTypeName("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.SmallerOrEqual_Int3", null)]
+[OldTypeName("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.SmallerOrEqual_Int3", null)]
 [Grouping("Core.Operators.LessOrEqual")]
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class LessOrEqual_Int3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool3>

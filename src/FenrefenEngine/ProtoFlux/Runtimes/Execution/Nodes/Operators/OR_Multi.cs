@@ -3,7 +3,7 @@ using Elements.Core;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 {
     /// <summary>
     /// This is the editor node for the int4 multi-input OR. It follows the same layout as every

@@ -1,37 +1,37 @@
 using System;
 using ProtoFlux.Core;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 using Elements.Core;
 using Elements.Assets;
 using Elements.Data;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution;
 
 #pragma warning disable CS0169, CS1591
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 
 // Each entry maps a saved type name from the older per-type node classes onto this generic class
 // with the listed T. Saved graphs that use those names load as ValueGreaterOrEqual of that type.
 // Removing an entry breaks loading of graphs that still reference it.
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Uint", new System.Type[] { typeof(uint) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Uint", new System.Type[] { typeof(uint) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Ulong", new System.Type[] { typeof(ulong) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Ulong", new System.Type[] { typeof(ulong) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Int", new System.Type[] { typeof(int) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Int", new System.Type[] { typeof(int) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Long", new System.Type[] { typeof(long) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Long", new System.Type[] { typeof(long) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Float", new System.Type[] { typeof(float) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Float", new System.Type[] { typeof(float) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Double", new System.Type[] { typeof(double) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Double", new System.Type[] { typeof(double) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Decimal", new System.Type[] { typeof(decimal) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Decimal", new System.Type[] { typeof(decimal) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_DateTime", new System.Type[] { typeof(System.DateTime) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_DateTime", new System.Type[] { typeof(System.DateTime) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_TimeSpan", new System.Type[] { typeof(System.TimeSpan) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_TimeSpan", new System.Type[] { typeof(System.TimeSpan) })]
 #line 7
 [GenericTypes(GenericTypesAttribute.Group.Simple)]
 #line 7
@@ -43,10 +43,10 @@ public partial class ValueGreaterOrEqual<T> : ValueFunctionNode<global::ProtoFlu
 {
     #line 16
     // Input 0, the left operand; the node outputs A ≥ B as a bool.
-    public readonly FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> A;
+    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> A;
     #line 24
     // Input 1, the right operand.
-    public readonly FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> B;
+    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> B;
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueGreaterOrEqual<T>);
 
     // This forwards to the runtime node's own check, so T is valid here exactly when the runtime
@@ -90,7 +90,7 @@ public partial class ValueGreaterOrEqual<T> : ValueFunctionNode<global::ProtoFlu
     // would let input enumeration request an index that returns null, or skip A or B.
     public override int NodeInputCount => base.NodeInputCount + 2;
 
-    protected override global::FenrefenEngine.ISyncRef? GetInputInternal(ref int index)
+    protected override global::FrooxEngine.ISyncRef? GetInputInternal(ref int index)
     {
         // The base class is asked first, so inherited inputs keep the lowest indices. By the time
         // the switch runs, index has already been reduced by whatever the base consumed.
@@ -121,23 +121,23 @@ public partial class ValueGreaterOrEqual<T> : ValueFunctionNode<global::ProtoFlu
 
 // These entries map the older per-type GreaterThan names onto this generic class with the listed
 // T. Removing one breaks loading of saved graphs that still use that name.
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterThan_Uint", new System.Type[] { typeof(uint) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterThan_Uint", new System.Type[] { typeof(uint) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterThan_Ulong", new System.Type[] { typeof(ulong) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterThan_Ulong", new System.Type[] { typeof(ulong) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterThan_Int", new System.Type[] { typeof(int) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterThan_Int", new System.Type[] { typeof(int) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterThan_Long", new System.Type[] { typeof(long) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterThan_Long", new System.Type[] { typeof(long) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterThan_Float", new System.Type[] { typeof(float) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterThan_Float", new System.Type[] { typeof(float) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterThan_Double", new System.Type[] { typeof(double) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterThan_Double", new System.Type[] { typeof(double) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterThan_Decimal", new System.Type[] { typeof(decimal) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterThan_Decimal", new System.Type[] { typeof(decimal) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterThan_DateTime", new System.Type[] { typeof(System.DateTime) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterThan_DateTime", new System.Type[] { typeof(System.DateTime) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterThan_TimeSpan", new System.Type[] { typeof(System.TimeSpan) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterThan_TimeSpan", new System.Type[] { typeof(System.TimeSpan) })]
 #line 7
 [GenericTypes(GenericTypesAttribute.Group.Simple)]
 #line 7
@@ -148,9 +148,9 @@ public partial class ValueGreaterThan<T> : ValueFunctionNode<global::ProtoFlux.R
 {
     #line 16
     // Input 0, the left operand; the output is A > B.
-    public readonly FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> A;
+    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> A;
     #line 24
-    public readonly FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> B;
+    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> B;
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueGreaterThan<T>);
 
     public static bool IsValidGenericType => global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueGreaterThan<T>.IsValidGenericType;
@@ -183,7 +183,7 @@ public partial class ValueGreaterThan<T> : ValueFunctionNode<global::ProtoFlux.R
 
     public override int NodeInputCount => base.NodeInputCount + 2;
 
-    protected override global::FenrefenEngine.ISyncRef? GetInputInternal(ref int index)
+    protected override global::FrooxEngine.ISyncRef? GetInputInternal(ref int index)
     {
         // Inherited inputs take the lowest indices; A and B follow them.
         var result = base.GetInputInternal(ref index);
@@ -221,7 +221,7 @@ public partial class ValueInc<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.
 {
     #line 16
     // The single input; the output has the same type T as this input.
-    public readonly FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> N;
+    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> N;
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueInc<T>);
 
     public static bool IsValidGenericType => global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueInc<T>.IsValidGenericType;
@@ -254,7 +254,7 @@ public partial class ValueInc<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.
     // One own input, matching the single case in GetInputInternal.
     public override int NodeInputCount => base.NodeInputCount + 1;
 
-    protected override global::FenrefenEngine.ISyncRef? GetInputInternal(ref int index)
+    protected override global::FrooxEngine.ISyncRef? GetInputInternal(ref int index)
     {
         var result = base.GetInputInternal(ref index);
         if (result is not null) return result;
@@ -280,23 +280,23 @@ public partial class ValueInc<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.
 
 // The older saved names use "SmallerOrEqual", while the grouping name is "LessOrEqual". These
 // entries still map those old names onto this class with the listed T.
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.SmallerOrEqual_Uint", new System.Type[] { typeof(uint) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.SmallerOrEqual_Uint", new System.Type[] { typeof(uint) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.SmallerOrEqual_Ulong", new System.Type[] { typeof(ulong) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.SmallerOrEqual_Ulong", new System.Type[] { typeof(ulong) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.SmallerOrEqual_Int", new System.Type[] { typeof(int) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.SmallerOrEqual_Int", new System.Type[] { typeof(int) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.SmallerOrEqual_Long", new System.Type[] { typeof(long) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.SmallerOrEqual_Long", new System.Type[] { typeof(long) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.SmallerOrEqual_Float", new System.Type[] { typeof(float) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.SmallerOrEqual_Float", new System.Type[] { typeof(float) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.SmallerOrEqual_Double", new System.Type[] { typeof(double) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.SmallerOrEqual_Double", new System.Type[] { typeof(double) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.SmallerOrEqual_Decimal", new System.Type[] { typeof(decimal) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.SmallerOrEqual_Decimal", new System.Type[] { typeof(decimal) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.SmallerOrEqual_DateTime", new System.Type[] { typeof(System.DateTime) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.SmallerOrEqual_DateTime", new System.Type[] { typeof(System.DateTime) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.SmallerOrEqual_TimeSpan", new System.Type[] { typeof(System.TimeSpan) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.SmallerOrEqual_TimeSpan", new System.Type[] { typeof(System.TimeSpan) })]
 #line 7
 [GenericTypes(GenericTypesAttribute.Group.Simple)]
 #line 7
@@ -308,9 +308,9 @@ public partial class ValueLessOrEqual<T> : ValueFunctionNode<global::ProtoFlux.R
 {
     #line 16
     // Input 0, the left operand; the output is A ≤ B.
-    public readonly FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> A;
+    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> A;
     #line 24
-    public readonly FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> B;
+    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> B;
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueLessOrEqual<T>);
 
     public static bool IsValidGenericType => global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueLessOrEqual<T>.IsValidGenericType;
@@ -343,7 +343,7 @@ public partial class ValueLessOrEqual<T> : ValueFunctionNode<global::ProtoFlux.R
 
     public override int NodeInputCount => base.NodeInputCount + 2;
 
-    protected override global::FenrefenEngine.ISyncRef? GetInputInternal(ref int index)
+    protected override global::FrooxEngine.ISyncRef? GetInputInternal(ref int index)
     {
         var result = base.GetInputInternal(ref index);
         if (result is not null) return result;
@@ -368,23 +368,23 @@ public partial class ValueLessOrEqual<T> : ValueFunctionNode<global::ProtoFlux.R
 
 // These entries map the older per-type LessThan names onto this class with the listed T. They are
 // needed for saved graphs that still reference those names.
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.LessThan_Uint", new System.Type[] { typeof(uint) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.LessThan_Uint", new System.Type[] { typeof(uint) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.LessThan_Ulong", new System.Type[] { typeof(ulong) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.LessThan_Ulong", new System.Type[] { typeof(ulong) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.LessThan_Int", new System.Type[] { typeof(int) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.LessThan_Int", new System.Type[] { typeof(int) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.LessThan_Long", new System.Type[] { typeof(long) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.LessThan_Long", new System.Type[] { typeof(long) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.LessThan_Float", new System.Type[] { typeof(float) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.LessThan_Float", new System.Type[] { typeof(float) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.LessThan_Double", new System.Type[] { typeof(double) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.LessThan_Double", new System.Type[] { typeof(double) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.LessThan_Decimal", new System.Type[] { typeof(decimal) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.LessThan_Decimal", new System.Type[] { typeof(decimal) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.LessThan_DateTime", new System.Type[] { typeof(System.DateTime) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.LessThan_DateTime", new System.Type[] { typeof(System.DateTime) })]
 #line 7
-[OldTypeSpecialization("FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.LessThan_TimeSpan", new System.Type[] { typeof(System.TimeSpan) })]
+[OldTypeSpecialization("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.LessThan_TimeSpan", new System.Type[] { typeof(System.TimeSpan) })]
 #line 7
 [GenericTypes(GenericTypesAttribute.Group.Simple)]
 #line 7
@@ -395,9 +395,9 @@ public partial class ValueLessThan<T> : ValueFunctionNode<global::ProtoFlux.Runt
 {
     #line 16
     // Input 0, the left operand; the output is A < B.
-    public readonly FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> A;
+    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> A;
     #line 24
-    public readonly FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> B;
+    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> B;
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueLessThan<T>);
 
     public static bool IsValidGenericType => global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueLessThan<T>.IsValidGenericType;
@@ -430,7 +430,7 @@ public partial class ValueLessThan<T> : ValueFunctionNode<global::ProtoFlux.Runt
 
     public override int NodeInputCount => base.NodeInputCount + 2;
 
-    protected override global::FenrefenEngine.ISyncRef? GetInputInternal(ref int index)
+    protected override global::FrooxEngine.ISyncRef? GetInputInternal(ref int index)
     {
         var result = base.GetInputInternal(ref index);
         if (result is not null) return result;
@@ -466,10 +466,10 @@ public partial class ValueMod<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.
 {
     #line 16
     // Input 0, the dividend; the output is of type T, not bool.
-    public readonly FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> A;
+    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> A;
     #line 24
     // Input 1, the divisor; what happens on zero is decided by the runtime node.
-    public readonly FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> B;
+    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> B;
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueMod<T>);
 
     public static bool IsValidGenericType => global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueMod<T>.IsValidGenericType;
@@ -502,7 +502,7 @@ public partial class ValueMod<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.
 
     public override int NodeInputCount => base.NodeInputCount + 2;
 
-    protected override global::FenrefenEngine.ISyncRef? GetInputInternal(ref int index)
+    protected override global::FrooxEngine.ISyncRef? GetInputInternal(ref int index)
     {
         var result = base.GetInputInternal(ref index);
         if (result is not null) return result;

@@ -1,12 +1,12 @@
 using System;
 using System.Runtime.CompilerServices;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 using Elements.Core;
 using ProtoFlux.Core;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution;
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean" })]
 [Grouping("Core.Operators.MultiXNOR")]
@@ -96,6 +96,6 @@ public class XNOR_Multi_Long4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 
 	public static XNOR_Multi_Long4 __New()
 	{
-		return new global::FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.XNOR_Multi_Long4();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.XNOR_Multi_Long4();
 	}
 }

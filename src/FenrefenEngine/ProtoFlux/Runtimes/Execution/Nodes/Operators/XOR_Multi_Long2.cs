@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using FenrefenEngine;
+using FrooxEngine;
 using Elements.Assets;
 using Elements.Core;
 using Elements.Data;
@@ -8,9 +8,9 @@ using Elements.Quantity;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Nodes;
-using ProtoFlux.Nodes.FenrefenEngine;
+using ProtoFlux.Nodes.FrooxEngine;
 using Key = Elements.Data.Key;
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 
 /// <summary>
 /// Binding for the multi-input XOR node over long2 values; the runtime node is created by

@@ -1,7 +1,7 @@
 using System;
 using Elements.Core;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 
 /// <summary>
 /// Editor binding for the runtime XOR_Multi_Uint node. It either creates the runtime node or

@@ -6,12 +6,12 @@ using Elements.Assets;
 using Elements.Core;
 using Elements.Data;
 using Elements.Quantity;
-using FenrefenEngine;
+using FrooxEngine;
 using ProtoFlux.Core;
-using ProtoFlux.Nodes.FenrefenEngine;
+using ProtoFlux.Nodes.FrooxEngine;
 using ProtoFlux.Runtimes.Execution;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate;
 
 /// <summary>
 /// Binding for the "Minute" node. It yields an int taken from the inherited DateTime input.

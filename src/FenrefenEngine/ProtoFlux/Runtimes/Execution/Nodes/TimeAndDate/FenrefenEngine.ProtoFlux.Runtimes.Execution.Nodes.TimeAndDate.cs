@@ -1,14 +1,14 @@
-using FenrefenEngine;
+using FrooxEngine;
 using System;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate;
 
 /// <summary>
 /// The grouping places this node with the other add operators; together with the "+" name and the
 /// forced overview mode it is shown as a compact operator.
 /// </summary>
-[global::FenrefenEngine.GroupingAttribute("Core.Operators.Add")]
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Time")]
+[global::FrooxEngine.GroupingAttribute("Core.Operators.Add")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Time")]
 public class Add_DateTime_TimeSpan: ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, DateTime>
 {
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.Add_DateTime_TimeSpan);
@@ -27,9 +27,9 @@ public class Add_DateTime_TimeSpan: ValueFunctionNode<global::ProtoFlux.Runtimes
 
 	public override string NodeName => "+";
 
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<DateTime>> A;
+	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<DateTime>> A;
 
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<TimeSpan>> B;
+	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<TimeSpan>> B;
 
 	public override N Instantiate<N>()
 	{
@@ -61,7 +61,7 @@ public class Add_DateTime_TimeSpan: ValueFunctionNode<global::ProtoFlux.Runtimes
 	/// The input order defines the wiring index, so reordering the cases would reconnect existing
 	/// links to the wrong operand.
 	/// </summary>
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
 		var input = base.GetInputInternal(ref index);
 		if (input != null)
@@ -87,7 +87,7 @@ public class Add_DateTime_TimeSpan: ValueFunctionNode<global::ProtoFlux.Runtimes
 /// Builds a DateTime from eight wired inputs; these are seven integer parts followed by a
 /// DateTimeKind.
 /// </summary>
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Time/DateTime")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Time/DateTime")]
 public class ConstructDateTime: ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, DateTime>
 {
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.ConstructDateTime);
@@ -102,21 +102,21 @@ public class ConstructDateTime: ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 	/// </summary>
 	public override int NodeInputCount => base.NodeInputCount + 8;
 
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<int>> Year;
+	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<int>> Year;
 
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<int>> Month;
+	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<int>> Month;
 
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<int>> Day;
+	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<int>> Day;
 
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<int>> Hour;
+	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<int>> Hour;
 
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<int>> Minute;
+	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<int>> Minute;
 
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<int>> Second;
+	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<int>> Second;
 
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<int>> Millisecond;
+	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<int>> Millisecond;
 
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<DateTimeKind>> Kind;
+	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<DateTimeKind>> Kind;
 
 	public override N Instantiate<N>()
 	{
@@ -144,7 +144,7 @@ public class ConstructDateTime: ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 		TypedNodeInstance = null;
 	}
 
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
 		var input = base.GetInputInternal(ref index);
 		if (input != null)
@@ -183,8 +183,8 @@ public class ConstructDateTime: ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 /// Abstract generic base with a single DateTime input and no instance handling of its own; concrete
 /// subclasses supply the typed runtime node.
 /// </summary>
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Time")]
-[global::FenrefenEngine.GenericTypesAttribute(global::FenrefenEngine.GenericTypesAttribute.Group.Constructable)]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Time")]
+[global::FrooxEngine.GenericTypesAttribute(global::FrooxEngine.GenericTypesAttribute.Group.Constructable)]
 public abstract class DateTimeConverter<T>: ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, T> where T : unmanaged
 {
 	/// <summary>
@@ -195,12 +195,12 @@ public abstract class DateTimeConverter<T>: ValueFunctionNode<global::ProtoFlux.
 
 	public override int NodeInputCount => base.NodeInputCount + 1;
 
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<DateTime>> DateTime;
+	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<DateTime>> DateTime;
 
 	/// <summary>
 	/// Its only input is the DateTime at local index 0, and later indices are shifted down by one.
 	/// </summary>
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
 		var input = base.GetInputInternal(ref index);
 		if (input != null)
@@ -220,7 +220,7 @@ public abstract class DateTimeConverter<T>: ValueFunctionNode<global::ProtoFlux.
 /// Reads the day of the month from the DateTime input inherited from DateTimeExtractor, so it
 /// declares no inputs of its own.
 /// </summary>
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Time/DateTime")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Time/DateTime")]
 public class DateTimeDay: DateTimeExtractor<int>
 {
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.DateTimeDay);
@@ -268,7 +268,7 @@ public class DateTimeDay: DateTimeExtractor<int>
 /// The output is the DayOfWeek enum rather than an int, and the single input comes from the
 /// extractor base.
 /// </summary>
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Time/DateTime")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Time/DateTime")]
 public class DateTimeDayOfWeek: DateTimeExtractor<DayOfWeek>
 {
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.DateTimeDayOfWeek);
@@ -309,7 +309,7 @@ public class DateTimeDayOfWeek: DateTimeExtractor<DayOfWeek>
 /// <summary>
 /// Reads the day within the year from the inherited DateTime input, returned as an int.
 /// </summary>
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Time/DateTime")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Time/DateTime")]
 public class DateTimeDayOfYear: DateTimeExtractor<int>
 {
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.DateTimeDayOfYear);
@@ -351,8 +351,8 @@ public class DateTimeDayOfYear: DateTimeExtractor<int>
 /// Shared base for the single-field readers in this file. T is restricted to unmanaged value types
 /// such as int and DayOfWeek.
 /// </summary>
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Time/DateTime")]
-[global::FenrefenEngine.GenericTypesAttribute(global::FenrefenEngine.GenericTypesAttribute.Group.Constructable)]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Time/DateTime")]
+[global::FrooxEngine.GenericTypesAttribute(global::FrooxEngine.GenericTypesAttribute.Group.Constructable)]
 public abstract class DateTimeExtractor<T>: ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, T> where T : unmanaged
 {
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.DateTimeExtractor<T>);
@@ -363,9 +363,9 @@ public abstract class DateTimeExtractor<T>: ValueFunctionNode<global::ProtoFlux.
 	/// </summary>
 	public override int NodeInputCount => base.NodeInputCount + 1;
 
-	public readonly global::FenrefenEngine.SyncRef<INodeValueOutput<DateTime>> DateTime;
+	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<DateTime>> DateTime;
 
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
 		var input = base.GetInputInternal(ref index);
 		if (input != null)
@@ -387,7 +387,7 @@ public abstract class DateTimeExtractor<T>: ValueFunctionNode<global::ProtoFlux.
 /// Reads the hour from the inherited DateTime input; it follows the same once-only instantiation
 /// rule as the other nodes.
 /// </summary>
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Time/DateTime")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Time/DateTime")]
 public class DateTimeHour: DateTimeExtractor<int>
 {
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.DateTimeHour);

@@ -6,19 +6,19 @@ using Elements.Assets;
 using Elements.Core;
 using Elements.Data;
 using Elements.Quantity;
-using FenrefenEngine;
+using FrooxEngine;
 using ProtoFlux.Core;
-using ProtoFlux.Nodes.FenrefenEngine;
+using ProtoFlux.Nodes.FrooxEngine;
 using ProtoFlux.Runtimes.Execution;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate;
 
 /// <summary>
 /// Binding for a bool node that takes no inputs. It only has the base sync members and uses
-/// FenrefenEngineContext rather than ExecutionContext.
+/// FrooxEngineContext rather than ExecutionContext.
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/Events" })]
-public class IsAprilFools : ValueFunctionNode<FenrefenEngineContext, bool>
+public class IsAprilFools : ValueFunctionNode<FrooxEngineContext, bool>
 {
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.IsAprilFools);
 

@@ -1,16 +1,16 @@
 #pragma warning disable 1591
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate;
 
-[global::FenrefenEngine.GroupingAttribute("Core.Math.IsBetween")]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
+[global::FrooxEngine.GroupingAttribute("Core.Math.IsBetween")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
 public class IsBetween_TimeSpan : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool>
 {
-	public readonly global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.TimeSpan>> Value;
+	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.TimeSpan>> Value;
 
-	public readonly global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.TimeSpan>> Min;
+	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.TimeSpan>> Min;
 
-	public readonly global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.TimeSpan>> Max;
+	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.TimeSpan>> Max;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.IsBetween_TimeSpan);
 
@@ -59,9 +59,9 @@ public class IsBetween_TimeSpan : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 	// resolves to null or never reaches one.
 	public override int NodeInputCount => base.NodeInputCount + 3;
 
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -91,8 +91,8 @@ public class IsBetween_TimeSpan : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 	public override string NodeName => "Is Between";
 }
 
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/Events" })]
-public class IsBlackHistoryMonth : ValueFunctionNode<FenrefenEngineContext, bool>
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/Events" })]
+public class IsBlackHistoryMonth : ValueFunctionNode<FrooxEngineContext, bool>
 {
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.IsBlackHistoryMonth);
 
@@ -133,8 +133,8 @@ public class IsBlackHistoryMonth : ValueFunctionNode<FenrefenEngineContext, bool
 	public override string NodeName => "Is <color=#E64821>Black</color> <color=#FAA221>History</color> <color=#277354>Month</color><br><size=50%>(US/Canada/Jamaica)</size>";
 }
 
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/Events" })]
-public class IsBlackHistoryMonthUK : ValueFunctionNode<FenrefenEngineContext, bool>
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/Events" })]
+public class IsBlackHistoryMonthUK : ValueFunctionNode<FrooxEngineContext, bool>
 {
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.IsBlackHistoryMonthUK);
 
@@ -174,8 +174,8 @@ public class IsBlackHistoryMonthUK : ValueFunctionNode<FenrefenEngineContext, bo
 	public override string NodeName => "Is <color=#E64821>Black</color> <color=#FAA221>History</color> <color=#277354>Month</color><br><size=50%>(UK/Ireland)</size>";
 }
 
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/Events" })]
-public class IsHalloween : ValueFunctionNode<FenrefenEngineContext, bool>
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/Events" })]
+public class IsHalloween : ValueFunctionNode<FrooxEngineContext, bool>
 {
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.IsHalloween);
 
@@ -215,8 +215,8 @@ public class IsHalloween : ValueFunctionNode<FenrefenEngineContext, bool>
 	public override string NodeName => "🎃<color=#FF8800>I</color><color=#F27C15>s</color> <color=#D8663F>H</color><color=#CC5A55>a</color><color=#BF4F6A>l</color><color=#B2447F>l</color><color=#A53894>o</color><color=#992DAA>w</color><color=#8C22BF>e</color><color=#7F16D4>e</color><color=#720BE9>n</color>👻";
 }
 
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/Events" })]
-public class IsPrideMonth : ValueFunctionNode<FenrefenEngineContext, bool>
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/Events" })]
+public class IsPrideMonth : ValueFunctionNode<FrooxEngineContext, bool>
 {
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.IsPrideMonth);
 
@@ -256,12 +256,12 @@ public class IsPrideMonth : ValueFunctionNode<FenrefenEngineContext, bool>
 	public override string NodeName => "<color=#FF0000>I</color><color=#FF8000>s</color><color=#FFFF00>P</color><color=#80FF00>r</color><color=#00FF00>i</color><color=#00FF80>d</color><color=#00FFFF>e</color><color=#007FFF>M</color><color=#0000FF>o</color><color=#7F00FF>n</color><color=#FF00FF>t</color><color=#FF0080>h</color>";
 }
 
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/DateTime" })]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/DateTime" })]
 public class SetDateTimeKind : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::System.DateTime>
 {
-	public readonly global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.DateTime>> DateTime;
+	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.DateTime>> DateTime;
 
-	public readonly global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.DateTimeKind>> Kind;
+	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.DateTimeKind>> Kind;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.SetDateTimeKind);
 
@@ -299,9 +299,9 @@ public class SetDateTimeKind : ValueFunctionNode<global::ProtoFlux.Runtimes.Exec
 	// Two inputs, matching cases 0 and 1 below; keep the two in step.
 	public override int NodeInputCount => base.NodeInputCount + 2;
 
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -319,13 +319,13 @@ public class SetDateTimeKind : ValueFunctionNode<global::ProtoFlux.Runtimes.Exec
 	}
 }
 
-[global::FenrefenEngine.GroupingAttribute("Core.Operators.Sub")]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
+[global::FrooxEngine.GroupingAttribute("Core.Operators.Sub")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
 public class Sub_DateTime : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::System.TimeSpan>
 {
-	public readonly global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.DateTime>> A;
+	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.DateTime>> A;
 
-	public readonly global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.DateTime>> B;
+	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.DateTime>> B;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.Sub_DateTime);
 
@@ -362,9 +362,9 @@ public class Sub_DateTime : ValueFunctionNode<global::ProtoFlux.Runtimes.Executi
 
 	public override int NodeInputCount => base.NodeInputCount + 2;
 
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -388,13 +388,13 @@ public class Sub_DateTime : ValueFunctionNode<global::ProtoFlux.Runtimes.Executi
 	public override string NodeName => "-";
 }
 
-[global::FenrefenEngine.GroupingAttribute("Core.Operators.Sub")]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
+[global::FrooxEngine.GroupingAttribute("Core.Operators.Sub")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
 public class Sub_DateTime_TimeSpan : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::System.DateTime>
 {
-	public readonly global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.DateTime>> A;
+	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.DateTime>> A;
 
-	public readonly global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.TimeSpan>> B;
+	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.TimeSpan>> B;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.Sub_DateTime_TimeSpan);
 
@@ -431,9 +431,9 @@ public class Sub_DateTime_TimeSpan : ValueFunctionNode<global::ProtoFlux.Runtime
 
 	public override int NodeInputCount => base.NodeInputCount + 2;
 
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -455,18 +455,18 @@ public class Sub_DateTime_TimeSpan : ValueFunctionNode<global::ProtoFlux.Runtime
 	public override string NodeName => "-";
 }
 
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/Timespan" })]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/Timespan" })]
 public abstract class TimeSpanConstructor : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::System.TimeSpan>
 {
-	public readonly global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> Value;
+	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> Value;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.TimeSpanConstructor);
 
 	public override int NodeInputCount => base.NodeInputCount + 1;
 
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -482,7 +482,7 @@ public abstract class TimeSpanConstructor : ValueFunctionNode<global::ProtoFlux.
 	}
 }
 
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/Timespan" })]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/Timespan" })]
 public class TimeSpanDays : TimeSpanExtractor<int>
 {
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.TimeSpanDays);
@@ -521,19 +521,19 @@ public class TimeSpanDays : TimeSpanExtractor<int>
 	public override string NodeName => "Days";
 }
 
-[global::FenrefenEngine.GenericTypesAttribute((global::FenrefenEngine.GenericTypesAttribute.Group)3)]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/Timespan" })]
+[global::FrooxEngine.GenericTypesAttribute((global::FrooxEngine.GenericTypesAttribute.Group)3)]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/Timespan" })]
 public abstract class TimeSpanExtractor<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, T> where T : unmanaged
 {
-	public readonly global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.TimeSpan>> TimeSpan;
+	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.TimeSpan>> TimeSpan;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.TimeSpanExtractor<T>);
 
 	public override int NodeInputCount => base.NodeInputCount + 1;
 
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;

@@ -16,9 +16,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async;
 [OldTypeName("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.UpdatesDelay", null)]
 public class DelayUpdates : AsyncActionFlowNode<FrooxEngineContext>
 {
-	public readonly SyncRef<INodeOperation> OnTriggered;
+	public SyncRef<INodeOperation> OnTriggered;
 
-	public readonly SyncRef<INodeValueOutput<int>> Updates;
+	public SyncRef<INodeValueOutput<int>> Updates;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.DelayUpdates);
 	public new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.DelayUpdates TypedNodeInstance { get; private set; } 

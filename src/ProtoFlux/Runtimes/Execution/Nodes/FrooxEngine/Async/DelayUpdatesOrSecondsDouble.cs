@@ -14,7 +14,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow/Async" })]
 public class DelayUpdatesOrSecondsDouble : DelayUpdatesOrTime
 {
-	public readonly SyncRef<INodeValueOutput<double>> Duration;
+	public SyncRef<INodeValueOutput<double>> Duration;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.DelayUpdatesOrSecondsDouble);
 	public new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.DelayUpdatesOrSecondsDouble TypedNodeInstance { get; private set; } 

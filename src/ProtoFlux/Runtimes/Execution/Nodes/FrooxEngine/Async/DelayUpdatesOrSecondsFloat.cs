@@ -15,7 +15,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow/Async" })]
 public class DelayUpdatesOrSecondsFloat : DelayUpdatesOrTime
 {
-	public readonly SyncRef<INodeValueOutput<float>> Duration;
+	public SyncRef<INodeValueOutput<float>> Duration;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.DelayUpdatesOrSecondsFloat);
 	public new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.DelayUpdatesOrSecondsFloat TypedNodeInstance { get; private set; } 

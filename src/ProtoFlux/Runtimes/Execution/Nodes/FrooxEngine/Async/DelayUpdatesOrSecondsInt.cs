@@ -15,7 +15,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow/Async" })]
 public class DelayUpdatesOrSecondsInt : DelayUpdatesOrTime
 {
-	public readonly SyncRef<INodeValueOutput<int>> Duration;
+	public SyncRef<INodeValueOutput<int>> Duration;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.DelayUpdatesOrSecondsInt);
 	public new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.DelayUpdatesOrSecondsInt TypedNodeInstance { get; private set; } 

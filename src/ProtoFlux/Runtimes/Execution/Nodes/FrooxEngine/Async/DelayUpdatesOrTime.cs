@@ -17,9 +17,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async;
 [GroupingAttribute("Engine.UpdatesOrTimeDelay")]
 public abstract class DelayUpdatesOrTime : AsyncActionFlowNode<FrooxEngineContext>
 {
-	public readonly SyncRef<INodeOperation> OnTriggered;
+	public SyncRef<INodeOperation> OnTriggered;
 
-	public readonly SyncRef<INodeValueOutput<int>> Updates;
+	public SyncRef<INodeValueOutput<int>> Updates;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.DelayUpdatesOrTime);
 	// Not sealed, so subclasses can add their Duration input after Updates.

@@ -15,7 +15,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow/Async" })]
 public class DelayUpdatesOrTimeSpan : DelayUpdatesOrTime
 {
-	public readonly SyncRef<INodeValueOutput<TimeSpan>> Duration;
+	public SyncRef<INodeValueOutput<TimeSpan>> Duration;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.DelayUpdatesOrTimeSpan);
 	public new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.DelayUpdatesOrTimeSpan TypedNodeInstance { get; private set; } 

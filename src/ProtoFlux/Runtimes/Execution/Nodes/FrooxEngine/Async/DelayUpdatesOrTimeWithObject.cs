@@ -11,7 +11,6 @@ using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async;
 using ProtoFlux.Core;
 using ProtoFlux.Nodes.FrooxEngine.Async;
-using ProtoFluxBindings;
 using Renderite.Shared;
 
 #pragma warning disable CS0109

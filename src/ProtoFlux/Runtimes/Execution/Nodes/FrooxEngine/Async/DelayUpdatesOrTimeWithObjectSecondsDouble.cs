@@ -16,7 +16,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow/Async" })]
 public class DelayUpdatesOrTimeWithObjectSecondsDouble<T> : DelayUpdatesOrTimeWithObject<T>
 {
-	public readonly SyncRef<INodeValueOutput<double>> Duration;
+	public SyncRef<INodeValueOutput<double>> Duration;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.DelayUpdatesOrTimeWithObjectSecondsDouble<T>);
 	public new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.DelayUpdatesOrTimeWithObjectSecondsDouble<T> TypedNodeInstance { get; private set; } 

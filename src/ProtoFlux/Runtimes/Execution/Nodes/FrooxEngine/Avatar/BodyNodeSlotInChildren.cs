@@ -16,9 +16,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Avatars/Body Nodes" })]
 public class BodyNodeSlotInChildren : ObjectFunctionNode<FrooxEngineContext, Slot>
 {
-	public readonly SyncRef<INodeObjectOutput<Slot>> Source;
+	public SyncRef<INodeObjectOutput<Slot>> Source;
 
-	public readonly SyncRef<INodeValueOutput<BodyNode>> Node;
+	public SyncRef<INodeValueOutput<BodyNode>> Node;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.BodyNodeSlotInChildren);
 

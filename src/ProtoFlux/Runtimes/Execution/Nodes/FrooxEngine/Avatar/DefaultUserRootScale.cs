@@ -16,7 +16,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar;
 [Grouping("Engine.Avatars.DefaultUserScale")]
 public class DefaultUserRootScale : ValueFunctionNode<FrooxEngineContext, float>
 {
-	public readonly SyncRef<INodeObjectOutput<UserRoot>> User;
+	public SyncRef<INodeObjectOutput<UserRoot>> User;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.DefaultUserRootScale);
 

@@ -15,7 +15,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar;
 [Grouping("Engine.Avatars.DefaultUserScale")]
 public class DefaultUserScale : ValueFunctionNode<FrooxEngineContext, float>
 {
-	public readonly SyncRef<INodeObjectOutput<User>> User;
+	public SyncRef<INodeObjectOutput<User>> User;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.DefaultUserScale);
 

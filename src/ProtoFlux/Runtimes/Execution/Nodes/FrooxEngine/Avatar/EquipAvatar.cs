@@ -15,11 +15,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Avatars" })]
 public class EquipAvatar : ActionBreakableFlowNode<FrooxEngineContext>
 {
-	public readonly SyncRef<INodeObjectOutput<User>> User;
+	public SyncRef<INodeObjectOutput<User>> User;
 
-	public readonly SyncRef<INodeObjectOutput<Slot>> AvatarRoot;
+	public SyncRef<INodeObjectOutput<Slot>> AvatarRoot;
 
-	public readonly SyncRef<INodeValueOutput<bool>> DestroyOld;
+	public SyncRef<INodeValueOutput<bool>> DestroyOld;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.EquipAvatar);
 

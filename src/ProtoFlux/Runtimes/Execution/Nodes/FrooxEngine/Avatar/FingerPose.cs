@@ -16,13 +16,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Avatars" })]
 public class FingerPose : VoidNode<FrooxEngineContext>
 {
-	public readonly SyncRef<INodeObjectOutput<IFingerPoseSourceComponent>> PoseSource;
+	public SyncRef<INodeObjectOutput<IFingerPoseSourceComponent>> PoseSource;
 
-	public readonly SyncRef<INodeValueOutput<BodyNode>> FingerNode;
+	public SyncRef<INodeValueOutput<BodyNode>> FingerNode;
 
-	public readonly NodeValueOutput<float3> Position;
+	public NodeValueOutput<float3> Position;
 
-	public readonly NodeValueOutput<floatQ> Rotation;
+	public NodeValueOutput<floatQ> Rotation;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.FingerPose);
 

@@ -16,11 +16,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Avatars" })]
 public class NearestUserFoot : NearestUserNode<global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.NearestUserFoot.Data>
 {
-	public readonly SyncRef<INodeValueOutput<bool>> GetLeft;
+	public SyncRef<INodeValueOutput<bool>> GetLeft;
 
-	public readonly SyncRef<INodeValueOutput<bool>> GetRight;
+	public SyncRef<INodeValueOutput<bool>> GetRight;
 
-	public readonly NodeValueOutput<Chirality> Chirality;
+	public NodeValueOutput<Chirality> Chirality;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.NearestUserFoot);
 

@@ -6,7 +6,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Components;
 [global::FrooxEngine.CategoryAttribute(["ProtoFlux/Runtimes/Execution/Nodes/Components"])]
 public class GetComponentEnabled : ValueFunctionNode<FrooxEngineContext, bool>
 {
-	public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.IComponent>> Component;
+	public global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.IComponent>> Component;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Components.GetComponentEnabled);
 

@@ -6,9 +6,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Components;
 [global::FrooxEngine.CategoryAttribute(["ProtoFlux/Runtimes/Execution/Nodes/Components"])]
 public class SetComponentEnabled : ActionBreakableFlowNode<FrooxEngineContext>
 {
-	public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.IComponent>> Component;
+	public global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.IComponent>> Component;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<bool>> State;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<bool>> State;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Components.SetComponentEnabled);
 

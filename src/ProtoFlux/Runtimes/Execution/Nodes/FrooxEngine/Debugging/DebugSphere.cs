@@ -7,15 +7,15 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Debugging;
 [global::FrooxEngine.CategoryAttribute(["ProtoFlux/Runtimes/Execution/Nodes/Debug"])]
 public class DebugSphere : DebugNode
 {
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.float3>> Point;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.float3>> Point;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<float>> Radius;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<float>> Radius;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.colorX>> Color;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.colorX>> Color;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<float>> Duration;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<float>> Duration;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<bool>> Local;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<bool>> Local;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Debugging.DebugSphere);
 

@@ -7,17 +7,17 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Debugging;
 [global::FrooxEngine.CategoryAttribute(["ProtoFlux/Runtimes/Execution/Nodes/Debug"])]
 public class DebugText : DebugNode
 {
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.float3>> Position;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.float3>> Position;
 
-	public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<string>> Text;
+	public global::FrooxEngine.SyncRef<INodeObjectOutput<string>> Text;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<float>> Size;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<float>> Size;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.colorX>> Color;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.colorX>> Color;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<float>> Duration;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<float>> Duration;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<bool>> Local;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<bool>> Local;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Debugging.DebugText);
 

@@ -7,17 +7,17 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Debugging;
 [global::FrooxEngine.CategoryAttribute(["ProtoFlux/Runtimes/Execution/Nodes/Debug"])]
 public class DebugTriangle : DebugNode
 {
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.float3>> Point0;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.float3>> Point0;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.float3>> Point1;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.float3>> Point1;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.float3>> Point2;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.float3>> Point2;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.colorX>> Color;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.colorX>> Color;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<float>> Duration;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<float>> Duration;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<bool>> Local;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<bool>> Local;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Debugging.DebugTriangle);
 

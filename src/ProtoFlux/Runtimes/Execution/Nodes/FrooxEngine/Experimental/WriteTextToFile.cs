@@ -9,13 +9,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Experimenta
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Experimental" })]
 public class WriteTextToFile : AsyncActionNode<FrooxEngineContext>
 {
-	public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<string>> String;
-	public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<string>> FilePath;
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<bool>> Append;
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<bool>> NewLine;
-	public readonly global::FrooxEngine.SyncRef<INodeOperation> OnWriteStarted;
-	public readonly global::FrooxEngine.SyncRef<INodeOperation> OnWriteFinished;
-	public readonly global::FrooxEngine.SyncRef<INodeOperation> OnWriteFail;
+	public global::FrooxEngine.SyncRef<INodeObjectOutput<string>> String;
+	public global::FrooxEngine.SyncRef<INodeObjectOutput<string>> FilePath;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<bool>> Append;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<bool>> NewLine;
+	public global::FrooxEngine.SyncRef<INodeOperation> OnWriteStarted;
+	public global::FrooxEngine.SyncRef<INodeOperation> OnWriteFinished;
+	public global::FrooxEngine.SyncRef<INodeOperation> OnWriteFail;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Experimental.WriteTextToFile);
 

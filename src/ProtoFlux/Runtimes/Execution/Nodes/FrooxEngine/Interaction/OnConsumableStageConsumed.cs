@@ -16,9 +16,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Interaction/Consumable" })]
 public class OnConsumableStageConsumed : ConsumableEvents
 {
-	public readonly global::FrooxEngine.SyncRef<ISyncNodeOperation> OnConsumed;
+	public global::FrooxEngine.SyncRef<ISyncNodeOperation> OnConsumed;
 
-	public readonly NodeValueOutput<int> ConsumedStageIndex;
+	public NodeValueOutput<int> ConsumedStageIndex;
 
 	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction.OnConsumableStageConsumed);
 

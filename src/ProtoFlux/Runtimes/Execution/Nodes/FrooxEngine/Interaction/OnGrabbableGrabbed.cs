@@ -15,7 +15,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Interaction/Grabbable" })]
 public class OnGrabbableGrabbed : GrabbableEvents
 {
-	public readonly global::FrooxEngine.SyncRef<ISyncNodeOperation> OnGrabbed;
+	public global::FrooxEngine.SyncRef<ISyncNodeOperation> OnGrabbed;
 
 	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction.OnGrabbableGrabbed);
 

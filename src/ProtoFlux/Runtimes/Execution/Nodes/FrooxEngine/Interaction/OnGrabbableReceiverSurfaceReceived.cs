@@ -16,13 +16,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Interaction/Grabbable" })]
 public class OnGrabbableReceiverSurfaceReceived : VoidNode<FrooxEngineContext>
 {
-	public readonly global::FrooxEngine.SyncRef<IGlobalValueProxy<global::FrooxEngine.GrabbableReceiverSurface>> Source;
+	public global::FrooxEngine.SyncRef<IGlobalValueProxy<global::FrooxEngine.GrabbableReceiverSurface>> Source;
 
-	public readonly global::FrooxEngine.SyncRef<ISyncNodeOperation> OnReceived;
+	public global::FrooxEngine.SyncRef<ISyncNodeOperation> OnReceived;
 
-	public readonly NodeObjectOutput<global::FrooxEngine.IGrabbable> ReceivedGrabbable;
+	public NodeObjectOutput<global::FrooxEngine.IGrabbable> ReceivedGrabbable;
 
-	public readonly NodeObjectOutput<global::FrooxEngine.Grabber> FromGrabber;
+	public NodeObjectOutput<global::FrooxEngine.Grabber> FromGrabber;
 
 	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction.OnGrabbableReceiverSurfaceReceived);
 

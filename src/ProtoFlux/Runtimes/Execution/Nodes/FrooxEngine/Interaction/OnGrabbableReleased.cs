@@ -15,7 +15,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Interaction/Grabbable" })]
 public class OnGrabbableReleased : GrabbableEvents
 {
-	public readonly global::FrooxEngine.SyncRef<ISyncNodeOperation> OnReleased;
+	public global::FrooxEngine.SyncRef<ISyncNodeOperation> OnReleased;
 
 	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction.OnGrabbableReleased);
 

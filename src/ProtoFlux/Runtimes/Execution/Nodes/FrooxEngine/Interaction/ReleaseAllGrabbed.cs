@@ -18,11 +18,11 @@ public class ReleaseAllGrabbed : ActionBreakableFlowNode<FrooxEngineContext>
 {
 	// Input wired from another node's output; unconnected inputs fall back to the runtime node's
 	// defaults.
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<Renderite.Shared.BodyNode>> Node;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<Renderite.Shared.BodyNode>> Node;
 
 	// The misspelled name is also the sync member name, so renaming would change the saved
 	// identity.
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<bool>> SupressEvents;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<bool>> SupressEvents;
 
 	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction.ReleaseAllGrabbed);
 

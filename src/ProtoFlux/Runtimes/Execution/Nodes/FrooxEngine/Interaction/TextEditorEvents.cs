@@ -16,15 +16,15 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Interaction/UI" })]
 public class TextEditorEvents : VoidNode<FrooxEngineContext>
 {
-	public readonly global::FrooxEngine.SyncRef<IGlobalValueProxy<global::FrooxEngine.TextEditor>> Editor;
+	public global::FrooxEngine.SyncRef<IGlobalValueProxy<global::FrooxEngine.TextEditor>> Editor;
 
-	public readonly global::FrooxEngine.SyncRef<ISyncNodeOperation> EditingStarted;
+	public global::FrooxEngine.SyncRef<ISyncNodeOperation> EditingStarted;
 
-	public readonly global::FrooxEngine.SyncRef<ISyncNodeOperation> EditingChanged;
+	public global::FrooxEngine.SyncRef<ISyncNodeOperation> EditingChanged;
 
-	public readonly global::FrooxEngine.SyncRef<ISyncNodeOperation> EditingFinished;
+	public global::FrooxEngine.SyncRef<ISyncNodeOperation> EditingFinished;
 
-	public readonly global::FrooxEngine.SyncRef<ISyncNodeOperation> SubmitPressed;
+	public global::FrooxEngine.SyncRef<ISyncNodeOperation> SubmitPressed;
 
 	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction.TextEditorEvents);
 

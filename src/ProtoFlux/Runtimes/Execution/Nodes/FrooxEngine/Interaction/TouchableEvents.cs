@@ -16,21 +16,21 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Interaction" })]
 public class TouchableEvents : VoidNode<FrooxEngineContext>
 {
-	public readonly global::FrooxEngine.SyncRef<IGlobalValueProxy<global::FrooxEngine.TouchEventRelay>> EventSource;
+	public global::FrooxEngine.SyncRef<IGlobalValueProxy<global::FrooxEngine.TouchEventRelay>> EventSource;
 
-	public readonly global::FrooxEngine.SyncRef<ISyncNodeOperation> OnEvent;
+	public global::FrooxEngine.SyncRef<ISyncNodeOperation> OnEvent;
 
-	public readonly NodeValueOutput<global::FrooxEngine.EventState> Hover;
+	public NodeValueOutput<global::FrooxEngine.EventState> Hover;
 
-	public readonly NodeValueOutput<global::FrooxEngine.EventState> Touch;
+	public NodeValueOutput<global::FrooxEngine.EventState> Touch;
 
-	public readonly NodeValueOutput<global::Elements.Core.float3> Point;
+	public NodeValueOutput<global::Elements.Core.float3> Point;
 
-	public readonly NodeValueOutput<global::Elements.Core.float3> Tip;
+	public NodeValueOutput<global::Elements.Core.float3> Tip;
 
-	public readonly NodeValueOutput<global::FrooxEngine.TouchType> Type;
+	public NodeValueOutput<global::FrooxEngine.TouchType> Type;
 
-	public readonly NodeObjectOutput<global::FrooxEngine.Component> Source;
+	public NodeObjectOutput<global::FrooxEngine.Component> Source;
 
 	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction.TouchableEvents);
 

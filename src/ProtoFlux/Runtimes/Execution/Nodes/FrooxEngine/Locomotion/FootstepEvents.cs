@@ -12,23 +12,23 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Locomotion;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Locomotion" })]
 public class FootstepEvents : VoidNode<FrooxEngineContext>
 {
-	public readonly SyncRef<IGlobalValueProxy<IFootstepEventRelay>> Source;
+	public SyncRef<IGlobalValueProxy<IFootstepEventRelay>> Source;
 
-	public readonly SyncRef<ISyncNodeOperation> Footstep;
+	public SyncRef<ISyncNodeOperation> Footstep;
 
-	public readonly NodeValueOutput<Chirality> Side;
+	public NodeValueOutput<Chirality> Side;
 
-	public readonly NodeValueOutput<float3> Position;
+	public NodeValueOutput<float3> Position;
 
-	public readonly NodeValueOutput<floatQ> Rotation;
+	public NodeValueOutput<floatQ> Rotation;
 
-	public readonly NodeValueOutput<float3> ImpactVelocity;
+	public NodeValueOutput<float3> ImpactVelocity;
 
-	public readonly NodeValueOutput<bool> HasLanded;
+	public NodeValueOutput<bool> HasLanded;
 
-	public readonly NodeObjectOutput<ICollider> HitCollider;
+	public NodeObjectOutput<ICollider> HitCollider;
 
-	public readonly NodeValueOutput<int> HitTriangleIndex;
+	public NodeValueOutput<int> HitTriangleIndex;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Locomotion.FootstepEvents);
 

@@ -10,7 +10,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Locomotion;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Locomotion" })]
 public class GetActiveLocomotionModule : ObjectFunctionNode<FrooxEngineContext, ILocomotionModule>
 {
-	public readonly SyncRef<INodeObjectOutput<User>> User;
+	public SyncRef<INodeObjectOutput<User>> User;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Locomotion.GetActiveLocomotionModule);
 

@@ -10,7 +10,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Locomotion;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Locomotion" })]
 public class GetLocomotionArchetype : ObjectFunctionNode<FrooxEngineContext, LocomotionArchetype?>
 {
-	public readonly SyncRef<INodeObjectOutput<ILocomotionModule>> Module;
+	public SyncRef<INodeObjectOutput<ILocomotionModule>> Module;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Locomotion.GetLocomotionArchetype);
 

@@ -10,11 +10,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Locomotion;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Locomotion" })]
 public class InstallLocomotionModules : ActionBreakableFlowNode<FrooxEngineContext>
 {
-	public readonly SyncRef<INodeObjectOutput<Slot>> ModulesRoot;
+	public SyncRef<INodeObjectOutput<Slot>> ModulesRoot;
 
-	public readonly SyncRef<INodeObjectOutput<User>> TargetUser;
+	public SyncRef<INodeObjectOutput<User>> TargetUser;
 
-	public readonly SyncRef<INodeValueOutput<bool>> ClearExisting;
+	public SyncRef<INodeValueOutput<bool>> ClearExisting;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Locomotion.InstallLocomotionModules);
 

@@ -10,9 +10,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Network;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Network/Websockets" })]
 public class WebsocketConnectionEvents : WebsocketEvents
 {
-	public readonly SyncRef<ISyncNodeOperation> OnConnected;
+	public SyncRef<ISyncNodeOperation> OnConnected;
 
-	public readonly SyncRef<ISyncNodeOperation> OnDisconnected;
+	public SyncRef<ISyncNodeOperation> OnDisconnected;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Network.WebsocketConnectionEvents);
 

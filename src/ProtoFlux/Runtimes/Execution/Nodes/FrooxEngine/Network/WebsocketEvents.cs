@@ -10,7 +10,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Network;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Network/Websockets" })]
 public abstract class WebsocketEvents : VoidNode<FrooxEngineContext>
 {
-	public readonly SyncRef<IGlobalValueProxy<WebsocketClient>> Client;
+	public SyncRef<IGlobalValueProxy<WebsocketClient>> Client;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Network.WebsocketEvents);
 

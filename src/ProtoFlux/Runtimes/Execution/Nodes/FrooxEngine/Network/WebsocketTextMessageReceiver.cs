@@ -10,9 +10,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Network;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Network/Websockets" })]
 public class WebsocketTextMessageReceiver : WebsocketEvents
 {
-	public readonly SyncRef<ISyncNodeOperation> OnReceived;
+	public SyncRef<ISyncNodeOperation> OnReceived;
 
-	public readonly NodeObjectOutput<string> Data;
+	public NodeObjectOutput<string> Data;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Network.WebsocketTextMessageReceiver);
 

@@ -10,15 +10,15 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Network;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Network/Websockets" })]
 public class WebsocketTextMessageSender : AsyncActionNode<FrooxEngineContext>
 {
-	public readonly SyncRef<INodeObjectOutput<WebsocketClient>> Client;
+	public SyncRef<INodeObjectOutput<WebsocketClient>> Client;
 
-	public readonly SyncRef<INodeObjectOutput<string>> Data;
+	public SyncRef<INodeObjectOutput<string>> Data;
 
-	public readonly SyncRef<INodeOperation> OnSendStart;
+	public SyncRef<INodeOperation> OnSendStart;
 
-	public readonly SyncRef<INodeOperation> OnSent;
+	public SyncRef<INodeOperation> OnSent;
 
-	public readonly SyncRef<INodeOperation> OnSendError;
+	public SyncRef<INodeOperation> OnSendError;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Network.WebsocketTextMessageSender);
 

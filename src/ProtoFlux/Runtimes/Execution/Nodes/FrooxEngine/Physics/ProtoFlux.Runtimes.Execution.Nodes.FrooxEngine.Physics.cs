@@ -7,31 +7,31 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics;
 [global::FrooxEngine.CategoryAttribute(new string[]{"ProtoFlux/Runtimes/Execution/Nodes/Physics"})]
 public class Raycaster : global::ProtoFlux.Runtimes.Execution.VoidNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext>
 {
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>> Origin;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>> Origin;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>> Direction;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>> Direction;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> MaxDistance;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> MaxDistance;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> HitTriggers;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> HitTriggers;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> UsersOnly;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> UsersOnly;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.Slot>> Root;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.Slot>> Root;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.Slot>> IgnoreHierarchy;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.Slot>> IgnoreHierarchy;
 
-	public readonly global::ProtoFlux.Runtimes.Execution.NodeValueOutput<bool> HasHit;
+	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<bool> HasHit;
 
-	public readonly global::ProtoFlux.Runtimes.Execution.NodeObjectOutput<global::FrooxEngine.ICollider> HitCollider;
+	public global::ProtoFlux.Runtimes.Execution.NodeObjectOutput<global::FrooxEngine.ICollider> HitCollider;
 
-	public readonly global::ProtoFlux.Runtimes.Execution.NodeValueOutput<float> HitDistance;
+	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<float> HitDistance;
 
-	public readonly global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3> HitPoint;
+	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3> HitPoint;
 
-	public readonly global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3> HitNormal;
+	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3> HitNormal;
 
-	public readonly global::ProtoFlux.Runtimes.Execution.NodeValueOutput<int> HitTriangleIndex;
+	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<int> HitTriangleIndex;
 
 	// The runtime node type this binding wraps. Instantiate and AssociateInstanceInternal only
 	// accept an instance of exactly this type.
@@ -206,35 +206,35 @@ public class Raycaster : global::ProtoFlux.Runtimes.Execution.VoidNode<global::F
 [global::FrooxEngine.CategoryAttribute(new string[]{"ProtoFlux/Runtimes/Execution/Nodes/Physics"})]
 public class RaycastOne : global::ProtoFlux.Runtimes.Execution.ActionNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext>
 {
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>> Origin;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>> Origin;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>> Direction;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>> Direction;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> MaxDistance;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> MaxDistance;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> HitTriggers;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> HitTriggers;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> UsersOnly;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> UsersOnly;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> DebugDuration;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> DebugDuration;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.Slot>> Root;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.Slot>> Root;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.Slot>> IgnoreHierarchy;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.Slot>> IgnoreHierarchy;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeOperation> OnHit;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeOperation> OnHit;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeOperation> OnMiss;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeOperation> OnMiss;
 
-	public readonly global::ProtoFlux.Runtimes.Execution.NodeObjectOutput<global::FrooxEngine.ICollider> HitCollider;
+	public global::ProtoFlux.Runtimes.Execution.NodeObjectOutput<global::FrooxEngine.ICollider> HitCollider;
 
-	public readonly global::ProtoFlux.Runtimes.Execution.NodeValueOutput<float> HitDistance;
+	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<float> HitDistance;
 
-	public readonly global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3> HitPoint;
+	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3> HitPoint;
 
-	public readonly global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3> HitNormal;
+	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3> HitNormal;
 
-	public readonly global::ProtoFlux.Runtimes.Execution.NodeValueOutput<int> HitTriangleIndex;
+	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<int> HitTriangleIndex;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.RaycastOne);
 
@@ -421,9 +421,9 @@ public class RaycastOne : global::ProtoFlux.Runtimes.Execution.ActionNode<global
 [global::FrooxEngine.CategoryAttribute(new string[]{"ProtoFlux/Runtimes/Execution/Nodes/Physics"})]
 public class SetCharacterGravity : global::ProtoFlux.Runtimes.Execution.ActionBreakableFlowNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext>
 {
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>> Gravity;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>> Gravity;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.SetCharacterGravity);
 
@@ -520,9 +520,9 @@ public class SetCharacterGravity : global::ProtoFlux.Runtimes.Execution.ActionBr
 [global::FrooxEngine.CategoryAttribute(new string[]{"ProtoFlux/Runtimes/Execution/Nodes/Physics"})]
 public class SetCharacterVelocity : global::ProtoFlux.Runtimes.Execution.ActionBreakableFlowNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext>
 {
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>> Velocity;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>> Velocity;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.SetCharacterVelocity);
 
@@ -617,17 +617,17 @@ public class SetCharacterVelocity : global::ProtoFlux.Runtimes.Execution.ActionB
 [global::FrooxEngine.CategoryAttribute(new string[]{"ProtoFlux/Runtimes/Execution/Nodes/Physics"})]
 public class UnpackRaycastHit : global::ProtoFlux.Runtimes.Execution.VoidNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext>
 {
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.RaycastHit>> Hit;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.RaycastHit>> Hit;
 
-	public readonly global::ProtoFlux.Runtimes.Execution.NodeObjectOutput<global::FrooxEngine.ICollider> HitCollider;
+	public global::ProtoFlux.Runtimes.Execution.NodeObjectOutput<global::FrooxEngine.ICollider> HitCollider;
 
-	public readonly global::ProtoFlux.Runtimes.Execution.NodeValueOutput<float> HitDistance;
+	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<float> HitDistance;
 
-	public readonly global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3> HitPoint;
+	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3> HitPoint;
 
-	public readonly global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3> HitNormal;
+	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3> HitNormal;
 
-	public readonly global::ProtoFlux.Runtimes.Execution.NodeValueOutput<int> HitTriangleIndex;
+	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<int> HitTriangleIndex;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.UnpackRaycastHit);
 

@@ -18,11 +18,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Slots" })]
 public class DuplicateSlot : ActionBreakableFlowNode<FrooxEngineContext>
 {
-	public readonly SyncRef<INodeObjectOutput<Slot>> Template;
+	public SyncRef<INodeObjectOutput<Slot>> Template;
 
-	public readonly SyncRef<INodeObjectOutput<Slot>> OverrideParent;
+	public SyncRef<INodeObjectOutput<Slot>> OverrideParent;
 
-	public readonly NodeObjectOutput<Slot> Duplicate;
+	public NodeObjectOutput<Slot> Duplicate;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots.DuplicateSlot);
 

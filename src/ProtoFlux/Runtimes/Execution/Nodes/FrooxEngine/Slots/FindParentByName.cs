@@ -15,15 +15,15 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Slots/Searching" })]
 public class FindParentByName : ObjectFunctionNode<FrooxEngineContext, Slot>
 {
-	public readonly SyncRef<INodeObjectOutput<Slot>> Instance;
+	public SyncRef<INodeObjectOutput<Slot>> Instance;
 
-	public readonly SyncRef<INodeObjectOutput<string>> Name;
+	public SyncRef<INodeObjectOutput<string>> Name;
 
-	public readonly SyncRef<INodeValueOutput<bool>> MatchSubstring;
+	public SyncRef<INodeValueOutput<bool>> MatchSubstring;
 
-	public readonly SyncRef<INodeValueOutput<bool>> IgnoreCase;
+	public SyncRef<INodeValueOutput<bool>> IgnoreCase;
 
-	public readonly SyncRef<INodeValueOutput<int>> SearchDepth;
+	public SyncRef<INodeValueOutput<int>> SearchDepth;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots.FindParentByName);
 

@@ -14,11 +14,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Slots/Searching" })]
 public class FindParentByTag : ObjectFunctionNode<FrooxEngineContext, Slot>
 {
-	public readonly SyncRef<INodeObjectOutput<Slot>> Instance;
+	public SyncRef<INodeObjectOutput<Slot>> Instance;
 
-	public readonly SyncRef<INodeObjectOutput<string>> Tag;
+	public SyncRef<INodeObjectOutput<string>> Tag;
 
-	public readonly SyncRef<INodeValueOutput<int>> SearchDepth;
+	public SyncRef<INodeValueOutput<int>> SearchDepth;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots.FindParentByTag);
 

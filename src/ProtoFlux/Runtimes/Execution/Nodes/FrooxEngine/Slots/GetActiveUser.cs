@@ -15,7 +15,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Users", "ProtoFlux/Runtimes/Execution/Nodes/Slots" })]
 public class GetActiveUser : ObjectFunctionNode<FrooxEngineContext, User>
 {
-	public readonly SyncRef<INodeObjectOutput<Slot>> Instance;
+	public SyncRef<INodeObjectOutput<Slot>> Instance;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots.GetActiveUser);
 

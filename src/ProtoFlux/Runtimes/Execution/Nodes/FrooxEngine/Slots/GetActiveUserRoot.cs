@@ -15,7 +15,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Users/User Root", "ProtoFlux/Runtimes/Execution/Nodes/Slots" })]
 public class GetActiveUserRoot : ObjectFunctionNode<FrooxEngineContext, UserRoot>
 {
-	public readonly SyncRef<INodeObjectOutput<Slot>> Instance;
+	public SyncRef<INodeObjectOutput<Slot>> Instance;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots.GetActiveUserRoot);
 

@@ -15,9 +15,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Slots" })]
 public class GetChild : ObjectFunctionNode<FrooxEngineContext, Slot>
 {
-	public readonly SyncRef<INodeObjectOutput<Slot>> Instance;
+	public SyncRef<INodeObjectOutput<Slot>> Instance;
 
-	public readonly SyncRef<INodeValueOutput<int>> ChildIndex;
+	public SyncRef<INodeValueOutput<int>> ChildIndex;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots.GetChild);
 

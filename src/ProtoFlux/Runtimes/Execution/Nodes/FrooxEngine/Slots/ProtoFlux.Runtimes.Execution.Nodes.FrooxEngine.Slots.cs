@@ -12,9 +12,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots;
 [global::FrooxEngine.CategoryAttribute(new string[]{"ProtoFlux/Runtimes/Execution/Nodes/Flow/Events"})]
 public class OnStart : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots.OnStart.Proxy>, global::FrooxEngine.IProtoFluxLegacyLoader
 {
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.ISyncNodeOperation> Trigger;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.ISyncNodeOperation> Trigger;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> OnlyHost;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> OnlyHost;
 
 	// Loads old saved data. There, the impulse was stored under the key "Started" rather than
 	// "Trigger".

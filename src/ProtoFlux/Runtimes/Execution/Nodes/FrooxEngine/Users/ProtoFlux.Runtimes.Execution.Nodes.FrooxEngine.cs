@@ -10,7 +10,7 @@ public class UserRendererName : ObjectFunctionNode<FrooxEngineContext, global::S
 {
     // This is the only input. It is created in InitializeSyncMembers rather than by an
     // initializer, even though it is declared readonly.
-    public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.User>> User;
+    public global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.User>> User;
     
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserRendererName);
 public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserRendererName TypedNodeInstance { get; private set; }
@@ -119,7 +119,7 @@ public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserRenderer
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Users" })]
 public class UserRootSlot : ObjectFunctionNode<FrooxEngineContext, global::FrooxEngine.Slot>
 {
-    public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.User>> User;
+    public global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.User>> User;
     
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserRootSlot);
 public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserRootSlot TypedNodeInstance { get; private set; }
@@ -208,7 +208,7 @@ public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserRootSlot
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Users/Info" })]
 public class UserRuntimeVersion : ObjectFunctionNode<FrooxEngineContext, global::System.String>
 {
-    public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.User>> User;
+    public global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.User>> User;
     
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserRuntimeVersion);
 public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserRuntimeVersion TypedNodeInstance { get; private set; }
@@ -362,7 +362,7 @@ public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.Users TypedN
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Users/Info" })]
 public class UserStreamMessages : ValueFunctionNode<FrooxEngineContext, global::System.Int32>
 {
-    public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.User>> User;
+    public global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.User>> User;
     
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserStreamMessages);
 public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserStreamMessages TypedNodeInstance { get; private set; }
@@ -447,7 +447,7 @@ public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserStreamMe
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Users/Info" })]
 public class UserTime : ValueFunctionNode<FrooxEngineContext, global::System.DateTime>
 {
-    public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.User>> User;
+    public global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.User>> User;
     
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserTime);
 public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserTime TypedNodeInstance { get; private set; }
@@ -533,7 +533,7 @@ public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserTime Typ
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Users/Info" })]
 public class UserTimeOffset : ValueFunctionNode<FrooxEngineContext, global::System.TimeSpan>
 {
-    public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.User>> User;
+    public global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.User>> User;
     
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserTimeOffset);
 public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserTimeOffset TypedNodeInstance { get; private set; }
@@ -619,7 +619,7 @@ public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserTimeOffs
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Users/Info" })]
 public class UserUploadedBytes : ValueFunctionNode<FrooxEngineContext, global::System.UInt64>
 {
-    public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.User>> User;
+    public global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.User>> User;
     
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserUploadedBytes);
 public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserUploadedBytes TypedNodeInstance { get; private set; }
@@ -704,7 +704,7 @@ public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserUploaded
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Users/Info" })]
 public class UserUploadSpeed : ValueFunctionNode<FrooxEngineContext, global::System.Single>
 {
-    public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.User>> User;
+    public global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.User>> User;
     
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserUploadSpeed);
 public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserUploadSpeed TypedNodeInstance { get; private set; }
@@ -790,7 +790,7 @@ public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserUploadSp
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Users/Info" })]
 public class UserUploadSpeedMax : ValueFunctionNode<FrooxEngineContext, global::System.Single>
 {
-    public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.User>> User;
+    public global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.User>> User;
     
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserUploadSpeedMax);
 public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.UserUploadSpeedMax TypedNodeInstance { get; private set; }

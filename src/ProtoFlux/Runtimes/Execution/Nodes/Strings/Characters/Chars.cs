@@ -224,7 +224,7 @@ public class CarriageReturn : ValueFunctionNode<ExecutionContext, char>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings/Characters" })]
 public abstract class CharacterClassifier : ValueFunctionNode<ExecutionContext, bool>
 {
-	public readonly SyncRef<INodeValueOutput<char>> Character;
+	public SyncRef<INodeValueOutput<char>> Character;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.Characters.CharacterClassifier);
 
@@ -264,9 +264,9 @@ public abstract class CharacterClassifier : ValueFunctionNode<ExecutionContext, 
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings/Characters" })]
 public class ConcatenateChars : ObjectFunctionNode<ExecutionContext, string>
 {
-	public readonly SyncRef<INodeValueOutput<char>> A;
+	public SyncRef<INodeValueOutput<char>> A;
 
-	public readonly SyncRef<INodeValueOutput<char>> B;
+	public SyncRef<INodeValueOutput<char>> B;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.Characters.ConcatenateChars);
 

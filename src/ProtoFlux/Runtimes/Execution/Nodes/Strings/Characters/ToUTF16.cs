@@ -23,7 +23,7 @@ public class ToUTF16 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.Ex
 {
 	// Reference to the upstream output that supplies the character; it is the single input this
 	// wrapper adds.
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<char>> Character;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<char>> Character;
 
 	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.Characters.ToUTF16);
 

@@ -1,52 +1,52 @@
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 using System;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution.Nodes;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine;
 using Elements.Core;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Strings;
-using FenrefenEngine.ProtoFlux.CoreNodes;
-using ProtoFlux.Nodes.FenrefenEngine.Assets;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Strings;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using ProtoFlux.Nodes.FrooxEngine.Assets;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets;
 
 /// <summary>
 /// Editor wrapper for the bake-meshes node: eight inputs, one output (BakedRoot) and two triggers,
 /// each held as a synchronized field so the graph wiring is shared and saved.
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Assets" })]
-public class BakeMeshes : AsyncActionNode<FenrefenEngineContext>
+public class BakeMeshes : AsyncActionNode<FrooxEngineContext>
 {
-	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.BakeMeshes);
+	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.BakeMeshes);
 
-	public new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.BakeMeshes TypedNodeInstance { get; private set; }
+	public new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.BakeMeshes TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public readonly SyncRef<INodeObjectOutput<Slot>> Root;
+	public SyncRef<INodeObjectOutput<Slot>> Root;
 
-	public readonly SyncRef<INodeValueOutput<bool>> SkinnedMeshMode;
+	public SyncRef<INodeValueOutput<bool>> SkinnedMeshMode;
 
-	public readonly SyncRef<INodeValueOutput<bool>> IncludeInactive;
+	public SyncRef<INodeValueOutput<bool>> IncludeInactive;
 
-	public readonly SyncRef<INodeValueOutput<bool>> DestroyOriginal;
+	public SyncRef<INodeValueOutput<bool>> DestroyOriginal;
 
-	public readonly SyncRef<INodeObjectOutput<Slot>> AssetsSlot;
+	public SyncRef<INodeObjectOutput<Slot>> AssetsSlot;
 
-	public readonly SyncRef<INodeValueOutput<ComponentHandling>> GrabbableHandling;
+	public SyncRef<INodeValueOutput<ComponentHandling>> GrabbableHandling;
 
-	public readonly SyncRef<INodeValueOutput<ComponentHandling>> ColliderHandling;
+	public SyncRef<INodeValueOutput<ComponentHandling>> ColliderHandling;
 
-	public readonly SyncRef<INodeValueOutput<bool>> Undoable;
+	public SyncRef<INodeValueOutput<bool>> Undoable;
 
-	public readonly NodeObjectOutput<Slot> BakedRoot;
+	public NodeObjectOutput<Slot> BakedRoot;
 
-	public readonly SyncRef<INodeOperation> OnBakeStarted;
+	public SyncRef<INodeOperation> OnBakeStarted;
 
-	public readonly SyncRef<INodeOperation> OnBaked;
+	public SyncRef<INodeOperation> OnBaked;
 
 	// Creates the runtime node once per wrapper; a second call throws rather than silently
 	// replacing the instance already bound to these fields.
@@ -56,7 +56,7 @@ public class BakeMeshes : AsyncActionNode<FenrefenEngineContext>
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.BakeMeshes typedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.BakeMeshes();
+		global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.BakeMeshes typedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.BakeMeshes();
 		TypedNodeInstance = typedNodeInstance;
 		return typedNodeInstance as N;
 	}
@@ -65,12 +65,12 @@ public class BakeMeshes : AsyncActionNode<FenrefenEngineContext>
 	// an ArgumentException.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.BakeMeshes typedNodeInstance)
+		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.BakeMeshes typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.BakeMeshes)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.BakeMeshes)?.ToString());
 	}
 
 	public override void ClearInstance()

@@ -1,35 +1,35 @@
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 using System;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution.Nodes;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine;
 using Elements.Core;
-using FenrefenEngine.ProtoFlux.CoreNodes;
-using ProtoFlux.Nodes.FenrefenEngine.Assets;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using ProtoFlux.Nodes.FrooxEngine.Assets;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets;
 
 /// <summary>
 /// Editor wrapper for the node that finds an animation track index from an animation, a node name
 /// and a property name; the int result is the node's own value.
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Assets" })]
-public class FindAnimationTrackIndex : ValueFunctionNode<FenrefenEngineContext, int>
+public class FindAnimationTrackIndex : ValueFunctionNode<FrooxEngineContext, int>
 {
-	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.FindAnimationTrackIndex);
+	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.FindAnimationTrackIndex);
 
-	public new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.FindAnimationTrackIndex TypedNodeInstance { get; private set; }
+	public new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.FindAnimationTrackIndex TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public readonly SyncRef<INodeObjectOutput<global::FenrefenEngine.Animation>> Animation;
+	public SyncRef<INodeObjectOutput<global::FrooxEngine.Animation>> Animation;
 
-	public readonly SyncRef<INodeObjectOutput<string>> Node;
+	public SyncRef<INodeObjectOutput<string>> Node;
 
-	public readonly SyncRef<INodeObjectOutput<string>> Property;
+	public SyncRef<INodeObjectOutput<string>> Property;
 
 	// Throws if already instantiated, so each wrapper owns at most one runtime node.
 	public override N Instantiate<N>()
@@ -38,19 +38,19 @@ public class FindAnimationTrackIndex : ValueFunctionNode<FenrefenEngineContext, 
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.FindAnimationTrackIndex typedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.FindAnimationTrackIndex();
+		global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.FindAnimationTrackIndex typedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.FindAnimationTrackIndex();
 		TypedNodeInstance = typedNodeInstance;
 		return typedNodeInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.FindAnimationTrackIndex typedNodeInstance)
+		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.FindAnimationTrackIndex typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.FindAnimationTrackIndex)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.FindAnimationTrackIndex)?.ToString());
 	}
 
 	public override void ClearInstance()
@@ -88,7 +88,7 @@ public class FindAnimationTrackIndex : ValueFunctionNode<FenrefenEngineContext, 
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Animation = new SyncRef<INodeObjectOutput<global::FenrefenEngine.Animation>>();
+		Animation = new SyncRef<INodeObjectOutput<global::FrooxEngine.Animation>>();
 		Node = new SyncRef<INodeObjectOutput<string>>();
 		Property = new SyncRef<INodeObjectOutput<string>>();
 	}

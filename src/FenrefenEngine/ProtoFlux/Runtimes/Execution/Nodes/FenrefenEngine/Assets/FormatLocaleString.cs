@@ -1,33 +1,33 @@
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 using System;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution.Nodes;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine;
 using Elements.Core;
-using FenrefenEngine.ProtoFlux.CoreNodes;
-using ProtoFlux.Nodes.FenrefenEngine.Assets;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using ProtoFlux.Nodes.FrooxEngine.Assets;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets;
 
 /// <summary>
 /// Editor wrapper for formatting a localized message; it is listed under the localization category,
 /// not with assets, though it sits in the assets namespace.
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings/Localization" })]
-public class FormatLocaleString : ObjectFunctionNode<FenrefenEngineContext, string>
+public class FormatLocaleString : ObjectFunctionNode<FrooxEngineContext, string>
 {
-	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.FormatLocaleString);
+	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.FormatLocaleString);
 
-	public new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.FormatLocaleString TypedNodeInstance { get; private set; }
+	public new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.FormatLocaleString TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public readonly SyncRef<INodeObjectOutput<LocaleResource>> Locale;
+	public SyncRef<INodeObjectOutput<LocaleResource>> Locale;
 
-	public readonly SyncRef<INodeObjectOutput<string>> Key;
+	public SyncRef<INodeObjectOutput<string>> Key;
 
 	// Only one runtime instance is allowed per wrapper; a second call throws
 	// InvalidOperationException.
@@ -37,19 +37,19 @@ public class FormatLocaleString : ObjectFunctionNode<FenrefenEngineContext, stri
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.FormatLocaleString typedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.FormatLocaleString();
+		global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.FormatLocaleString typedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.FormatLocaleString();
 		TypedNodeInstance = typedNodeInstance;
 		return typedNodeInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.FormatLocaleString typedNodeInstance)
+		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.FormatLocaleString typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.FormatLocaleString)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.FormatLocaleString)?.ToString());
 	}
 
 	public override void ClearInstance()

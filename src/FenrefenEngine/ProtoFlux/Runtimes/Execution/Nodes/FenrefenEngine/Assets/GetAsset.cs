@@ -1,31 +1,31 @@
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 using System;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution.Nodes;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine;
 using Elements.Core;
-using FenrefenEngine.ProtoFlux.CoreNodes;
-using ProtoFlux.Nodes.FenrefenEngine.Assets;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using ProtoFlux.Nodes.FrooxEngine.Assets;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets;
 
 /// <summary>
 /// Generic wrapper returning the asset of type A from a provider. A must be a reference type
 /// implementing IAsset, and the same A is used for the runtime node type.
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Assets" })]
-public class GetAsset<A> : ObjectFunctionNode<FenrefenEngineContext, A> where A : class, IAsset
+public class GetAsset<A> : ObjectFunctionNode<FrooxEngineContext, A> where A : class, IAsset
 {
-	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.GetAsset<A>);
+	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.GetAsset<A>);
 
-	public new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.GetAsset<A> TypedNodeInstance { get; private set; }
+	public new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.GetAsset<A> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public readonly SyncRef<INodeObjectOutput<IAssetProvider<A>>> Provider;
+	public SyncRef<INodeObjectOutput<IAssetProvider<A>>> Provider;
 
 	// Creates the runtime node for this same A, so wrapper and node always agree on the asset
 	// type; a second call throws.
@@ -35,7 +35,7 @@ public class GetAsset<A> : ObjectFunctionNode<FenrefenEngineContext, A> where A 
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.GetAsset<A> typedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.GetAsset<A>();
+		global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.GetAsset<A> typedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.GetAsset<A>();
 		TypedNodeInstance = typedNodeInstance;
 		return typedNodeInstance as N;
 	}
@@ -44,12 +44,12 @@ public class GetAsset<A> : ObjectFunctionNode<FenrefenEngineContext, A> where A 
 	// rejected.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.GetAsset<A> typedNodeInstance)
+		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.GetAsset<A> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.GetAsset<A>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.GetAsset<A>)?.ToString());
 	}
 
 	public override void ClearInstance()

@@ -1,36 +1,36 @@
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 using System;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution.Nodes;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine;
 using Elements.Core;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Strings;
-using FenrefenEngine.ProtoFlux.CoreNodes;
-using ProtoFlux.Nodes.FenrefenEngine.Assets;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Strings;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using ProtoFlux.Nodes.FrooxEngine.Assets;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets;
 
 /// <summary>
 /// Editor wrapper for reading one colorX pixel from a 2D texture at an int2 position and a mip
 /// level.
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Assets" })]
-public class GetTexture2D_Pixel : ValueFunctionNode<FenrefenEngineContext, colorX>
+public class GetTexture2D_Pixel : ValueFunctionNode<FrooxEngineContext, colorX>
 {
-	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.GetTexture2D_Pixel);
+	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.GetTexture2D_Pixel);
 
-	public new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.GetTexture2D_Pixel TypedNodeInstance { get; private set; }
+	public new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.GetTexture2D_Pixel TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public readonly SyncRef<INodeObjectOutput<Texture2D>> Texture;
+	public SyncRef<INodeObjectOutput<Texture2D>> Texture;
 
-	public readonly SyncRef<INodeValueOutput<int2>> Position;
+	public SyncRef<INodeValueOutput<int2>> Position;
 
-	public readonly SyncRef<INodeValueOutput<int>> MipLevel;
+	public SyncRef<INodeValueOutput<int>> MipLevel;
 
 	// Throws when a runtime node is already set, so repeated setup cannot orphan an existing
 	// instance.
@@ -40,19 +40,19 @@ public class GetTexture2D_Pixel : ValueFunctionNode<FenrefenEngineContext, color
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.GetTexture2D_Pixel typedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.GetTexture2D_Pixel();
+		global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.GetTexture2D_Pixel typedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.GetTexture2D_Pixel();
 		TypedNodeInstance = typedNodeInstance;
 		return typedNodeInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.GetTexture2D_Pixel typedNodeInstance)
+		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.GetTexture2D_Pixel typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Assets.GetTexture2D_Pixel)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.GetTexture2D_Pixel)?.ToString());
 	}
 
 	public override void ClearInstance()

@@ -2,7 +2,7 @@ using System;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Audio
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Audio
 {
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Audio" })]
     public class ConstructZitaParameters : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::SharpPipe.ZitaParameters>
@@ -20,8 +20,8 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Audio
         public SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>> Level;
         // NodeType names the runtime node class that this wrapper stands for. It must match the
         // type checked in AssociateInstanceInternal.
-        public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Audio.ConstructZitaParameters);
-        public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Audio.ConstructZitaParameters TypedNodeInstance { get; private set; }
+        public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Audio.ConstructZitaParameters);
+        public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Audio.ConstructZitaParameters TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
         // Each wrapper creates at most one runtime node. A second call throws until ClearInstance
         // resets it. The result is cast with "as", so a type argument N that does not match gives
@@ -29,7 +29,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Audio
         public override N Instantiate<N>()
         {
             if (this.TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-            var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Audio.ConstructZitaParameters();
+            var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Audio.ConstructZitaParameters();
             this.TypedNodeInstance = instance;
             return instance as N;
         }
@@ -37,13 +37,13 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Audio
         // and the current binding is left unchanged.
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
         {
-            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Audio.ConstructZitaParameters instance) 
+            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Audio.ConstructZitaParameters instance) 
             {
                 this.TypedNodeInstance = instance;
             }
             else
             {
-                throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Audio.ConstructZitaParameters));
+                throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Audio.ConstructZitaParameters));
             }
         }
         public override void ClearInstance() => this.TypedNodeInstance = null;
@@ -144,33 +144,33 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Audio
         public static ConstructZitaParameters __New() { return new ConstructZitaParameters(); }
     }
 }
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics
 {
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Physics" })]
-    public class ApplyCharacterImpulse : ActionBreakableFlowNode<FenrefenEngineContext>, IProtoFluxLegacyLoader
+    public class ApplyCharacterImpulse : ActionBreakableFlowNode<FrooxEngineContext>, IProtoFluxLegacyLoader
     {
         public SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float3>> Impulse;
-        public SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FenrefenEngine.CharacterController>> Character;
+        public SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
         public SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Boolean>> IgnoreMass;
-        public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.ApplyCharacterImpulse);
-        public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.ApplyCharacterImpulse TypedNodeInstance { get; private set; }
+        public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.ApplyCharacterImpulse);
+        public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.ApplyCharacterImpulse TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
         public override N Instantiate<N>()
         {
             if (this.TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-            var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.ApplyCharacterImpulse();
+            var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.ApplyCharacterImpulse();
             this.TypedNodeInstance = instance;
             return instance as N;
         }
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
         {
-            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.ApplyCharacterImpulse instance) 
+            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.ApplyCharacterImpulse instance) 
             {
                 this.TypedNodeInstance = instance;
             }
             else
             {
-                throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.ApplyCharacterImpulse));
+                throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.ApplyCharacterImpulse));
             }
         }
         public override void ClearInstance() => this.TypedNodeInstance = null;
@@ -196,7 +196,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physi
         {
             base.InitializeSyncMembers();
             this.Impulse = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float3>>();
-            this.Character = new SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FenrefenEngine.CharacterController>>();
+            this.Character = new SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.CharacterController>>();
             this.IgnoreMass = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Boolean>>();
         }
         // Index 3 is the Next impulse inherited from the flow node, so the inputs start at 4. The
@@ -244,30 +244,30 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physi
         public static ApplyCharacterImpulse __New() { return new ApplyCharacterImpulse(); }
     }
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Physics" })]
-    public class ApplyCharacterForce : ActionBreakableFlowNode<FenrefenEngineContext>, IProtoFluxLegacyLoader
+    public class ApplyCharacterForce : ActionBreakableFlowNode<FrooxEngineContext>, IProtoFluxLegacyLoader
     {
         public SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float3>> Force;
-        public SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FenrefenEngine.CharacterController>> Character;
+        public SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
         public SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Boolean>> IgnoreMass;
-        public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.ApplyCharacterForce);
-        public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.ApplyCharacterForce TypedNodeInstance { get; private set; }
+        public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.ApplyCharacterForce);
+        public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.ApplyCharacterForce TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
         public override N Instantiate<N>()
         {
             if (this.TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-            var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.ApplyCharacterForce();
+            var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.ApplyCharacterForce();
             this.TypedNodeInstance = instance;
             return instance as N;
         }
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
         {
-            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.ApplyCharacterForce instance) 
+            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.ApplyCharacterForce instance) 
             {
                 this.TypedNodeInstance = instance;
             }
             else
             {
-                throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.ApplyCharacterForce));
+                throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.ApplyCharacterForce));
             }
         }
         public override void ClearInstance() => this.TypedNodeInstance = null;
@@ -291,7 +291,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physi
         {
             base.InitializeSyncMembers();
             this.Force = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float3>>();
-            this.Character = new SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FenrefenEngine.CharacterController>>();
+            this.Character = new SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.CharacterController>>();
             this.IgnoreMass = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Boolean>>();
         }
         // Index 3 is the Next impulse inherited from the flow node, so the inputs start at 4. The
@@ -339,28 +339,28 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physi
         public static ApplyCharacterForce __New() { return new ApplyCharacterForce(); }
     }
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Physics" })]
-    public class AsCharacterController : ObjectFunctionNode<FenrefenEngineContext, global::FenrefenEngine.CharacterController>
+    public class AsCharacterController : ObjectFunctionNode<FrooxEngineContext, global::FrooxEngine.CharacterController>
     {
-        public SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FenrefenEngine.ICollider>> Collider;
-        public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.AsCharacterController);
-        public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.AsCharacterController TypedNodeInstance { get; private set; }
+        public SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.ICollider>> Collider;
+        public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.AsCharacterController);
+        public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.AsCharacterController TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
         public override N Instantiate<N>()
         {
             if (this.TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-            var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.AsCharacterController();
+            var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.AsCharacterController();
             this.TypedNodeInstance = instance;
             return instance as N;
         }
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
         {
-            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.AsCharacterController instance) 
+            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.AsCharacterController instance) 
             {
                 this.TypedNodeInstance = instance;
             }
             else
             {
-                throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.AsCharacterController));
+                throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.AsCharacterController));
             }
         }
         public override void ClearInstance() => this.TypedNodeInstance = null;
@@ -379,7 +379,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physi
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.Collider = new SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FenrefenEngine.ICollider>>();
+            this.Collider = new SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.ICollider>>();
         }
         public override ISyncMember GetSyncMember(int index) { 
             switch (index)
@@ -399,28 +399,28 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physi
         public static AsCharacterController __New() { return new AsCharacterController(); }
     }
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Physics" })]
-    public class CharacterControllerUser : ObjectFunctionNode<FenrefenEngineContext, global::FenrefenEngine.User>
+    public class CharacterControllerUser : ObjectFunctionNode<FrooxEngineContext, global::FrooxEngine.User>
     {
-        public SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FenrefenEngine.CharacterController>> Character;
-        public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.CharacterControllerUser);
-        public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.CharacterControllerUser TypedNodeInstance { get; private set; }
+        public SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
+        public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.CharacterControllerUser);
+        public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.CharacterControllerUser TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
         public override N Instantiate<N>()
         {
             if (this.TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-            var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.CharacterControllerUser();
+            var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.CharacterControllerUser();
             this.TypedNodeInstance = instance;
             return instance as N;
         }
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
         {
-            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.CharacterControllerUser instance) 
+            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.CharacterControllerUser instance) 
             {
                 this.TypedNodeInstance = instance;
             }
             else
             {
-                throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.CharacterControllerUser));
+                throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.CharacterControllerUser));
             }
         }
         public override void ClearInstance() => this.TypedNodeInstance = null;
@@ -439,7 +439,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physi
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.Character = new SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FenrefenEngine.CharacterController>>();
+            this.Character = new SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.CharacterController>>();
         }
         public override ISyncMember GetSyncMember(int index) { 
             switch (index)
@@ -459,30 +459,30 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physi
         public static CharacterControllerUser __New() { return new CharacterControllerUser(); }
     }
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Physics" })]
-    public class CharacterGravity : VoidNode<FenrefenEngineContext>
+    public class CharacterGravity : VoidNode<FrooxEngineContext>
     {
-        public SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FenrefenEngine.CharacterController>> Character;
+        public SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
         public NodeValueOutput<global::Elements.Core.float3> Gravity;
         public NodeValueOutput<global::Elements.Core.float3> ActualGravity;
-        public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.CharacterGravity);
-        public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.CharacterGravity TypedNodeInstance { get; private set; }
+        public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.CharacterGravity);
+        public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.CharacterGravity TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
         public override N Instantiate<N>()
         {
             if (this.TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-            var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.CharacterGravity();
+            var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.CharacterGravity();
             this.TypedNodeInstance = instance;
             return instance as N;
         }
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
         {
-            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.CharacterGravity instance) 
+            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.CharacterGravity instance) 
             {
                 this.TypedNodeInstance = instance;
             }
             else
             {
-                throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.CharacterGravity));
+                throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.CharacterGravity));
             }
         }
         public override void ClearInstance() => this.TypedNodeInstance = null;
@@ -518,7 +518,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physi
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.Character = new SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FenrefenEngine.CharacterController>>();
+            this.Character = new SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.CharacterController>>();
             this.Gravity = new NodeValueOutput<global::Elements.Core.float3>();
             this.ActualGravity = new NodeValueOutput<global::Elements.Core.float3>();
         }
@@ -546,28 +546,28 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physi
         public static CharacterGravity __New() { return new CharacterGravity(); }
     }
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Physics" })]
-    public class CharacterGroundCollider : ObjectFunctionNode<FenrefenEngineContext, global::FenrefenEngine.ICollider>
+    public class CharacterGroundCollider : ObjectFunctionNode<FrooxEngineContext, global::FrooxEngine.ICollider>
     {
-        public SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FenrefenEngine.CharacterController>> Character;
-        public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.CharacterGroundCollider);
-        public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.CharacterGroundCollider TypedNodeInstance { get; private set; }
+        public SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
+        public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.CharacterGroundCollider);
+        public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.CharacterGroundCollider TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
         public override N Instantiate<N>()
         {
             if (this.TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-            var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.CharacterGroundCollider();
+            var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.CharacterGroundCollider();
             this.TypedNodeInstance = instance;
             return instance as N;
         }
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
         {
-            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.CharacterGroundCollider instance) 
+            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.CharacterGroundCollider instance) 
             {
                 this.TypedNodeInstance = instance;
             }
             else
             {
-                throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physics.CharacterGroundCollider));
+                throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.CharacterGroundCollider));
             }
         }
         public override void ClearInstance() => this.TypedNodeInstance = null;
@@ -586,7 +586,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Physi
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.Character = new SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FenrefenEngine.CharacterController>>();
+            this.Character = new SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.CharacterController>>();
         }
         public override ISyncMember GetSyncMember(int index) { 
             switch (index)

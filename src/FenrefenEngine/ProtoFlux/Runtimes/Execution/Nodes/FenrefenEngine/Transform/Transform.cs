@@ -1,10 +1,10 @@
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 using Elements.Core;
 using ProtoFlux.Core;
 using System;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform
 {
     /// <summary>
     /// Editor binding for the runtime SetDown node; it exposes one float3 input, the down
@@ -14,8 +14,8 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Trans
     public class SetDown : TransformSetter
     {
         public SyncRef<INodeValueOutput<float3>> Down;
-        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetDown);
-        public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetDown TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetDown);
+        public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetDown TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
         public override N Instantiate<N>()
         {
@@ -23,7 +23,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Trans
             // replacing the existing node.
             if (TypedNodeInstance != null)
                 throw new System.InvalidOperationException("Node has already been instantiated");
-            var node = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetDown();
+            var node = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetDown();
             this.TypedNodeInstance = node;
             // The cast yields null when N is not a base of the runtime SetDown type, but
             // TypedNodeInstance has been set either way.
@@ -33,12 +33,12 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Trans
         {
             // Any other INode type is rejected with ArgumentException, and TypedNodeInstance keeps
             // its previous value.
-            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetDown typedNode)
+            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetDown typedNode)
             {
                 this.TypedNodeInstance = typedNode;
                 return;
             }
-            throw new System.ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetDown)?.ToString()!}");
+            throw new System.ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetDown)?.ToString()!}");
         }
         public override void ClearInstance()
         {
@@ -109,26 +109,26 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Trans
     public class SetForward : TransformSetter
     {
         public SyncRef<INodeValueOutput<float3>> Forward;
-        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetForward);
-        public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetForward TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetForward);
+        public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetForward TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
         public override N Instantiate<N>()
         {
             // A second Instantiate throws, so each binding has at most one runtime node.
             if (TypedNodeInstance != null)
                 throw new System.InvalidOperationException("Node has already been instantiated");
-            var node = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetForward();
+            var node = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetForward();
             this.TypedNodeInstance = node;
             return node as N;
         }
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
         {
-            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetForward typedNode)
+            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetForward typedNode)
             {
                 this.TypedNodeInstance = typedNode;
                 return;
             }
-            throw new System.ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetForward)?.ToString()!}");
+            throw new System.ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetForward)?.ToString()!}");
         }
         public override void ClearInstance()
         {
@@ -186,25 +186,25 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Trans
     public class SetGlobalPosition : TransformSetter
     {
         public SyncRef<INodeValueOutput<float3>> Position;
-        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalPosition);
-        public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalPosition TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalPosition);
+        public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalPosition TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
         public override N Instantiate<N>()
         {
             if (TypedNodeInstance != null)
                 throw new System.InvalidOperationException("Node has already been instantiated");
-            var node = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalPosition();
+            var node = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalPosition();
             this.TypedNodeInstance = node;
             return node as N;
         }
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
         {
-            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalPosition typedNode)
+            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalPosition typedNode)
             {
                 this.TypedNodeInstance = typedNode;
                 return;
             }
-            throw new System.ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalPosition)?.ToString()!}");
+            throw new System.ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalPosition)?.ToString()!}");
         }
         public override void ClearInstance()
         {
@@ -261,25 +261,25 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Trans
     {
         public SyncRef<INodeValueOutput<float3>> Position;
         public SyncRef<INodeValueOutput<floatQ>> Rotation;
-        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalPositionRotation);
-        public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalPositionRotation TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalPositionRotation);
+        public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalPositionRotation TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
         public override N Instantiate<N>()
         {
             if (TypedNodeInstance != null)
                 throw new System.InvalidOperationException("Node has already been instantiated");
-            var node = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalPositionRotation();
+            var node = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalPositionRotation();
             this.TypedNodeInstance = node;
             return node as N;
         }
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
         {
-            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalPositionRotation typedNode)
+            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalPositionRotation typedNode)
             {
                 this.TypedNodeInstance = typedNode;
                 return;
             }
-            throw new System.ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalPositionRotation)?.ToString()!}");
+            throw new System.ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalPositionRotation)?.ToString()!}");
         }
         public override void ClearInstance()
         {
@@ -343,25 +343,25 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Trans
     public class SetGlobalRotation : TransformSetter
     {
         public SyncRef<INodeValueOutput<floatQ>> Rotation;
-        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalRotation);
-        public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalRotation TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalRotation);
+        public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalRotation TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
         public override N Instantiate<N>()
         {
             if (TypedNodeInstance != null)
                 throw new System.InvalidOperationException("Node has already been instantiated");
-            var node = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalRotation();
+            var node = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalRotation();
             this.TypedNodeInstance = node;
             return node as N;
         }
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
         {
-            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalRotation typedNode)
+            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalRotation typedNode)
             {
                 this.TypedNodeInstance = typedNode;
                 return;
             }
-            throw new System.ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalRotation)?.ToString()!}");
+            throw new System.ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalRotation)?.ToString()!}");
         }
         public override void ClearInstance()
         {
@@ -416,25 +416,25 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Trans
     public class SetGlobalScale : TransformSetter
     {
         public SyncRef<INodeValueOutput<float3>> Scale;
-        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalScale);
-        public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalScale TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalScale);
+        public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalScale TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
         public override N Instantiate<N>()
         {
             if (TypedNodeInstance != null)
                 throw new System.InvalidOperationException("Node has already been instantiated");
-            var node = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalScale();
+            var node = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalScale();
             this.TypedNodeInstance = node;
             return node as N;
         }
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
         {
-            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalScale typedNode)
+            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalScale typedNode)
             {
                 this.TypedNodeInstance = typedNode;
                 return;
             }
-            throw new System.ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalScale)?.ToString()!}");
+            throw new System.ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalScale)?.ToString()!}");
         }
         public override void ClearInstance()
         {
@@ -492,25 +492,25 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Trans
         public SyncRef<INodeValueOutput<float3>> Position;
         public SyncRef<INodeValueOutput<floatQ>> Rotation;
         public SyncRef<INodeValueOutput<float3>> Scale;
-        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalTransform);
-        public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalTransform TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalTransform);
+        public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalTransform TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
         public override N Instantiate<N>()
         {
             if (TypedNodeInstance != null)
                 throw new System.InvalidOperationException("Node has already been instantiated");
-            var node = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalTransform();
+            var node = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalTransform();
             this.TypedNodeInstance = node;
             return node as N;
         }
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
         {
-            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalTransform typedNode)
+            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalTransform typedNode)
             {
                 this.TypedNodeInstance = typedNode;
                 return;
             }
-            throw new System.ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalTransform)?.ToString()!}");
+            throw new System.ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalTransform)?.ToString()!}");
         }
         public override void ClearInstance()
         {
@@ -578,25 +578,25 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Trans
     public class SetGlobalTransformMatrix : TransformSetter
     {
         public SyncRef<INodeValueOutput<float4x4>> Matrix;
-        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalTransformMatrix);
-        public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalTransformMatrix TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalTransformMatrix);
+        public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalTransformMatrix TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
         public override N Instantiate<N>()
         {
             if (TypedNodeInstance != null)
                 throw new System.InvalidOperationException("Node has already been instantiated");
-            var node = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalTransformMatrix();
+            var node = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalTransformMatrix();
             this.TypedNodeInstance = node;
             return node as N;
         }
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
         {
-            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalTransformMatrix typedNode)
+            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalTransformMatrix typedNode)
             {
                 this.TypedNodeInstance = typedNode;
                 return;
             }
-            throw new System.ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetGlobalTransformMatrix)?.ToString()!}");
+            throw new System.ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetGlobalTransformMatrix)?.ToString()!}");
         }
         public override void ClearInstance()
         {
@@ -652,26 +652,26 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Trans
     public class SetLeft : TransformSetter
     {
         public SyncRef<INodeValueOutput<float3>> Left;
-        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetLeft);
-        public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetLeft TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetLeft);
+        public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetLeft TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
         public override N Instantiate<N>()
         {
             // A second Instantiate throws, so each binding has at most one runtime node.
             if (TypedNodeInstance != null)
                 throw new System.InvalidOperationException("Node has already been instantiated");
-            var node = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetLeft();
+            var node = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetLeft();
             this.TypedNodeInstance = node;
             return node as N;
         }
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
         {
-            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetLeft typedNode)
+            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetLeft typedNode)
             {
                 this.TypedNodeInstance = typedNode;
                 return;
             }
-            throw new System.ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Transform.SetLeft)?.ToString()!}");
+            throw new System.ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetLeft)?.ToString()!}");
         }
         public override void ClearInstance()
         {

@@ -4,18 +4,18 @@ using System.Runtime.CompilerServices;
 using Elements.Assets;
 using Elements.Core;
 using Elements.Data;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
-using FenrefenEngine.UIX;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
+using FrooxEngine.UIX;
 using ProtoFlux.Core;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables;
-using ProtoFlux.Nodes.FenrefenEngine;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables;
+using ProtoFlux.Nodes.FrooxEngine;
 using Renderite.Shared;
 
 #pragma warning disable CS0108
 #pragma warning disable CS1591
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables;
 
 /// <summary>
 /// This is the editor-side definition of a node that stores a user reference. It links to its
@@ -24,7 +24,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Varia
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Variables" })]
 [Grouping("Engine.DataModelStore")]
-public class DataModelUserRefStore : global::FenrefenEngine.FenrefenEngine.ProtoFlux.ProxyObjectFunctionNode<FenrefenEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.DataModelUserRefStore.Store, global::FenrefenEngine.User>, IProtoFluxLegacyLoader, IDataModelStore, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IVariable<FenrefenEngineContext, global::FenrefenEngine.User>>, IProtoFluxNode<global::ProtoFlux.Core.INode>, IWorldElement, IWorker
+public class DataModelUserRefStore : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyObjectFunctionNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelUserRefStore.Store, global::FrooxEngine.User>, IProtoFluxLegacyLoader, IDataModelStore, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IVariable<FrooxEngineContext, global::FrooxEngine.User>>, IProtoFluxNode<global::ProtoFlux.Core.INode>, IWorldElement, IWorker
 {
 	// This is a fixed width for the node in the editor. With labels suppressed and overview mode
 	// off, the node always shows its stored content in full.
@@ -73,9 +73,9 @@ public class DataModelUserRefStore : global::FenrefenEngine.FenrefenEngine.Proto
 	// Looks for the Store on this slot whose proxy points back at this node, and attaches and
 	// links a new one if none is found. It therefore never returns null, but calling it can add a
 	// component to the slot.
-	private global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.DataModelUserRefStore.Store GetRootStore()
+	private global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelUserRefStore.Store GetRootStore()
 	{
-		global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.DataModelUserRefStore.Store store = ((ContainerWorker<global::FenrefenEngine.Component>)base.Slot).GetComponent<global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.DataModelUserRefStore.Store>(delegate(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.DataModelUserRefStore.Store s)
+		global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelUserRefStore.Store store = ((ContainerWorker<global::FrooxEngine.Component>)base.Slot).GetComponent<global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelUserRefStore.Store>(delegate(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelUserRefStore.Store s)
 		{
 			return ((ProtoFluxEngineProxy)s).Node.Target == this;
 		});
@@ -83,21 +83,21 @@ public class DataModelUserRefStore : global::FenrefenEngine.FenrefenEngine.Proto
 		{
 			return store;
 		}
-		store = ((ContainerWorker<global::FenrefenEngine.Component>)base.Slot).AttachComponent<global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.DataModelUserRefStore.Store>(runOnAttachBehavior: true, (Action<global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.DataModelUserRefStore.Store>)null);
+		store = ((ContainerWorker<global::FrooxEngine.Component>)base.Slot).AttachComponent<global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelUserRefStore.Store>(runOnAttachBehavior: true, (Action<global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelUserRefStore.Store>)null);
 		((ProtoFluxEngineProxy)store).Node.Target = this;
 		return store;
 	}
 
 	#region IProtoFluxNodeWithNodeInstance
-	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.DataModelUserRefStore);
-	public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.DataModelUserRefStore TypedNodeInstance { get; private set; }
+	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelUserRefStore);
+	public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelUserRefStore TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 	// A node instance can be created only once. ClearInstance must run before Instantiate can be
 	// called again, or this throws.
 	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
-		var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.DataModelUserRefStore();
+		var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelUserRefStore();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
@@ -105,12 +105,12 @@ public class DataModelUserRefStore : global::FenrefenEngine.FenrefenEngine.Proto
 	// rejected rather than left unlinked.
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.DataModelUserRefStore typedNode)
+		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelUserRefStore typedNode)
 		{
 			TypedNodeInstance = typedNode;
 			return;
 		}
-		throw new System.ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.DataModelUserRefStore));
+		throw new System.ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelUserRefStore));
 	}
 	public override void ClearInstance()
 	{
@@ -120,7 +120,7 @@ public class DataModelUserRefStore : global::FenrefenEngine.FenrefenEngine.Proto
 }
 
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Variables/Dynamic" })]
-public abstract class DynamicVariableInput<T> : global::FenrefenEngine.FenrefenEngine.ProtoFlux.ProxyVoidNode<FenrefenEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.DynamicVariableInputProxy<T>>, IProtoFluxLegacyLoader
+public abstract class DynamicVariableInput<T> : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DynamicVariableInputProxy<T>>, IProtoFluxLegacyLoader
 {
 	public readonly SyncRef<IGlobalValueProxy<string>> VariableName;
 
@@ -135,7 +135,7 @@ public abstract class DynamicVariableInput<T> : global::FenrefenEngine.FenrefenE
 			control.AssociateReferences = false;
 			// Legacy data held the variable name inline, so a GlobalValue<string> is attached to
 			// carry it and is then referenced through VariableName.
-			GlobalValue<string> globalValue = ((ContainerWorker<global::FenrefenEngine.Component>)base.Slot).AttachComponent<GlobalValue<string>>(runOnAttachBehavior: true, (Action<GlobalValue<string>>)null);
+			GlobalValue<string> globalValue = ((ContainerWorker<global::FrooxEngine.Component>)base.Slot).AttachComponent<GlobalValue<string>>(runOnAttachBehavior: true, (Action<GlobalValue<string>>)null);
 			((SyncElement)globalValue.Value).Load(node["_variableName"], control);
 			VariableName.Target = globalValue;
 		}
@@ -146,7 +146,7 @@ public abstract class DynamicVariableInput<T> : global::FenrefenEngine.FenrefenE
 	}
 
 	#region IProtoFluxNode
-	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.DynamicVariableInput<T>);
+	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DynamicVariableInput<T>);
 	// This goes up by one for VariableName. It must stay in step with GetGlobalRefInternal.
 	public override int NodeGlobalRefCount => base.NodeGlobalRefCount + 1;
 	// VariableName is the one global reference this class adds on top of the base count, so it
@@ -174,16 +174,16 @@ public abstract class DynamicVariableInput<T> : global::FenrefenEngine.FenrefenE
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Variables/Dynamic" })]
 [Grouping("Engine.DynamicVariables.Read")]
-public abstract class ReadDynamicVariable<T> : VoidNode<FenrefenEngineContext>, global::FenrefenEngine.FenrefenEngine.ProtoFlux.IMappableNode
+public abstract class ReadDynamicVariable<T> : VoidNode<FrooxEngineContext>, global::FrooxEngine.FrooxEngine.ProtoFlux.IMappableNode
 {
-	public readonly SyncRef<INodeObjectOutput<global::FenrefenEngine.Slot>> Source;
+	public readonly SyncRef<INodeObjectOutput<global::FrooxEngine.Slot>> Source;
 	public readonly SyncRef<INodeObjectOutput<string>> Path;
 	public readonly NodeValueOutput<bool> FoundValue;
 
 	public override string NodeName => "Read Dynamic " + typeof(T).GetNiceName();
 
 	#region IProtoFluxNode
-	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.ReadDynamicVariable<T>);
+	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ReadDynamicVariable<T>);
 	// This must match the number of cases in GetInputInternal, or inputs will be skipped or will
 	// resolve to null.
 	public override int NodeInputCount => base.NodeInputCount + 2;
@@ -239,7 +239,7 @@ public abstract class WriteDynamicVariable<T> : DynamicVariableAction
 	public override string NodeName => "Write Dynamic " + typeof(T).GetNiceName();
 
 	#region IProtoFluxNode
-	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.WriteDynamicVariable<T>);
+	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.WriteDynamicVariable<T>);
 	public override int NodeImpulseCount => base.NodeImpulseCount + 2;
 	// Impulses are numbered after any the base class has. OnSuccess comes first and OnFailed
 	// second, and NodeImpulseCount adds exactly these 2.
@@ -267,26 +267,26 @@ public abstract class WriteDynamicVariable<T> : DynamicVariableAction
 public class ClearDynamicVariables : ClearDynamicVariablesBase
 {
 	#region IProtoFluxNodeWithNodeInstance
-	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.ClearDynamicVariables);
-	public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.ClearDynamicVariables TypedNodeInstance { get; private set; }
+	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ClearDynamicVariables);
+	public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ClearDynamicVariables TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 	// The single-instance rule is the same as elsewhere: instantiating a second time without
 	// ClearInstance throws.
 	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
-		var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.ClearDynamicVariables();
+		var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ClearDynamicVariables();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.ClearDynamicVariables typedNode)
+		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ClearDynamicVariables typedNode)
 		{
 			TypedNodeInstance = typedNode;
 			return;
 		}
-		throw new System.ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.ClearDynamicVariables));
+		throw new System.ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ClearDynamicVariables));
 	}
 	public override void ClearInstance()
 	{
@@ -300,16 +300,16 @@ public class ClearDynamicVariables : ClearDynamicVariablesBase
 /// they instantiate.
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Variables/Dynamic" })]
-public abstract class ClearDynamicVariablesBase : ActionNode<FenrefenEngineContext>, global::FenrefenEngine.FenrefenEngine.ProtoFlux.IMappableNode
+public abstract class ClearDynamicVariablesBase : ActionNode<FrooxEngineContext>, global::FrooxEngine.FrooxEngine.ProtoFlux.IMappableNode
 {
-	public readonly SyncRef<INodeObjectOutput<global::FenrefenEngine.Slot>> Target;
+	public readonly SyncRef<INodeObjectOutput<global::FrooxEngine.Slot>> Target;
 	public readonly SyncRef<INodeObjectOutput<string>> SpaceName;
 	public readonly SyncRef<INodeOperation> OnNotFound;
 	public readonly SyncRef<INodeOperation> OnCleared;
 	public readonly NodeValueOutput<int> ClearedCount;
 
 	#region IProtoFluxNode
-	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.ClearDynamicVariablesBase);
+	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ClearDynamicVariablesBase);
 	public override int NodeInputCount => base.NodeInputCount + 2;
 	public override int NodeOutputCount => base.NodeOutputCount + 1;
 	public override int NodeImpulseCount => base.NodeImpulseCount + 2;
@@ -370,26 +370,26 @@ public abstract class ClearDynamicVariablesBase : ActionNode<FenrefenEngineConte
 public class ClearDynamicVariablesOfType<T> : ClearDynamicVariablesBase
 {
 	#region IProtoFluxNodeWithNodeInstance
-	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.ClearDynamicVariablesOfType<T>);
-	public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.ClearDynamicVariablesOfType<T> TypedNodeInstance { get; private set; }
+	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ClearDynamicVariablesOfType<T>);
+	public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ClearDynamicVariablesOfType<T> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 	// The single-instance rule applies here too. The runtime type is closed over the same T as
 	// this definition.
 	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
-		var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.ClearDynamicVariablesOfType<T>();
+		var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ClearDynamicVariablesOfType<T>();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.ClearDynamicVariablesOfType<T> typedNode)
+		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ClearDynamicVariablesOfType<T> typedNode)
 		{
 			TypedNodeInstance = typedNode;
 			return;
 		}
-		throw new System.ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.ClearDynamicVariablesOfType<T>));
+		throw new System.ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ClearDynamicVariablesOfType<T>));
 	}
 	public override void ClearInstance()
 	{
@@ -406,26 +406,26 @@ public class CreateDynamicObjectVariable<T> : CreateDynamicVariable<T>
 	public override string NodeName => "Create DynVar";
 
 	#region IProtoFluxNodeWithNodeInstance
-	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.CreateDynamicObjectVariable<T>);
-	public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.CreateDynamicObjectVariable<T> TypedNodeInstance { get; private set; }
+	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.CreateDynamicObjectVariable<T>);
+	public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.CreateDynamicObjectVariable<T> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 	// This creates the runtime node closed over the same T. It throws if an instance already
 	// exists.
 	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
-		var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.CreateDynamicObjectVariable<T>();
+		var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.CreateDynamicObjectVariable<T>();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.CreateDynamicObjectVariable<T> typedNode)
+		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.CreateDynamicObjectVariable<T> typedNode)
 		{
 			TypedNodeInstance = typedNode;
 			return;
 		}
-		throw new System.ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.CreateDynamicObjectVariable<T>));
+		throw new System.ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.CreateDynamicObjectVariable<T>));
 	}
 	public override void ClearInstance()
 	{
@@ -462,26 +462,26 @@ public class CreateDynamicValueVariable<T> : CreateDynamicVariable<T> where T : 
 	public override string NodeName => "Create DynVar";
 
 	#region IProtoFluxNodeWithNodeInstance
-	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.CreateDynamicValueVariable<T>);
-	public global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.CreateDynamicValueVariable<T> TypedNodeInstance { get; private set; }
+	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.CreateDynamicValueVariable<T>);
+	public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.CreateDynamicValueVariable<T> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 	// This creates the runtime node closed over the same T. It throws if an instance already
 	// exists.
 	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
-		var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.CreateDynamicValueVariable<T>();
+		var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.CreateDynamicValueVariable<T>();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.CreateDynamicValueVariable<T> typedNode)
+		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.CreateDynamicValueVariable<T> typedNode)
 		{
 			TypedNodeInstance = typedNode;
 			return;
 		}
-		throw new System.ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.Variables.CreateDynamicValueVariable<T>));
+		throw new System.ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.CreateDynamicValueVariable<T>));
 	}
 	public override void ClearInstance()
 	{

@@ -1,14 +1,14 @@
 using System;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Easing;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Easing;
 
-[global::FenrefenEngine.GroupingAttribute("Core.Math.Easing.InOutQuadratic")]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
+[global::FrooxEngine.GroupingAttribute("Core.Math.Easing.InOutQuadratic")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
 public class EaseInOutQuadraticFloat : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float >
 {
 	// Time is a reference to another node's float output rather than a stored value. It stays
 	// empty until it is wired.
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Time;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Time;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutQuadraticFloat);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutQuadraticFloat TypedNodeInstance { get; private set; }
 	// This is the untyped view of the same object as TypedNodeInstance. It is null until
@@ -64,11 +64,11 @@ public class EaseInOutQuadraticFloat : ValueFunctionNode<global::ProtoFlux.Runti
 			return base.NodeInputCount + 1;
 		}
 	}
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
 		// The base class is asked first, so its inputs keep the lowest indices and Time follows
 		// them.
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -90,9 +90,9 @@ public class EaseInOutQuadraticFloat : ValueFunctionNode<global::ProtoFlux.Runti
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Time = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+		Time = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
 	}
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// These indices form a fixed layout of synchronized fields: the three base fields first,
 		// then this node's inputs. Reordering or inserting entries changes which field each index
@@ -117,11 +117,11 @@ public class EaseInOutQuadraticFloat : ValueFunctionNode<global::ProtoFlux.Runti
 /// This is the double-precision quartic adapter. Its input and sync-member layout is identical to
 /// the float variant, and only the value type differs.
 /// </summary>
-[global::FenrefenEngine.GroupingAttribute("Core.Math.Easing.InOutQuartic")]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
+[global::FrooxEngine.GroupingAttribute("Core.Math.Easing.InOutQuartic")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
 public class EaseInOutQuarticDouble : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double >
 {
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> Time;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> Time;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutQuarticDouble);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutQuarticDouble TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance
@@ -162,10 +162,10 @@ public class EaseInOutQuarticDouble : ValueFunctionNode<global::ProtoFlux.Runtim
 			return base.NodeInputCount + 1;
 		}
 	}
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
 		// The base inputs come first, and Time is whatever index is left at 0 after them.
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -181,9 +181,9 @@ public class EaseInOutQuarticDouble : ValueFunctionNode<global::ProtoFlux.Runtim
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Time = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>>();
+		Time = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>>();
 	}
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// The field layout is fixed: three base fields, then Time at index 3. Anything else
 		// throws.
@@ -205,11 +205,11 @@ public class EaseInOutQuarticDouble : ValueFunctionNode<global::ProtoFlux.Runtim
 /// <summary>
 /// This is the single-precision quartic adapter. It shares its grouping with the double variant.
 /// </summary>
-[global::FenrefenEngine.GroupingAttribute("Core.Math.Easing.InOutQuartic")]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
+[global::FrooxEngine.GroupingAttribute("Core.Math.Easing.InOutQuartic")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
 public class EaseInOutQuarticFloat : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float >
 {
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Time;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Time;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutQuarticFloat);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutQuarticFloat TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance
@@ -251,10 +251,10 @@ public class EaseInOutQuarticFloat : ValueFunctionNode<global::ProtoFlux.Runtime
 			return base.NodeInputCount + 1;
 		}
 	}
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
 		// The base class consumes its share of the index before Time is checked.
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -270,9 +270,9 @@ public class EaseInOutQuarticFloat : ValueFunctionNode<global::ProtoFlux.Runtime
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Time = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+		Time = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
 	}
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// The indices must stay in step with the other easing adapters: base fields at 0 to 2, and
 		// Time at 3.
@@ -295,11 +295,11 @@ public class EaseInOutQuarticFloat : ValueFunctionNode<global::ProtoFlux.Runtime
 /// This is the double-precision quintic adapter, with the same single-input layout as the other
 /// non-rebound easings.
 /// </summary>
-[global::FenrefenEngine.GroupingAttribute("Core.Math.Easing.InOutQuintic")]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
+[global::FrooxEngine.GroupingAttribute("Core.Math.Easing.InOutQuintic")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
 public class EaseInOutQuinticDouble : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double >
 {
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> Time;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> Time;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutQuinticDouble);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutQuinticDouble TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance
@@ -340,10 +340,10 @@ public class EaseInOutQuinticDouble : ValueFunctionNode<global::ProtoFlux.Runtim
 			return base.NodeInputCount + 1;
 		}
 	}
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
 		// The base inputs are resolved before Time, which keeps Time after them in the numbering.
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -359,9 +359,9 @@ public class EaseInOutQuinticDouble : ValueFunctionNode<global::ProtoFlux.Runtim
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Time = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>>();
+		Time = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>>();
 	}
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// Index 3 is Time. Indices outside 0..3 throw.
 		return index switch
@@ -382,11 +382,11 @@ public class EaseInOutQuinticDouble : ValueFunctionNode<global::ProtoFlux.Runtim
 /// <summary>
 /// This is the single-precision quintic adapter.
 /// </summary>
-[global::FenrefenEngine.GroupingAttribute("Core.Math.Easing.InOutQuintic")]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
+[global::FrooxEngine.GroupingAttribute("Core.Math.Easing.InOutQuintic")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
 public class EaseInOutQuinticFloat : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float >
 {
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Time;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Time;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutQuinticFloat);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutQuinticFloat TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance
@@ -427,10 +427,10 @@ public class EaseInOutQuinticFloat : ValueFunctionNode<global::ProtoFlux.Runtime
 			return base.NodeInputCount + 1;
 		}
 	}
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
 		// Time is resolved only after the base class declines the index.
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -446,9 +446,9 @@ public class EaseInOutQuinticFloat : ValueFunctionNode<global::ProtoFlux.Runtime
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Time = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+		Time = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
 	}
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// This is the same fixed layout as the other single-input adapters.
 		return index switch
@@ -470,14 +470,14 @@ public class EaseInOutQuinticFloat : ValueFunctionNode<global::ProtoFlux.Runtime
 /// The rebound adapter is the only one here with a second input, the amplitude. Both inputs use the
 /// double value type.
 /// </summary>
-[global::FenrefenEngine.GroupingAttribute("Core.Math.Easing.InOutRebound")]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
+[global::FrooxEngine.GroupingAttribute("Core.Math.Easing.InOutRebound")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
 public class EaseInOutReboundDouble : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double >
 {
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> Time;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> Time;
 	// This is the second input, taking the same value type as Time. It is exposed at input index 1
 	// and sync member 4.
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> ReboundAmplitude;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> ReboundAmplitude;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutReboundDouble);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutReboundDouble TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance
@@ -520,11 +520,11 @@ public class EaseInOutReboundDouble : ValueFunctionNode<global::ProtoFlux.Runtim
 			return base.NodeInputCount + 2;
 		}
 	}
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
 		// The base class is asked first, so its inputs keep the lowest indices and the two inputs
 		// here follow.
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -550,10 +550,10 @@ public class EaseInOutReboundDouble : ValueFunctionNode<global::ProtoFlux.Runtim
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Time = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>>();
-		ReboundAmplitude = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>>();
+		Time = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>>();
+		ReboundAmplitude = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>>();
 	}
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// The layout is the same as the single-input adapters, with ReboundAmplitude appended at
 		// 4. Entries 0 to 3 must stay where they are so that Time keeps the same slot as in the
@@ -578,12 +578,12 @@ public class EaseInOutReboundDouble : ValueFunctionNode<global::ProtoFlux.Runtim
 /// This is the single-precision rebound adapter. It has two float inputs in the same order as the
 /// double variant.
 /// </summary>
-[global::FenrefenEngine.GroupingAttribute("Core.Math.Easing.InOutRebound")]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
+[global::FrooxEngine.GroupingAttribute("Core.Math.Easing.InOutRebound")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
 public class EaseInOutReboundFloat : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float >
 {
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Time;
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> ReboundAmplitude;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Time;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> ReboundAmplitude;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutReboundFloat);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutReboundFloat TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance
@@ -625,9 +625,9 @@ public class EaseInOutReboundFloat : ValueFunctionNode<global::ProtoFlux.Runtime
 			return base.NodeInputCount + 2;
 		}
 	}
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -649,10 +649,10 @@ public class EaseInOutReboundFloat : ValueFunctionNode<global::ProtoFlux.Runtime
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Time = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
-		ReboundAmplitude = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+		Time = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+		ReboundAmplitude = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
 	}
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// The layout is the three base fields, then Time at 3 and ReboundAmplitude at 4.
 		return index switch
@@ -674,11 +674,11 @@ public class EaseInOutReboundFloat : ValueFunctionNode<global::ProtoFlux.Runtime
 /// <summary>
 /// This is the double-precision sine adapter, with a single Time input.
 /// </summary>
-[global::FenrefenEngine.GroupingAttribute("Core.Math.Easing.InOutSine")]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
+[global::FrooxEngine.GroupingAttribute("Core.Math.Easing.InOutSine")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
 public class EaseInOutSineDouble : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double >
 {
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> Time;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> Time;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutSineDouble);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutSineDouble TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance
@@ -719,10 +719,10 @@ public class EaseInOutSineDouble : ValueFunctionNode<global::ProtoFlux.Runtimes.
 			return base.NodeInputCount + 1;
 		}
 	}
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
 		// The base inputs come first, and Time follows.
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -738,9 +738,9 @@ public class EaseInOutSineDouble : ValueFunctionNode<global::ProtoFlux.Runtimes.
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Time = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>>();
+		Time = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>>();
 	}
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// Index 3 is Time. Other indices outside the base range throw.
 		return index switch
@@ -761,11 +761,11 @@ public class EaseInOutSineDouble : ValueFunctionNode<global::ProtoFlux.Runtimes.
 /// <summary>
 /// This is the single-precision sine adapter.
 /// </summary>
-[global::FenrefenEngine.GroupingAttribute("Core.Math.Easing.InOutSine")]
-[global::FenrefenEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
+[global::FrooxEngine.GroupingAttribute("Core.Math.Easing.InOutSine")]
+[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
 public class EaseInOutSineFloat : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float >
 {
-	public global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Time;
+	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Time;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutSineFloat);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutSineFloat TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance
@@ -806,10 +806,10 @@ public class EaseInOutSineFloat : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 			return base.NodeInputCount + 1;
 		}
 	}
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
 		// The base inputs come first, and Time follows.
-		global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;
@@ -825,9 +825,9 @@ public class EaseInOutSineFloat : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Time = new global::FenrefenEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+		Time = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
 	}
-	public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
 		// Index 3 is Time. Other indices outside the base range throw.
 		return index switch

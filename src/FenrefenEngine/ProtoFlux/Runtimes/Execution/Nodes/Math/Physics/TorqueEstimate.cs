@@ -2,15 +2,15 @@ using System;
 using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Core;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 using SkyFrost.Base;
 using System.Diagnostics.CodeAnalysis;
 using Elements.Core;
-using FenrefenEngine;
+using FrooxEngine;
 using Elements.Data;
 using Renderite.Shared;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Physics;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Physics;
 
 /// <summary>
 /// Function node with a rotation result, built from an initial float3 vector, a scalar drag and a

@@ -5,11 +5,11 @@ using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution.Nodes;
 using Elements.Quantity;
 using Elements.Assets;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 using Elements.Data;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quantity;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quantity;
 
 /// <summary>
 /// Function node that produces a string from a quantity. It has four inputs: the value, a unit

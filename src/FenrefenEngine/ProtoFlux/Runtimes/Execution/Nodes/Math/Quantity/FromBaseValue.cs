@@ -5,11 +5,11 @@ using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution.Nodes;
 using Elements.Quantity;
 using Elements.Assets;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux;
 using Elements.Data;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quantity;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quantity;
 
 /// <summary>
 /// Function node that builds a quantity U from a plain double input. It takes the reverse direction

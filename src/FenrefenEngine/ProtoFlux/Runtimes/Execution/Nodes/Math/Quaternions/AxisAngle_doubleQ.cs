@@ -1,23 +1,23 @@
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions;
-[global::FenrefenEngine.GroupingAttribute("Core.Math.Rotation.AxisAngle")]
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Rotation")]
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions;
+[global::FrooxEngine.GroupingAttribute("Core.Math.Rotation.AxisAngle")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Rotation")]
 public partial class AxisAngle_doubleQ : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.doubleQ> {
 /// <summary>
 /// The axis of the rotation.
 /// </summary>
-    public global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.double3>> Axis;
+    public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.double3>> Axis;
 /// <summary>
 /// The angle of the rotation.
 /// </summary>
-    public global::FenrefenEngine.SyncRef<INodeValueOutput<double>> Angle;
+    public global::FrooxEngine.SyncRef<INodeValueOutput<double>> Angle;
 /// <summary>
 /// Creates one reference per input; GetInputInternal and GetSyncMember hand out these same objects,
 /// so both rely on this running first.
 /// </summary>
 protected override void InitializeSyncMembers() {
     base.InitializeSyncMembers();
-    Axis = new global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.double3>>();
-    Angle = new global::FenrefenEngine.SyncRef<INodeValueOutput<double>>();
+    Axis = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.double3>>();
+    Angle = new global::FrooxEngine.SyncRef<INodeValueOutput<double>>();
 }
 public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions.AxisAngle_doubleQ);
 public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions.AxisAngle_doubleQ TypedNodeInstance { get; private set; }
@@ -48,7 +48,7 @@ public override int NodeInputCount => base.NodeInputCount + 2;
 /// Base inputs take the lowest indices; this type's inputs follow, with Axis at 0 and Angle at 1
 /// after the base has consumed its share.
 /// </summary>
-protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index) {
+protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index) {
     var input = base.GetInputInternal(ref index);
     if(input is not null) { return input; }
     switch(index) {
@@ -64,7 +64,7 @@ public override string NodeName => "Axis Angle";
 /// Indices 0 to 2 are the inherited members and 3 and 4 the inputs; keep this order aligned with
 /// NodeInputCount and the field order.
 /// </summary>
-public override global::FenrefenEngine.ISyncMember GetSyncMember(int index) {
+public override global::FrooxEngine.ISyncMember GetSyncMember(int index) {
     switch(index){
         case 0: return persistent;
         case 1: return updateOrder;

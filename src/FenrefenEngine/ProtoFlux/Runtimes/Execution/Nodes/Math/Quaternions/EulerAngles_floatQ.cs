@@ -1,18 +1,18 @@
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions;
-[global::FenrefenEngine.GroupingAttribute("Core.Math.Rotation.EulerAngles")]
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Rotation")]
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions;
+[global::FrooxEngine.GroupingAttribute("Core.Math.Rotation.EulerAngles")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Rotation")]
 public partial class EulerAngles_floatQ : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.float3> {
 /// <summary>
 /// The quaternion to get the Euler angles from.
 /// </summary>
-    public global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.floatQ>> Q;
+    public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.floatQ>> Q;
 /// <summary>
 /// Creates the single input reference that GetInputInternal and GetSyncMember return, so both rely
 /// on this running first.
 /// </summary>
 protected override void InitializeSyncMembers() {
     base.InitializeSyncMembers();
-    Q = new global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.floatQ>>();
+    Q = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.floatQ>>();
 }
 public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions.EulerAngles_floatQ);
 public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions.EulerAngles_floatQ TypedNodeInstance { get; private set; }
@@ -41,7 +41,7 @@ public override int NodeInputCount => base.NodeInputCount + 1;
 /// <summary>
 /// Base inputs come first; after they are consumed, index 0 is Q.
 /// </summary>
-protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index) {
+protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index) {
     var input = base.GetInputInternal(ref index);
     if(input is not null) { return input; }
     switch(index) {
@@ -55,7 +55,7 @@ public override string NodeName => "Euler Angles";
 /// <summary>
 /// Indices 0 to 2 are inherited members and 3 is Q; any other index throws.
 /// </summary>
-public override global::FenrefenEngine.ISyncMember GetSyncMember(int index) {
+public override global::FrooxEngine.ISyncMember GetSyncMember(int index) {
     switch(index){
         case 0: return persistent;
         case 1: return updateOrder;

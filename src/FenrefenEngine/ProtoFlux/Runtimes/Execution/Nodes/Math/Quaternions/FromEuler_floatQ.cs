@@ -1,18 +1,18 @@
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions;
-[global::FenrefenEngine.GroupingAttribute("Core.Math.Rotation.FromEuler")]
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Rotation")]
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions;
+[global::FrooxEngine.GroupingAttribute("Core.Math.Rotation.FromEuler")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Rotation")]
 public partial class FromEuler_floatQ : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.floatQ> {
 /// <summary>
 /// The Euler angles to create the quaternion with.
 /// </summary>
-    public global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.float3>> Angles;
+    public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.float3>> Angles;
 /// <summary>
 /// Creates the single input reference that GetInputInternal and GetSyncMember return, so both rely
 /// on this running first.
 /// </summary>
 protected override void InitializeSyncMembers() {
     base.InitializeSyncMembers();
-    Angles = new global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.float3>>();
+    Angles = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.float3>>();
 }
 public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions.FromEuler_floatQ);
 public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions.FromEuler_floatQ TypedNodeInstance { get; private set; }
@@ -41,7 +41,7 @@ public override int NodeInputCount => base.NodeInputCount + 1;
 /// <summary>
 /// Base inputs come first; after they are consumed, index 0 is Angles.
 /// </summary>
-protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index) {
+protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index) {
     var input = base.GetInputInternal(ref index);
     if(input is not null) { return input; }
     switch(index) {
@@ -55,7 +55,7 @@ public override string NodeName => "From Euler";
 /// <summary>
 /// Indices 0 to 2 are inherited members and 3 is Angles; any other index throws.
 /// </summary>
-public override global::FenrefenEngine.ISyncMember GetSyncMember(int index) {
+public override global::FrooxEngine.ISyncMember GetSyncMember(int index) {
     switch(index){
         case 0: return persistent;
         case 1: return updateOrder;

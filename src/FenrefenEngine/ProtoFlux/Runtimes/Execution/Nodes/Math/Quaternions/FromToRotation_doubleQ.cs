@@ -1,23 +1,23 @@
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions;
-[global::FenrefenEngine.GroupingAttribute("Core.Math.Rotation.FromToRotation")]
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Rotation")]
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions;
+[global::FrooxEngine.GroupingAttribute("Core.Math.Rotation.FromToRotation")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Rotation")]
 public partial class FromToRotation_doubleQ : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.doubleQ> {
 /// <summary>
 /// The <see cref="Elements.Core.double3"/> for input value "from".
 /// </summary>
-    public global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.double3>> From;
+    public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.double3>> From;
 /// <summary>
 /// The <see cref="Elements.Core.double3"/> for input value "to".
 /// </summary>
-    public global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.double3>> To;
+    public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.double3>> To;
 /// <summary>
 /// Creates one reference per input; GetInputInternal and GetSyncMember hand out these same objects,
 /// so both rely on this running first.
 /// </summary>
 protected override void InitializeSyncMembers() {
     base.InitializeSyncMembers();
-    From = new global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.double3>>();
-    To = new global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.double3>>();
+    From = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.double3>>();
+    To = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.double3>>();
 }
 public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions.FromToRotation_doubleQ);
 public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions.FromToRotation_doubleQ TypedNodeInstance { get; private set; }
@@ -48,7 +48,7 @@ public override int NodeInputCount => base.NodeInputCount + 2;
 /// Base inputs take the lowest indices; From is 0 and To is 1 after the base has consumed its
 /// share, so swapping the cases would swap the rotation's direction.
 /// </summary>
-protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index) {
+protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index) {
     var input = base.GetInputInternal(ref index);
     if(input is not null) { return input; }
     switch(index) {
@@ -64,7 +64,7 @@ public override string NodeName => "From To Rotation";
 /// Indices 0 to 2 are inherited members, 3 is From and 4 is To; keep this aligned with
 /// NodeInputCount and the field order.
 /// </summary>
-public override global::FenrefenEngine.ISyncMember GetSyncMember(int index) {
+public override global::FrooxEngine.ISyncMember GetSyncMember(int index) {
     switch(index){
         case 0: return persistent;
         case 1: return updateOrder;

@@ -2,22 +2,22 @@ using System;
 using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Core;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 using SkyFrost.Base;
 using System.Diagnostics.CodeAnalysis;
 using Elements.Core;
-using FenrefenEngine;
+using FrooxEngine;
 using Elements.Data;
 using Renderite.Shared;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions;
 
 /// <summary>
 /// Engine-side wrapper for the runtime ToAxisAngle_doubleQ node. It holds one quaternion input and
 /// two outputs, and it keeps at most one live runtime instance.
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Rotation" })]
-[global::FenrefenEngine.Grouping("Core.Math.Rotation.ToAxisAngle")]
+[global::FrooxEngine.Grouping("Core.Math.Rotation.ToAxisAngle")]
 public class ToAxisAngle_doubleQ : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext>
 {
     public SyncRef<INodeValueOutput<global::Elements.Core.doubleQ>> Q;

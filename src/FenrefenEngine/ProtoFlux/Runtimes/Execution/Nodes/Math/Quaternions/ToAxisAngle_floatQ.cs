@@ -2,22 +2,22 @@ using System;
 using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Core;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 using SkyFrost.Base;
 using System.Diagnostics.CodeAnalysis;
 using Elements.Core;
-using FenrefenEngine;
+using FrooxEngine;
 using Elements.Data;
 using Renderite.Shared;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions;
 
 /// <summary>
 /// Single-precision twin of the doubleQ node. It is identical apart from the element types, so
 /// changes to one usually belong in both.
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Rotation" })]
-[global::FenrefenEngine.Grouping("Core.Math.Rotation.ToAxisAngle")]
+[global::FrooxEngine.Grouping("Core.Math.Rotation.ToAxisAngle")]
 public class ToAxisAngle_floatQ : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext>
 {
     public SyncRef<INodeValueOutput<global::Elements.Core.floatQ>> Q;

@@ -1,10 +1,10 @@
 using System;
 using Elements.Core;
-using FenrefenEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Random
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Random
 {
 	/// <summary>
 	/// Editor-side binding for a random blend between the Min and Max float2 values. It owns at

@@ -3,16 +3,16 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Elements.Core;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux.CoreNodes;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Runtimes.Execution.Nodes.Bundles;
 using ProtoFlux.Runtimes.Execution.Nodes.Core;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.ProtoFlux;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.ProtoFlux;
 using ProtoFlux.Runtimes.Execution.Nodes.Gradients;
 using ProtoFlux.Runtimes.Execution.Nodes.Gradients.Interpolators;
 using ProtoFlux.Runtimes.Execution.Nodes.ImageProcessing.CPU;
@@ -31,7 +31,7 @@ using ProtoFlux.Runtimes.Execution.Nodes.Math.Rects;
 using ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics;
 using ProtoFlux.Runtimes.Execution.Nodes.Spatial;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Rects
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Rects
 {
 	/// <summary>
 	/// Wraps the runtime ClipRect node, which has two Rect inputs, Rect and Mask. Its single Rect
@@ -40,9 +40,9 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Rects
 	[CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Rects")]
 	public class ClipRect : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.Rect>
 	{
-		public global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.Rect>> Rect;
+		public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.Rect>> Rect;
 
-		public global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.Rect>> Mask;
+		public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.Rect>> Mask;
 
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Rects.ClipRect);
 
@@ -89,9 +89,9 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Rects
 		/// </summary>
 		public override int NodeInputCount => base.NodeInputCount + 2;
 
-		protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+		protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 		{
-			global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+			global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 			if (inputInternal != null)
 			{
 				return inputInternal;
@@ -114,15 +114,15 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Rects
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Rect = new global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.Rect>>();
-			Mask = new global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.Rect>>();
+			Rect = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.Rect>>();
+			Mask = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.Rect>>();
 		}
 
 		/// <summary>
 		/// This is a fixed flat index, with 0 to 2 as base members, 3 as Rect and 4 as Mask.
 		/// Indexes must stay stable, and anything above 4 throws.
 		/// </summary>
-		public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
 			return index switch
 			{

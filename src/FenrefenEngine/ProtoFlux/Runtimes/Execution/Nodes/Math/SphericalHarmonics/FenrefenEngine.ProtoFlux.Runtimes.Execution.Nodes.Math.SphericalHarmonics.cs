@@ -3,16 +3,16 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Elements.Core;
-using FenrefenEngine;
-using FenrefenEngine.ProtoFlux.CoreNodes;
-using FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine;
+using FrooxEngine;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Runtimes.Execution.Nodes.Bundles;
 using ProtoFlux.Runtimes.Execution.Nodes.Core;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine;
-using ProtoFlux.Runtimes.Execution.Nodes.FenrefenEngine.ProtoFlux;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine;
+using ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.ProtoFlux;
 using ProtoFlux.Runtimes.Execution.Nodes.Gradients;
 using ProtoFlux.Runtimes.Execution.Nodes.Gradients.Interpolators;
 using ProtoFlux.Runtimes.Execution.Nodes.ImageProcessing.CPU;
@@ -31,7 +31,7 @@ using ProtoFlux.Runtimes.Execution.Nodes.Math.Rects;
 using ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics;
 using ProtoFlux.Runtimes.Execution.Nodes.Spatial;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics
 {
 	/// <summary>
 	/// Wraps the runtime UnpackSH1 node as a component. It takes one SphericalHarmonicsL1 input and
@@ -42,7 +42,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmon
 	[CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Spherical Harmonics")]
 	public class UnpackSH1<T> : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext> where T : unmanaged, global::System.IEquatable<T>
 	{
-		public global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL1<T>>> SH;
+		public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL1<T>>> SH;
 
 		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH0;
 
@@ -116,9 +116,9 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmon
 		/// Indexing is relative. The base class handles its own inputs first and lowers index by
 		/// however many it has. What reaches the switch is the index among this class's inputs.
 		/// </summary>
-		protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+		protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 		{
-			global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+			global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 			if (inputInternal != null)
 			{
 				return inputInternal;
@@ -174,7 +174,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmon
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			SH = new global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL1<T>>>();
+			SH = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL1<T>>>();
 			SH0 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
 			SH1 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
 			SH2 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
@@ -186,7 +186,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmon
 		/// then the input, then the outputs in order. Indexes must stay stable, and anything past 7
 		/// throws.
 		/// </summary>
-		public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
 			return index switch
 			{
@@ -216,7 +216,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmon
 	[CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Spherical Harmonics")]
 	public class UnpackSH2<T> : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext> where T : unmanaged, global::System.IEquatable<T>
 	{
-		public global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL2<T>>> SH;
+		public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL2<T>>> SH;
 
 		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH0;
 
@@ -283,9 +283,9 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmon
 		/// </summary>
 		public override int NodeOutputCount => base.NodeOutputCount + 9;
 
-		protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+		protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 		{
-			global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+			global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 			if (inputInternal != null)
 			{
 				return inputInternal;
@@ -339,7 +339,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmon
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			SH = new global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL2<T>>>();
+			SH = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL2<T>>>();
 			SH0 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
 			SH1 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
 			SH2 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
@@ -354,7 +354,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmon
 		/// <summary>
 		/// Flat indexes run from 3 for the input through 12 for SH8. Indexes above 12 throw.
 		/// </summary>
-		public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
 			return index switch
 			{
@@ -389,7 +389,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmon
 	[CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Spherical Harmonics")]
 	public class UnpackSH3<T> : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext> where T : unmanaged, global::System.IEquatable<T>
 	{
-		public global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL3<T>>> SH;
+		public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL3<T>>> SH;
 
 		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH0;
 
@@ -469,9 +469,9 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmon
 		/// </summary>
 		public override int NodeOutputCount => base.NodeOutputCount + 16;
 
-		protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+		protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 		{
-			global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+			global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 			if (inputInternal != null)
 			{
 				return inputInternal;
@@ -540,7 +540,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmon
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			SH = new global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL3<T>>>();
+			SH = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL3<T>>>();
 			SH0 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
 			SH1 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
 			SH2 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
@@ -562,7 +562,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmon
 		/// <summary>
 		/// Flat indexes run from 3 for the input through 19 for SH15. Indexes above 19 throw.
 		/// </summary>
-		public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
 			return index switch
 			{
@@ -604,7 +604,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmon
 	[CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Spherical Harmonics")]
 	public class UnpackSH4<T> : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext> where T : unmanaged, global::System.IEquatable<T>
 	{
-		public global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL4<T>>> SH;
+		public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL4<T>>> SH;
 
 		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH0;
 
@@ -702,9 +702,9 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmon
 		/// </summary>
 		public override int NodeOutputCount => base.NodeOutputCount + 25;
 
-		protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+		protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 		{
-			global::FenrefenEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+			global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 			if (inputInternal != null)
 			{
 				return inputInternal;
@@ -791,7 +791,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmon
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			SH = new global::FenrefenEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL4<T>>>();
+			SH = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL4<T>>>();
 			SH0 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
 			SH1 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
 			SH2 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
@@ -822,7 +822,7 @@ namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmon
 		/// <summary>
 		/// Flat indexes run from 3 for the input through 28 for SH24. Indexes above 28 throw.
 		/// </summary>
-		public override global::FenrefenEngine.ISyncMember GetSyncMember(int index)
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
 			return index switch
 			{

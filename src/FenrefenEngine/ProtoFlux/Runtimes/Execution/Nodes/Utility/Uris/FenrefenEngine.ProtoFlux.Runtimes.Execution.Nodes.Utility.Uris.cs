@@ -1,13 +1,13 @@
-using FenrefenEngine;
+using FrooxEngine;
 using System;
 
-namespace FenrefenEngine.ProtoFlux.Runtimes.Execution.Nodes.Utility.Uris;
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Utility.Uris;
 
 /// <summary>
 /// Editor binding for the runtime EscapeUriDataString node; it owns at most one runtime instance at
 /// a time and exposes a single string input.
 /// </summary>
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Network")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Network")]
 public class EscapeUriDataString: ObjectFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, string>
 {
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Utility.Uris.EscapeUriDataString);
@@ -22,7 +22,7 @@ public class EscapeUriDataString: ObjectFunctionNode<global::ProtoFlux.Runtimes.
 	/// </summary>
 	public override int NodeInputCount => base.NodeInputCount + 1;
 
-	public readonly global::FenrefenEngine.SyncRef<INodeObjectOutput<string>> String;
+	public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<string>> String;
 
 	/// <summary>
 	/// Creates the runtime node exactly once; a second call without ClearInstance throws rather
@@ -64,7 +64,7 @@ public class EscapeUriDataString: ObjectFunctionNode<global::ProtoFlux.Runtimes.
 	/// Inputs are numbered across the inheritance chain: the base consumes its own indices first
 	/// and lowers index by its count, so 0 here means the first input this class declares.
 	/// </summary>
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
 		var input = base.GetInputInternal(ref index);
 		if (input != null)
@@ -86,7 +86,7 @@ public class EscapeUriDataString: ObjectFunctionNode<global::ProtoFlux.Runtimes.
 /// Same binding pattern as the escape node, but the function output is a Uri built from the string
 /// input.
 /// </summary>
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Network")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Network")]
 public class StringToAbsoluteURI: ObjectFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, Uri>
 {
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Utility.Uris.StringToAbsoluteURI);
@@ -97,7 +97,7 @@ public class StringToAbsoluteURI: ObjectFunctionNode<global::ProtoFlux.Runtimes.
 
 	public override int NodeInputCount => base.NodeInputCount + 1;
 
-	public readonly global::FenrefenEngine.SyncRef<INodeObjectOutput<string>> Input;
+	public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<string>> Input;
 
 	public override N Instantiate<N>()
 	{
@@ -125,7 +125,7 @@ public class StringToAbsoluteURI: ObjectFunctionNode<global::ProtoFlux.Runtimes.
 		TypedNodeInstance = null;
 	}
 
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
 		var input = base.GetInputInternal(ref index);
 		if (input != null)
@@ -145,7 +145,7 @@ public class StringToAbsoluteURI: ObjectFunctionNode<global::ProtoFlux.Runtimes.
 /// Binding for the inverse of EscapeUriDataString, with the same single string input in the same
 /// position.
 /// </summary>
-[global::FenrefenEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Network")]
+[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Network")]
 public class UnescapeUriDataString: ObjectFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, string>
 {
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Utility.Uris.UnescapeUriDataString);
@@ -156,7 +156,7 @@ public class UnescapeUriDataString: ObjectFunctionNode<global::ProtoFlux.Runtime
 
 	public override int NodeInputCount => base.NodeInputCount + 1;
 
-	public readonly global::FenrefenEngine.SyncRef<INodeObjectOutput<string>> String;
+	public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<string>> String;
 
 	public override N Instantiate<N>()
 	{
@@ -184,7 +184,7 @@ public class UnescapeUriDataString: ObjectFunctionNode<global::ProtoFlux.Runtime
 		TypedNodeInstance = null;
 	}
 
-	protected override global::FenrefenEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
 		var input = base.GetInputInternal(ref index);
 		if (input != null)

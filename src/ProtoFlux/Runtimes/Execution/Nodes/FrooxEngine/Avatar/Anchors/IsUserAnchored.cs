@@ -16,7 +16,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.Anch
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Avatars/Anchors" })]
 public class IsUserAnchored : ValueFunctionNode<FrooxEngineContext, bool>
 {
-	public readonly SyncRef<INodeObjectOutput<User>> User; 
+	public SyncRef<INodeObjectOutput<User>> User; 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.Anchors.IsUserAnchored);
 	public new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.Anchors.IsUserAnchored TypedNodeInstance { get; private set; } 
 	public sealed override INode NodeInstance => TypedNodeInstance; 

@@ -15,11 +15,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.Anch
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Avatars/Anchors" })]
 public class ReleaseUser : ActionNode<FrooxEngineContext>
 {
-	public readonly SyncRef<INodeObjectOutput<IAvatarAnchor>> Anchor;
+	public SyncRef<INodeObjectOutput<IAvatarAnchor>> Anchor;
 
-	public readonly SyncRef<INodeOperation> OnReleased;
+	public SyncRef<INodeOperation> OnReleased;
 
-	public readonly SyncRef<INodeOperation> OnFailure;
+	public SyncRef<INodeOperation> OnFailure;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.Anchors.ReleaseUser);
 	public new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.Anchors.ReleaseUser TypedNodeInstance { get; private set; } 

@@ -9,23 +9,23 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Input.Contr
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Devices/Controllers" })]
 public class IndexController : ControllerNode<global::FrooxEngine.IndexController, global::FrooxEngine.IndexControllerProxy>
 {
-	public readonly NodeValueOutput<bool> ButtonA;
-	public readonly NodeValueOutput<bool> ButtonB;
-	public readonly NodeValueOutput<bool> ButtonA_Touch;
-	public readonly NodeValueOutput<bool> ButtonB_Touch;
-	public readonly NodeValueOutput<float> Grip;
-	public readonly NodeValueOutput<bool> GripTouch;
-	public readonly NodeValueOutput<bool> GripClick;
-	public readonly NodeValueOutput<global::Elements.Core.float2> Joystick;
-	public readonly NodeValueOutput<bool> JoystickTouch;
-	public readonly NodeValueOutput<bool> JoystickClick;
-	public readonly NodeValueOutput<float> Trigger;
-	public readonly NodeValueOutput<bool> TriggerTouch;
-	public readonly NodeValueOutput<bool> TriggerClick;
-	public readonly NodeValueOutput<global::Elements.Core.float2> Touchpad;
-	public readonly NodeValueOutput<bool> TouchpadTouch;
-	public readonly NodeValueOutput<bool> TouchpadPress;
-	public readonly NodeValueOutput<float> TouchpadForce;
+	public NodeValueOutput<bool> ButtonA;
+	public NodeValueOutput<bool> ButtonB;
+	public NodeValueOutput<bool> ButtonA_Touch;
+	public NodeValueOutput<bool> ButtonB_Touch;
+	public NodeValueOutput<float> Grip;
+	public NodeValueOutput<bool> GripTouch;
+	public NodeValueOutput<bool> GripClick;
+	public NodeValueOutput<global::Elements.Core.float2> Joystick;
+	public NodeValueOutput<bool> JoystickTouch;
+	public NodeValueOutput<bool> JoystickClick;
+	public NodeValueOutput<float> Trigger;
+	public NodeValueOutput<bool> TriggerTouch;
+	public NodeValueOutput<bool> TriggerClick;
+	public NodeValueOutput<global::Elements.Core.float2> Touchpad;
+	public NodeValueOutput<bool> TouchpadTouch;
+	public NodeValueOutput<bool> TouchpadPress;
+	public NodeValueOutput<float> TouchpadForce;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Input.Controllers.IndexController);
 

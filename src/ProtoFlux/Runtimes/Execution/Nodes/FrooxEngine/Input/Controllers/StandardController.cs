@@ -9,12 +9,12 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Input.Contr
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Devices/Controllers" })]
 public class StandardController : ControllerNode<global::FrooxEngine.IStandardController, global::FrooxEngine.StandardControllerProxy>
 {
-	public readonly NodeValueOutput<bool> Primary;
-	public readonly NodeValueOutput<bool> Secondary;
-	public readonly NodeValueOutput<bool> Grab;
-	public readonly NodeValueOutput<bool> Menu;
-	public readonly NodeValueOutput<float> Strength;
-	public readonly NodeValueOutput<global::Elements.Core.float2> Axis;
+	public NodeValueOutput<bool> Primary;
+	public NodeValueOutput<bool> Secondary;
+	public NodeValueOutput<bool> Grab;
+	public NodeValueOutput<bool> Menu;
+	public NodeValueOutput<float> Strength;
+	public NodeValueOutput<global::Elements.Core.float2> Axis;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Input.Controllers.StandardController);
 

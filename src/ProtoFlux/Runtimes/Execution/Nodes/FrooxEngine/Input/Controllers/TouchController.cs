@@ -9,21 +9,21 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Input.Contr
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Devices/Controllers" })]
 public class TouchController : ControllerNode<global::FrooxEngine.TouchController, global::FrooxEngine.TouchControllerProxy>
 {
-	public readonly NodeValueOutput<Renderite.Shared.TouchControllerModel> Model;
-	public readonly NodeValueOutput<bool> Start;
-	public readonly NodeValueOutput<bool> ButtonYB;
-	public readonly NodeValueOutput<bool> ButtonXA;
-	public readonly NodeValueOutput<bool> ButtonYB_Touch;
-	public readonly NodeValueOutput<bool> ButtonXA_Touch;
-	public readonly NodeValueOutput<bool> ThumbRestTouch;
-	public readonly NodeValueOutput<float> Grip;
-	public readonly NodeValueOutput<bool> GripClick;
-	public readonly NodeValueOutput<global::Elements.Core.float2> Joystick;
-	public readonly NodeValueOutput<bool> JoystickTouch;
-	public readonly NodeValueOutput<bool> JoystickClick;
-	public readonly NodeValueOutput<float> Trigger;
-	public readonly NodeValueOutput<bool> TriggerTouch;
-	public readonly NodeValueOutput<bool> TriggerClick;
+	public NodeValueOutput<Renderite.Shared.TouchControllerModel> Model;
+	public NodeValueOutput<bool> Start;
+	public NodeValueOutput<bool> ButtonYB;
+	public NodeValueOutput<bool> ButtonXA;
+	public NodeValueOutput<bool> ButtonYB_Touch;
+	public NodeValueOutput<bool> ButtonXA_Touch;
+	public NodeValueOutput<bool> ThumbRestTouch;
+	public NodeValueOutput<float> Grip;
+	public NodeValueOutput<bool> GripClick;
+	public NodeValueOutput<global::Elements.Core.float2> Joystick;
+	public NodeValueOutput<bool> JoystickTouch;
+	public NodeValueOutput<bool> JoystickClick;
+	public NodeValueOutput<float> Trigger;
+	public NodeValueOutput<bool> TriggerTouch;
+	public NodeValueOutput<bool> TriggerClick;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Input.Controllers.TouchController);
 

@@ -9,16 +9,16 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Input.Contr
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Devices/Controllers" })]
 public class WindowsMRController : ControllerNode<global::FrooxEngine.WindowsMRController, global::FrooxEngine.WindowsMRControllerProxy>
 {
-	public readonly NodeValueOutput<bool> Grip;
-	public readonly NodeValueOutput<bool> App;
-	public readonly NodeValueOutput<global::Elements.Core.float2> Joystick;
-	public readonly NodeValueOutput<bool> JoystickClick;
-	public readonly NodeValueOutput<float> Trigger;
-	public readonly NodeValueOutput<bool> TriggerHair;
-	public readonly NodeValueOutput<bool> TriggerClick;
-	public readonly NodeValueOutput<global::Elements.Core.float2> Touchpad;
-	public readonly NodeValueOutput<bool> TouchpadTouch;
-	public readonly NodeValueOutput<bool> TouchpadClick;
+	public NodeValueOutput<bool> Grip;
+	public NodeValueOutput<bool> App;
+	public NodeValueOutput<global::Elements.Core.float2> Joystick;
+	public NodeValueOutput<bool> JoystickClick;
+	public NodeValueOutput<float> Trigger;
+	public NodeValueOutput<bool> TriggerHair;
+	public NodeValueOutput<bool> TriggerClick;
+	public NodeValueOutput<global::Elements.Core.float2> Touchpad;
+	public NodeValueOutput<bool> TouchpadTouch;
+	public NodeValueOutput<bool> TouchpadClick;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Input.Controllers.WindowsMRController);
 

@@ -15,7 +15,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.Local
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Transform/Conversion" })]
 public class LocalScreenPointToDirection : ValueFunctionNode<FrooxEngineContext, float3>
 {
-    public readonly SyncRef<INodeValueOutput<float2>> NormalizedScreenPoint;
+    public SyncRef<INodeValueOutput<float2>> NormalizedScreenPoint;
 
     public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.LocalScreen.LocalScreenPointToDirection);
 
@@ -92,8 +92,8 @@ public class LocalScreenPointToDirection : ValueFunctionNode<FrooxEngineContext,
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Transform/Conversion" })]
 public class LocalScreenPointToWorld : ValueFunctionNode<FrooxEngineContext, float3>
 {
-    public readonly SyncRef<INodeValueOutput<float2>> NormalizedScreenPoint;
-    public readonly SyncRef<INodeValueOutput<float>> Distance;
+    public SyncRef<INodeValueOutput<float2>> NormalizedScreenPoint;
+    public SyncRef<INodeValueOutput<float>> Distance;
 
     public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.LocalScreen.LocalScreenPointToWorld);
 

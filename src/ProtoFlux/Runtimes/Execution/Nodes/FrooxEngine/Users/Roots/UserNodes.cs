@@ -15,7 +15,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.Roots
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Users/User Root" })]
 public abstract class UserRootSetter : ActionBreakableFlowNode<FrooxEngineContext>
 {
-    public readonly SyncRef<INodeObjectOutput<UserRoot>> UserRoot;
+    public SyncRef<INodeObjectOutput<UserRoot>> UserRoot;
 
     public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.Roots.UserRootSetter);
 
@@ -61,7 +61,7 @@ public abstract class UserRootSetter : ActionBreakableFlowNode<FrooxEngineContex
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Users/User Root" })]
 public class SetHeadPosition : UserRootSetter
 {
-    public readonly SyncRef<INodeValueOutput<float3>> Position;
+    public SyncRef<INodeValueOutput<float3>> Position;
 
     public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.Roots.SetHeadPosition);
 
@@ -150,7 +150,7 @@ public class SetHeadPosition : UserRootSetter
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Users/User Root" })]
 public class SetHeadRotation : UserRootSetter
 {
-    public readonly SyncRef<INodeValueOutput<floatQ>> Rotation;
+    public SyncRef<INodeValueOutput<floatQ>> Rotation;
 
     public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.Roots.SetHeadRotation);
 
@@ -229,7 +229,7 @@ public class SetHeadRotation : UserRootSetter
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Users/User Root" })]
 public class SetHipsPosition : UserRootSetter
 {
-    public readonly SyncRef<INodeValueOutput<float3>> Position;
+    public SyncRef<INodeValueOutput<float3>> Position;
 
     public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.Roots.SetHipsPosition);
 
@@ -307,7 +307,7 @@ public class SetHipsPosition : UserRootSetter
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Users/User Root" })]
 public class SetHipsRotation : UserRootSetter
 {
-    public readonly SyncRef<INodeValueOutput<floatQ>> Rotation;
+    public SyncRef<INodeValueOutput<floatQ>> Rotation;
 
     public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.Roots.SetHipsRotation);
 
@@ -386,7 +386,7 @@ public class SetHipsRotation : UserRootSetter
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Users/User Root" })]
 public class UserRootGlobalScale : ValueFunctionNode<FrooxEngineContext, float>
 {
-    public readonly SyncRef<INodeObjectOutput<UserRoot>> UserRoot;
+    public SyncRef<INodeObjectOutput<UserRoot>> UserRoot;
 
     public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.Roots.UserRootGlobalScale);
 

@@ -1,0 +1,61 @@
+// Stand-in runtime nodes of ProtoFlux.Runtimes.Execution.Nodes.Color, from the visual-scripting runtime (ProtoFlux.Runtimes.Execution), not in this repository.
+// Each is a plain node: a public parameterless constructor and INode; members that a binding calls are added where it needs them.
+namespace ProtoFlux.Runtimes.Execution.Nodes.Color
+{
+	public partial class ApplyHDRGammaColorX : global::ProtoFlux.Core.INode { }
+	public partial class ApplyHDRInverseGammaColorX : global::ProtoFlux.Core.INode { }
+	public partial class BlackBodyColorX : global::ProtoFlux.Core.INode { }
+	public partial class ColorMulAlpha : global::ProtoFlux.Core.INode { }
+	public partial class ColorMulBlue : global::ProtoFlux.Core.INode { }
+	public partial class ColorMulGreen : global::ProtoFlux.Core.INode { }
+	public partial class ColorMulHue : global::ProtoFlux.Core.INode { }
+	public partial class ColorMulRGB : global::ProtoFlux.Core.INode { }
+	public partial class ColorMulRed : global::ProtoFlux.Core.INode { }
+	public partial class ColorMulSaturation : global::ProtoFlux.Core.INode { }
+	public partial class ColorMulValue : global::ProtoFlux.Core.INode { }
+	public partial class ColorMultiplicativeBlend : global::ProtoFlux.Core.INode { }
+	public partial class ColorSetAlpha : global::ProtoFlux.Core.INode { }
+	public partial class ColorSetBlue : global::ProtoFlux.Core.INode { }
+	public partial class ColorSetGreen : global::ProtoFlux.Core.INode { }
+	public partial class ColorSetHue : global::ProtoFlux.Core.INode { }
+	public partial class ColorSetRed : global::ProtoFlux.Core.INode { }
+	public partial class ColorSetSaturation : global::ProtoFlux.Core.INode { }
+	public partial class ColorSetValue : global::ProtoFlux.Core.INode { }
+	public partial class ColorSoftAdditiveBlend : global::ProtoFlux.Core.INode { }
+	public partial class ColorToHSL : global::ProtoFlux.Core.INode { }
+	public partial class ColorToHSV : global::ProtoFlux.Core.INode { }
+	public partial class ColorToHexCode : global::ProtoFlux.Core.INode { }
+	public partial class ColorXAddAlpha : global::ProtoFlux.Core.INode { }
+	public partial class ColorXAddBlue : global::ProtoFlux.Core.INode { }
+	public partial class ColorXAddBlueHDR : global::ProtoFlux.Core.INode { }
+	public partial class ColorXAddGreen : global::ProtoFlux.Core.INode { }
+	public partial class ColorXAddGreenHDR : global::ProtoFlux.Core.INode { }
+	public partial class ColorXAddHue : global::ProtoFlux.Core.INode { }
+	public partial class ColorXAdditiveBlend : global::ProtoFlux.Core.INode { }
+	public partial class ColorXHue : global::ProtoFlux.Core.INode { }
+	public partial class ColorXSetBlue : global::ProtoFlux.Core.INode { }
+	public partial class ColorXSetGreen : global::ProtoFlux.Core.INode { }
+	public partial class ColorXSetHue : global::ProtoFlux.Core.INode { }
+	public partial class ColorXSetProfile : global::ProtoFlux.Core.INode { }
+	public partial class ColorXSetRed : global::ProtoFlux.Core.INode { }
+	public partial class ColorXSetSaturation : global::ProtoFlux.Core.INode { }
+	public partial class ColorXSetValue : global::ProtoFlux.Core.INode { }
+	public partial class ColorXSoftAdditiveBlend : global::ProtoFlux.Core.INode { }
+	public partial class ColorXToHSL : global::ProtoFlux.Core.INode { }
+	public partial class ColorXToHSV : global::ProtoFlux.Core.INode { }
+	public partial class ColorXToHexCode : global::ProtoFlux.Core.INode { }
+	public partial class ColorXToProfile : global::ProtoFlux.Core.INode { }
+	public partial class ComposeColorX : global::ProtoFlux.Core.INode { }
+	public partial class ConvertColorProfile : global::ProtoFlux.Core.INode { }
+	public partial class DecomposeColorX : global::ProtoFlux.Core.INode { }
+	public partial class GetColorXBaseColor : global::ProtoFlux.Core.INode { }
+	public partial class GetColorXProfile : global::ProtoFlux.Core.INode { }
+	public partial class HSL_ToColor : global::ProtoFlux.Core.INode { }
+	public partial class HSL_ToColorX : global::ProtoFlux.Core.INode { }
+	public partial class HSV_ToColor : global::ProtoFlux.Core.INode { }
+	public partial class HSV_ToColorX : global::ProtoFlux.Core.INode { }
+	public partial class InvertColor : global::ProtoFlux.Core.INode { }
+	public partial class InvertColorX : global::ProtoFlux.Core.INode { }
+	public partial class WavelengthColor : global::ProtoFlux.Core.INode { }
+	public partial class WavelengthColorX : global::ProtoFlux.Core.INode { }
+}

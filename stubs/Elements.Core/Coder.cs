@@ -4,7 +4,7 @@ using System;
 
 namespace Elements.Core
 {
-	public static class Coder<T>
+	public static partial class Coder<T>
 	{
 		private static readonly Type[] Primitives =
 		{

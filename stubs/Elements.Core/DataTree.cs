@@ -5,18 +5,18 @@ using System.Collections.Generic;
 
 namespace Elements.Core
 {
-	public abstract class DataTreeNode
+	public abstract partial class DataTreeNode
 	{
 	}
 
-	public class DataTreeValue : DataTreeNode
+	public partial class DataTreeValue : DataTreeNode
 	{
 		public DataTreeValue(object value) { Value = value; }
 		public object Value { get; }
 		public T Extract<T>() => Value is T typed ? typed : (T)System.Convert.ChangeType(Value, typeof(T));
 	}
 
-	public class DataTreeList : DataTreeNode, IEnumerable<DataTreeNode>
+	public partial class DataTreeList : DataTreeNode, IEnumerable<DataTreeNode>
 	{
 		private readonly List<DataTreeNode> _children = new List<DataTreeNode>();
 		public int Count => _children.Count;
@@ -26,7 +26,7 @@ namespace Elements.Core
 		IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 	}
 
-	public class DataTreeDictionary : DataTreeNode, IEnumerable<KeyValuePair<string, DataTreeNode>>
+	public partial class DataTreeDictionary : DataTreeNode, IEnumerable<KeyValuePair<string, DataTreeNode>>
 	{
 		private readonly Dictionary<string, DataTreeNode> _children = new Dictionary<string, DataTreeNode>();
 
@@ -44,7 +44,7 @@ namespace Elements.Core
 		IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 	}
 
-	public struct LocaleString
+	public partial struct LocaleString
 	{
 		public LocaleString(string content, bool isLocaleKey) { Content = content; IsLocaleKey = isLocaleKey; }
 		public string Content { get; }
@@ -53,7 +53,7 @@ namespace Elements.Core
 		public static implicit operator LocaleString(string content) => new LocaleString(content, false);
 	}
 
-	public static class LocaleHelper
+	public static partial class LocaleHelper
 	{
 		public static LocaleString AsLocaleKey(this string key, string format = null, bool continuous = true, Dictionary<string, object> arguments = null)
 			=> new LocaleString(key, true);

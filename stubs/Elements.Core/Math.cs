@@ -4,11 +4,11 @@ using System;
 
 namespace Elements.Core
 {
-	public interface IVector { }
-	public interface IMatrix { }
-	public interface IQuaternion { }
+	public partial interface IVector { }
+	public partial interface IMatrix { }
+	public partial interface IQuaternion { }
 
-	public struct bool2 : IVector, IEquatable<bool2>
+	public partial struct bool2 : IVector, IEquatable<bool2>
 	{
 		public bool x, y;
 		public bool2(bool x, bool y) { this.x = x; this.y = y; }
@@ -20,7 +20,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "]";
 	}
 
-	public struct bool3 : IVector, IEquatable<bool3>
+	public partial struct bool3 : IVector, IEquatable<bool3>
 	{
 		public bool x, y, z;
 		public bool3(bool x, bool y, bool z) { this.x = x; this.y = y; this.z = z; }
@@ -32,7 +32,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "]";
 	}
 
-	public struct bool4 : IVector, IEquatable<bool4>
+	public partial struct bool4 : IVector, IEquatable<bool4>
 	{
 		public bool x, y, z, w;
 		public bool4(bool x, bool y, bool z, bool w) { this.x = x; this.y = y; this.z = z; this.w = w; }
@@ -44,7 +44,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "; " + w + "]";
 	}
 
-	public struct byte2 : IVector, IEquatable<byte2>
+	public partial struct byte2 : IVector, IEquatable<byte2>
 	{
 		public byte x, y;
 		public byte2(byte x, byte y) { this.x = x; this.y = y; }
@@ -56,7 +56,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "]";
 	}
 
-	public struct byte3 : IVector, IEquatable<byte3>
+	public partial struct byte3 : IVector, IEquatable<byte3>
 	{
 		public byte x, y, z;
 		public byte3(byte x, byte y, byte z) { this.x = x; this.y = y; this.z = z; }
@@ -68,7 +68,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "]";
 	}
 
-	public struct byte4 : IVector, IEquatable<byte4>
+	public partial struct byte4 : IVector, IEquatable<byte4>
 	{
 		public byte x, y, z, w;
 		public byte4(byte x, byte y, byte z, byte w) { this.x = x; this.y = y; this.z = z; this.w = w; }
@@ -80,7 +80,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "; " + w + "]";
 	}
 
-	public struct sbyte2 : IVector, IEquatable<sbyte2>
+	public partial struct sbyte2 : IVector, IEquatable<sbyte2>
 	{
 		public sbyte x, y;
 		public sbyte2(sbyte x, sbyte y) { this.x = x; this.y = y; }
@@ -92,7 +92,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "]";
 	}
 
-	public struct sbyte3 : IVector, IEquatable<sbyte3>
+	public partial struct sbyte3 : IVector, IEquatable<sbyte3>
 	{
 		public sbyte x, y, z;
 		public sbyte3(sbyte x, sbyte y, sbyte z) { this.x = x; this.y = y; this.z = z; }
@@ -104,7 +104,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "]";
 	}
 
-	public struct sbyte4 : IVector, IEquatable<sbyte4>
+	public partial struct sbyte4 : IVector, IEquatable<sbyte4>
 	{
 		public sbyte x, y, z, w;
 		public sbyte4(sbyte x, sbyte y, sbyte z, sbyte w) { this.x = x; this.y = y; this.z = z; this.w = w; }
@@ -116,7 +116,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "; " + w + "]";
 	}
 
-	public struct short2 : IVector, IEquatable<short2>
+	public partial struct short2 : IVector, IEquatable<short2>
 	{
 		public short x, y;
 		public short2(short x, short y) { this.x = x; this.y = y; }
@@ -128,7 +128,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "]";
 	}
 
-	public struct short3 : IVector, IEquatable<short3>
+	public partial struct short3 : IVector, IEquatable<short3>
 	{
 		public short x, y, z;
 		public short3(short x, short y, short z) { this.x = x; this.y = y; this.z = z; }
@@ -140,7 +140,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "]";
 	}
 
-	public struct short4 : IVector, IEquatable<short4>
+	public partial struct short4 : IVector, IEquatable<short4>
 	{
 		public short x, y, z, w;
 		public short4(short x, short y, short z, short w) { this.x = x; this.y = y; this.z = z; this.w = w; }
@@ -152,7 +152,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "; " + w + "]";
 	}
 
-	public struct ushort2 : IVector, IEquatable<ushort2>
+	public partial struct ushort2 : IVector, IEquatable<ushort2>
 	{
 		public ushort x, y;
 		public ushort2(ushort x, ushort y) { this.x = x; this.y = y; }
@@ -164,7 +164,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "]";
 	}
 
-	public struct ushort3 : IVector, IEquatable<ushort3>
+	public partial struct ushort3 : IVector, IEquatable<ushort3>
 	{
 		public ushort x, y, z;
 		public ushort3(ushort x, ushort y, ushort z) { this.x = x; this.y = y; this.z = z; }
@@ -176,7 +176,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "]";
 	}
 
-	public struct ushort4 : IVector, IEquatable<ushort4>
+	public partial struct ushort4 : IVector, IEquatable<ushort4>
 	{
 		public ushort x, y, z, w;
 		public ushort4(ushort x, ushort y, ushort z, ushort w) { this.x = x; this.y = y; this.z = z; this.w = w; }
@@ -188,7 +188,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "; " + w + "]";
 	}
 
-	public struct int2 : IVector, IEquatable<int2>
+	public partial struct int2 : IVector, IEquatable<int2>
 	{
 		public int x, y;
 		public int2(int x, int y) { this.x = x; this.y = y; }
@@ -200,7 +200,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "]";
 	}
 
-	public struct int3 : IVector, IEquatable<int3>
+	public partial struct int3 : IVector, IEquatable<int3>
 	{
 		public int x, y, z;
 		public int3(int x, int y, int z) { this.x = x; this.y = y; this.z = z; }
@@ -212,7 +212,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "]";
 	}
 
-	public struct int4 : IVector, IEquatable<int4>
+	public partial struct int4 : IVector, IEquatable<int4>
 	{
 		public int x, y, z, w;
 		public int4(int x, int y, int z, int w) { this.x = x; this.y = y; this.z = z; this.w = w; }
@@ -224,7 +224,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "; " + w + "]";
 	}
 
-	public struct uint2 : IVector, IEquatable<uint2>
+	public partial struct uint2 : IVector, IEquatable<uint2>
 	{
 		public uint x, y;
 		public uint2(uint x, uint y) { this.x = x; this.y = y; }
@@ -236,7 +236,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "]";
 	}
 
-	public struct uint3 : IVector, IEquatable<uint3>
+	public partial struct uint3 : IVector, IEquatable<uint3>
 	{
 		public uint x, y, z;
 		public uint3(uint x, uint y, uint z) { this.x = x; this.y = y; this.z = z; }
@@ -248,7 +248,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "]";
 	}
 
-	public struct uint4 : IVector, IEquatable<uint4>
+	public partial struct uint4 : IVector, IEquatable<uint4>
 	{
 		public uint x, y, z, w;
 		public uint4(uint x, uint y, uint z, uint w) { this.x = x; this.y = y; this.z = z; this.w = w; }
@@ -260,7 +260,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "; " + w + "]";
 	}
 
-	public struct long2 : IVector, IEquatable<long2>
+	public partial struct long2 : IVector, IEquatable<long2>
 	{
 		public long x, y;
 		public long2(long x, long y) { this.x = x; this.y = y; }
@@ -272,7 +272,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "]";
 	}
 
-	public struct long3 : IVector, IEquatable<long3>
+	public partial struct long3 : IVector, IEquatable<long3>
 	{
 		public long x, y, z;
 		public long3(long x, long y, long z) { this.x = x; this.y = y; this.z = z; }
@@ -284,7 +284,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "]";
 	}
 
-	public struct long4 : IVector, IEquatable<long4>
+	public partial struct long4 : IVector, IEquatable<long4>
 	{
 		public long x, y, z, w;
 		public long4(long x, long y, long z, long w) { this.x = x; this.y = y; this.z = z; this.w = w; }
@@ -296,7 +296,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "; " + w + "]";
 	}
 
-	public struct ulong2 : IVector, IEquatable<ulong2>
+	public partial struct ulong2 : IVector, IEquatable<ulong2>
 	{
 		public ulong x, y;
 		public ulong2(ulong x, ulong y) { this.x = x; this.y = y; }
@@ -308,7 +308,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "]";
 	}
 
-	public struct ulong3 : IVector, IEquatable<ulong3>
+	public partial struct ulong3 : IVector, IEquatable<ulong3>
 	{
 		public ulong x, y, z;
 		public ulong3(ulong x, ulong y, ulong z) { this.x = x; this.y = y; this.z = z; }
@@ -320,7 +320,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "]";
 	}
 
-	public struct ulong4 : IVector, IEquatable<ulong4>
+	public partial struct ulong4 : IVector, IEquatable<ulong4>
 	{
 		public ulong x, y, z, w;
 		public ulong4(ulong x, ulong y, ulong z, ulong w) { this.x = x; this.y = y; this.z = z; this.w = w; }
@@ -332,7 +332,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "; " + w + "]";
 	}
 
-	public struct float2 : IVector, IEquatable<float2>
+	public partial struct float2 : IVector, IEquatable<float2>
 	{
 		public float x, y;
 		public float2(float x, float y) { this.x = x; this.y = y; }
@@ -344,7 +344,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "]";
 	}
 
-	public struct float3 : IVector, IEquatable<float3>
+	public partial struct float3 : IVector, IEquatable<float3>
 	{
 		public float x, y, z;
 		public float3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
@@ -356,7 +356,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "]";
 	}
 
-	public struct float4 : IVector, IEquatable<float4>
+	public partial struct float4 : IVector, IEquatable<float4>
 	{
 		public float x, y, z, w;
 		public float4(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
@@ -368,7 +368,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "; " + w + "]";
 	}
 
-	public struct double2 : IVector, IEquatable<double2>
+	public partial struct double2 : IVector, IEquatable<double2>
 	{
 		public double x, y;
 		public double2(double x, double y) { this.x = x; this.y = y; }
@@ -380,7 +380,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "]";
 	}
 
-	public struct double3 : IVector, IEquatable<double3>
+	public partial struct double3 : IVector, IEquatable<double3>
 	{
 		public double x, y, z;
 		public double3(double x, double y, double z) { this.x = x; this.y = y; this.z = z; }
@@ -392,7 +392,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "]";
 	}
 
-	public struct double4 : IVector, IEquatable<double4>
+	public partial struct double4 : IVector, IEquatable<double4>
 	{
 		public double x, y, z, w;
 		public double4(double x, double y, double z, double w) { this.x = x; this.y = y; this.z = z; this.w = w; }
@@ -404,7 +404,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "; " + w + "]";
 	}
 
-	public struct float2x2 : IMatrix, IEquatable<float2x2>
+	public partial struct float2x2 : IMatrix, IEquatable<float2x2>
 	{
 		public float m00, m01, m10, m11;
 		public float2x2(float m00, float m01, float m10, float m11) { this.m00 = m00; this.m01 = m01; this.m10 = m10; this.m11 = m11; }
@@ -416,7 +416,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + m00 + "; " + m01 + "; " + m10 + "; " + m11 + "]";
 	}
 
-	public struct float3x3 : IMatrix, IEquatable<float3x3>
+	public partial struct float3x3 : IMatrix, IEquatable<float3x3>
 	{
 		public float m00, m01, m02, m10, m11, m12, m20, m21, m22;
 		public float3x3(float m00, float m01, float m02, float m10, float m11, float m12, float m20, float m21, float m22) { this.m00 = m00; this.m01 = m01; this.m02 = m02; this.m10 = m10; this.m11 = m11; this.m12 = m12; this.m20 = m20; this.m21 = m21; this.m22 = m22; }
@@ -428,7 +428,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + m00 + "; " + m01 + "; " + m02 + "; " + m10 + "; " + m11 + "; " + m12 + "; " + m20 + "; " + m21 + "; " + m22 + "]";
 	}
 
-	public struct float4x4 : IMatrix, IEquatable<float4x4>
+	public partial struct float4x4 : IMatrix, IEquatable<float4x4>
 	{
 		public float m00, m01, m02, m03, m10, m11, m12, m13, m20, m21, m22, m23, m30, m31, m32, m33;
 		public float4x4(float m00, float m01, float m02, float m03, float m10, float m11, float m12, float m13, float m20, float m21, float m22, float m23, float m30, float m31, float m32, float m33) { this.m00 = m00; this.m01 = m01; this.m02 = m02; this.m03 = m03; this.m10 = m10; this.m11 = m11; this.m12 = m12; this.m13 = m13; this.m20 = m20; this.m21 = m21; this.m22 = m22; this.m23 = m23; this.m30 = m30; this.m31 = m31; this.m32 = m32; this.m33 = m33; }
@@ -440,7 +440,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + m00 + "; " + m01 + "; " + m02 + "; " + m03 + "; " + m10 + "; " + m11 + "; " + m12 + "; " + m13 + "; " + m20 + "; " + m21 + "; " + m22 + "; " + m23 + "; " + m30 + "; " + m31 + "; " + m32 + "; " + m33 + "]";
 	}
 
-	public struct floatQ : IQuaternion, IEquatable<floatQ>
+	public partial struct floatQ : IQuaternion, IEquatable<floatQ>
 	{
 		public float x, y, z, w;
 		public floatQ(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
@@ -452,7 +452,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "; " + w + "]";
 	}
 
-	public struct double2x2 : IMatrix, IEquatable<double2x2>
+	public partial struct double2x2 : IMatrix, IEquatable<double2x2>
 	{
 		public double m00, m01, m10, m11;
 		public double2x2(double m00, double m01, double m10, double m11) { this.m00 = m00; this.m01 = m01; this.m10 = m10; this.m11 = m11; }
@@ -464,7 +464,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + m00 + "; " + m01 + "; " + m10 + "; " + m11 + "]";
 	}
 
-	public struct double3x3 : IMatrix, IEquatable<double3x3>
+	public partial struct double3x3 : IMatrix, IEquatable<double3x3>
 	{
 		public double m00, m01, m02, m10, m11, m12, m20, m21, m22;
 		public double3x3(double m00, double m01, double m02, double m10, double m11, double m12, double m20, double m21, double m22) { this.m00 = m00; this.m01 = m01; this.m02 = m02; this.m10 = m10; this.m11 = m11; this.m12 = m12; this.m20 = m20; this.m21 = m21; this.m22 = m22; }
@@ -476,7 +476,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + m00 + "; " + m01 + "; " + m02 + "; " + m10 + "; " + m11 + "; " + m12 + "; " + m20 + "; " + m21 + "; " + m22 + "]";
 	}
 
-	public struct double4x4 : IMatrix, IEquatable<double4x4>
+	public partial struct double4x4 : IMatrix, IEquatable<double4x4>
 	{
 		public double m00, m01, m02, m03, m10, m11, m12, m13, m20, m21, m22, m23, m30, m31, m32, m33;
 		public double4x4(double m00, double m01, double m02, double m03, double m10, double m11, double m12, double m13, double m20, double m21, double m22, double m23, double m30, double m31, double m32, double m33) { this.m00 = m00; this.m01 = m01; this.m02 = m02; this.m03 = m03; this.m10 = m10; this.m11 = m11; this.m12 = m12; this.m13 = m13; this.m20 = m20; this.m21 = m21; this.m22 = m22; this.m23 = m23; this.m30 = m30; this.m31 = m31; this.m32 = m32; this.m33 = m33; }
@@ -488,7 +488,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + m00 + "; " + m01 + "; " + m02 + "; " + m03 + "; " + m10 + "; " + m11 + "; " + m12 + "; " + m13 + "; " + m20 + "; " + m21 + "; " + m22 + "; " + m23 + "; " + m30 + "; " + m31 + "; " + m32 + "; " + m33 + "]";
 	}
 
-	public struct doubleQ : IQuaternion, IEquatable<doubleQ>
+	public partial struct doubleQ : IQuaternion, IEquatable<doubleQ>
 	{
 		public double x, y, z, w;
 		public doubleQ(double x, double y, double z, double w) { this.x = x; this.y = y; this.z = z; this.w = w; }
@@ -500,7 +500,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + x + "; " + y + "; " + z + "; " + w + "]";
 	}
 
-	public struct color : IVector, IEquatable<color>
+	public partial struct color : IVector, IEquatable<color>
 	{
 		public float r, g, b, a;
 		public color(float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
@@ -512,7 +512,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + r + "; " + g + "; " + b + "; " + a + "]";
 	}
 
-	public struct colorX : IVector, IEquatable<colorX>
+	public partial struct colorX : IVector, IEquatable<colorX>
 	{
 		public float r, g, b, a;
 		public colorX(float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
@@ -524,7 +524,7 @@ namespace Elements.Core
 		public override string ToString() => "[" + r + "; " + g + "; " + b + "; " + a + "]";
 	}
 
-	public struct color32 : IVector, IEquatable<color32>
+	public partial struct color32 : IVector, IEquatable<color32>
 	{
 		public byte r, g, b, a;
 		public color32(byte r, byte g, byte b, byte a) { this.r = r; this.g = g; this.b = b; this.a = a; }

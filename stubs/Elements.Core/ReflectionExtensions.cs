@@ -12,7 +12,7 @@ namespace Elements.Core
 		BottomLeft, BottomCenter, BottomRight
 	}
 
-	public static class ReflectionExtensions
+	public static partial class ReflectionExtensions
 	{
 		public static string GetNiceName(this Type type, string openBracket = "<", string closeBracket = ">", string nestedSeparator = ".")
 		{

@@ -4,49 +4,49 @@ using System;
 
 namespace FrooxEngine
 {
-	public interface IAsset
+	public partial interface IAsset
 	{
 	}
 
-	public interface IAssetProvider<A> : IWorldElement where A : class, IAsset
+	public partial interface IAssetProvider<A> : IWorldElement where A : class, IAsset
 	{
 		A Asset { get; }
 	}
 
-	public interface ITexture2D : IAsset { }
-	public class Texture2D : ITexture2D { }
-	public class VideoTexture : ITexture2D { }
-	public class AudioClip : IAsset { }
-	public class Mesh : IAsset { }
+	public partial interface ITexture2D : IAsset { }
+	public partial class Texture2D : ITexture2D { }
+	public partial class VideoTexture : ITexture2D { }
+	public partial class AudioClip : IAsset { }
+	public partial class Mesh : IAsset { }
 
-	public class AssetRef<A> : SyncRef<IAssetProvider<A>> where A : class, IAsset
+	public partial class AssetRef<A> : SyncRef<IAssetProvider<A>> where A : class, IAsset
 	{
 	}
 
-	public class DestroyRelayRef<T> : SyncRef<T> where T : class, IWorldElement
+	public partial class DestroyRelayRef<T> : SyncRef<T> where T : class, IWorldElement
 	{
 	}
 
-	public class SyncType : Sync<Type>
+	public partial class SyncType : Sync<Type>
 	{
 	}
 
-	public class User : IWorldElement
+	public partial class User : IWorldElement
 	{
 		public string Name { get; set; }
 	}
 
-	public interface IButton : IWorldElement
+	public partial interface IButton : IWorldElement
 	{
 	}
 
-	public class ButtonEventData
+	public partial class ButtonEventData
 	{
 	}
 
 	public delegate void ButtonEventHandler(IButton button, ButtonEventData eventData);
 
-	public static class WorldElementExtensions
+	public static partial class WorldElementExtensions
 	{
 		/// <summary>Passes an element on unless it is a destroyed component or slot.</summary>
 		public static T FilterWorldElement<T>(T element) where T : class, IWorldElement

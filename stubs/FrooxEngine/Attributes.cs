@@ -5,21 +5,21 @@ using System;
 namespace FrooxEngine
 {
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public class CategoryAttribute : Attribute
+	public partial class CategoryAttribute : Attribute
 	{
 		public readonly string[] Paths;
 		public CategoryAttribute(params string[] paths) { Paths = paths; }
 	}
 
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public class GroupingAttribute : Attribute
+	public partial class GroupingAttribute : Attribute
 	{
 		public readonly string GroupName;
 		public GroupingAttribute(string groupName) { GroupName = groupName; }
 	}
 
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public class GenericTypesAttribute : Attribute
+	public partial class GenericTypesAttribute : Attribute
 	{
 		public enum Group
 		{
@@ -347,7 +347,7 @@ namespace FrooxEngine
 	}
 
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public class OldTypeSpecializationAttribute : Attribute
+	public partial class OldTypeSpecializationAttribute : Attribute
 	{
 		public readonly string OldTypeName;
 		public readonly Type[] Arguments;
@@ -355,37 +355,37 @@ namespace FrooxEngine
 	}
 
 	[AttributeUsage(AttributeTargets.All)]
-	public class SyncMethodAttribute : Attribute
+	public partial class SyncMethodAttribute : Attribute
 	{
 		public SyncMethodAttribute() { }
 		public SyncMethodAttribute(Type delegateType, string[] nodeNames) { }
 	}
 
 	[AttributeUsage(AttributeTargets.All)]
-	public class DoNotSaveAttribute : Attribute { }
+	public partial class DoNotSaveAttribute : Attribute { }
 
 	[AttributeUsage(AttributeTargets.All)]
-	public class SyncProxyOutputAttribute : Attribute { }
+	public partial class SyncProxyOutputAttribute : Attribute { }
 }
 
 namespace Elements.Data
 {
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public class OldNameAttribute : Attribute
+	public partial class OldNameAttribute : Attribute
 	{
 		public readonly string[] OldNames;
 		public OldNameAttribute(params string[] oldNames) { OldNames = oldNames; }
 	}
 
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public class OldTypeNameAttribute : Attribute
+	public partial class OldTypeNameAttribute : Attribute
 	{
 		public readonly string OldTypeName;
 		public OldTypeNameAttribute(string oldTypeName, string assembly = null) { OldTypeName = oldTypeName; }
 	}
 
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public class FeatureUpgradeReplacementAttribute : Attribute
+	public partial class FeatureUpgradeReplacementAttribute : Attribute
 	{
 		public readonly string Feature;
 		public string OldTypeName { get; set; }

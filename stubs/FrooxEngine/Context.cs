@@ -2,16 +2,16 @@
 // (FrooxEngine core, not in this repository).
 namespace FrooxEngine.ProtoFlux
 {
-	public class FrooxEngineContext : global::ProtoFlux.Runtimes.Execution.ExtendedExecutionContext<FrooxEngineContext>
+	public partial class FrooxEngineContext : global::ProtoFlux.Runtimes.Execution.ExtendedExecutionContext<FrooxEngineContext>
 	{
 		public World World { get; set; }
 	}
 
-	public interface IProtoFluxEngineProxyNode : IProtoFluxNode
+	public partial interface IProtoFluxEngineProxyNode : IProtoFluxNode
 	{
 	}
 
-	public class ProtoFluxEngineProxy : Component
+	public partial class ProtoFluxEngineProxy : Component
 	{
 	}
 }

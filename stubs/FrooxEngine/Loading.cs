@@ -8,12 +8,12 @@ namespace FrooxEngine
 {
 	public delegate void ElementMappingHandler(IWorldElement oldElement, IWorldElement newElement);
 
-	public interface IProtoFluxLegacyLoader
+	public partial interface IProtoFluxLegacyLoader
 	{
 		void Load(DataTreeDictionary node, LoadControl control, ElementMappingHandler onRemapped);
 	}
 
-	public class LoadControl
+	public partial class LoadControl
 	{
 		private readonly Dictionary<object, IWorldElement> _elements = new Dictionary<object, IWorldElement>();
 		private readonly List<(ISyncRef reference, object id)> _pending = new List<(ISyncRef, object)>();

@@ -9,92 +9,92 @@ using ProtoFlux.Core;
 
 namespace FrooxEngine.ProtoFlux
 {
-	public interface IProtoFluxNode : IWorker
+	public partial interface IProtoFluxNode : IWorker
 	{
 		Type NodeType { get; }
 		INode NodeInstance { get; }
 	}
 
-	public interface IProtoFluxNode<T> : IProtoFluxNode
+	public partial interface IProtoFluxNode<T> : IProtoFluxNode
 	{
 	}
 
-	public interface INodeOutput : IWorldElement
+	public partial interface INodeOutput : IWorldElement
 	{
 		IOutput MappedOutput { get; set; }
 	}
 
-	public interface INodeValueOutput<T> : INodeOutput
+	public partial interface INodeValueOutput<T> : INodeOutput
 	{
 	}
 
-	public interface INodeObjectOutput<T> : INodeOutput
+	public partial interface INodeObjectOutput<T> : INodeOutput
 	{
 	}
 
-	public interface INodeOperation : IWorldElement
+	public partial interface INodeOperation : IWorldElement
 	{
 		IOperation MappedOperation { get; set; }
 	}
 
-	public interface ISyncNodeOperation : INodeOperation
+	public partial interface ISyncNodeOperation : INodeOperation
 	{
 	}
 
-	public interface IAsyncNodeOperation : INodeOperation
+	public partial interface IAsyncNodeOperation : INodeOperation
 	{
 	}
 
-	public interface IExecutionNode : IProtoFluxNode
+	public partial interface IExecutionNode : IProtoFluxNode
 	{
 	}
 
-	public interface IExecutionNode<C> : IExecutionNode
+	public partial interface IExecutionNode<C> : IExecutionNode
 	{
 	}
 
-	public interface IInput
+	public partial interface IInput
 	{
 		object BoxedValue { get; set; }
 		Type InputType();
 	}
 
-	public interface IInput<T> : IInput
+	public partial interface IInput<T> : IInput
 	{
 		T Value { get; set; }
 	}
 
-	public interface IMappableNode
+	public partial interface IMappableNode
 	{
 	}
 
-	public abstract class NodeOutputBase : SyncElement, INodeOutput
+	public abstract partial class NodeOutputBase : SyncElement, INodeOutput
 	{
 		public IOutput MappedOutput { get; set; }
 	}
 
-	public class NodeValueOutput<T> : NodeOutputBase, INodeValueOutput<T>
+	public partial class NodeValueOutput<T> : NodeOutputBase, INodeValueOutput<T>
 	{
 	}
 
-	public class NodeObjectOutput<T> : NodeOutputBase, INodeObjectOutput<T>
+	public partial class NodeObjectOutput<T> : NodeOutputBase, INodeObjectOutput<T>
 	{
 	}
 
-	public abstract class NodeOperationBase : SyncElement, INodeOperation
+	public abstract partial class NodeOperationBase : SyncElement, INodeOperation
 	{
 		public IOperation MappedOperation { get; set; }
 	}
 
-	public class SyncNodeOperation : NodeOperationBase, ISyncNodeOperation
+	public partial class SyncNodeOperation : NodeOperationBase, ISyncNodeOperation
 	{
 	}
 
-	public class AsyncNodeOperation : NodeOperationBase, IAsyncNodeOperation
+	public partial class AsyncNodeOperation : NodeOperationBase, IAsyncNodeOperation
 	{
 	}
 
-	public abstract class ProtoFluxNode : Component, IProtoFluxNode
+	public abstract partial class ProtoFluxNode : Component, IProtoFluxNode
 	{
 		public abstract Type NodeType { get; }
 		public abstract INode NodeInstance { get; }
@@ -173,7 +173,7 @@ namespace FrooxEngine.ProtoFlux
 	}
 
 	/// <summary>The group a node runs in; it is valid while the node is attached to a world.</summary>
-	public class ProtoFluxNodeGroup
+	public partial class ProtoFluxNodeGroup
 	{
 		private readonly ProtoFluxNode _node;
 
@@ -188,7 +188,7 @@ namespace FrooxEngine.ProtoFlux
 			=> action(new FrooxEngineContext { World = _node.World });
 	}
 
-	public class ProtoFluxNodeVisual : Component
+	public partial class ProtoFluxNodeVisual : Component
 	{
 	}
 }

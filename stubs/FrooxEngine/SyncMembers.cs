@@ -7,35 +7,35 @@ using Elements.Core;
 
 namespace FrooxEngine
 {
-	public interface ISyncMember : IWorldElement
+	public partial interface ISyncMember : IWorldElement
 	{
 	}
 
-	public interface IField : ISyncMember
+	public partial interface IField : ISyncMember
 	{
 		object BoxedValue { get; set; }
 		Type ValueType { get; }
 	}
 
-	public interface IField<T> : IField
+	public partial interface IField<T> : IField
 	{
 		T Value { get; set; }
 	}
 
-	public interface ISyncRef : ISyncMember
+	public partial interface ISyncRef : ISyncMember
 	{
 		IWorldElement Target { get; set; }
 		Type TargetType { get; }
 		bool TrySet(IWorldElement target);
 	}
 
-	public interface ISyncList : ISyncMember, IEnumerable
+	public partial interface ISyncList : ISyncMember, IEnumerable
 	{
 		int Count { get; }
 		ISyncMember GetElement(int index);
 	}
 
-	public abstract class SyncElement : ISyncMember
+	public abstract partial class SyncElement : ISyncMember
 	{
 		private bool _wasChanged;
 
@@ -66,7 +66,7 @@ namespace FrooxEngine
 		}
 	}
 
-	public class Sync<T> : SyncElement, IField<T>
+	public partial class Sync<T> : SyncElement, IField<T>
 	{
 		private T _value;
 
@@ -101,7 +101,7 @@ namespace FrooxEngine
 		public override string ToString() => _value?.ToString() ?? "null";
 	}
 
-	public class SyncRef<T> : SyncElement, ISyncRef where T : class, IWorldElement
+	public partial class SyncRef<T> : SyncElement, ISyncRef where T : class, IWorldElement
 	{
 		private T _target;
 
@@ -138,7 +138,7 @@ namespace FrooxEngine
 		}
 	}
 
-	public class SyncRefList<T> : SyncElement, ISyncList, IEnumerable<SyncRef<T>> where T : class, IWorldElement
+	public partial class SyncRefList<T> : SyncElement, ISyncList, IEnumerable<SyncRef<T>> where T : class, IWorldElement
 	{
 		private readonly List<SyncRef<T>> _elements = new List<SyncRef<T>>();
 

@@ -7,7 +7,7 @@ using Elements.Core;
 
 namespace FrooxEngine.UIX
 {
-	public class UIStyle
+	public partial class UIStyle
 	{
 		public bool SupressLayoutElement;
 		public float MinHeight = -1f;
@@ -18,11 +18,11 @@ namespace FrooxEngine.UIX
 		public UIStyle Clone() => (UIStyle)MemberwiseClone();
 	}
 
-	public class UIElement : Component
+	public partial class UIElement : Component
 	{
 	}
 
-	public class Text : UIElement
+	public partial class Text : UIElement
 	{
 		public Sync<string> Content;
 
@@ -33,7 +33,7 @@ namespace FrooxEngine.UIX
 		}
 	}
 
-	public class Image : UIElement
+	public partial class Image : UIElement
 	{
 		public Sync<colorX> Tint;
 
@@ -44,13 +44,13 @@ namespace FrooxEngine.UIX
 		}
 	}
 
-	public class RectTransform
+	public partial class RectTransform
 	{
 		public float HorizontalPadding { get; private set; }
 		public void AddFixedHorizontalPadding(float padding) => HorizontalPadding += padding;
 	}
 
-	public class Button : UIElement, IButton
+	public partial class Button : UIElement, IButton
 	{
 		public event ButtonEventHandler Pressed;
 		public RectTransform RectTransform { get; } = new RectTransform();
@@ -58,11 +58,11 @@ namespace FrooxEngine.UIX
 		public void Press() => Pressed?.Invoke(this, new ButtonEventData());
 	}
 
-	public class Panel : UIElement
+	public partial class Panel : UIElement
 	{
 	}
 
-	public class Checkbox : UIElement
+	public partial class Checkbox : UIElement
 	{
 		public SyncRef<IField<bool>> TargetState;
 
@@ -73,15 +73,15 @@ namespace FrooxEngine.UIX
 		}
 	}
 
-	public class HorizontalLayout : UIElement
+	public partial class HorizontalLayout : UIElement
 	{
 	}
 
-	public class VerticalLayout : UIElement
+	public partial class VerticalLayout : UIElement
 	{
 	}
 
-	public class UIBuilder
+	public partial class UIBuilder
 	{
 		private readonly Stack<Slot> _nesting = new Stack<Slot>();
 		private readonly Stack<UIStyle> _styles = new Stack<UIStyle>();
@@ -174,7 +174,7 @@ namespace FrooxEngine.UIX
 		}
 	}
 
-	public static class UIBuilderEditors
+	public static partial class UIBuilderEditors
 	{
 		private static void Editor(UIBuilder ui, ISyncMember field, string path)
 		{

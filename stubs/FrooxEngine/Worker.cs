@@ -9,16 +9,16 @@ using FrooxEngine.UIX;
 
 namespace FrooxEngine
 {
-	public interface IWorldElement
+	public partial interface IWorldElement
 	{
 		string Name { get; }
 	}
 
-	public interface IWorker : IWorldElement
+	public partial interface IWorker : IWorldElement
 	{
 	}
 
-	public abstract class Worker : IWorker
+	public abstract partial class Worker : IWorker
 	{
 		private bool _initialized;
 
@@ -73,7 +73,7 @@ namespace FrooxEngine
 		internal void RunChanges() => OnChanges();
 	}
 
-	public abstract class ComponentBase<C> : Worker where C : ComponentBase<C>
+	public abstract partial class ComponentBase<C> : Worker where C : ComponentBase<C>
 	{
 		public Sync<bool> persistent;
 		public Sync<int> updateOrder;
@@ -136,11 +136,11 @@ namespace FrooxEngine
 		}
 	}
 
-	public abstract class Component : ComponentBase<Component>
+	public abstract partial class Component : ComponentBase<Component>
 	{
 	}
 
-	public class World
+	public partial class World
 	{
 		private readonly List<Worker> _changed = new List<Worker>();
 
@@ -170,7 +170,7 @@ namespace FrooxEngine
 		public Slot AddSlot(string name = "Slot") => RootSlot.AddSlot(name);
 	}
 
-	public class Slot : IWorldElement
+	public partial class Slot : IWorldElement
 	{
 		private readonly List<Slot> _children = new List<Slot>();
 		private readonly List<Component> _components = new List<Component>();

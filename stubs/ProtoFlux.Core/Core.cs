@@ -4,27 +4,27 @@ using System;
 
 namespace ProtoFlux.Core
 {
-	public interface INode
+	public partial interface INode
 	{
 	}
 
-	public interface IOutput
+	public partial interface IOutput
 	{
 	}
 
-	public interface IOperation
+	public partial interface IOperation
 	{
 	}
 
-	public interface ISyncOperation : IOperation
+	public partial interface ISyncOperation : IOperation
 	{
 	}
 
-	public interface IAsyncOperation : IOperation
+	public partial interface IAsyncOperation : IOperation
 	{
 	}
 
-	public struct NodeContextPath
+	public partial struct NodeContextPath
 	{
 	}
 
@@ -37,7 +37,7 @@ namespace ProtoFlux.Core
 		String
 	}
 
-	public static class TypeHelper
+	public static partial class TypeHelper
 	{
 		public static PrimitiveClass ClassifyPrimitive(Type type)
 		{

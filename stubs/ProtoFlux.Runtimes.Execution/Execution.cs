@@ -5,15 +5,15 @@ using ProtoFlux.Core;
 
 namespace ProtoFlux.Runtimes.Execution
 {
-	public abstract class ExecutionContext
+	public abstract partial class ExecutionContext
 	{
 	}
 
-	public abstract class ExtendedExecutionContext<C> : ExecutionContext where C : ExtendedExecutionContext<C>
+	public abstract partial class ExtendedExecutionContext<C> : ExecutionContext where C : ExtendedExecutionContext<C>
 	{
 	}
 
-	public interface IExecutionNode : INode
+	public partial interface IExecutionNode : INode
 	{
 	}
 

@@ -1,6 +1,7 @@
 using System;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;

@@ -25,9 +25,9 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Data
     public SyncRef<INodeObjectOutput<T6>> Arg6;
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-    public SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance {
         get {
@@ -42,7 +42,7 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Data
         if (this.TypedNodeInstance != null) {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> node = new SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = node;
         // The "as" cast yields null when N is not compatible with this node type, but
         // TypedNodeInstance has already been set by then.
@@ -54,11 +54,11 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Data
         // This binds an existing node, for example one rebuilt elsewhere, instead of creating one.
         // Any other node type is rejected so that TypedNodeInstance always has this exact generic
         // type.
-        if (node is SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> typed) {
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> typed) {
             TypedNodeInstance = typed;
         }
         else {
-            throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
         }
     }
 
@@ -227,9 +227,9 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : 
     public SyncRef<INodeValueOutput<T7>> Arg7;
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance {
         get {
@@ -242,18 +242,18 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : 
         if (this.TypedNodeInstance != null) {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typed) {
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typed) {
             TypedNodeInstance = typed;
         }
         else {
-            throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
         }
     }
 
@@ -408,9 +408,9 @@ public class SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelM
     public SyncRef<INodeObjectOutput<T6>> Arg6;
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-    public SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance {
         get {
@@ -423,18 +423,18 @@ public class SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelM
         if (this.TypedNodeInstance != null) {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> node = new SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> typed) {
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> typed) {
             TypedNodeInstance = typed;
         }
         else {
-            throw new ArgumentException("Node instance is not of type " + typeof(SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
         }
     }
 
@@ -584,9 +584,9 @@ public class SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataMo
     public SyncRef<INodeValueOutput<T7>> Arg7;
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance {
         get {
@@ -599,18 +599,18 @@ public class SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataMo
         if (this.TypedNodeInstance != null) {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typed) {
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typed) {
             TypedNodeInstance = typed;
         }
         else {
-            throw new ArgumentException("Node instance is not of type " + typeof(SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
         }
     }
 

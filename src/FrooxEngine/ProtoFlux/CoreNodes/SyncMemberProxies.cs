@@ -9,7 +9,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// are value inputs. Each value input's type parameter carries the unmanaged constraint; the
     /// object inputs' parameters do not.
     /// </summary>
-    [global::ProtoFlux.Core.GenericTypes((global::ProtoFlux.Core.GenericTypesAttribute.Group)3)]
+    [global::FrooxEngine.GenericTypes((global::FrooxEngine.GenericTypesAttribute.Group)3)]
     [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
     public class SyncObjectFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
     {
@@ -237,7 +237,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// Five-argument binding: Arg0, Arg1 and Arg4 are object inputs, and Arg2 and Arg3 are value
     /// inputs with the unmanaged constraint.
     /// </summary>
-    [global::ProtoFlux.Core.GenericTypes((global::ProtoFlux.Core.GenericTypesAttribute.Group)3)]
+    [global::FrooxEngine.GenericTypes((global::FrooxEngine.GenericTypesAttribute.Group)3)]
     [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
     public class SyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, TResult> : DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, TResult>> where T2 : unmanaged where T3 : unmanaged
     {
@@ -421,7 +421,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// Six-argument binding: Arg0, Arg1 and Arg4 are object inputs. Arg2, Arg3 and Arg5 are value
     /// inputs with the unmanaged constraint.
     /// </summary>
-    [global::ProtoFlux.Core.GenericTypes((global::ProtoFlux.Core.GenericTypesAttribute.Group)3)]
+    [global::FrooxEngine.GenericTypes((global::FrooxEngine.GenericTypesAttribute.Group)3)]
     [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
     public class SyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, TResult> : DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, TResult>> where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged
     {
@@ -610,7 +610,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// Seven-argument binding: Arg0, Arg1 and Arg4 are object inputs. Arg2, Arg3, Arg5 and Arg6 are
     /// unmanaged value inputs.
     /// </summary>
-    [global::ProtoFlux.Core.GenericTypes((global::ProtoFlux.Core.GenericTypesAttribute.Group)3)]
+    [global::FrooxEngine.GenericTypes((global::FrooxEngine.GenericTypesAttribute.Group)3)]
     [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
     public class SyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged
     {
@@ -808,7 +808,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// Arg7 are unmanaged value inputs. This differs from SyncObjectFunctionProxy_0012, where Arg0
     /// is a value input.
     /// </summary>
-    [global::ProtoFlux.Core.GenericTypes((global::ProtoFlux.Core.GenericTypesAttribute.Group)3)]
+    [global::FrooxEngine.GenericTypes((global::FrooxEngine.GenericTypesAttribute.Group)3)]
     [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
     public class SyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
     {

@@ -17,7 +17,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// </summary>
 [global::FrooxEngine.GenericTypesAttribute(global::FrooxEngine.GenericTypesAttribute.Group.BoolInteger)]
 [global::FrooxEngine.CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class SyncMethodProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6, T7>>
+public class SyncMethodProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6, T7>>
 where T2 : unmanaged
 where T3 : unmanaged
 where T4 : unmanaged
@@ -251,7 +251,7 @@ public static SyncMethodProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7> __New() {
 /// </summary>
 [global::FrooxEngine.GenericTypesAttribute(global::FrooxEngine.GenericTypesAttribute.Group.BoolInteger)]
 [global::FrooxEngine.CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class SyncMethodProxy_00E4<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6, T7>>
+public class SyncMethodProxy_00E4<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6, T7>>
 where T0 : unmanaged
 where T1 : unmanaged
 where T3 : unmanaged
@@ -462,7 +462,7 @@ public static SyncMethodProxy_00E4<T0, T1, T2, T3, T4, T5, T6, T7> __New() {
 /// </summary>
 [global::FrooxEngine.GenericTypesAttribute(global::FrooxEngine.GenericTypesAttribute.Group.BoolInteger)]
 [global::FrooxEngine.CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class SyncMethodProxy_00E5<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6, T7>>
+public class SyncMethodProxy_00E5<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6, T7>>
 where T1 : unmanaged
 where T3 : unmanaged
 where T4 : unmanaged
@@ -668,7 +668,7 @@ public static SyncMethodProxy_00E5<T0, T1, T2, T3, T4, T5, T6, T7> __New() {
 /// </summary>
 [global::FrooxEngine.GenericTypesAttribute(global::FrooxEngine.GenericTypesAttribute.Group.BoolInteger)]
 [global::FrooxEngine.CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class SyncMethodProxy_00E6<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6, T7>>
+public class SyncMethodProxy_00E6<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6, T7>>
 where T0 : unmanaged
 where T3 : unmanaged
 where T4 : unmanaged
@@ -874,7 +874,7 @@ public static SyncMethodProxy_00E6<T0, T1, T2, T3, T4, T5, T6, T7> __New() {
 /// </summary>
 [global::FrooxEngine.GenericTypesAttribute(global::FrooxEngine.GenericTypesAttribute.Group.BoolInteger)]
 [global::FrooxEngine.CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class SyncMethodProxy_00E7<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6, T7>>
+public class SyncMethodProxy_00E7<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6, T7>>
 where T3 : unmanaged
 where T4 : unmanaged
 {

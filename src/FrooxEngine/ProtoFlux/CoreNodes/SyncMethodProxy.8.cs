@@ -24,14 +24,14 @@ public class SyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     // The order of these fields is the argument order of the wrapped Action. Value outputs feed
     // the unmanaged parameters and object outputs feed the others, matching the constraints on
     // each type parameter.
-    public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-    public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-    public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-    public readonly SyncRef<INodeValueOutput<T4>> Arg4;
-    public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-    public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
-    public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+    public SyncRef<INodeValueOutput<T0>> Arg0;
+    public SyncRef<INodeValueOutput<T1>> Arg1;
+    public SyncRef<INodeValueOutput<T2>> Arg2;
+    public SyncRef<INodeObjectOutput<T3>> Arg3;
+    public SyncRef<INodeValueOutput<T4>> Arg4;
+    public SyncRef<INodeValueOutput<T5>> Arg5;
+    public SyncRef<INodeObjectOutput<T6>> Arg6;
+    public SyncRef<INodeValueOutput<T7>> Arg7;
 
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6, T7>);
 
@@ -107,6 +107,40 @@ public class SyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
                 return null;
         }
     }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeValueOutput<T0>>();
+        Arg1 = new SyncRef<INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<INodeValueOutput<T4>>();
+        Arg5 = new SyncRef<INodeValueOutput<T5>>();
+        Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+        Arg7 = new SyncRef<INodeValueOutput<T7>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Next,
+            4 => Method,
+            5 => Arg0,
+            6 => Arg1,
+            7 => Arg2,
+            8 => Arg3,
+            9 => Arg4,
+            10 => Arg5,
+            11 => Arg6,
+            12 => Arg7,
+            _ => throw new ArgumentOutOfRangeException()
+        };
+    }
 }
 
 
@@ -122,13 +156,13 @@ public class SyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
     where T4 : unmanaged
     where T5 : unmanaged
 {
-    public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-    public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-    public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-    public readonly SyncRef<INodeValueOutput<T4>> Arg4;
-    public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-    public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+    public SyncRef<INodeObjectOutput<T0>> Arg0;
+    public SyncRef<INodeValueOutput<T1>> Arg1;
+    public SyncRef<INodeValueOutput<T2>> Arg2;
+    public SyncRef<INodeObjectOutput<T3>> Arg3;
+    public SyncRef<INodeValueOutput<T4>> Arg4;
+    public SyncRef<INodeValueOutput<T5>> Arg5;
+    public SyncRef<INodeObjectOutput<T6>> Arg6;
 
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6>);
 
@@ -190,6 +224,38 @@ public class SyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
                 return null;
         }
     }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+        Arg1 = new SyncRef<INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<INodeValueOutput<T4>>();
+        Arg5 = new SyncRef<INodeValueOutput<T5>>();
+        Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Next,
+            4 => Method,
+            5 => Arg0,
+            6 => Arg1,
+            7 => Arg2,
+            8 => Arg3,
+            9 => Arg4,
+            10 => Arg5,
+            11 => Arg6,
+            _ => throw new ArgumentOutOfRangeException()
+        };
+    }
 }
 
 
@@ -206,14 +272,14 @@ public class SyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     where T5 : unmanaged
     where T7 : unmanaged
 {
-    public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-    public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-    public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-    public readonly SyncRef<INodeValueOutput<T4>> Arg4;
-    public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-    public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
-    public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+    public SyncRef<INodeObjectOutput<T0>> Arg0;
+    public SyncRef<INodeValueOutput<T1>> Arg1;
+    public SyncRef<INodeValueOutput<T2>> Arg2;
+    public SyncRef<INodeObjectOutput<T3>> Arg3;
+    public SyncRef<INodeValueOutput<T4>> Arg4;
+    public SyncRef<INodeValueOutput<T5>> Arg5;
+    public SyncRef<INodeObjectOutput<T6>> Arg6;
+    public SyncRef<INodeValueOutput<T7>> Arg7;
 
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6, T7>);
 
@@ -275,6 +341,40 @@ public class SyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
                 return null;
         }
     }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+        Arg1 = new SyncRef<INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<INodeValueOutput<T4>>();
+        Arg5 = new SyncRef<INodeValueOutput<T5>>();
+        Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+        Arg7 = new SyncRef<INodeValueOutput<T7>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Next,
+            4 => Method,
+            5 => Arg0,
+            6 => Arg1,
+            7 => Arg2,
+            8 => Arg3,
+            9 => Arg4,
+            10 => Arg5,
+            11 => Arg6,
+            12 => Arg7,
+            _ => throw new ArgumentOutOfRangeException()
+        };
+    }
 }
 
 
@@ -290,13 +390,13 @@ public class SyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
     where T4 : unmanaged
     where T5 : unmanaged
 {
-    public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-    public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
-    public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-    public readonly SyncRef<INodeValueOutput<T4>> Arg4;
-    public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-    public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+    public SyncRef<INodeValueOutput<T0>> Arg0;
+    public SyncRef<INodeObjectOutput<T1>> Arg1;
+    public SyncRef<INodeValueOutput<T2>> Arg2;
+    public SyncRef<INodeObjectOutput<T3>> Arg3;
+    public SyncRef<INodeValueOutput<T4>> Arg4;
+    public SyncRef<INodeValueOutput<T5>> Arg5;
+    public SyncRef<INodeObjectOutput<T6>> Arg6;
 
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6>);
 
@@ -357,6 +457,38 @@ public class SyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
                 return null;
         }
     }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeValueOutput<T0>>();
+        Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+        Arg2 = new SyncRef<INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<INodeValueOutput<T4>>();
+        Arg5 = new SyncRef<INodeValueOutput<T5>>();
+        Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Next,
+            4 => Method,
+            5 => Arg0,
+            6 => Arg1,
+            7 => Arg2,
+            8 => Arg3,
+            9 => Arg4,
+            10 => Arg5,
+            11 => Arg6,
+            _ => throw new ArgumentOutOfRangeException()
+        };
+    }
 }
 
 
@@ -372,14 +504,14 @@ public class SyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     where T5 : unmanaged
     where T7 : unmanaged
 {
-    public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-    public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
-    public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-    public readonly SyncRef<INodeValueOutput<T4>> Arg4;
-    public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-    public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
-    public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+    public SyncRef<INodeValueOutput<T0>> Arg0;
+    public SyncRef<INodeObjectOutput<T1>> Arg1;
+    public SyncRef<INodeValueOutput<T2>> Arg2;
+    public SyncRef<INodeObjectOutput<T3>> Arg3;
+    public SyncRef<INodeValueOutput<T4>> Arg4;
+    public SyncRef<INodeValueOutput<T5>> Arg5;
+    public SyncRef<INodeObjectOutput<T6>> Arg6;
+    public SyncRef<INodeValueOutput<T7>> Arg7;
 
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6, T7>);
 
@@ -440,5 +572,39 @@ public class SyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
                 index -= 8;
                 return null;
         }
+    }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeValueOutput<T0>>();
+        Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+        Arg2 = new SyncRef<INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<INodeValueOutput<T4>>();
+        Arg5 = new SyncRef<INodeValueOutput<T5>>();
+        Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+        Arg7 = new SyncRef<INodeValueOutput<T7>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Next,
+            4 => Method,
+            5 => Arg0,
+            6 => Arg1,
+            7 => Arg2,
+            8 => Arg3,
+            9 => Arg4,
+            10 => Arg5,
+            11 => Arg6,
+            12 => Arg7,
+            _ => throw new ArgumentOutOfRangeException()
+        };
     }
 }

@@ -17,9 +17,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncMethodProxy : DataModelMethodProxy<Action>
 {
-    public override Type NodeType => typeof(SyncMethodProxy);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy);
 
-    public SyncMethodProxy TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -31,21 +31,21 @@ public class SyncMethodProxy : DataModelMethodProxy<Action>
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        SyncMethodProxy associatedNode = new SyncMethodProxy();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy associatedNode = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy();
         TypedNodeInstance = associatedNode;
         return associatedNode as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        SyncMethodProxy associatedNode = node as SyncMethodProxy;
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy associatedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy;
         if ((object)associatedNode != null)
         {
             TypedNodeInstance = associatedNode;
             return;
         }
 
-        throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy)?.ToString());
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy)?.ToString());
     }
 
     public override void ClearInstance()

@@ -36,7 +36,7 @@ public class SyncMethodProxy_0002<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 	public override INode? NodeInstance => TypedNodeInstance;
 
 	// Throws if a node is already held, so an instance is never silently replaced.
-	public override N? Instantiate<N>()
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{

@@ -40,7 +40,7 @@ public class SyncMethodProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
 	// The node can be created only once. Call ClearInstance before creating another, or this
 	// throws.
-	public override N? Instantiate<N>()
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{

@@ -36,7 +36,7 @@ public class SyncMethodProxy_0002<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 
 	// Creates the runtime node once. A second call throws instead of replacing the node already
 	// held.
-	public override N? Instantiate<N>()
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{

@@ -29,7 +29,7 @@ public class SyncMethodProxy_0003<T0, T1, T2> : DataModelMethodProxy<Action<T0, 
 	public override INode? NodeInstance => TypedNodeInstance;
 
 	// Creates the node only once and throws if one is already held.
-	public override N? Instantiate<N>()
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{

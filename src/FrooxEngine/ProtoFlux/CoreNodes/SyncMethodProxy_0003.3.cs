@@ -30,7 +30,7 @@ public class SyncMethodProxy_0003<T0, T1, T2, T3> : DataModelMethodProxy<Action<
 	public override INode? NodeInstance => TypedNodeInstance;
 
 	// A second call throws rather than replacing the stored node.
-	public override N? Instantiate<N>()
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{

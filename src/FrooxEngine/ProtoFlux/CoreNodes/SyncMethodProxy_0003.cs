@@ -25,7 +25,7 @@ public class SyncMethodProxy_0003<T0, T1> : DataModelMethodProxy<Action<T0, T1>>
 	public override INode? NodeInstance => TypedNodeInstance;
 
 	// Instantiating twice throws. The existing node is kept.
-	public override N? Instantiate<N>()
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{

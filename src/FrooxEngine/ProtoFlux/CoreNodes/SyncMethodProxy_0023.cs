@@ -5,8 +5,6 @@ using FrooxEngine.ProtoFlux.CoreNodes;
 using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using Renderite.Shared;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Components;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings;
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
@@ -22,12 +20,12 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     where T4 : unmanaged
     {
         // Field order defines input order; the switch below must list them the same way.
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-        public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
 
         public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0023<T0, T1, T2, T3, T4, T5>);
 
@@ -88,5 +86,35 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         }
 
         public override string NodeName => "Method Proxy";
+
+        protected override void InitializeSyncMembers()
+        {
+            base.InitializeSyncMembers();
+            Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+            Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+            Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+            Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+            Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+            Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+        }
+
+        public override ISyncMember GetSyncMember(int index)
+        {
+            return index switch
+            {
+                0 => persistent,
+                1 => updateOrder,
+                2 => EnabledField,
+                3 => Next,
+                4 => Method,
+                5 => Arg0,
+                6 => Arg1,
+                7 => Arg2,
+                8 => Arg3,
+                9 => Arg4,
+                10 => Arg5,
+                _ => throw new ArgumentOutOfRangeException()
+            };
+        }
     }
 }

@@ -35,7 +35,7 @@ public class SyncMethodProxy_0027<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
     public override INode NodeInstance => TypedNodeInstance;
 
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         // A second instantiation is rejected; ClearInstance must run first to allow another.
         if (TypedNodeInstance is not null)

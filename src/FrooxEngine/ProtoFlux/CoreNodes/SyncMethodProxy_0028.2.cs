@@ -35,7 +35,7 @@ public class SyncMethodProxy_0028<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 
     public override INode NodeInstance => TypedNodeInstance;
 
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         // Only one instance at a time; a second call throws until ClearInstance runs.
         if (TypedNodeInstance is not null)

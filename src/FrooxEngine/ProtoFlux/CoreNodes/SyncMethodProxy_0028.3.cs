@@ -37,7 +37,7 @@ public class SyncMethodProxy_0028<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
     public override INode NodeInstance => TypedNodeInstance;
 
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         // Throws if an instance already exists, so ClearInstance must precede re-instantiation.
         if (TypedNodeInstance is not null)

@@ -33,7 +33,7 @@ public class SyncMethodProxy_0028<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 
     public override INode NodeInstance => TypedNodeInstance;
 
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         // Instantiating twice throws until ClearInstance resets the instance.
         if (TypedNodeInstance is not null)

@@ -32,7 +32,7 @@ public class SyncMethodProxy_0029<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 
     public override INode NodeInstance => TypedNodeInstance;
 
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         // A repeated instantiation throws until the instance is cleared.
         if (TypedNodeInstance is not null)

@@ -4,9 +4,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// Seven-argument variant. T0–T3 and T6 are unmanaged and wired as value outputs, while T4 and T5
 /// are wired as object outputs.
 /// </summary>
-[global::ProtoFlux.Core.GenericTypes(global::ProtoFlux.Core.GenericTypesAttribute.Group.EnginePrimitives)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.EnginePrimitives)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-public class SyncMethodProxy_0030<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6>>
+public class SyncMethodProxy_0030<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6>>
 	where T0 : unmanaged
 	where T1 : unmanaged
 	where T2 : unmanaged

@@ -5,9 +5,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// wired as value outputs and the unconstrained ones (T4, T5) as object outputs, so each constraint
 /// must stay paired with its output kind.
 /// </summary>
-[global::ProtoFlux.Core.GenericTypes(global::ProtoFlux.Core.GenericTypesAttribute.Group.EnginePrimitives)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.EnginePrimitives)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-public class SyncMethodProxy_0030<T0, T1, T2, T3, T4, T5> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5>>
+public class SyncMethodProxy_0030<T0, T1, T2, T3, T4, T5> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5>>
 	where T0 : unmanaged
 	where T1 : unmanaged
 	where T2 : unmanaged

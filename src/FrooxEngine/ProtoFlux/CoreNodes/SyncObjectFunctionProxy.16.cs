@@ -13,9 +13,9 @@ public class SyncObjectFunctionProxy<TResult> : DataModelMethodProxy<Func<TResul
 {
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy<TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<TResult>);
 
-	public SyncObjectFunctionProxy<TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -27,17 +27,17 @@ public class SyncObjectFunctionProxy<TResult> : DataModelMethodProxy<Func<TResul
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		return (SyncObjectFunctionProxy<TResult>)(object)(TypedNodeInstance = new SyncObjectFunctionProxy<TResult>()) as N;
+		return (global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<TResult>)(object)(TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<TResult>()) as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncObjectFunctionProxy<TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy<TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()

@@ -8,7 +8,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// </summary>
     [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
     [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-    public class SyncObjectFunctionProxy_006C<T0, T1, T2, T3, T4, T5, T6, TResult> : global::ProtoFlux.Core.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged
+    public class SyncObjectFunctionProxy_006C<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged
     {
         /// <summary>
         /// Arg0 and Arg1 are unmanaged here, so they bind to value outputs; Arg2 and Arg3 bind to
@@ -192,7 +192,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// </summary>
     [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
     [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-    public class SyncObjectFunctionProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::ProtoFlux.Core.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged where T7 : unmanaged
+    public class SyncObjectFunctionProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged where T7 : unmanaged
     {
         public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
 
@@ -352,7 +352,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// </summary>
     [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
     [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-    public class SyncObjectFunctionProxy_006D<T0, T1, T2, T3, T4, T5, T6, TResult> : global::ProtoFlux.Core.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T1 : unmanaged where T4 : unmanaged
+    public class SyncObjectFunctionProxy_006D<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T1 : unmanaged where T4 : unmanaged
     {
         /// <summary>
         /// Arg0 is an object input here, unlike in _006C, since T0 has no unmanaged constraint.
@@ -503,7 +503,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// </summary>
     [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
     [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-    public class SyncObjectFunctionProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::ProtoFlux.Core.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T1 : unmanaged where T4 : unmanaged where T7 : unmanaged
+    public class SyncObjectFunctionProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T1 : unmanaged where T4 : unmanaged where T7 : unmanaged
     {
         public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
 

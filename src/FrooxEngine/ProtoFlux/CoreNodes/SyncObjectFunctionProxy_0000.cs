@@ -9,7 +9,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.Subgroup_1)]
-public class SyncObjectFunctionProxy_0000<T0, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, TResult>>
+public class SyncObjectFunctionProxy_0000<T0, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, TResult>>
     where T0 : unmanaged
 {
     public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0000<T0, TResult>);

@@ -12,7 +12,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 {
 	"ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"
 })]
-public class SyncObjectFunctionProxy_000B<T0, T1, T2, T3, TResult> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Script.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, TResult>> where T2 : unmanaged
+public class SyncObjectFunctionProxy_000B<T0, T1, T2, T3, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, TResult>> where T2 : unmanaged
 {
 	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
@@ -190,7 +190,7 @@ public class SyncObjectFunctionProxy_000B<T0, T1, T2, T3, TResult> : global::Fro
 {
 	"ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"
 })]
-public class SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, TResult> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Script.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, TResult>> where T2 : unmanaged where T4 : unmanaged
+public class SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, TResult>> where T2 : unmanaged where T4 : unmanaged
 {
 	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;

@@ -33,8 +33,8 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeValueOutput<T6>> Arg6;
         public NodeObjectOutput<TResult> Result;
 
-        public override Type NodeType => typeof(SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult>);
-        public SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult>);
+        public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
     
         public override N Instantiate<N>()
@@ -42,7 +42,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             // Only one runtime instance may exist at a time. ClearInstance must run before this
             // can be called again.
             if (TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
-            var n = new SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult>();
+            var n = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult>();
             TypedNodeInstance = n;
             return n as N;
         }
@@ -51,8 +51,8 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         {
             // Binds an instance that already exists rather than creating one. Any other node type
             // is rejected, so TypedNodeInstance never holds a mismatched node.
-            if (node is SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode) TypedNodeInstance = typedNode;
-            else throw new ArgumentException($"Node instance is not of type {typeof(SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode) TypedNodeInstance = typedNode;
+            else throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
         }
 
         public override void ClearInstance()

@@ -27,8 +27,8 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeObjectOutput<T4>> Arg4;
         public NodeObjectOutput<TResult> Result;
 
-        public override Type NodeType => typeof(SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, TResult>);
-        public SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, TResult>);
+        public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
     
         public override N Instantiate<N>()
@@ -36,7 +36,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             // Throws on a second call, so one proxy never hands out two runtime nodes.
             // ClearInstance resets this.
             if (TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
-            var n = new SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, TResult>();
+            var n = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, TResult>();
             TypedNodeInstance = n;
             return n as N;
         }
@@ -45,8 +45,8 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         {
             // Accepts only this exact closed generic type. Any other node throws instead of
             // leaving TypedNodeInstance stale.
-            if (node is SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, TResult> typedNode) TypedNodeInstance = typedNode;
-            else throw new ArgumentException($"Node instance is not of type {typeof(SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, TResult>)}");
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, TResult> typedNode) TypedNodeInstance = typedNode;
+            else throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, TResult>)}");
         }
 
         public override void ClearInstance()
@@ -154,15 +154,15 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeValueOutput<T5>> Arg5;
         public NodeObjectOutput<TResult> Result;
 
-        public override Type NodeType => typeof(SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, TResult>);
-        public SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, TResult>);
+        public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
     
         public override N Instantiate<N>()
         {
             // A single runtime instance per proxy, and a repeated call throws.
             if (TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
-            var n = new SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, TResult>();
+            var n = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, TResult>();
             TypedNodeInstance = n;
             return n as N;
         }
@@ -170,8 +170,8 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         protected override void AssociateInstanceInternal(INode node)
         {
             // Only a node of exactly this type can be associated.
-            if (node is SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, TResult> typedNode) TypedNodeInstance = typedNode;
-            else throw new ArgumentException($"Node instance is not of type {typeof(SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, TResult>)}");
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, TResult> typedNode) TypedNodeInstance = typedNode;
+            else throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, TResult>)}");
         }
 
         public override void ClearInstance()
@@ -278,15 +278,15 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeValueOutput<T6>> Arg6;
         public NodeObjectOutput<TResult> Result;
 
-        public override Type NodeType => typeof(SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, T6, TResult>);
-        public SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, T6, TResult>);
+        public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
     
         public override N Instantiate<N>()
         {
             // Throws if an instance already exists, so ClearInstance must come first.
             if (TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
-            var n = new SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, T6, TResult>();
+            var n = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, T6, TResult>();
             TypedNodeInstance = n;
             return n as N;
         }
@@ -295,8 +295,8 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         {
             // A mismatched node throws ArgumentException, and TypedNodeInstance keeps its previous
             // value.
-            if (node is SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode) TypedNodeInstance = typedNode;
-            else throw new ArgumentException($"Node instance is not of type {typeof(SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode) TypedNodeInstance = typedNode;
+            else throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0011<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
         }
 
         public override void ClearInstance()
@@ -408,23 +408,23 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeValueOutput<T7>> Arg7;
         public NodeObjectOutput<TResult> Result;
 
-        public override Type NodeType => typeof(SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-        public SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+        public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
     
         public override N Instantiate<N>()
         {
             // Only one runtime instance is allowed until ClearInstance runs.
             if (TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
-            var n = new SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            var n = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             TypedNodeInstance = n;
             return n as N;
         }
 
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode) TypedNodeInstance = typedNode;
-            else throw new ArgumentException($"Node instance is not of type {typeof(SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode) TypedNodeInstance = typedNode;
+            else throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
         }
 
         public override void ClearInstance()

@@ -13,7 +13,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Reference)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class SyncObjectFunctionProxy_001A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
+public class SyncObjectFunctionProxy_001A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
 	where T0 : unmanaged
 	where T2 : unmanaged
 	where T5 : unmanaged

@@ -13,7 +13,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Reference)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class SyncObjectFunctionProxy_001B<T0, T1, T2, T3, T4, T5, TResult> : global::FrooxEngine.ProtoFlux.DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, TResult>>
+public class SyncObjectFunctionProxy_001B<T0, T1, T2, T3, T4, T5, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, TResult>>
 	where T2 : unmanaged
 	where T5 : unmanaged
 {

@@ -42,7 +42,7 @@ public class SyncObjectFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, TResult> :
     /// Creates the function node at most once per proxy; a second call throws until ClearInstance
     /// has run.
     /// </summary>
-    public override N? Instantiate<N>() where N : class
+    public override N Instantiate<N>() where N : class
     {
         if (this.TypedNodeInstance is not null)
         {

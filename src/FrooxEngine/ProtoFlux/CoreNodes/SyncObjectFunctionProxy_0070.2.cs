@@ -8,16 +8,16 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes(GenericTypesAttribute.Group.ProtoFluxCoreNodes)]
 public class SyncObjectFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T7 : unmanaged
 {
-public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
-public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+public SyncRef<INodeValueOutput<T0>> Arg0;
+public SyncRef<INodeValueOutput<T1>> Arg1;
+public SyncRef<INodeValueOutput<T2>> Arg2;
+public SyncRef<INodeValueOutput<T3>> Arg3;
+public SyncRef<INodeObjectOutput<T4>> Arg4;
+public SyncRef<INodeObjectOutput<T5>> Arg5;
+public SyncRef<INodeObjectOutput<T6>> Arg6;
 // Arg7 is a value input because T7 is constrained to unmanaged.
-public readonly SyncRef<INodeValueOutput<T7>> Arg7;
-public readonly NodeObjectOutput<TResult> Result;
+public SyncRef<INodeValueOutput<T7>> Arg7;
+public NodeObjectOutput<TResult> Result;
 public override Type NodeType
 {
 get
@@ -131,5 +131,41 @@ get
 {
 return "Function Proxy";
 }
+}
+
+protected override void InitializeSyncMembers()
+{
+base.InitializeSyncMembers();
+Arg0 = new SyncRef<INodeValueOutput<T0>>();
+Arg1 = new SyncRef<INodeValueOutput<T1>>();
+Arg2 = new SyncRef<INodeValueOutput<T2>>();
+Arg3 = new SyncRef<INodeValueOutput<T3>>();
+Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+Arg7 = new SyncRef<INodeValueOutput<T7>>();
+Result = new NodeObjectOutput<TResult>();
+}
+
+public override ISyncMember GetSyncMember(int index)
+{
+return index switch
+{
+0 => persistent,
+1 => updateOrder,
+2 => EnabledField,
+3 => Next,
+4 => Method,
+5 => Arg0,
+6 => Arg1,
+7 => Arg2,
+8 => Arg3,
+9 => Arg4,
+10 => Arg5,
+11 => Arg6,
+12 => Arg7,
+13 => Result,
+_ => throw new ArgumentOutOfRangeException()
+};
 }
 }

@@ -30,9 +30,9 @@ public class SyncObjectFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public SyncObjectFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -44,17 +44,17 @@ public class SyncObjectFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		return (SyncObjectFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)(object)(TypedNodeInstance = new SyncObjectFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult>()) as N;
+		return (global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)(object)(TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult>()) as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncObjectFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()

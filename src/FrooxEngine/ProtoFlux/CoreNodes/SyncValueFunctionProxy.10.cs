@@ -25,8 +25,8 @@ public class ValueSyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult
     where T7 : unmanaged
     where TResult : unmanaged
 {
-    public override Type NodeType => typeof(ValueSyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-    public ValueSyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.ValueSyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.ValueSyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
@@ -35,7 +35,7 @@ public class ValueSyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult
         // Instantiate, or this throws.
         if (TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");
-        ValueSyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new();
+        global::FrooxEngine.ProtoFlux.CoreNodes.ValueSyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new();
         TypedNodeInstance = node;
         // The as cast gives null when N is not a type this node can be assigned to, so callers
         // must ask for a compatible N.
@@ -46,10 +46,10 @@ public class ValueSyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult
     {
         // Only a node of exactly this closed generic type is accepted; a node with other type
         // arguments throws instead of being stored.
-        if (node is ValueSyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.ValueSyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
             TypedNodeInstance = typedNodeInstance;
         else
-            throw new ArgumentException($"Node instance is not of type {typeof(ValueSyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+            throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.ValueSyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
     }
 
     /// <summary>
@@ -186,25 +186,25 @@ public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataModel
     where T4 : unmanaged
     where TResult : unmanaged
 {
-    public override Type NodeType => typeof(SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
-    public SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");
-        SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> node = new();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> node = new();
         TypedNodeInstance = node;
         return node as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance)
             TypedNodeInstance = typedNodeInstance;
         else
-            throw new ArgumentException($"Node instance is not of type {typeof(SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>)}");
+            throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>)}");
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;
@@ -306,25 +306,25 @@ public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : DataM
     where T6 : unmanaged
     where TResult : unmanaged
 {
-    public override Type NodeType => typeof(SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
-    public SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");
-        SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> node = new();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> node = new();
         TypedNodeInstance = node;
         return node as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
             TypedNodeInstance = typedNodeInstance;
         else
-            throw new ArgumentException($"Node instance is not of type {typeof(SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
+            throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;
@@ -433,25 +433,25 @@ public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : D
     where T7 : unmanaged
     where TResult : unmanaged
 {
-    public override Type NodeType => typeof(SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-    public SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");
-        SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new();
         TypedNodeInstance = node;
         return node as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
             TypedNodeInstance = typedNodeInstance;
         else
-            throw new ArgumentException($"Node instance is not of type {typeof(SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+            throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;

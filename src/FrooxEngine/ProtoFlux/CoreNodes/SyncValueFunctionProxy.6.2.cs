@@ -6,8 +6,6 @@ using ProtoFlux.Core;
 using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Runtimes.Execution;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Binary;
 using System.Runtime.InteropServices;
 using FrooxEngine.ProtoFlux.CoreNodes;
 

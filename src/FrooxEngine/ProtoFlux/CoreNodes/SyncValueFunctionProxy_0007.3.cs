@@ -12,8 +12,8 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// and returns an unmanaged result.
 /// </summary>
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-[global::FrooxEngine.ProtoFlux.GenericTypes(global::FrooxEngine.ProtoFlux.GenericTypesAttribute.Group.All)]
-public class SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Debug.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>  where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged where TResult : unmanaged
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.All)]
+public class SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>  where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged where TResult : unmanaged
 {
 	private global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance;
 	public SyncRef<INodeObjectOutput<T0>> Arg0;

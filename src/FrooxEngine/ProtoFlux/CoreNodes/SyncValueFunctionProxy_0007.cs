@@ -12,8 +12,8 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// object inputs, the rest are unmanaged value inputs.
 /// </summary>
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-[global::FrooxEngine.ProtoFlux.GenericTypes(global::FrooxEngine.ProtoFlux.GenericTypesAttribute.Group.All)]
-public class SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Debug.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, TResult>>  where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where TResult : unmanaged
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.All)]
+public class SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, TResult>>  where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where TResult : unmanaged
 {
 	private global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance;
 	public SyncRef<INodeObjectOutput<T0>> Arg0;

@@ -12,8 +12,8 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// a value input again.
 /// </summary>
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-[global::FrooxEngine.ProtoFlux.GenericTypes(global::FrooxEngine.ProtoFlux.GenericTypesAttribute.Group.All)]
-public class SyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, TResult> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Debug.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, TResult>>  where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T4 : unmanaged where TResult : unmanaged
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.All)]
+public class SyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, TResult>>  where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T4 : unmanaged where TResult : unmanaged
 {
 	private global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, TResult> typedNodeInstance;
 	public SyncRef<INodeValueOutput<T0>> Arg0;

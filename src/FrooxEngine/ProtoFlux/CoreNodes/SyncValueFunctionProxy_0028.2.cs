@@ -21,19 +21,19 @@ public class SyncValueFunctionProxy_0028<T0, T1, T2, T3, T4, T5, T6, T7, TResult
     where T7 : unmanaged
     where TResult : unmanaged
 {
-    public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-    public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-    public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-    public readonly SyncRef<INodeValueOutput<T4>> Arg4;
-    public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
-    public readonly SyncRef<INodeValueOutput<T6>> Arg6;
-    public readonly SyncRef<INodeValueOutput<T7>> Arg7;
-    public readonly NodeValueOutput<TResult> Result;
+    public SyncRef<INodeValueOutput<T0>> Arg0;
+    public SyncRef<INodeValueOutput<T1>> Arg1;
+    public SyncRef<INodeValueOutput<T2>> Arg2;
+    public SyncRef<INodeObjectOutput<T3>> Arg3;
+    public SyncRef<INodeValueOutput<T4>> Arg4;
+    public SyncRef<INodeObjectOutput<T5>> Arg5;
+    public SyncRef<INodeValueOutput<T6>> Arg6;
+    public SyncRef<INodeValueOutput<T7>> Arg7;
+    public NodeValueOutput<TResult> Result;
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0028<T0,T1,T2,T3,T4,T5,T6,T7,TResult>);
     public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0028<T0,T1,T2,T3,T4,T5,T6,T7,TResult>? TypedNodeInstance { get; private set; }
     public override INode? NodeInstance => TypedNodeInstance;
-    public override N? Instantiate<N>() where N : class
+    public override N Instantiate<N>() where N : class
     {
         // Instantiating twice without ClearInstance throws, so at most one runtime node is bound.
         if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
@@ -91,4 +91,40 @@ public class SyncValueFunctionProxy_0028<T0, T1, T2, T3, T4, T5, T6, T7, TResult
     }
 
     public override string NodeName => "Function Proxy";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeValueOutput<T0>>();
+        Arg1 = new SyncRef<INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<INodeValueOutput<T4>>();
+        Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+        Arg6 = new SyncRef<INodeValueOutput<T6>>();
+        Arg7 = new SyncRef<INodeValueOutput<T7>>();
+        Result = new NodeValueOutput<TResult>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Next,
+            4 => Method,
+            5 => Arg0,
+            6 => Arg1,
+            7 => Arg2,
+            8 => Arg3,
+            9 => Arg4,
+            10 => Arg5,
+            11 => Arg6,
+            12 => Arg7,
+            13 => Result,
+            _ => throw new ArgumentOutOfRangeException()
+        };
+    }
 }

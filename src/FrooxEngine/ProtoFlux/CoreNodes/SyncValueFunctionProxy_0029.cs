@@ -18,17 +18,17 @@ public class SyncValueFunctionProxy_0029<T0, T1, T2, T3, T4, T5, TResult> : Data
     where T4 : unmanaged
     where TResult : unmanaged
 {
-    public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-    public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-    public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-    public readonly SyncRef<INodeValueOutput<T4>> Arg4;
-    public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
-    public readonly NodeValueOutput<TResult> Result;
+    public SyncRef<INodeObjectOutput<T0>> Arg0;
+    public SyncRef<INodeValueOutput<T1>> Arg1;
+    public SyncRef<INodeValueOutput<T2>> Arg2;
+    public SyncRef<INodeObjectOutput<T3>> Arg3;
+    public SyncRef<INodeValueOutput<T4>> Arg4;
+    public SyncRef<INodeObjectOutput<T5>> Arg5;
+    public NodeValueOutput<TResult> Result;
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0029<T0,T1,T2,T3,T4,T5,TResult>);
     public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0029<T0,T1,T2,T3,T4,T5,TResult>? TypedNodeInstance { get; private set; }
     public override INode? NodeInstance => TypedNodeInstance;
-    public override N? Instantiate<N>() where N : class
+    public override N Instantiate<N>() where N : class
     {
         // Re-instantiation while bound throws. ClearInstance resets TypedNodeInstance to null.
         if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
@@ -83,4 +83,36 @@ public class SyncValueFunctionProxy_0029<T0, T1, T2, T3, T4, T5, TResult> : Data
     }
 
     public override string NodeName => "Function Proxy";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+        Arg1 = new SyncRef<INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<INodeValueOutput<T4>>();
+        Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+        Result = new NodeValueOutput<TResult>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Next,
+            4 => Method,
+            5 => Arg0,
+            6 => Arg1,
+            7 => Arg2,
+            8 => Arg3,
+            9 => Arg4,
+            10 => Arg5,
+            11 => Result,
+            _ => throw new ArgumentOutOfRangeException()
+        };
+    }
 }

@@ -151,7 +151,7 @@ public class SyncValueFunctionProxy_0044<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 
 	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 	{
-		ISyncMember baseReturn = base.GetOutputInternal(ref index);
+		global::FrooxEngine.ProtoFlux.INodeOutput baseReturn = base.GetOutputInternal(ref index);
 		if (baseReturn != null) 
 			return (global::FrooxEngine.ProtoFlux.INodeOutput)baseReturn;
 		switch (index)

@@ -25,7 +25,7 @@ public class SyncValueFunctionProxy_004C<T0,T1,T2,T3,T4,T5,T6,T7,TResult> :
 
     // Only one node per bridge; calling again before ClearInstance throws. The node is kept even
     // when the cast to N yields null.
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");

@@ -24,7 +24,7 @@ public class SyncValueFunctionProxy_004C<T0,T1,T2,T3,T4,T5,T6,TResult> :
 
     // A bridge holds at most one node; a second call throws until ClearInstance resets it. Returns
     // null when N is not a base of the created node, though the node is still stored.
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");

@@ -24,7 +24,7 @@ public class SyncValueFunctionProxy_004D<T0,T1,T2,T3,T4,T5,T6,T7,TResult> :
 
     // Throws if a node already exists; clear first. A failed cast to N returns null but keeps the
     // node.
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");

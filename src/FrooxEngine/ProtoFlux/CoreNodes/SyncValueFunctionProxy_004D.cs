@@ -23,7 +23,7 @@ public class SyncValueFunctionProxy_004D<T0,T1,T2,T3,T4,T5,T6,TResult> :
 
     // At most one node per bridge; a repeat call throws. If N does not fit, null is returned but
     // the node is still recorded.
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");

@@ -16,7 +16,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// and 5 are value inputs and must be unmanaged; 2, 4 and 6 are object inputs.
 /// </summary>
 [Category(["ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"])]
-[GenericTypes([GenericTypesAttribute.Group.Structs])]
+[GenericTypes(GenericTypesAttribute.Group.Structs)]
 public class SyncValueFunctionProxy_0054<T0, T1, T2, T3, T4, T5, T6, TResult>
     : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T5 : unmanaged where TResult : unmanaged
 {

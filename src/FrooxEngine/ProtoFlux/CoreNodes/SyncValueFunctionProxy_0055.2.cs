@@ -16,7 +16,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// and 7, and the result is an unmanaged value.
 /// </summary>
 [Category(["ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"])]
-[GenericTypes([GenericTypesAttribute.Group.Structs])]
+[GenericTypes(GenericTypesAttribute.Group.Structs)]
 public class SyncValueFunctionProxy_0055<T0, T1, T2, T3, T4, T5, T6, T7, TResult>
     : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T1 : unmanaged where T3 : unmanaged where T5 : unmanaged where T7 : unmanaged where TResult : unmanaged
 {

@@ -31,9 +31,9 @@ public class SyncValueFunctionProxy_0088<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncValueFunctionProxy_0088<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0088<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public SyncValueFunctionProxy_0088<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0088<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -45,7 +45,7 @@ public class SyncValueFunctionProxy_0088<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncValueFunctionProxy_0088<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy_ = new();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0088<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy_ = new();
 		TypedNodeInstance = syncValueFunctionProxy_;
 		return syncValueFunctionProxy_ as N;
 	}
@@ -54,12 +54,12 @@ public class SyncValueFunctionProxy_0088<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	// generic type is rejected with ArgumentException.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncValueFunctionProxy_0088<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy_)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0088<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy_)
 		{
 			TypedNodeInstance = syncValueFunctionProxy_;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_0088<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0088<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

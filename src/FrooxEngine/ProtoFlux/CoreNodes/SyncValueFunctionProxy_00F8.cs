@@ -12,7 +12,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// Arg7 are object-typed inputs, and Result is a value output. The unmanaged constraints cover
 /// exactly the value-typed slots.
 /// </summary>
-[GenericTypes((GenericTypes.Group)3)]
+[GenericTypes((GenericTypesAttribute.Group)3)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncValueFunctionProxy_00F8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where TResult : unmanaged
 {

@@ -11,7 +11,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// Same layout as the other proxies, except Arg0 is object-typed here. Only Arg1, Arg2 and TResult
 /// are value-typed and constrained to unmanaged.
 /// </summary>
-[GenericTypes((GenericTypes.Group)3)]
+[GenericTypes((GenericTypesAttribute.Group)3)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncValueFunctionProxy_00F9<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T1 : unmanaged where T2 : unmanaged where TResult : unmanaged
 {

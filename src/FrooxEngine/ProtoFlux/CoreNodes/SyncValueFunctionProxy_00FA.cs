@@ -11,7 +11,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// Value-typed inputs are Arg0 and Arg2, and Arg1 and Arg3 to Arg7 are object-typed. T0, T2 and
 /// TResult must therefore be unmanaged.
 /// </summary>
-[GenericTypes((GenericTypes.Group)3)]
+[GenericTypes((GenericTypesAttribute.Group)3)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncValueFunctionProxy_00FA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T2 : unmanaged where TResult : unmanaged
 {

@@ -11,7 +11,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// Only Arg2 is value-typed, and all other arguments are object-typed. Only T2 and TResult carry
 /// the unmanaged constraint.
 /// </summary>
-[GenericTypes((GenericTypes.Group)3)]
+[GenericTypes((GenericTypesAttribute.Group)3)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncValueFunctionProxy_00FB<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T2 : unmanaged where TResult : unmanaged
 {

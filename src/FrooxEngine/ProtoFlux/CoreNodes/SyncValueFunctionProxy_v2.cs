@@ -70,7 +70,7 @@ public class SyncValueFunctionProxy_001B<
 
     // Creates the engine node only once per binding. A second call throws instead of replacing the
     // instance that is already bound, so ClearInstance must run first.
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
         {
@@ -272,7 +272,7 @@ public class SyncValueFunctionProxy_001C<
         }
     }
 
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
         {
@@ -444,7 +444,7 @@ public class SyncValueFunctionProxy_001C<
         }
     }
 
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
         {
@@ -622,7 +622,7 @@ public class SyncValueFunctionProxy_001C<
         }
     }
 
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
         {
@@ -806,7 +806,7 @@ public class SyncValueFunctionProxy_001C<
         }
     }
 
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
         {

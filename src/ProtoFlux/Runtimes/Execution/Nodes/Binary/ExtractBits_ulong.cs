@@ -23,7 +23,6 @@ using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Binary;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Collections;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes._2D_Cameras;
 using ProtoFlux.Core;
 using ProtoFlux.Nodes.Audio;
 using ProtoFlux.Nodes.Avatar;

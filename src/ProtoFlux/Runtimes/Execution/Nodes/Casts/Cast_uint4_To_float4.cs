@@ -22,7 +22,7 @@ public class Cast_uint4_To_float4 : ValueCast<uint4, float4>
 
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public override N? Instantiate<N>() where N : class
+	public override N Instantiate<N>() where N : class
 	{
 		// Only one runtime node per wrapper; a second call throws rather than replacing the linked
 		// node.

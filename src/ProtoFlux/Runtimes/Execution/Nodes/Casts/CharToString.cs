@@ -14,7 +14,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
 /// and exposes the char input as a synchronized reference.
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings/Characters" })]
-public class CharToString : ObjectFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, string>, global::FrooxEngine.ProtoFlux.Core.ICast, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<global::ProtoFlux.Core.ICast>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>
+public class CharToString : ObjectFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, string>, global::ProtoFlux.Core.ICast, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<global::ProtoFlux.Core.ICast>, global::ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>
 {
 	public SyncRef<INodeValueOutput<char>> Input;
 

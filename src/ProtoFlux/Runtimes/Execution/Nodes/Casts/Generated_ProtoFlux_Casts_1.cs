@@ -23,7 +23,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 	/// where the node is listed in the editor.
 	/// </summary>
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_int2_To_ushort2 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueCast<Elements.Core.int2, Elements.Core.ushort2>
+	public class Cast_int2_To_ushort2 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.int2, Elements.Core.ushort2>
 	{
 		public override global::System.Type NodeType
 		{
@@ -140,7 +140,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 	/// associate and clear rules as the other cast wrappers in this file.
 	/// </summary>
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_int3_To_byte3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueCast<Elements.Core.int3, Elements.Core.byte3>
+	public class Cast_int3_To_byte3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.int3, Elements.Core.byte3>
 	{
 		public override global::System.Type NodeType
 		{
@@ -236,7 +236,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 	/// Wrapper for the runtime node that casts an int3 to a double3.
 	/// </summary>
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_int3_To_double3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueCast<Elements.Core.int3, Elements.Core.double3>
+	public class Cast_int3_To_double3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.int3, Elements.Core.double3>
 	{
 		public override global::System.Type NodeType
 		{
@@ -331,7 +331,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 	/// Wrapper for the runtime node that casts an int3 to a float3.
 	/// </summary>
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_int3_To_float3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueCast<Elements.Core.int3, Elements.Core.float3>
+	public class Cast_int3_To_float3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.int3, Elements.Core.float3>
 	{
 		public override global::System.Type NodeType
 		{
@@ -427,7 +427,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 	/// between input and output.
 	/// </summary>
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_int3_To_int2 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueCast<Elements.Core.int3, Elements.Core.int2>
+	public class Cast_int3_To_int2 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.int3, Elements.Core.int2>
 	{
 		public override global::System.Type NodeType
 		{
@@ -524,7 +524,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 	/// between input and output.
 	/// </summary>
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_int3_To_int4 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueCast<Elements.Core.int3, Elements.Core.int4>
+	public class Cast_int3_To_int4 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.int3, Elements.Core.int4>
 	{
 		public override global::System.Type NodeType
 		{
@@ -619,7 +619,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 	/// Wrapper for the runtime node that casts an int3 to a long3.
 	/// </summary>
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_int3_To_long3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueCast<Elements.Core.int3, Elements.Core.long3>
+	public class Cast_int3_To_long3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.int3, Elements.Core.long3>
 	{
 		public override global::System.Type NodeType
 		{
@@ -714,7 +714,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 	/// Wrapper for the runtime node that casts an int3 to an sbyte3.
 	/// </summary>
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_int3_To_sbyte3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueCast<Elements.Core.int3, Elements.Core.sbyte3>
+	public class Cast_int3_To_sbyte3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.int3, Elements.Core.sbyte3>
 	{
 		public override global::System.Type NodeType
 		{
@@ -809,7 +809,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 	/// Wrapper for the runtime node that casts an int3 to a short3.
 	/// </summary>
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_int3_To_short3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueCast<Elements.Core.int3, Elements.Core.short3>
+	public class Cast_int3_To_short3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.int3, Elements.Core.short3>
 	{
 		public override global::System.Type NodeType
 		{
@@ -904,7 +904,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 	/// Wrapper for the runtime node that casts an int3 to a uint3.
 	/// </summary>
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_int3_To_uint3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueCast<Elements.Core.int3, Elements.Core.uint3>
+	public class Cast_int3_To_uint3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.int3, Elements.Core.uint3>
 	{
 		public override global::System.Type NodeType
 		{
@@ -999,7 +999,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 	/// Wrapper for the runtime node that casts an int3 to a ulong3.
 	/// </summary>
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_int3_To_ulong3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueCast<Elements.Core.int3, Elements.Core.ulong3>
+	public class Cast_int3_To_ulong3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.int3, Elements.Core.ulong3>
 	{
 		public override global::System.Type NodeType
 		{
@@ -1094,7 +1094,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 	/// Wrapper for the runtime node that casts an int3 to a ushort3.
 	/// </summary>
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_int3_To_ushort3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueCast<Elements.Core.int3, Elements.Core.ushort3>
+	public class Cast_int3_To_ushort3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.int3, Elements.Core.ushort3>
 	{
 		public override global::System.Type NodeType
 		{

@@ -20,7 +20,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
 [GenericTypes(GenericTypesAttribute.Group.Format)]
 [Grouping("Core.ValueCast")]
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Casts" })]
-public class NullableToObjectCast<I> : ObjectFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, object>, global::FrooxEngine.ProtoFlux.Core.ICast, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<ICast>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<INode> where I : unmanaged
+public class NullableToObjectCast<I> : ObjectFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, object>, global::ProtoFlux.Core.ICast, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<ICast>, global::ProtoFlux.Core.INode, IProtoFluxNode<INode> where I : unmanaged
 {
   // Takes an object output of nullable I, so a missing value can arrive as null rather than as a
   // default value.

@@ -12,7 +12,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts;
 [GenericTypes(GenericTypesAttribute.Group.Engine)]
 [global::FrooxEngine.Grouping("Core.ValueCast")]
 [global::FrooxEngine.Category("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
-public abstract class ValueCast<I, O> : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, O>, global::FrooxEngine.ProtoFlux.Core.ICast where I : unmanaged where O : unmanaged
+public abstract class ValueCast<I, O> : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, O>, global::ProtoFlux.Core.ICast where I : unmanaged where O : unmanaged
 {
     /// <summary>
     /// The only input, and the source of the conversion.
@@ -81,7 +81,7 @@ public abstract class ValueCast<I, O> : ValueFunctionNode<global::ProtoFlux.Runt
 /// </summary>
 [global::FrooxEngine.Grouping("Core.ObjectCast")]
 [global::FrooxEngine.Category("ProtoFlux/Runtimes/Execution/Nodes/Core/Casts")]
-public class ObjectCast<I, O> : ObjectFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, O>, global::FrooxEngine.ProtoFlux.Core.ICast where I : class where O : class
+public class ObjectCast<I, O> : ObjectFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, O>, global::ProtoFlux.Core.ICast where I : class where O : class
 {
     public SyncRef<INodeObjectOutput<I>> Input;
 

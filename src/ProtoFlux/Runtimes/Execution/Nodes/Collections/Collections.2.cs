@@ -16,7 +16,7 @@ using global::ProtoFlux.Runtimes.Execution.Nodes;
 /// </summary>
 [global::FrooxEngine.Grouping("Core.Collections.IsReadOnly")]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
-public class IsReadOnly<TCollection, TValue> : ValueFunctionNode<ExecutionContext, bool> where TCollection : ICollection<TValue>
+public class IsReadOnly<TCollection, TValue> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<ExecutionContext, bool> where TCollection : ICollection<TValue>
 {
 	// Input 0 of this node. Its position is fixed by GetInputInternal, not by the order fields are
 	// declared in.
@@ -93,7 +93,7 @@ public class IsReadOnly<TCollection, TValue> : ValueFunctionNode<ExecutionContex
 /// </summary>
 [global::FrooxEngine.Grouping("Core.Collections.Contains")]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
-public class ReadOnlyContainsObject<TCollection, TValue> : ValueFunctionNode<ExecutionContext, bool> where TCollection : IReadOnlyCollection<TValue>
+public class ReadOnlyContainsObject<TCollection, TValue> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<ExecutionContext, bool> where TCollection : IReadOnlyCollection<TValue>
 {
 	public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
 	// An object output, because TValue here has no unmanaged constraint. The Value variant takes
@@ -164,7 +164,7 @@ public class ReadOnlyContainsObject<TCollection, TValue> : ValueFunctionNode<Exe
 [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 [global::FrooxEngine.Grouping("Core.Collections.Contains")]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
-public class ReadOnlyContainsValue<TCollection, TValue> : ValueFunctionNode<ExecutionContext, bool> where TCollection : IReadOnlyCollection<TValue> where TValue : unmanaged
+public class ReadOnlyContainsValue<TCollection, TValue> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<ExecutionContext, bool> where TCollection : IReadOnlyCollection<TValue> where TValue : unmanaged
 {
 	public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
 	// A value output, which the unmanaged constraint allows. Swapping in an object output would
@@ -231,7 +231,7 @@ public class ReadOnlyContainsValue<TCollection, TValue> : ValueFunctionNode<Exec
 /// </summary>
 [global::FrooxEngine.Grouping("Core.Collections.Count")]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
-public class ReadOnlyCount<TCollection, TValue> : ValueFunctionNode<ExecutionContext, int> where TCollection : IReadOnlyCollection<TValue>
+public class ReadOnlyCount<TCollection, TValue> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<ExecutionContext, int> where TCollection : IReadOnlyCollection<TValue>
 {
 	public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyCount<TCollection, TValue>);
@@ -293,7 +293,7 @@ public class ReadOnlyCount<TCollection, TValue> : ValueFunctionNode<ExecutionCon
 /// </summary>
 [global::FrooxEngine.Grouping("Core.Collections.GetAt")]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
-public class ReadOnlyGetAtObject<TCollection, TValue> : ObjectFunctionNode<ExecutionContext, TValue> where TCollection : IReadOnlyList<TValue>
+public class ReadOnlyGetAtObject<TCollection, TValue> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ObjectFunctionNode<ExecutionContext, TValue> where TCollection : IReadOnlyList<TValue>
 {
 	public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
 	// The index arrives as an int value output. What happens for negative or out-of-range indices
@@ -359,7 +359,7 @@ public class ReadOnlyGetAtObject<TCollection, TValue> : ObjectFunctionNode<Execu
 [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 [global::FrooxEngine.Grouping("Core.Collections.GetAt")]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
-public class ReadOnlyGetAtValue<TCollection, TValue> : ValueFunctionNode<ExecutionContext, TValue> where TCollection : IReadOnlyList<TValue> where TValue : unmanaged
+public class ReadOnlyGetAtValue<TCollection, TValue> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<ExecutionContext, TValue> where TCollection : IReadOnlyList<TValue> where TValue : unmanaged
 {
 	public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
 	public readonly SyncRef<INodeValueOutput<int>> Index;
@@ -424,7 +424,7 @@ public class ReadOnlyGetAtValue<TCollection, TValue> : ValueFunctionNode<Executi
 /// </summary>
 [global::FrooxEngine.Grouping("Core.Collections.IndexOf")]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
-public class ReadOnlyIndexOfObject<TCollection, TValue> : ValueFunctionNode<ExecutionContext, int> where TCollection : IReadOnlyList<TValue>
+public class ReadOnlyIndexOfObject<TCollection, TValue> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<ExecutionContext, int> where TCollection : IReadOnlyList<TValue>
 {
 	public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
 	public readonly SyncRef<INodeObjectOutput<TValue>> Value;
@@ -490,7 +490,7 @@ public class ReadOnlyIndexOfObject<TCollection, TValue> : ValueFunctionNode<Exec
 [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 [global::FrooxEngine.Grouping("Core.Collections.IndexOf")]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
-public class ReadOnlyIndexOfValue<TCollection, TValue> : ValueFunctionNode<ExecutionContext, int> where TCollection : IReadOnlyList<TValue> where TValue : unmanaged
+public class ReadOnlyIndexOfValue<TCollection, TValue> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<ExecutionContext, int> where TCollection : IReadOnlyList<TValue> where TValue : unmanaged
 {
 	public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
 	public readonly SyncRef<INodeValueOutput<TValue>> Value;

@@ -33,7 +33,7 @@ public class ColorXHue : ValueFunctionNode<ExecutionContext, colorX>, IProtoFlux
 	// Creates the runtime node once. A second call throws until ClearInstance resets the
 	// reference. It returns null if N does not match the node type, but the instance is still
 	// stored.
-	public override N? Instantiate<N>() where N : class
+	public override N Instantiate<N>() where N : class
 	{
 		if (TypedNodeInstance != null)
 		{
@@ -120,7 +120,7 @@ public class HSV_ToColorX : ValueFunctionNode<ExecutionContext, colorX>, IProtoF
 
 	public override global::ProtoFlux.Core.INode? NodeInstance => TypedNodeInstance;
 
-	public override N? Instantiate<N>() where N : class
+	public override N Instantiate<N>() where N : class
 	{
 		if (TypedNodeInstance != null)
 		{
@@ -205,7 +205,7 @@ public class HSL_ToColorX : ValueFunctionNode<ExecutionContext, colorX>, IProtoF
 
 	public override global::ProtoFlux.Core.INode? NodeInstance => TypedNodeInstance;
 
-	public override N? Instantiate<N>() where N : class
+	public override N Instantiate<N>() where N : class
 	{
 		if (TypedNodeInstance != null)
 		{
@@ -290,7 +290,7 @@ public class ColorXToHSV : VoidNode<ExecutionContext>, IProtoFluxLegacyLoader
 
 	public override global::ProtoFlux.Core.INode? NodeInstance => TypedNodeInstance;
 
-	public override N? Instantiate<N>() where N : class
+	public override N Instantiate<N>() where N : class
 	{
 		if (TypedNodeInstance != null)
 		{
@@ -404,7 +404,7 @@ public class ColorXToHSL : VoidNode<ExecutionContext>, IProtoFluxLegacyLoader
 
 	public override global::ProtoFlux.Core.INode? NodeInstance => TypedNodeInstance;
 
-	public override N? Instantiate<N>() where N : class
+	public override N Instantiate<N>() where N : class
 	{
 		if (TypedNodeInstance != null)
 		{
@@ -504,7 +504,7 @@ public class ApplyHDRGammaColorX : ValueFunctionNode<ExecutionContext, colorX>
 
 	public override global::ProtoFlux.Core.INode? NodeInstance => TypedNodeInstance;
 
-	public override N? Instantiate<N>() where N : class
+	public override N Instantiate<N>() where N : class
 	{
 		if (TypedNodeInstance != null)
 		{
@@ -569,7 +569,7 @@ public class ApplyHDRInverseGammaColorX : ValueFunctionNode<ExecutionContext, co
 
 	public override global::ProtoFlux.Core.INode? NodeInstance => TypedNodeInstance;
 
-	public override N? Instantiate<N>() where N : class
+	public override N Instantiate<N>() where N : class
 	{
 		if (TypedNodeInstance != null)
 		{

@@ -8,7 +8,7 @@ public class ColorXSetBlue : ValueFunctionNode<global::ProtoFlux.Runtimes.Execut
     public override global::ProtoFlux.Core.INode NodeInstance { get { return TypedNodeInstance; } }
     // Only one runtime node may be created per wrapper; a second call throws until ClearInstance
     // resets the reference.
-    public override N Instantiate<N>() where N : default
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null) { throw new global::System.InvalidOperationException("Node has already been instantiated"); }
         global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSetBlue node = new global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSetBlue();
@@ -26,8 +26,8 @@ public class ColorXSetBlue : ValueFunctionNode<global::ProtoFlux.Runtimes.Execut
     {
         TypedNodeInstance = null;
     }
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<Elements.Core.colorX>> Color;
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<float>> Value;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.colorX>> Color;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Value;
     public override int NodeInputCount { get { return base.NodeInputCount + 2; } }
     // The base class consumes its own inputs first and lowers index by its count, so 0 and 1 here
     // are local to this class. Unmatched indices drop by 2 for any subclass that follows.
@@ -55,8 +55,8 @@ public class ColorXSetBlue : ValueFunctionNode<global::ProtoFlux.Runtimes.Execut
     protected override void InitializeSyncMembers()
     {
         base.InitializeSyncMembers();
-        Color = new global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<Elements.Core.colorX>>();
-        Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<float>>();
+        Color = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.colorX>>();
+        Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
     }
     // Indices 0 to 2 are the base members; Color and Value take 3 and 4, and the order must stay
     // aligned with InitializeSyncMembers.

@@ -8,7 +8,7 @@ public class ColorXSetGreen : ValueFunctionNode<global::ProtoFlux.Runtimes.Execu
     public override global::ProtoFlux.Core.INode NodeInstance { get { return TypedNodeInstance; } }
     // Throws on a second call while an instance is held; ClearInstance allows creating a fresh
     // node.
-    public override N Instantiate<N>() where N : default
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null) { throw new global::System.InvalidOperationException("Node has already been instantiated"); }
         global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSetGreen node = new global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSetGreen();
@@ -26,8 +26,8 @@ public class ColorXSetGreen : ValueFunctionNode<global::ProtoFlux.Runtimes.Execu
     {
         TypedNodeInstance = null;
     }
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<Elements.Core.colorX>> Color;
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<float>> Value;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.colorX>> Color;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Value;
     public override int NodeInputCount { get { return base.NodeInputCount + 2; } }
     // After the base inputs, local index 0 is Color and 1 is Value; other values are shifted down
     // by 2 and yield null.
@@ -54,8 +54,8 @@ public class ColorXSetGreen : ValueFunctionNode<global::ProtoFlux.Runtimes.Execu
     protected override void InitializeSyncMembers()
     {
         base.InitializeSyncMembers();
-        Color = new global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<Elements.Core.colorX>>();
-        Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<float>>();
+        Color = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.colorX>>();
+        Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
     }
     // Color sits at 3 and Value at 4 after the three base members; indices beyond 4 throw.
     public override global::FrooxEngine.ISyncMember GetSyncMember(int index) =>

@@ -7,7 +7,7 @@ public class ColorXSetHue : ValueFunctionNode<global::ProtoFlux.Runtimes.Executi
     public global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSetHue TypedNodeInstance { get; private set; }
     public override global::ProtoFlux.Core.INode NodeInstance { get { return TypedNodeInstance; } }
     // A wrapper holds at most one runtime node; creating another without clearing first throws.
-    public override N Instantiate<N>() where N : default
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null) { throw new global::System.InvalidOperationException("Node has already been instantiated"); }
         global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSetHue node = new global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSetHue();
@@ -24,8 +24,8 @@ public class ColorXSetHue : ValueFunctionNode<global::ProtoFlux.Runtimes.Executi
     {
         TypedNodeInstance = null;
     }
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<Elements.Core.colorX>> Color;
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<float>> Value;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.colorX>> Color;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Value;
     public override int NodeInputCount { get { return base.NodeInputCount + 2; } }
     // Local indices start after the base inputs: 0 gives Color, 1 gives Value. For example, local
     // index 5 leaves as 3 for the next class.
@@ -52,8 +52,8 @@ public class ColorXSetHue : ValueFunctionNode<global::ProtoFlux.Runtimes.Executi
     protected override void InitializeSyncMembers()
     {
         base.InitializeSyncMembers();
-        Color = new global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<Elements.Core.colorX>>();
-        Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<float>>();
+        Color = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.colorX>>();
+        Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
     }
     // Positions 3 and 4 belong to Color and Value; changing this order would misalign saved or
     // synced members.

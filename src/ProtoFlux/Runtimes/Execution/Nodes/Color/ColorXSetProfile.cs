@@ -7,7 +7,7 @@ public class ColorXSetProfile : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
     public global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSetProfile TypedNodeInstance { get; private set; }
     public override global::ProtoFlux.Core.INode NodeInstance { get { return TypedNodeInstance; } }
     // Throws if a runtime node already exists; call ClearInstance before creating again.
-    public override N Instantiate<N>() where N : default
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null) { throw new global::System.InvalidOperationException("Node has already been instantiated"); }
         global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSetProfile node = new global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSetProfile();
@@ -25,9 +25,9 @@ public class ColorXSetProfile : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
     {
         TypedNodeInstance = null;
     }
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<Elements.Core.colorX>> Color;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.colorX>> Color;
     // Unlike the channel setters, the second input carries a ColorProfile, not a float.
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<Renderite.Shared.ColorProfile>> Profile;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Renderite.Shared.ColorProfile>> Profile;
     public override int NodeInputCount { get { return base.NodeInputCount + 2; } }
     // Local 0 is Color and 1 is Profile once the base inputs are skipped; unmatched indices drop
     // by 2 and return null.
@@ -54,8 +54,8 @@ public class ColorXSetProfile : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
     protected override void InitializeSyncMembers()
     {
         base.InitializeSyncMembers();
-        Color = new global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<Elements.Core.colorX>>();
-        Profile = new global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<Renderite.Shared.ColorProfile>>();
+        Color = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.colorX>>();
+        Profile = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Renderite.Shared.ColorProfile>>();
     }
     // Profile occupies index 4 where the other setters have Value; the order must match
     // InitializeSyncMembers.

@@ -7,7 +7,7 @@ public class ColorXSetRed : ValueFunctionNode<global::ProtoFlux.Runtimes.Executi
     public global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSetRed TypedNodeInstance { get; private set; }
     public override global::ProtoFlux.Core.INode NodeInstance { get { return TypedNodeInstance; } }
     // Creating a second runtime node throws while one is still held.
-    public override N Instantiate<N>() where N : default
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null) { throw new global::System.InvalidOperationException("Node has already been instantiated"); }
         global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSetRed node = new global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSetRed();
@@ -25,8 +25,8 @@ public class ColorXSetRed : ValueFunctionNode<global::ProtoFlux.Runtimes.Executi
     {
         TypedNodeInstance = null;
     }
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<Elements.Core.colorX>> Color;
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<float>> Value;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.colorX>> Color;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Value;
     public override int NodeInputCount { get { return base.NodeInputCount + 2; } }
     // With the base inputs skipped, 0 maps to Color and 1 to Value; other indices are reduced by 2
     // and give null.
@@ -53,8 +53,8 @@ public class ColorXSetRed : ValueFunctionNode<global::ProtoFlux.Runtimes.Executi
     protected override void InitializeSyncMembers()
     {
         base.InitializeSyncMembers();
-        Color = new global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<Elements.Core.colorX>>();
-        Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<float>>();
+        Color = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.colorX>>();
+        Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
     }
     // Color and Value follow the three base members at 3 and 4; other indices throw.
     public override global::FrooxEngine.ISyncMember GetSyncMember(int index) =>

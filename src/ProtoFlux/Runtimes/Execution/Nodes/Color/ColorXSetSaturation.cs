@@ -7,7 +7,7 @@ public class ColorXSetSaturation : ValueFunctionNode<global::ProtoFlux.Runtimes.
     public global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSetSaturation TypedNodeInstance { get; private set; }
     public override global::ProtoFlux.Core.INode NodeInstance { get { return TypedNodeInstance; } }
     // Only one runtime node per wrapper; a repeat call throws until the instance is cleared.
-    public override N Instantiate<N>() where N : default
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null) { throw new global::System.InvalidOperationException("Node has already been instantiated"); }
         global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSetSaturation node = new global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSetSaturation();
@@ -24,8 +24,8 @@ public class ColorXSetSaturation : ValueFunctionNode<global::ProtoFlux.Runtimes.
     {
         TypedNodeInstance = null;
     }
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<Elements.Core.colorX>> Color;
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<float>> Value;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.colorX>> Color;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Value;
     public override int NodeInputCount { get { return base.NodeInputCount + 2; } }
     // The base class handles its inputs first; locally 0 is Color and 1 is Value, and unmatched
     // indices drop by 2.
@@ -52,8 +52,8 @@ public class ColorXSetSaturation : ValueFunctionNode<global::ProtoFlux.Runtimes.
     protected override void InitializeSyncMembers()
     {
         base.InitializeSyncMembers();
-        Color = new global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<Elements.Core.colorX>>();
-        Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<float>>();
+        Color = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.colorX>>();
+        Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
     }
     // Indices 3 and 4 are Color and Value; keep this order in line with field creation.
     public override global::FrooxEngine.ISyncMember GetSyncMember(int index) =>

@@ -7,7 +7,7 @@ public class ColorXSetValue : ValueFunctionNode<global::ProtoFlux.Runtimes.Execu
     public global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSetValue TypedNodeInstance { get; private set; }
     public override global::ProtoFlux.Core.INode NodeInstance { get { return TypedNodeInstance; } }
     // Throws on repeated instantiation while a node is held; ClearInstance resets it.
-    public override N Instantiate<N>() where N : default
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null) { throw new global::System.InvalidOperationException("Node has already been instantiated"); }
         global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSetValue node = new global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSetValue();
@@ -24,8 +24,8 @@ public class ColorXSetValue : ValueFunctionNode<global::ProtoFlux.Runtimes.Execu
     {
         TypedNodeInstance = null;
     }
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<Elements.Core.colorX>> Color;
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<float>> Value;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.colorX>> Color;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Value;
     public override int NodeInputCount { get { return base.NodeInputCount + 2; } }
     // Local 0 is Color and 1 is Value after the base inputs; other indices are lowered by 2 and
     // return null.
@@ -52,8 +52,8 @@ public class ColorXSetValue : ValueFunctionNode<global::ProtoFlux.Runtimes.Execu
     protected override void InitializeSyncMembers()
     {
         base.InitializeSyncMembers();
-        Color = new global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<Elements.Core.colorX>>();
-        Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<float>>();
+        Color = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.colorX>>();
+        Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
     }
     // Color at 3 and Value at 4 follow the base members; any higher index throws.
     public override global::FrooxEngine.ISyncMember GetSyncMember(int index) =>

@@ -7,7 +7,7 @@ public class ColorXSoftAdditiveBlend : ColorXBlendBase
     public global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSoftAdditiveBlend TypedNodeInstance { get; private set; }
     public override global::ProtoFlux.Core.INode NodeInstance { get { return TypedNodeInstance; } }
     // A second call throws while a runtime node is held.
-    public override N Instantiate<N>() where N : default
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null) { throw new global::System.InvalidOperationException("Node has already been instantiated"); }
         global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSoftAdditiveBlend node = new global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXSoftAdditiveBlend();

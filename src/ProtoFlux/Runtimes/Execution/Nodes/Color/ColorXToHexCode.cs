@@ -7,7 +7,7 @@ public class ColorXToHexCode : ObjectFunctionNode<global::ProtoFlux.Runtimes.Exe
     public global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXToHexCode TypedNodeInstance { get; private set; }
     public override global::ProtoFlux.Core.INode NodeInstance { get { return TypedNodeInstance; } }
     // Only one runtime node may exist per wrapper; creating another throws until it is cleared.
-    public override N Instantiate<N>() where N : default
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null) { throw new global::System.InvalidOperationException("Node has already been instantiated"); }
         global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXToHexCode node = new global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXToHexCode();
@@ -24,11 +24,11 @@ public class ColorXToHexCode : ObjectFunctionNode<global::ProtoFlux.Runtimes.Exe
     {
         TypedNodeInstance = null;
     }
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<Elements.Core.colorX>> Color;
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<bool>> ShortForm;
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<bool>> IncludeAlpha;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.colorX>> Color;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>> ShortForm;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>> IncludeAlpha;
     // Prefix is an object output because it carries a string, unlike the three value inputs.
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeObjectOutput<string>> Prefix;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<string>> Prefix;
     // Four local inputs follow the base inputs: Color, ShortForm, IncludeAlpha and Prefix.
     public override int NodeInputCount { get { return base.NodeInputCount + 4; } }
     // Local indices 0 to 3 map to the four inputs; anything beyond is reduced by 4 and returns
@@ -60,10 +60,10 @@ public class ColorXToHexCode : ObjectFunctionNode<global::ProtoFlux.Runtimes.Exe
     protected override void InitializeSyncMembers()
     {
         base.InitializeSyncMembers();
-        Color = new global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<Elements.Core.colorX>>();
-        ShortForm = new global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<bool>>();
-        IncludeAlpha = new global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeValueOutput<bool>>();
-        Prefix = new global::FrooxEngine.SyncRef<global::ProtoFlux.Nodes.Core.INodeObjectOutput<string>>();
+        Color = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.colorX>>();
+        ShortForm = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>>();
+        IncludeAlpha = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>>();
+        Prefix = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<string>>();
     }
     // Sync order is Color 3, ShortForm 4, IncludeAlpha 5 and Prefix 6; it must match field
     // creation, and indices above 6 throw.

@@ -38,8 +38,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color
 		{
 			TypedNodeInstance = null;
 		}
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.color>> Color;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> Value;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.color>> Color;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Value;
 		// Must stay equal to the number of cases in GetInputInternal; adding an input means
 		// raising this count, adding a case and lowering the index by the new total in the default
 		// branch.
@@ -74,8 +74,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Color = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.color>>();
-			Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>>();
+			Color = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.color>>();
+			Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 		}
 		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
@@ -129,8 +129,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color
 		{
 			TypedNodeInstance = null;
 		}
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.color>> Color;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> Value;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.color>> Color;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Value;
 		public override int NodeInputCount{ get{ return base.NodeInputCount + 2; } }
 		protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 		{
@@ -154,8 +154,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Color = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.color>>();
-			Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>>();
+			Color = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.color>>();
+			Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 		}
 		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
@@ -201,8 +201,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color
 		{
 			TypedNodeInstance = null;
 		}
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.color>> Color;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> Value;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.color>> Color;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Value;
 		public override int NodeInputCount{ get{ return base.NodeInputCount + 2; } }
 		protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 		{
@@ -226,8 +226,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Color = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.color>>();
-			Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>>();
+			Color = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.color>>();
+			Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 		}
 		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
@@ -273,8 +273,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color
 		{
 			TypedNodeInstance = null;
 		}
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.color>> Color;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> Value;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.color>> Color;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Value;
 		public override int NodeInputCount{ get{ return base.NodeInputCount + 2; } }
 		protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 		{
@@ -298,8 +298,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Color = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.color>>();
-			Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>>();
+			Color = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.color>>();
+			Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 		}
 		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
@@ -345,8 +345,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color
 		{
 			TypedNodeInstance = null;
 		}
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.color>> Color;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> Value;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.color>> Color;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Value;
 		public override int NodeInputCount{ get{ return base.NodeInputCount + 2; } }
 		protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 		{
@@ -370,8 +370,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Color = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.color>>();
-			Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>>();
+			Color = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.color>>();
+			Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 		}
 		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
@@ -417,8 +417,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color
 		{
 			TypedNodeInstance = null;
 		}
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.color>> Color;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> Value;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.color>> Color;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Value;
 		public override int NodeInputCount{ get{ return base.NodeInputCount + 2; } }
 		protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 		{
@@ -442,8 +442,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Color = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.color>>();
-			Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>>();
+			Color = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.color>>();
+			Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 		}
 		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
@@ -489,8 +489,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color
 		{
 			TypedNodeInstance = null;
 		}
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.color>> Color;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> Value;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.color>> Color;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Value;
 		public override int NodeInputCount{ get{ return base.NodeInputCount + 2; } }
 		protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 		{
@@ -514,8 +514,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Color = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.color>>();
-			Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>>();
+			Color = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.color>>();
+			Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 		}
 		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 		{
@@ -613,12 +613,12 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color
 		{
 			TypedNodeInstance = null;
 		}
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.color>> Color;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> ShortForm;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> IncludeAlpha;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.color>> Color;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>> ShortForm;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>> IncludeAlpha;
 		// Prefix is an object output of string, unlike the value inputs beside it, so an
 		// unconnected Prefix carries no string at all.
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<string>> Prefix;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<string>> Prefix;
 		// Four inputs: Color, ShortForm, IncludeAlpha and Prefix. The default branch of
 		// GetInputInternal must lower the index by the same four.
 		public override int NodeInputCount{ get{ return base.NodeInputCount + 4; } }
@@ -649,10 +649,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Color = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.color>>();
-			ShortForm = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>>();
-			IncludeAlpha = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>>();
-			Prefix = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<string>>();
+			Color = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.color>>();
+			ShortForm = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>>();
+			IncludeAlpha = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>>();
+			Prefix = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<string>>();
 		}
 		// Members run from 3 to 6 in input order, so any index above 6 throws.
 		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

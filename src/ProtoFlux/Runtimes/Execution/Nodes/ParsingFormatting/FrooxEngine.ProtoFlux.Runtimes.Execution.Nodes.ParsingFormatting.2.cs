@@ -74,7 +74,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		/// ClearInstance resets the instance. The instance is stored before the cast, so if N does
 		/// not match, the caller gets null while the binding still holds the node.
 		/// </summary>
-		public override N Instantiate<N>() where N : class, global::ProtoFlux.Core.INode
+		public override N Instantiate<N>()
 		{
 			if (this.TypedNodeInstance != null)
 			{
@@ -114,9 +114,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		/// The three inputs below are sync references to the outputs of other nodes: the value, the
 		/// optional format string and the optional format provider.
 		/// </summary>
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.double2>> V;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.String>> Format;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2>> V;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>> Format;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
 		/// <summary>
 		/// The 3 must match the number of cases in GetInputInternal below. Otherwise input lookups
 		/// run past or short of the declared inputs.
@@ -172,9 +172,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			this.V = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.double2>>();
-			this.Format = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.String>>();
-			this.FormatProvider = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.IFormatProvider>>();
+			this.V = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2>>();
+			this.Format = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>>();
+			this.FormatProvider = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>>();
 		}
 
 		/// <summary>
@@ -230,7 +230,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		/// Only one runtime node per binding. Call ClearInstance before instantiating again. If N
 		/// does not match, the result is null even though the node was stored.
 		/// </summary>
-		public override N Instantiate<N>() where N : class, global::ProtoFlux.Core.INode
+		public override N Instantiate<N>()
 		{
 			if (this.TypedNodeInstance != null)
 			{
@@ -262,9 +262,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 			this.TypedNodeInstance = null;
 		}
 
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.double2x2>> V;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.String>> Format;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2x2>> V;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>> Format;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
 		/// <summary>
 		/// Three inputs on top of the base's, one per case in GetInputInternal.
 		/// </summary>
@@ -309,9 +309,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			this.V = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.double2x2>>();
-			this.Format = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.String>>();
-			this.FormatProvider = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.IFormatProvider>>();
+			this.V = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2x2>>();
+			this.Format = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>>();
+			this.FormatProvider = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>>();
 		}
 
 		/// <summary>
@@ -361,7 +361,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		/// Throws on a second call until ClearInstance runs. The node is stored before the cast to
 		/// N.
 		/// </summary>
-		public override N Instantiate<N>() where N : class, global::ProtoFlux.Core.INode
+		public override N Instantiate<N>()
 		{
 			if (this.TypedNodeInstance != null)
 			{
@@ -392,9 +392,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 			this.TypedNodeInstance = null;
 		}
 
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.double3>> V;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.String>> Format;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double3>> V;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>> Format;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
 		public override int NodeInputCount
 		{
 			get
@@ -439,9 +439,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			this.V = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.double3>>();
-			this.Format = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.String>>();
-			this.FormatProvider = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.IFormatProvider>>();
+			this.V = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double3>>();
+			this.Format = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>>();
+			this.FormatProvider = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>>();
 		}
 
 		/// <summary>
@@ -491,7 +491,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		/// <summary>
 		/// Single instantiation per binding, guarded by the null check on TypedNodeInstance.
 		/// </summary>
-		public override N Instantiate<N>() where N : class, global::ProtoFlux.Core.INode
+		public override N Instantiate<N>()
 		{
 			if (this.TypedNodeInstance != null)
 			{
@@ -519,9 +519,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 			this.TypedNodeInstance = null;
 		}
 
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.double3x3>> V;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.String>> Format;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double3x3>> V;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>> Format;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
 		/// <summary>
 		/// Keep this count equal to the number of cases handled in GetInputInternal.
 		/// </summary>
@@ -566,9 +566,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			this.V = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.double3x3>>();
-			this.Format = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.String>>();
-			this.FormatProvider = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.IFormatProvider>>();
+			this.V = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double3x3>>();
+			this.Format = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>>();
+			this.FormatProvider = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>>();
 		}
 
 		/// <summary>
@@ -618,7 +618,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		/// A second call without ClearInstance throws. A mismatched N returns null after the node
 		/// is stored.
 		/// </summary>
-		public override N Instantiate<N>() where N : class, global::ProtoFlux.Core.INode
+		public override N Instantiate<N>()
 		{
 			if (this.TypedNodeInstance != null)
 			{
@@ -649,9 +649,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 			this.TypedNodeInstance = null;
 		}
 
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.double4>> V;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.String>> Format;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double4>> V;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>> Format;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
 		public override int NodeInputCount
 		{
 			get
@@ -693,9 +693,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			this.V = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.double4>>();
-			this.Format = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.String>>();
-			this.FormatProvider = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.IFormatProvider>>();
+			this.V = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double4>>();
+			this.Format = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>>();
+			this.FormatProvider = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>>();
 		}
 
 		/// <summary>
@@ -745,7 +745,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		/// <summary>
 		/// Guarded so each binding creates at most one runtime node.
 		/// </summary>
-		public override N Instantiate<N>() where N : class, global::ProtoFlux.Core.INode
+		public override N Instantiate<N>()
 		{
 			if (this.TypedNodeInstance != null)
 			{
@@ -773,9 +773,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 			this.TypedNodeInstance = null;
 		}
 
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.double4x4>> V;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.String>> Format;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double4x4>> V;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>> Format;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
 		public override int NodeInputCount
 		{
 			get
@@ -817,9 +817,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			this.V = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.double4x4>>();
-			this.Format = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.String>>();
-			this.FormatProvider = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.IFormatProvider>>();
+			this.V = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double4x4>>();
+			this.Format = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>>();
+			this.FormatProvider = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>>();
 		}
 
 		/// <summary>
@@ -869,7 +869,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		/// Throws if an instance already exists, whether it came from here or from
 		/// AssociateInstanceInternal.
 		/// </summary>
-		public override N Instantiate<N>() where N : class, global::ProtoFlux.Core.INode
+		public override N Instantiate<N>()
 		{
 			if (this.TypedNodeInstance != null)
 			{
@@ -897,9 +897,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 			this.TypedNodeInstance = null;
 		}
 
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.doubleQ>> V;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.String>> Format;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.doubleQ>> V;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>> Format;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
 		public override int NodeInputCount
 		{
 			get
@@ -940,9 +940,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			this.V = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.doubleQ>>();
-			this.Format = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.String>>();
-			this.FormatProvider = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.IFormatProvider>>();
+			this.V = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.doubleQ>>();
+			this.Format = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>>();
+			this.FormatProvider = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>>();
 		}
 
 		/// <summary>
@@ -991,7 +991,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		/// <summary>
 		/// One runtime node per binding. ClearInstance must run before re-instantiating.
 		/// </summary>
-		public override N Instantiate<N>() where N : class, global::ProtoFlux.Core.INode
+		public override N Instantiate<N>()
 		{
 			if (this.TypedNodeInstance != null)
 			{
@@ -1022,9 +1022,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 			this.TypedNodeInstance = null;
 		}
 
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::System.Single>> V;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.String>> Format;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>> V;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>> Format;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
 		public override int NodeInputCount
 		{
 			get
@@ -1070,9 +1070,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			this.V = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::System.Single>>();
-			this.Format = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.String>>();
-			this.FormatProvider = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.Nodes.INodeObjectOutput<global::System.IFormatProvider>>();
+			this.V = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>>();
+			this.Format = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>>();
+			this.FormatProvider = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>>();
 		}
 
 		/// <summary>

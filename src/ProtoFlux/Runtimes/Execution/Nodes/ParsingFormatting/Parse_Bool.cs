@@ -67,9 +67,9 @@ public class Parse_Bool : VoidNode<global::ProtoFlux.Runtimes.Execution.Executio
 
 	// Str is local input zero after the base inputs; other indices are reduced by one so a caller
 	// can keep searching.
-	protected override FrooxEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;

@@ -67,9 +67,9 @@ public class Parse_Byte2 : VoidNode<global::ProtoFlux.Runtimes.Execution.Executi
 
 	// Str is the only added input, at local index zero; the index is decremented for callers
 	// looking further.
-	protected override FrooxEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;

@@ -17,13 +17,13 @@ public class Parse_Int2 : VoidNode<global::ProtoFlux.Runtimes.Execution.Executio
 {
     // Source of the text to parse. It is a reference to another node's output, not a stored
     // string, so it stays unset until something is wired in.
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.String>> Str;
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Globalization.NumberStyles>> NumberStyle;
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>> Str;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Globalization.NumberStyles>> NumberStyle;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
     // Holds the parsed vector. Read it together with IsParsed, because this output alone does not
     // show whether parsing worked.
-    public global::ProtoFlux.Core.NodeValueOutput<global::Elements.Core.int2> Value;
-    public global::ProtoFlux.Core.NodeValueOutput<global::System.Boolean> IsParsed;
+    public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.int2> Value;
+    public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::System.Boolean> IsParsed;
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Int2);
 
     // The private setter limits changes to Instantiate, AssociateInstanceInternal and
@@ -103,9 +103,9 @@ public class Parse_Int2 : VoidNode<global::ProtoFlux.Runtimes.Execution.Executio
 
     // Outputs follow the same chaining as inputs: inherited outputs come first, then Value at 0
     // and IsParsed at 1. An unmatched index is reduced by 2.
-    protected override global::ProtoFlux.Core.INodeOutput GetOutputInternal(ref int index)
+    protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
     {
-        global::ProtoFlux.Core.INodeOutput binding = base.GetOutputInternal(ref index);
+        global::FrooxEngine.ProtoFlux.INodeOutput binding = base.GetOutputInternal(ref index);
         if (binding is not null)
         {
             return binding;
@@ -135,11 +135,11 @@ public class Parse_Int2 : VoidNode<global::ProtoFlux.Runtimes.Execution.Executio
     protected override void InitializeSyncMembers()
     {
         base.InitializeSyncMembers();
-        Str = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.String>>();
-        NumberStyle = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Globalization.NumberStyles>>();
-        FormatProvider = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.IFormatProvider>>();
-        Value = new global::ProtoFlux.Core.NodeValueOutput<global::Elements.Core.int2>();
-        IsParsed = new global::ProtoFlux.Core.NodeValueOutput<global::System.Boolean>();
+        Str = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>>();
+        NumberStyle = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Globalization.NumberStyles>>();
+        FormatProvider = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>>();
+        Value = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.int2>();
+        IsParsed = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::System.Boolean>();
     }
 
     // The sync member order is fixed: the three inherited members first, then Str, NumberStyle,
@@ -174,11 +174,11 @@ public class Parse_Int2 : VoidNode<global::ProtoFlux.Runtimes.Execution.Executio
 [CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings/Parsing" })]
 public class Parse_Int3 : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext>
 {
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.String>> Str;
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Globalization.NumberStyles>> NumberStyle;
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
-    public global::ProtoFlux.Core.NodeValueOutput<global::Elements.Core.int3> Value;
-    public global::ProtoFlux.Core.NodeValueOutput<global::System.Boolean> IsParsed;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>> Str;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Globalization.NumberStyles>> NumberStyle;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
+    public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.int3> Value;
+    public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::System.Boolean> IsParsed;
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Int3);
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Int3 TypedNodeInstance { get; private set; }
@@ -240,9 +240,9 @@ public class Parse_Int3 : VoidNode<global::ProtoFlux.Runtimes.Execution.Executio
         }
     }
 
-    protected override global::ProtoFlux.Core.INodeOutput GetOutputInternal(ref int index)
+    protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
     {
-        global::ProtoFlux.Core.INodeOutput binding = base.GetOutputInternal(ref index);
+        global::FrooxEngine.ProtoFlux.INodeOutput binding = base.GetOutputInternal(ref index);
         if (binding is not null)
         {
             return binding;
@@ -268,11 +268,11 @@ public class Parse_Int3 : VoidNode<global::ProtoFlux.Runtimes.Execution.Executio
     protected override void InitializeSyncMembers()
     {
         base.InitializeSyncMembers();
-        Str = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.String>>();
-        NumberStyle = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Globalization.NumberStyles>>();
-        FormatProvider = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.IFormatProvider>>();
-        Value = new global::ProtoFlux.Core.NodeValueOutput<global::Elements.Core.int3>();
-        IsParsed = new global::ProtoFlux.Core.NodeValueOutput<global::System.Boolean>();
+        Str = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>>();
+        NumberStyle = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Globalization.NumberStyles>>();
+        FormatProvider = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>>();
+        Value = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.int3>();
+        IsParsed = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::System.Boolean>();
     }
 
     // Indices 0 to 7 are a fixed layout shared by every parse binding here. Changing the order
@@ -304,11 +304,11 @@ public class Parse_Int3 : VoidNode<global::ProtoFlux.Runtimes.Execution.Executio
 [CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings/Parsing" })]
 public class Parse_Int4 : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext>
 {
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.String>> Str;
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Globalization.NumberStyles>> NumberStyle;
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
-    public global::ProtoFlux.Core.NodeValueOutput<global::Elements.Core.int4> Value;
-    public global::ProtoFlux.Core.NodeValueOutput<global::System.Boolean> IsParsed;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>> Str;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Globalization.NumberStyles>> NumberStyle;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
+    public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.int4> Value;
+    public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::System.Boolean> IsParsed;
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Int4);
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Int4 TypedNodeInstance { get; private set; }
@@ -369,9 +369,9 @@ public class Parse_Int4 : VoidNode<global::ProtoFlux.Runtimes.Execution.Executio
         }
     }
 
-    protected override global::ProtoFlux.Core.INodeOutput GetOutputInternal(ref int index)
+    protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
     {
-        global::ProtoFlux.Core.INodeOutput binding = base.GetOutputInternal(ref index);
+        global::FrooxEngine.ProtoFlux.INodeOutput binding = base.GetOutputInternal(ref index);
         if (binding is not null)
         {
             return binding;
@@ -397,11 +397,11 @@ public class Parse_Int4 : VoidNode<global::ProtoFlux.Runtimes.Execution.Executio
     protected override void InitializeSyncMembers()
     {
         base.InitializeSyncMembers();
-        Str = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.String>>();
-        NumberStyle = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Globalization.NumberStyles>>();
-        FormatProvider = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.IFormatProvider>>();
-        Value = new global::ProtoFlux.Core.NodeValueOutput<global::Elements.Core.int4>();
-        IsParsed = new global::ProtoFlux.Core.NodeValueOutput<global::System.Boolean>();
+        Str = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>>();
+        NumberStyle = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Globalization.NumberStyles>>();
+        FormatProvider = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>>();
+        Value = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.int4>();
+        IsParsed = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::System.Boolean>();
     }
 
     // This order must stay the same as the other parse bindings, since members are looked up by
@@ -433,13 +433,13 @@ public class Parse_Int4 : VoidNode<global::ProtoFlux.Runtimes.Execution.Executio
 [CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings/Parsing" })]
 public class Parse_Long : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext>
 {
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.String>> Str;
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Globalization.NumberStyles>> NumberStyle;
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>> Str;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Globalization.NumberStyles>> NumberStyle;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
     // Read this together with IsParsed. The value alone does not indicate whether the text was a
     // valid number.
-    public global::ProtoFlux.Core.NodeValueOutput<global::System.Int64> Value;
-    public global::ProtoFlux.Core.NodeValueOutput<global::System.Boolean> IsParsed;
+    public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::System.Int64> Value;
+    public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::System.Boolean> IsParsed;
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Long);
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Long TypedNodeInstance { get; private set; }
@@ -500,9 +500,9 @@ public class Parse_Long : VoidNode<global::ProtoFlux.Runtimes.Execution.Executio
         }
     }
 
-    protected override global::ProtoFlux.Core.INodeOutput GetOutputInternal(ref int index)
+    protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
     {
-        global::ProtoFlux.Core.INodeOutput binding = base.GetOutputInternal(ref index);
+        global::FrooxEngine.ProtoFlux.INodeOutput binding = base.GetOutputInternal(ref index);
         if (binding is not null)
         {
             return binding;
@@ -528,11 +528,11 @@ public class Parse_Long : VoidNode<global::ProtoFlux.Runtimes.Execution.Executio
     protected override void InitializeSyncMembers()
     {
         base.InitializeSyncMembers();
-        Str = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.String>>();
-        NumberStyle = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Globalization.NumberStyles>>();
-        FormatProvider = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.IFormatProvider>>();
-        Value = new global::ProtoFlux.Core.NodeValueOutput<global::System.Int64>();
-        IsParsed = new global::ProtoFlux.Core.NodeValueOutput<global::System.Boolean>();
+        Str = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>>();
+        NumberStyle = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Globalization.NumberStyles>>();
+        FormatProvider = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>>();
+        Value = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::System.Int64>();
+        IsParsed = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::System.Boolean>();
     }
 
     // A fixed positional layout. Inserting a member shifts Value and IsParsed and breaks saved
@@ -564,11 +564,11 @@ public class Parse_Long : VoidNode<global::ProtoFlux.Runtimes.Execution.Executio
 [CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings/Parsing" })]
 public class Parse_Long2 : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext>
 {
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.String>> Str;
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Globalization.NumberStyles>> NumberStyle;
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
-    public global::ProtoFlux.Core.NodeValueOutput<global::Elements.Core.long2> Value;
-    public global::ProtoFlux.Core.NodeValueOutput<global::System.Boolean> IsParsed;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>> Str;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Globalization.NumberStyles>> NumberStyle;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
+    public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.long2> Value;
+    public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::System.Boolean> IsParsed;
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Long2);
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Long2 TypedNodeInstance { get; private set; }
@@ -628,9 +628,9 @@ public class Parse_Long2 : VoidNode<global::ProtoFlux.Runtimes.Execution.Executi
         }
     }
 
-    protected override global::ProtoFlux.Core.INodeOutput GetOutputInternal(ref int index)
+    protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
     {
-        global::ProtoFlux.Core.INodeOutput binding = base.GetOutputInternal(ref index);
+        global::FrooxEngine.ProtoFlux.INodeOutput binding = base.GetOutputInternal(ref index);
         if (binding is not null)
         {
             return binding;
@@ -656,11 +656,11 @@ public class Parse_Long2 : VoidNode<global::ProtoFlux.Runtimes.Execution.Executi
     protected override void InitializeSyncMembers()
     {
         base.InitializeSyncMembers();
-        Str = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.String>>();
-        NumberStyle = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Globalization.NumberStyles>>();
-        FormatProvider = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.IFormatProvider>>();
-        Value = new global::ProtoFlux.Core.NodeValueOutput<global::Elements.Core.long2>();
-        IsParsed = new global::ProtoFlux.Core.NodeValueOutput<global::System.Boolean>();
+        Str = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>>();
+        NumberStyle = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Globalization.NumberStyles>>();
+        FormatProvider = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>>();
+        Value = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.long2>();
+        IsParsed = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::System.Boolean>();
     }
 
     // Positions 0 to 7 must stay aligned with every other parse binding in this file.
@@ -691,11 +691,11 @@ public class Parse_Long2 : VoidNode<global::ProtoFlux.Runtimes.Execution.Executi
 [CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Strings/Parsing" })]
 public class Parse_Long3 : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext>
 {
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.String>> Str;
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Globalization.NumberStyles>> NumberStyle;
-    public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
-    public global::ProtoFlux.Core.NodeValueOutput<global::Elements.Core.long3> Value;
-    public global::ProtoFlux.Core.NodeValueOutput<global::System.Boolean> IsParsed;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>> Str;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Globalization.NumberStyles>> NumberStyle;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>> FormatProvider;
+    public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.long3> Value;
+    public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::System.Boolean> IsParsed;
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Long3);
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Long3 TypedNodeInstance { get; private set; }
@@ -756,9 +756,9 @@ public class Parse_Long3 : VoidNode<global::ProtoFlux.Runtimes.Execution.Executi
         }
     }
 
-    protected override global::ProtoFlux.Core.INodeOutput GetOutputInternal(ref int index)
+    protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
     {
-        global::ProtoFlux.Core.INodeOutput binding = base.GetOutputInternal(ref index);
+        global::FrooxEngine.ProtoFlux.INodeOutput binding = base.GetOutputInternal(ref index);
         if (binding is not null)
         {
             return binding;
@@ -784,11 +784,11 @@ public class Parse_Long3 : VoidNode<global::ProtoFlux.Runtimes.Execution.Executi
     protected override void InitializeSyncMembers()
     {
         base.InitializeSyncMembers();
-        Str = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.String>>();
-        NumberStyle = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Globalization.NumberStyles>>();
-        FormatProvider = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::System.IFormatProvider>>();
-        Value = new global::ProtoFlux.Core.NodeValueOutput<global::Elements.Core.long3>();
-        IsParsed = new global::ProtoFlux.Core.NodeValueOutput<global::System.Boolean>();
+        Str = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.String>>();
+        NumberStyle = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Globalization.NumberStyles>>();
+        FormatProvider = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::System.IFormatProvider>>();
+        Value = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.long3>();
+        IsParsed = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::System.Boolean>();
     }
 
     // The fixed member order is shared with the other bindings. Any index above 7 throws.

@@ -5,7 +5,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings
 	[Category("ProtoFlux/Runtimes/Execution/Nodes/Strings")]
 	public class EscapeString : ObjectFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, string>
 	{
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<string>> String;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<string>> String;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.EscapeString);
 
@@ -93,7 +93,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			String = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<string>>();
+			String = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<string>>();
 		}
 
 		/// <summary>
@@ -132,11 +132,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings
 	[Category("ProtoFlux/Runtimes/Execution/Nodes/Strings/Formatting")]
 	public class FormatAsTime : ObjectFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, string>
 	{
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> Time;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Time;
 
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<int>> DecimalPlaces;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<int>> DecimalPlaces;
 
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<IFormatProvider>> FormatProvider;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<IFormatProvider>> FormatProvider;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.FormatAsTime);
 
@@ -208,9 +208,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Time = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>>();
-			DecimalPlaces = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<int>>();
-			FormatProvider = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<IFormatProvider>>();
+			Time = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
+			DecimalPlaces = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<int>>();
+			FormatProvider = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<IFormatProvider>>();
 		}
 
 		/// <summary>
@@ -245,9 +245,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings
 	[Category("ProtoFlux/Runtimes/Execution/Nodes/Strings/Formatting")]
 	public class FormatDateTimeAsDate : ObjectFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, string>
 	{
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<DateTime>> Date;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<DateTime>> Date;
 
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<IFormatProvider>> FormatProvider;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<IFormatProvider>> FormatProvider;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.FormatDateTimeAsDate);
 
@@ -313,8 +313,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Date = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<DateTime>>();
-			FormatProvider = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<IFormatProvider>>();
+			Date = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<DateTime>>();
+			FormatProvider = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<IFormatProvider>>();
 		}
 
 		/// <summary>
@@ -347,15 +347,15 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings
 	[Category("ProtoFlux/Runtimes/Execution/Nodes/Strings/Formatting")]
 	public class FormatDateTimeAsTime : ObjectFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, string>
 	{
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<DateTime>> Date;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<DateTime>> Date;
 
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> Use24HourClock;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>> Use24HourClock;
 
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> ShowSeconds;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>> ShowSeconds;
 
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> ShowMilliseconds;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>> ShowMilliseconds;
 
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<IFormatProvider>> FormatProvider;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<IFormatProvider>> FormatProvider;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.FormatDateTimeAsTime);
 
@@ -427,11 +427,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Date = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<DateTime>>();
-			Use24HourClock = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>>();
-			ShowSeconds = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>>();
-			ShowMilliseconds = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>>();
-			FormatProvider = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<IFormatProvider>>();
+			Date = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<DateTime>>();
+			Use24HourClock = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>>();
+			ShowSeconds = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>>();
+			ShowMilliseconds = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>>();
+			FormatProvider = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<IFormatProvider>>();
 		}
 
 		/// <summary>
@@ -470,15 +470,15 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings
 	[Category("ProtoFlux/Runtimes/Execution/Nodes/Strings/Formatting")]
 	public class FormatString : ObjectFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, string>
 	{
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<string>> Format;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<string>> Format;
 
 		/// <summary>
 		/// A list of links, so the number of parameters can grow or shrink. Each entry is an object
 		/// output.
 		/// </summary>
-		public SyncRefList<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<object>> Parameters;
+		public SyncRefList<global::FrooxEngine.ProtoFlux.INodeObjectOutput<object>> Parameters;
 
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<IFormatProvider>> FormatProvider;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<IFormatProvider>> FormatProvider;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.FormatString);
 
@@ -574,9 +574,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Format = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<string>>();
-			Parameters = new SyncRefList<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<object>>();
-			FormatProvider = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<IFormatProvider>>();
+			Format = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<string>>();
+			Parameters = new SyncRefList<global::FrooxEngine.ProtoFlux.INodeObjectOutput<object>>();
+			FormatProvider = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<IFormatProvider>>();
 		}
 
 		/// <summary>
@@ -617,13 +617,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings
 		/// The field is named like System.TimeSpan. Inside this class, the type in the declarations
 		/// resolves to the type, not the field, because it appears in a type position.
 		/// </summary>
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<TimeSpan>> TimeSpan;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<TimeSpan>> TimeSpan;
 
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> ShowSeconds;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>> ShowSeconds;
 
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> ShowMilliseconds;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>> ShowMilliseconds;
 
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<IFormatProvider>> FormatProvider;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<IFormatProvider>> FormatProvider;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Strings.FormatTimespan);
 
@@ -693,10 +693,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			TimeSpan = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<TimeSpan>>();
-			ShowSeconds = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>>();
-			ShowMilliseconds = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>>();
-			FormatProvider = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<IFormatProvider>>();
+			TimeSpan = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<TimeSpan>>();
+			ShowSeconds = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>>();
+			ShowMilliseconds = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>>();
+			FormatProvider = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<IFormatProvider>>();
 		}
 
 		/// <summary>

@@ -4,7 +4,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 	/// The category path decides where this cast is listed. Every cast in this file shares it.
 	/// </summary>
 	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte3_To_float3 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.float3>
+	public class Cast_byte3_To_float3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.byte3, Elements.Core.float3>
 	{
 		// This must name the same runtime type that Instantiate creates and
 		// AssociateInstanceInternal accepts, or the wrapper and its node disagree.
@@ -76,7 +76,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 		}
 	}
 	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte3_To_int3 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.int3>
+	public class Cast_byte3_To_int3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.byte3, Elements.Core.int3>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte3_To_int3);
 
@@ -140,7 +140,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 		}
 	}
 	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte3_To_long3 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.long3>
+	public class Cast_byte3_To_long3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.byte3, Elements.Core.long3>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte3_To_long3);
 
@@ -202,7 +202,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 		}
 	}
 	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte3_To_sbyte3 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.sbyte3>
+	public class Cast_byte3_To_sbyte3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.byte3, Elements.Core.sbyte3>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte3_To_sbyte3);
 
@@ -263,7 +263,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 		}
 	}
 	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte3_To_short3 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.short3>
+	public class Cast_byte3_To_short3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.byte3, Elements.Core.short3>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte3_To_short3);
 
@@ -323,7 +323,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 		}
 	}
 	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte3_To_uint3 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.uint3>
+	public class Cast_byte3_To_uint3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.byte3, Elements.Core.uint3>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte3_To_uint3);
 
@@ -384,7 +384,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 		}
 	}
 	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte3_To_ulong3 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.ulong3>
+	public class Cast_byte3_To_ulong3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.byte3, Elements.Core.ulong3>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte3_To_ulong3);
 
@@ -444,7 +444,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 		}
 	}
 	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte3_To_ushort3 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte3, Elements.Core.ushort3>
+	public class Cast_byte3_To_ushort3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.byte3, Elements.Core.ushort3>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte3_To_ushort3);
 
@@ -507,7 +507,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 	/// still follow the same wrapper pattern as the three-part casts.
 	/// </summary>
 	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte4_To_byte2 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte4, Elements.Core.byte2>
+	public class Cast_byte4_To_byte2 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.byte4, Elements.Core.byte2>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte4_To_byte2);
 
@@ -571,7 +571,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 	/// unchanged.
 	/// </summary>
 	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte4_To_byte3 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte4, Elements.Core.byte3>
+	public class Cast_byte4_To_byte3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.byte4, Elements.Core.byte3>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte4_To_byte3);
 
@@ -633,7 +633,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 	/// This is a four-part cast whose input and output keep the same component count.
 	/// </summary>
 	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte4_To_double4 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte4, Elements.Core.double4>
+	public class Cast_byte4_To_double4 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.byte4, Elements.Core.double4>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte4_To_double4);
 
@@ -693,7 +693,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 		}
 	}
 	[global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core/Casts" })]
-	public class Cast_byte4_To_float4 : global::FrooxEngine.ProtoFlux.CoreNodes.ValueCast<Elements.Core.byte4, Elements.Core.float4>
+	public class Cast_byte4_To_float4 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueCast<Elements.Core.byte4, Elements.Core.float4>
 	{
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_byte4_To_float4);
 

@@ -6,11 +6,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate;
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
 public class IsBetween_TimeSpan : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool>
 {
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.TimeSpan>> Value;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.TimeSpan>> Value;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.TimeSpan>> Min;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.TimeSpan>> Min;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.TimeSpan>> Max;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.TimeSpan>> Max;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.IsBetween_TimeSpan);
 
@@ -259,9 +259,9 @@ public class IsPrideMonth : ValueFunctionNode<FrooxEngineContext, bool>
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/DateTime" })]
 public class SetDateTimeKind : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::System.DateTime>
 {
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.DateTime>> DateTime;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.DateTime>> DateTime;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.DateTimeKind>> Kind;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.DateTimeKind>> Kind;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.SetDateTimeKind);
 
@@ -323,9 +323,9 @@ public class SetDateTimeKind : ValueFunctionNode<global::ProtoFlux.Runtimes.Exec
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
 public class Sub_DateTime : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::System.TimeSpan>
 {
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.DateTime>> A;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.DateTime>> A;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.DateTime>> B;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.DateTime>> B;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.Sub_DateTime);
 
@@ -392,9 +392,9 @@ public class Sub_DateTime : ValueFunctionNode<global::ProtoFlux.Runtimes.Executi
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
 public class Sub_DateTime_TimeSpan : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::System.DateTime>
 {
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.DateTime>> A;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.DateTime>> A;
 
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.TimeSpan>> B;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.TimeSpan>> B;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.Sub_DateTime_TimeSpan);
 
@@ -458,7 +458,7 @@ public class Sub_DateTime_TimeSpan : ValueFunctionNode<global::ProtoFlux.Runtime
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/Timespan" })]
 public abstract class TimeSpanConstructor : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::System.TimeSpan>
 {
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> Value;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>> Value;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.TimeSpanConstructor);
 
@@ -525,7 +525,7 @@ public class TimeSpanDays : TimeSpanExtractor<int>
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/Timespan" })]
 public abstract class TimeSpanExtractor<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, T> where T : unmanaged
 {
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.TimeSpan>> TimeSpan;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.TimeSpan>> TimeSpan;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.TimeSpanExtractor<T>);
 

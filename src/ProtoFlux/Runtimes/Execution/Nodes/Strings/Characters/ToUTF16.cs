@@ -65,9 +65,9 @@ public class ToUTF16 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.Ex
 
 	// Base inputs come first; index is shifted past them, so Character sits at local index zero
 	// and anything beyond is passed on reduced by one.
-	protected override FrooxEngine.ISyncRef GetInputInternal(ref int index)
+	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
-		FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
+		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
 		{
 			return inputInternal;

@@ -1,0 +1,69 @@
+// Stand-in for the engine (FrooxEngine, not in this repository): namespaces that part C's files
+// import. The outside ones (engine and engine-node libraries) hold nothing the files take yet; the
+// FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.* ones are the project's own namespaces of other
+// parts' folders, marked here so part C builds whether or not those folders are built.
+namespace FrooxEngine.Slides { internal static class NamespaceMarkerPartC { } }
+namespace ProtoFlux.Nodes.FrooxEngine.Video._2DCamera { internal static class NamespaceMarkerPartC { } }
+namespace ProtoFlux.Nodes.FrooxEngine.WebRequests._2DCamera { internal static class NamespaceMarkerPartC { } }
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions { internal static class NamespaceMarkerPartC { } }
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math { internal static class NamespaceMarkerPartC { } }
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Audio { internal static class NamespaceMarkerPartC { } }
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Network { internal static class NamespaceMarkerPartC { } }
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Utility { internal static class NamespaceMarkerPartC { } }
+
+namespace FrooxEngine
+{
+	public abstract partial class Worker
+	{
+		/// <summary>Loads from a saved node; a dictionary node is loaded member by member.</summary>
+		public virtual void Load(global::Elements.Core.DataTreeNode node, LoadControl control)
+		{
+			if (node is global::Elements.Core.DataTreeDictionary dictionary) Load(dictionary, control);
+		}
+	}
+}
+
+namespace FrooxEngine
+{
+	public partial class LoadControl
+	{
+		private readonly System.Collections.Generic.Dictionary<System.Action, int> _priorities = new System.Collections.Generic.Dictionary<System.Action, int>();
+
+		public int GetTypeVersion<T>() => GetTypeVersion(typeof(T));
+
+		/// <summary>Runs the action once loading ends; actions of a higher priority run after those of a lower one.</summary>
+		public void OnLoaded(IWorldElement target, System.Action action, int priority = 0)
+		{
+			if (Finished) { action(); return; }
+			int at = _onLoaded.Count;
+			while (at > 0 && (_priorities.TryGetValue(_onLoaded[at - 1], out int before) ? before : 0) > priority) at--;
+			_priorities[action] = priority;
+			_onLoaded.Insert(at, action);
+		}
+	}
+}
+
+namespace FrooxEngine.ProtoFlux
+{
+	public static partial class ProtoFluxHelper
+	{
+		/// <summary>Links the input to a new source that outputs the given value.</summary>
+		public static void InjectInputValue<T>(SyncRef<INodeValueOutput<T>> input, T value) where T : unmanaged
+			=> input.Target = new InjectedValueOutput<T> { Value = value };
+	}
+
+	/// <summary>The source that InjectInputValue links an input to: it holds the injected value.</summary>
+	public partial class InjectedValueOutput<T> : NodeValueOutput<T>
+	{
+		public T Value { get; set; }
+	}
+
+	public static partial class ProtoFluxVisualHelper
+	{
+		/// <summary>Gives the node a visual on its slot unless it has one.</summary>
+		public static void EnsureVisual(ProtoFluxNode node)
+		{
+			if (node.Slot.GetComponent<ProtoFluxNodeVisual>() == null) node.Slot.AttachComponent<ProtoFluxNodeVisual>();
+		}
+	}
+}

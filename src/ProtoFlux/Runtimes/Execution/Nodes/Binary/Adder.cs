@@ -8,15 +8,15 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Binary;
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Utility/Binary")]
 public class Adder : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext>
 {
-    public readonly SyncRef<INodeValueOutput<bool>> A;
+    public SyncRef<INodeValueOutput<bool>> A;
 
-    public readonly SyncRef<INodeValueOutput<bool>> B;
+    public SyncRef<INodeValueOutput<bool>> B;
 
-    public readonly SyncRef<INodeValueOutput<bool>> CarryIn;
+    public SyncRef<INodeValueOutput<bool>> CarryIn;
 
-    public readonly NodeValueOutput<bool> Y;
+    public NodeValueOutput<bool> Y;
 
-    public readonly NodeValueOutput<bool> CarryOut;
+    public NodeValueOutput<bool> CarryOut;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Binary.Adder);
 
@@ -98,5 +98,31 @@ public class Adder : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionCont
     public new static Adder __New()
     {
         return new Adder();
+    }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        A = new SyncRef<INodeValueOutput<bool>>();
+        B = new SyncRef<INodeValueOutput<bool>>();
+        CarryIn = new SyncRef<INodeValueOutput<bool>>();
+        Y = new NodeValueOutput<bool>();
+        CarryOut = new NodeValueOutput<bool>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => A,
+            4 => B,
+            5 => CarryIn,
+            6 => Y,
+            7 => CarryOut,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
     }
 }

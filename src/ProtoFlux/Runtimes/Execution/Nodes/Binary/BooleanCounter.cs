@@ -8,13 +8,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Binary;
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Utility/Binary")]
 public class BooleanCounter : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext>
 {
-    public readonly SyncRefList<INodeValueOutput<bool>> Booleans;
+    public SyncRefList<INodeValueOutput<bool>> Booleans;
 
-    public readonly NodeValueOutput<int> TrueCount;
+    public NodeValueOutput<int> TrueCount;
 
-    public readonly NodeValueOutput<int> FalseCount;
+    public NodeValueOutput<int> FalseCount;
 
-    public readonly NodeValueOutput<int> TotalCount;
+    public NodeValueOutput<int> TotalCount;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Binary.BooleanCounter);
 
@@ -89,5 +89,29 @@ public class BooleanCounter : VoidNode<global::ProtoFlux.Runtimes.Execution.Exec
     public new static BooleanCounter __New()
     {
         return new BooleanCounter();
+    }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Booleans = new SyncRefList<INodeValueOutput<bool>>();
+        TrueCount = new NodeValueOutput<int>();
+        FalseCount = new NodeValueOutput<int>();
+        TotalCount = new NodeValueOutput<int>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Booleans,
+            4 => TrueCount,
+            5 => FalseCount,
+            6 => TotalCount,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
     }
 }

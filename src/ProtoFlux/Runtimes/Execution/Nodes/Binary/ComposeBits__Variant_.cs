@@ -11,14 +11,14 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Binary;
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Utility/Binary")]
 public class ComposeBits_byte : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, byte>
 {
-    public readonly SyncRef<INodeValueOutput<bool>> Bit0;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit1;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit2;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit3;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit4;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit5;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit6;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit7;
+    public SyncRef<INodeValueOutput<bool>> Bit0;
+    public SyncRef<INodeValueOutput<bool>> Bit1;
+    public SyncRef<INodeValueOutput<bool>> Bit2;
+    public SyncRef<INodeValueOutput<bool>> Bit3;
+    public SyncRef<INodeValueOutput<bool>> Bit4;
+    public SyncRef<INodeValueOutput<bool>> Bit5;
+    public SyncRef<INodeValueOutput<bool>> Bit6;
+    public SyncRef<INodeValueOutput<bool>> Bit7;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Binary.ComposeBits_byte);
 
@@ -89,6 +89,38 @@ public class ComposeBits_byte : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
     {
         return new ComposeBits_byte();
     }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Bit0 = new SyncRef<INodeValueOutput<bool>>();
+        Bit1 = new SyncRef<INodeValueOutput<bool>>();
+        Bit2 = new SyncRef<INodeValueOutput<bool>>();
+        Bit3 = new SyncRef<INodeValueOutput<bool>>();
+        Bit4 = new SyncRef<INodeValueOutput<bool>>();
+        Bit5 = new SyncRef<INodeValueOutput<bool>>();
+        Bit6 = new SyncRef<INodeValueOutput<bool>>();
+        Bit7 = new SyncRef<INodeValueOutput<bool>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Bit0,
+            4 => Bit1,
+            5 => Bit2,
+            6 => Bit3,
+            7 => Bit4,
+            8 => Bit5,
+            9 => Bit6,
+            10 => Bit7,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
+    }
 }
 
 /// <summary>
@@ -98,38 +130,38 @@ public class ComposeBits_byte : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Utility/Binary")]
 public class ComposeBits_int : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, int>
 {
-    public readonly SyncRef<INodeValueOutput<bool>> Bit0;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit1;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit2;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit3;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit4;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit5;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit6;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit7;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit8;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit9;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit10;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit11;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit12;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit13;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit14;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit15;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit16;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit17;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit18;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit19;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit20;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit21;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit22;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit23;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit24;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit25;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit26;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit27;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit28;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit29;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit30;
-    public readonly SyncRef<INodeValueOutput<bool>> Bit31;
+    public SyncRef<INodeValueOutput<bool>> Bit0;
+    public SyncRef<INodeValueOutput<bool>> Bit1;
+    public SyncRef<INodeValueOutput<bool>> Bit2;
+    public SyncRef<INodeValueOutput<bool>> Bit3;
+    public SyncRef<INodeValueOutput<bool>> Bit4;
+    public SyncRef<INodeValueOutput<bool>> Bit5;
+    public SyncRef<INodeValueOutput<bool>> Bit6;
+    public SyncRef<INodeValueOutput<bool>> Bit7;
+    public SyncRef<INodeValueOutput<bool>> Bit8;
+    public SyncRef<INodeValueOutput<bool>> Bit9;
+    public SyncRef<INodeValueOutput<bool>> Bit10;
+    public SyncRef<INodeValueOutput<bool>> Bit11;
+    public SyncRef<INodeValueOutput<bool>> Bit12;
+    public SyncRef<INodeValueOutput<bool>> Bit13;
+    public SyncRef<INodeValueOutput<bool>> Bit14;
+    public SyncRef<INodeValueOutput<bool>> Bit15;
+    public SyncRef<INodeValueOutput<bool>> Bit16;
+    public SyncRef<INodeValueOutput<bool>> Bit17;
+    public SyncRef<INodeValueOutput<bool>> Bit18;
+    public SyncRef<INodeValueOutput<bool>> Bit19;
+    public SyncRef<INodeValueOutput<bool>> Bit20;
+    public SyncRef<INodeValueOutput<bool>> Bit21;
+    public SyncRef<INodeValueOutput<bool>> Bit22;
+    public SyncRef<INodeValueOutput<bool>> Bit23;
+    public SyncRef<INodeValueOutput<bool>> Bit24;
+    public SyncRef<INodeValueOutput<bool>> Bit25;
+    public SyncRef<INodeValueOutput<bool>> Bit26;
+    public SyncRef<INodeValueOutput<bool>> Bit27;
+    public SyncRef<INodeValueOutput<bool>> Bit28;
+    public SyncRef<INodeValueOutput<bool>> Bit29;
+    public SyncRef<INodeValueOutput<bool>> Bit30;
+    public SyncRef<INodeValueOutput<bool>> Bit31;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Binary.ComposeBits_int);
 
@@ -223,5 +255,85 @@ public class ComposeBits_int : ValueFunctionNode<global::ProtoFlux.Runtimes.Exec
     public new static ComposeBits_int __New()
     {
         return new ComposeBits_int();
+    }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Bit0 = new SyncRef<INodeValueOutput<bool>>();
+        Bit1 = new SyncRef<INodeValueOutput<bool>>();
+        Bit2 = new SyncRef<INodeValueOutput<bool>>();
+        Bit3 = new SyncRef<INodeValueOutput<bool>>();
+        Bit4 = new SyncRef<INodeValueOutput<bool>>();
+        Bit5 = new SyncRef<INodeValueOutput<bool>>();
+        Bit6 = new SyncRef<INodeValueOutput<bool>>();
+        Bit7 = new SyncRef<INodeValueOutput<bool>>();
+        Bit8 = new SyncRef<INodeValueOutput<bool>>();
+        Bit9 = new SyncRef<INodeValueOutput<bool>>();
+        Bit10 = new SyncRef<INodeValueOutput<bool>>();
+        Bit11 = new SyncRef<INodeValueOutput<bool>>();
+        Bit12 = new SyncRef<INodeValueOutput<bool>>();
+        Bit13 = new SyncRef<INodeValueOutput<bool>>();
+        Bit14 = new SyncRef<INodeValueOutput<bool>>();
+        Bit15 = new SyncRef<INodeValueOutput<bool>>();
+        Bit16 = new SyncRef<INodeValueOutput<bool>>();
+        Bit17 = new SyncRef<INodeValueOutput<bool>>();
+        Bit18 = new SyncRef<INodeValueOutput<bool>>();
+        Bit19 = new SyncRef<INodeValueOutput<bool>>();
+        Bit20 = new SyncRef<INodeValueOutput<bool>>();
+        Bit21 = new SyncRef<INodeValueOutput<bool>>();
+        Bit22 = new SyncRef<INodeValueOutput<bool>>();
+        Bit23 = new SyncRef<INodeValueOutput<bool>>();
+        Bit24 = new SyncRef<INodeValueOutput<bool>>();
+        Bit25 = new SyncRef<INodeValueOutput<bool>>();
+        Bit26 = new SyncRef<INodeValueOutput<bool>>();
+        Bit27 = new SyncRef<INodeValueOutput<bool>>();
+        Bit28 = new SyncRef<INodeValueOutput<bool>>();
+        Bit29 = new SyncRef<INodeValueOutput<bool>>();
+        Bit30 = new SyncRef<INodeValueOutput<bool>>();
+        Bit31 = new SyncRef<INodeValueOutput<bool>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Bit0,
+            4 => Bit1,
+            5 => Bit2,
+            6 => Bit3,
+            7 => Bit4,
+            8 => Bit5,
+            9 => Bit6,
+            10 => Bit7,
+            11 => Bit8,
+            12 => Bit9,
+            13 => Bit10,
+            14 => Bit11,
+            15 => Bit12,
+            16 => Bit13,
+            17 => Bit14,
+            18 => Bit15,
+            19 => Bit16,
+            20 => Bit17,
+            21 => Bit18,
+            22 => Bit19,
+            23 => Bit20,
+            24 => Bit21,
+            25 => Bit22,
+            26 => Bit23,
+            27 => Bit24,
+            28 => Bit25,
+            29 => Bit26,
+            30 => Bit27,
+            31 => Bit28,
+            32 => Bit29,
+            33 => Bit30,
+            34 => Bit31,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
     }
 }

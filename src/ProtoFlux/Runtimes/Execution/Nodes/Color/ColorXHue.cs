@@ -22,9 +22,9 @@ public class ColorXHue : ValueFunctionNode<ExecutionContext, colorX>, IProtoFlux
 	[field: DoNotSave]
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXHue? TypedNodeInstance { get; private set; }
 
-	public readonly SyncRef<INodeValueOutput<float>> Hue;
+	public SyncRef<INodeValueOutput<float>> Hue;
 
-	public readonly SyncRef<INodeValueOutput<Renderite.Shared.ColorProfile>> TargetProfile;
+	public SyncRef<INodeValueOutput<Renderite.Shared.ColorProfile>> TargetProfile;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXHue);
 
@@ -97,6 +97,26 @@ public class ColorXHue : ValueFunctionNode<ExecutionContext, colorX>, IProtoFlux
 			return null;
 		}
 	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Hue = new SyncRef<INodeValueOutput<float>>();
+		TargetProfile = new SyncRef<INodeValueOutput<Renderite.Shared.ColorProfile>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Hue,
+			4 => TargetProfile,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 /// <summary>
 /// Editor adapter that builds a colour from hue, saturation and value, with a TargetProfile input.
@@ -108,13 +128,13 @@ public class HSV_ToColorX : ValueFunctionNode<ExecutionContext, colorX>, IProtoF
 	[field: DoNotSave]
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Color.HSV_ToColorX? TypedNodeInstance { get; private set; }
 
-	public readonly SyncRef<INodeValueOutput<float>> H;
+	public SyncRef<INodeValueOutput<float>> H;
 
-	public readonly SyncRef<INodeValueOutput<float>> S;
+	public SyncRef<INodeValueOutput<float>> S;
 
-	public readonly SyncRef<INodeValueOutput<float>> V;
+	public SyncRef<INodeValueOutput<float>> V;
 
-	public readonly SyncRef<INodeValueOutput<Renderite.Shared.ColorProfile>> TargetProfile;
+	public SyncRef<INodeValueOutput<Renderite.Shared.ColorProfile>> TargetProfile;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Color.HSV_ToColorX);
 
@@ -182,6 +202,30 @@ public class HSV_ToColorX : ValueFunctionNode<ExecutionContext, colorX>, IProtoF
 			return null;
 		}
 	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		H = new SyncRef<INodeValueOutput<float>>();
+		S = new SyncRef<INodeValueOutput<float>>();
+		V = new SyncRef<INodeValueOutput<float>>();
+		TargetProfile = new SyncRef<INodeValueOutput<Renderite.Shared.ColorProfile>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => H,
+			4 => S,
+			5 => V,
+			6 => TargetProfile,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 /// <summary>
 /// Editor adapter that builds a colour from hue, saturation and lightness. It uses the same legacy
@@ -193,13 +237,13 @@ public class HSL_ToColorX : ValueFunctionNode<ExecutionContext, colorX>, IProtoF
 	[field: DoNotSave]
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Color.HSL_ToColorX? TypedNodeInstance { get; private set; }
 
-	public readonly SyncRef<INodeValueOutput<float>> H;
+	public SyncRef<INodeValueOutput<float>> H;
 
-	public readonly SyncRef<INodeValueOutput<float>> S;
+	public SyncRef<INodeValueOutput<float>> S;
 
-	public readonly SyncRef<INodeValueOutput<float>> L;
+	public SyncRef<INodeValueOutput<float>> L;
 
-	public readonly SyncRef<INodeValueOutput<Renderite.Shared.ColorProfile>> TargetProfile;
+	public SyncRef<INodeValueOutput<Renderite.Shared.ColorProfile>> TargetProfile;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Color.HSL_ToColorX);
 
@@ -267,6 +311,30 @@ public class HSL_ToColorX : ValueFunctionNode<ExecutionContext, colorX>, IProtoF
 			return null;
 		}
 	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		H = new SyncRef<INodeValueOutput<float>>();
+		S = new SyncRef<INodeValueOutput<float>>();
+		L = new SyncRef<INodeValueOutput<float>>();
+		TargetProfile = new SyncRef<INodeValueOutput<Renderite.Shared.ColorProfile>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => H,
+			4 => S,
+			5 => L,
+			6 => TargetProfile,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 /// <summary>
 /// Editor adapter that splits a colour into H, S and V outputs. It has no profile input, so its
@@ -278,13 +346,13 @@ public class ColorXToHSV : VoidNode<ExecutionContext>, IProtoFluxLegacyLoader
 	[field: DoNotSave]
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXToHSV? TypedNodeInstance { get; private set; }
 
-	public readonly SyncRef<INodeValueOutput<colorX>> C;
+	public SyncRef<INodeValueOutput<colorX>> C;
 
-	public readonly NodeValueOutput<float> H;
+	public NodeValueOutput<float> H;
 
-	public readonly NodeValueOutput<float> S;
+	public NodeValueOutput<float> S;
 
-	public readonly NodeValueOutput<float> V;
+	public NodeValueOutput<float> V;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXToHSV);
 
@@ -381,6 +449,30 @@ public class ColorXToHSV : VoidNode<ExecutionContext>, IProtoFluxLegacyLoader
 			return null;
 		}
 	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		C = new SyncRef<INodeValueOutput<colorX>>();
+		H = new NodeValueOutput<float>();
+		S = new NodeValueOutput<float>();
+		V = new NodeValueOutput<float>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => C,
+			4 => H,
+			5 => S,
+			6 => V,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 /// <summary>
 /// Editor adapter that splits a colour into H, S and L outputs. Its legacy load inserts a converter
@@ -392,13 +484,13 @@ public class ColorXToHSL : VoidNode<ExecutionContext>, IProtoFluxLegacyLoader
 	[field: DoNotSave]
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXToHSL? TypedNodeInstance { get; private set; }
 
-	public readonly SyncRef<INodeValueOutput<colorX>> C;
+	public SyncRef<INodeValueOutput<colorX>> C;
 
-	public readonly NodeValueOutput<float> H;
+	public NodeValueOutput<float> H;
 
-	public readonly NodeValueOutput<float> S;
+	public NodeValueOutput<float> S;
 
-	public readonly NodeValueOutput<float> L;
+	public NodeValueOutput<float> L;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXToHSL);
 
@@ -485,6 +577,30 @@ public class ColorXToHSL : VoidNode<ExecutionContext>, IProtoFluxLegacyLoader
 			return null;
 		}
 	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		C = new SyncRef<INodeValueOutput<colorX>>();
+		H = new NodeValueOutput<float>();
+		S = new NodeValueOutput<float>();
+		L = new NodeValueOutput<float>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => C,
+			4 => H,
+			5 => S,
+			6 => L,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 /// <summary>
 /// Editor adapter for HDR gamma with Color and Gamma inputs. It has no legacy loader, so saved
@@ -496,9 +612,9 @@ public class ApplyHDRGammaColorX : ValueFunctionNode<ExecutionContext, colorX>
 	[field: DoNotSave]
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Color.ApplyHDRGammaColorX? TypedNodeInstance { get; private set; }
 
-	public readonly SyncRef<INodeValueOutput<colorX>> Color;
+	public SyncRef<INodeValueOutput<colorX>> Color;
 
-	public readonly SyncRef<INodeValueOutput<float>> Gamma;
+	public SyncRef<INodeValueOutput<float>> Gamma;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Color.ApplyHDRGammaColorX);
 
@@ -551,6 +667,26 @@ public class ApplyHDRGammaColorX : ValueFunctionNode<ExecutionContext, colorX>
 			return null;
 		}
 	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Color = new SyncRef<INodeValueOutput<colorX>>();
+		Gamma = new SyncRef<INodeValueOutput<float>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Color,
+			4 => Gamma,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 /// <summary>
 /// Inverse of ApplyHDRGammaColorX, with the same input layout and no legacy loader.
@@ -561,9 +697,9 @@ public class ApplyHDRInverseGammaColorX : ValueFunctionNode<ExecutionContext, co
 	[field: DoNotSave]
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Color.ApplyHDRInverseGammaColorX? TypedNodeInstance { get; private set; }
 
-	public readonly SyncRef<INodeValueOutput<colorX>> Color;
+	public SyncRef<INodeValueOutput<colorX>> Color;
 
-	public readonly SyncRef<INodeValueOutput<float>> Gamma;
+	public SyncRef<INodeValueOutput<float>> Gamma;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Color.ApplyHDRInverseGammaColorX);
 
@@ -614,5 +750,25 @@ public class ApplyHDRInverseGammaColorX : ValueFunctionNode<ExecutionContext, co
 			index -= 2;
 			return null;
 		}
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Color = new SyncRef<INodeValueOutput<colorX>>();
+		Gamma = new SyncRef<INodeValueOutput<float>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Color,
+			4 => Gamma,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
 	}
 }

@@ -25,9 +25,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Colors" })]
 public class ColorXToProfile : ValueFunctionNode<ExecutionContext, color>
 {
-    public readonly SyncRef<INodeValueOutput<colorX>> Color;
+    public SyncRef<INodeValueOutput<colorX>> Color;
 
-    public readonly SyncRef<INodeValueOutput<ColorProfile>> Profile;
+    public SyncRef<INodeValueOutput<ColorProfile>> Profile;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Color.ColorXToProfile);
 
@@ -87,5 +87,25 @@ public class ColorXToProfile : ValueFunctionNode<ExecutionContext, color>
             index -= 2;
             return null;
         }
+    }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Color = new SyncRef<INodeValueOutput<colorX>>();
+        Profile = new SyncRef<INodeValueOutput<ColorProfile>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Color,
+            4 => Profile,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
     }
 }

@@ -25,9 +25,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Colors" })]
 public class ComposeColorX : ValueFunctionNode<ExecutionContext, colorX>
 {
-    public readonly SyncRef<INodeValueOutput<color>> BaseColor;
+    public SyncRef<INodeValueOutput<color>> BaseColor;
 
-    public readonly SyncRef<INodeValueOutput<ColorProfile>> Profile;
+    public SyncRef<INodeValueOutput<ColorProfile>> Profile;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Color.ComposeColorX);
 
@@ -86,5 +86,25 @@ public class ComposeColorX : ValueFunctionNode<ExecutionContext, colorX>
             index -= 2;
             return null;
         }
+    }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        BaseColor = new SyncRef<INodeValueOutput<color>>();
+        Profile = new SyncRef<INodeValueOutput<ColorProfile>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => BaseColor,
+            4 => Profile,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
     }
 }

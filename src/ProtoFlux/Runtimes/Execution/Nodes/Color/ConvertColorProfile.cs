@@ -25,9 +25,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Colors" })]
 public class ConvertColorProfile : ValueFunctionNode<ExecutionContext, colorX>
 {
-    public readonly SyncRef<INodeValueOutput<colorX>> Color;
+    public SyncRef<INodeValueOutput<colorX>> Color;
 
-    public readonly SyncRef<INodeValueOutput<ColorProfile>> TargetProfile;
+    public SyncRef<INodeValueOutput<ColorProfile>> TargetProfile;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Color.ConvertColorProfile);
 
@@ -86,5 +86,25 @@ public class ConvertColorProfile : ValueFunctionNode<ExecutionContext, colorX>
             index -= 2;
             return null;
         }
+    }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Color = new SyncRef<INodeValueOutput<colorX>>();
+        TargetProfile = new SyncRef<INodeValueOutput<ColorProfile>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Color,
+            4 => TargetProfile,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
     }
 }

@@ -25,13 +25,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Colors" })]
 public class DecomposeColorX : VoidNode<ExecutionContext>
 {
-    public readonly SyncRef<INodeValueOutput<colorX>> Color;
+    public SyncRef<INodeValueOutput<colorX>> Color;
 
     // Outputs are held directly as NodeValueOutput, unlike inputs which are references to other
     // nodes' outputs.
-    public readonly NodeValueOutput<color> BaseColor;
+    public NodeValueOutput<color> BaseColor;
 
-    public readonly NodeValueOutput<ColorProfile> Profile;
+    public NodeValueOutput<ColorProfile> Profile;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Color.DecomposeColorX);
 
@@ -106,5 +106,27 @@ public class DecomposeColorX : VoidNode<ExecutionContext>
             index -= 2;
             return null;
         }
+    }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Color = new SyncRef<INodeValueOutput<colorX>>();
+        BaseColor = new NodeValueOutput<color>();
+        Profile = new NodeValueOutput<ColorProfile>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Color,
+            4 => BaseColor,
+            5 => Profile,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
     }
 }

@@ -24,7 +24,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Colors" })]
 public class GetColorXBaseColor : ValueFunctionNode<ExecutionContext, color>
 {
-    public readonly SyncRef<INodeValueOutput<colorX>> Color;
+    public SyncRef<INodeValueOutput<colorX>> Color;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Color.GetColorXBaseColor);
 
@@ -80,5 +80,23 @@ public class GetColorXBaseColor : ValueFunctionNode<ExecutionContext, color>
         }
         index--;
         return null;
+    }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Color = new SyncRef<INodeValueOutput<colorX>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Color,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
     }
 }

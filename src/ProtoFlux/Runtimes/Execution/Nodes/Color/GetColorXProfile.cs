@@ -24,7 +24,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Colors" })]
 public class GetColorXProfile : ValueFunctionNode<ExecutionContext, ColorProfile>
 {
-    public readonly SyncRef<INodeValueOutput<colorX>> Color;
+    public SyncRef<INodeValueOutput<colorX>> Color;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Color.GetColorXProfile);
 
@@ -79,5 +79,23 @@ public class GetColorXProfile : ValueFunctionNode<ExecutionContext, ColorProfile
         }
         index--;
         return null;
+    }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Color = new SyncRef<INodeValueOutput<colorX>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Color,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
     }
 }

@@ -25,11 +25,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Colors" })]
 public class HSV_ToColor : ValueFunctionNode<ExecutionContext, color>
 {
-    public readonly SyncRef<INodeValueOutput<float>> H;
+    public SyncRef<INodeValueOutput<float>> H;
 
-    public readonly SyncRef<INodeValueOutput<float>> S;
+    public SyncRef<INodeValueOutput<float>> S;
 
-    public readonly SyncRef<INodeValueOutput<float>> V;
+    public SyncRef<INodeValueOutput<float>> V;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Color.HSV_ToColor);
 
@@ -92,4 +92,26 @@ public class HSV_ToColor : ValueFunctionNode<ExecutionContext, color>
     // Display name shown for this node instead of the class name.
     public override string NodeName => "HSV To Color";
 
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        H = new SyncRef<INodeValueOutput<float>>();
+        S = new SyncRef<INodeValueOutput<float>>();
+        V = new SyncRef<INodeValueOutput<float>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => H,
+            4 => S,
+            5 => V,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
+    }
 }

@@ -25,7 +25,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Colors" })]
 public class InvertColor : ValueFunctionNode<ExecutionContext, color>
 {
-    public readonly SyncRef<INodeValueOutput<color>> Color;
+    public SyncRef<INodeValueOutput<color>> Color;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Color.InvertColor);
 
@@ -79,5 +79,23 @@ public class InvertColor : ValueFunctionNode<ExecutionContext, color>
         }
         index--;
         return null;
+    }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Color = new SyncRef<INodeValueOutput<color>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Color,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
     }
 }

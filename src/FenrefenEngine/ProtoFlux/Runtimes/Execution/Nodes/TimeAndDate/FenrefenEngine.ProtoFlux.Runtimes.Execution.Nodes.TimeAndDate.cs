@@ -27,9 +27,9 @@ public class Add_DateTime_TimeSpan: ValueFunctionNode<global::ProtoFlux.Runtimes
 
 	public override string NodeName => "+";
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<DateTime>> A;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<DateTime>> A;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<TimeSpan>> B;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<TimeSpan>> B;
 
 	public override N Instantiate<N>()
 	{
@@ -81,6 +81,26 @@ public class Add_DateTime_TimeSpan: ValueFunctionNode<global::ProtoFlux.Runtimes
 				return null;
 		}
 	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		A = new global::FrooxEngine.SyncRef<INodeValueOutput<DateTime>>();
+		B = new global::FrooxEngine.SyncRef<INodeValueOutput<TimeSpan>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => A,
+			4 => B,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 
 /// <summary>
@@ -102,21 +122,21 @@ public class ConstructDateTime: ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 	/// </summary>
 	public override int NodeInputCount => base.NodeInputCount + 8;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<int>> Year;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<int>> Year;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<int>> Month;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<int>> Month;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<int>> Day;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<int>> Day;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<int>> Hour;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<int>> Hour;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<int>> Minute;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<int>> Minute;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<int>> Second;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<int>> Second;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<int>> Millisecond;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<int>> Millisecond;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<DateTimeKind>> Kind;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<DateTimeKind>> Kind;
 
 	public override N Instantiate<N>()
 	{
@@ -177,6 +197,38 @@ public class ConstructDateTime: ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 				return null;
 		}
 	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Year = new global::FrooxEngine.SyncRef<INodeValueOutput<int>>();
+		Month = new global::FrooxEngine.SyncRef<INodeValueOutput<int>>();
+		Day = new global::FrooxEngine.SyncRef<INodeValueOutput<int>>();
+		Hour = new global::FrooxEngine.SyncRef<INodeValueOutput<int>>();
+		Minute = new global::FrooxEngine.SyncRef<INodeValueOutput<int>>();
+		Second = new global::FrooxEngine.SyncRef<INodeValueOutput<int>>();
+		Millisecond = new global::FrooxEngine.SyncRef<INodeValueOutput<int>>();
+		Kind = new global::FrooxEngine.SyncRef<INodeValueOutput<DateTimeKind>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Year,
+			4 => Month,
+			5 => Day,
+			6 => Hour,
+			7 => Minute,
+			8 => Second,
+			9 => Millisecond,
+			10 => Kind,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 
 /// <summary>
@@ -195,7 +247,7 @@ public abstract class DateTimeConverter<T>: ValueFunctionNode<global::ProtoFlux.
 
 	public override int NodeInputCount => base.NodeInputCount + 1;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<DateTime>> DateTime;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<DateTime>> DateTime;
 
 	/// <summary>
 	/// Its only input is the DateTime at local index 0, and later indices are shifted down by one.
@@ -213,6 +265,12 @@ public abstract class DateTimeConverter<T>: ValueFunctionNode<global::ProtoFlux.
 		}
 		index -= 1;
 		return null;
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		DateTime = new global::FrooxEngine.SyncRef<INodeValueOutput<DateTime>>();
 	}
 }
 
@@ -262,6 +320,18 @@ public class DateTimeDay: DateTimeExtractor<int>
 	{
 		TypedNodeInstance = null;
 	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => DateTime,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 
 /// <summary>
@@ -304,6 +374,18 @@ public class DateTimeDayOfWeek: DateTimeExtractor<DayOfWeek>
 	{
 		TypedNodeInstance = null;
 	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => DateTime,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 
 /// <summary>
@@ -345,6 +427,18 @@ public class DateTimeDayOfYear: DateTimeExtractor<int>
 	{
 		TypedNodeInstance = null;
 	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => DateTime,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 
 /// <summary>
@@ -363,7 +457,7 @@ public abstract class DateTimeExtractor<T>: ValueFunctionNode<global::ProtoFlux.
 	/// </summary>
 	public override int NodeInputCount => base.NodeInputCount + 1;
 
-	public readonly global::FrooxEngine.SyncRef<INodeValueOutput<DateTime>> DateTime;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<DateTime>> DateTime;
 
 	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
@@ -380,6 +474,12 @@ public abstract class DateTimeExtractor<T>: ValueFunctionNode<global::ProtoFlux.
 		}
 		index -= 1;
 		return null;
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		DateTime = new global::FrooxEngine.SyncRef<INodeValueOutput<DateTime>>();
 	}
 }
 
@@ -422,5 +522,17 @@ public class DateTimeHour: DateTimeExtractor<int>
 	public override void ClearInstance()
 	{
 		TypedNodeInstance = null;
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => DateTime,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
 	}
 }

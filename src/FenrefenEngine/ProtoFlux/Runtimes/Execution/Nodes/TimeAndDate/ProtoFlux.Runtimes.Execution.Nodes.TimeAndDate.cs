@@ -6,11 +6,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate;
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
 public class IsBetween_TimeSpan : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool>
 {
-	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.TimeSpan>> Value;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.TimeSpan>> Value;
 
-	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.TimeSpan>> Min;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.TimeSpan>> Min;
 
-	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.TimeSpan>> Max;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.TimeSpan>> Max;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.IsBetween_TimeSpan);
 
@@ -89,6 +89,28 @@ public class IsBetween_TimeSpan : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 	}
 
 	public override string NodeName => "Is Between";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.TimeSpan>>();
+		Min = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.TimeSpan>>();
+		Max = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.TimeSpan>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Value,
+			4 => Min,
+			5 => Max,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/Events" })]
@@ -259,9 +281,9 @@ public class IsPrideMonth : ValueFunctionNode<FrooxEngineContext, bool>
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/DateTime" })]
 public class SetDateTimeKind : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::System.DateTime>
 {
-	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.DateTime>> DateTime;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.DateTime>> DateTime;
 
-	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.DateTimeKind>> Kind;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.DateTimeKind>> Kind;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.SetDateTimeKind);
 
@@ -317,15 +339,35 @@ public class SetDateTimeKind : ValueFunctionNode<global::ProtoFlux.Runtimes.Exec
 			return null;
 		}
 	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		DateTime = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.DateTime>>();
+		Kind = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.DateTimeKind>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => DateTime,
+			4 => Kind,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 
 [global::FrooxEngine.GroupingAttribute("Core.Operators.Sub")]
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
 public class Sub_DateTime : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::System.TimeSpan>
 {
-	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.DateTime>> A;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.DateTime>> A;
 
-	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.DateTime>> B;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.DateTime>> B;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.Sub_DateTime);
 
@@ -386,15 +428,35 @@ public class Sub_DateTime : ValueFunctionNode<global::ProtoFlux.Runtimes.Executi
 	public override global::System.Nullable<bool> OverrideOverviewMode => true;
 
 	public override string NodeName => "-";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.DateTime>>();
+		B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.DateTime>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => A,
+			4 => B,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 
 [global::FrooxEngine.GroupingAttribute("Core.Operators.Sub")]
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
 public class Sub_DateTime_TimeSpan : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::System.DateTime>
 {
-	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.DateTime>> A;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.DateTime>> A;
 
-	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.TimeSpan>> B;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.TimeSpan>> B;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.Sub_DateTime_TimeSpan);
 
@@ -453,12 +515,32 @@ public class Sub_DateTime_TimeSpan : ValueFunctionNode<global::ProtoFlux.Runtime
 	public override global::System.Nullable<bool> OverrideOverviewMode => true;
 
 	public override string NodeName => "-";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.DateTime>>();
+		B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.TimeSpan>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => A,
+			4 => B,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/Timespan" })]
 public abstract class TimeSpanConstructor : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::System.TimeSpan>
 {
-	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>> Value;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>> Value;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.TimeSpanConstructor);
 
@@ -479,6 +561,12 @@ public abstract class TimeSpanConstructor : ValueFunctionNode<global::ProtoFlux.
 		// own inputs from zero.
 		index--;
 		return null;
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>>();
 	}
 }
 
@@ -519,13 +607,25 @@ public class TimeSpanDays : TimeSpanExtractor<int>
 	}
 
 	public override string NodeName => "Days";
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => TimeSpan,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 
 [global::FrooxEngine.GenericTypesAttribute((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time/Timespan" })]
 public abstract class TimeSpanExtractor<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, T> where T : unmanaged
 {
-	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.TimeSpan>> TimeSpan;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.TimeSpan>> TimeSpan;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate.TimeSpanExtractor<T>);
 
@@ -546,5 +646,11 @@ public abstract class TimeSpanExtractor<T> : ValueFunctionNode<global::ProtoFlux
 		// derived inputs start at zero.
 		index--;
 		return null;
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		TimeSpan = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.TimeSpan>>();
 	}
 }

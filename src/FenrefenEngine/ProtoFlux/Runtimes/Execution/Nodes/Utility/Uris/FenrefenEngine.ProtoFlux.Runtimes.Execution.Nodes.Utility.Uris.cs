@@ -22,7 +22,7 @@ public class EscapeUriDataString: ObjectFunctionNode<global::ProtoFlux.Runtimes.
 	/// </summary>
 	public override int NodeInputCount => base.NodeInputCount + 1;
 
-	public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<string>> String;
+	public global::FrooxEngine.SyncRef<INodeObjectOutput<string>> String;
 
 	/// <summary>
 	/// Creates the runtime node exactly once; a second call without ClearInstance throws rather
@@ -80,6 +80,24 @@ public class EscapeUriDataString: ObjectFunctionNode<global::ProtoFlux.Runtimes.
 		index -= 1;
 		return null;
 	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		String = new global::FrooxEngine.SyncRef<INodeObjectOutput<string>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => String,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 
 /// <summary>
@@ -97,7 +115,7 @@ public class StringToAbsoluteURI: ObjectFunctionNode<global::ProtoFlux.Runtimes.
 
 	public override int NodeInputCount => base.NodeInputCount + 1;
 
-	public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<string>> Input;
+	public global::FrooxEngine.SyncRef<INodeObjectOutput<string>> Input;
 
 	public override N Instantiate<N>()
 	{
@@ -139,6 +157,24 @@ public class StringToAbsoluteURI: ObjectFunctionNode<global::ProtoFlux.Runtimes.
 		index -= 1;
 		return null;
 	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Input = new global::FrooxEngine.SyncRef<INodeObjectOutput<string>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Input,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 
 /// <summary>
@@ -156,7 +192,7 @@ public class UnescapeUriDataString: ObjectFunctionNode<global::ProtoFlux.Runtime
 
 	public override int NodeInputCount => base.NodeInputCount + 1;
 
-	public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<string>> String;
+	public global::FrooxEngine.SyncRef<INodeObjectOutput<string>> String;
 
 	public override N Instantiate<N>()
 	{
@@ -197,5 +233,23 @@ public class UnescapeUriDataString: ObjectFunctionNode<global::ProtoFlux.Runtime
 		}
 		index -= 1;
 		return null;
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		String = new global::FrooxEngine.SyncRef<INodeObjectOutput<string>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => String,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
 	}
 }

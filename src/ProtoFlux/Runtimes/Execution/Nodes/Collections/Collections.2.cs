@@ -20,7 +20,7 @@ public class IsReadOnly<TCollection, TValue> : global::FrooxEngine.ProtoFlux.Run
 {
 	// Input 0 of this node. Its position is fixed by GetInputInternal, not by the order fields are
 	// declared in.
-	public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
+	public SyncRef<INodeObjectOutput<TCollection>> Collection;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Collections.IsReadOnly<TCollection, TValue>);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Collections.IsReadOnly<TCollection, TValue> TypedNodeInstance { get; private set; }
 
@@ -85,6 +85,24 @@ public class IsReadOnly<TCollection, TValue> : global::FrooxEngine.ProtoFlux.Run
 	}
 
 	public override string NodeName => "IsReadOnly";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Collection = new SyncRef<INodeObjectOutput<TCollection>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Collection,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 
 /// <summary>
@@ -95,10 +113,10 @@ public class IsReadOnly<TCollection, TValue> : global::FrooxEngine.ProtoFlux.Run
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class ReadOnlyContainsObject<TCollection, TValue> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<ExecutionContext, bool> where TCollection : IReadOnlyCollection<TValue>
 {
-	public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
+	public SyncRef<INodeObjectOutput<TCollection>> Collection;
 	// An object output, because TValue here has no unmanaged constraint. The Value variant takes
 	// an INodeValueOutput instead.
-	public readonly SyncRef<INodeObjectOutput<TValue>> Value;
+	public SyncRef<INodeObjectOutput<TValue>> Value;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyContainsObject<TCollection, TValue>);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyContainsObject<TCollection, TValue> TypedNodeInstance { get; private set; }
 
@@ -155,6 +173,26 @@ public class ReadOnlyContainsObject<TCollection, TValue> : global::FrooxEngine.P
 	}
 
 	public override string NodeName => "Contains";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Collection = new SyncRef<INodeObjectOutput<TCollection>>();
+		Value = new SyncRef<INodeObjectOutput<TValue>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Collection,
+			4 => Value,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 
 /// <summary>
@@ -166,10 +204,10 @@ public class ReadOnlyContainsObject<TCollection, TValue> : global::FrooxEngine.P
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class ReadOnlyContainsValue<TCollection, TValue> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<ExecutionContext, bool> where TCollection : IReadOnlyCollection<TValue> where TValue : unmanaged
 {
-	public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
+	public SyncRef<INodeObjectOutput<TCollection>> Collection;
 	// A value output, which the unmanaged constraint allows. Swapping in an object output would
 	// break the pairing with the Object variant.
-	public readonly SyncRef<INodeValueOutput<TValue>> Value;
+	public SyncRef<INodeValueOutput<TValue>> Value;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyContainsValue<TCollection, TValue>);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyContainsValue<TCollection, TValue> TypedNodeInstance { get; private set; }
 
@@ -223,6 +261,26 @@ public class ReadOnlyContainsValue<TCollection, TValue> : global::FrooxEngine.Pr
 	}
 
 	public override string NodeName => "Contains";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Collection = new SyncRef<INodeObjectOutput<TCollection>>();
+		Value = new SyncRef<INodeValueOutput<TValue>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Collection,
+			4 => Value,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 
 /// <summary>
@@ -233,7 +291,7 @@ public class ReadOnlyContainsValue<TCollection, TValue> : global::FrooxEngine.Pr
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class ReadOnlyCount<TCollection, TValue> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<ExecutionContext, int> where TCollection : IReadOnlyCollection<TValue>
 {
-	public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
+	public SyncRef<INodeObjectOutput<TCollection>> Collection;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyCount<TCollection, TValue>);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyCount<TCollection, TValue> TypedNodeInstance { get; private set; }
 
@@ -285,6 +343,24 @@ public class ReadOnlyCount<TCollection, TValue> : global::FrooxEngine.ProtoFlux.
 	}
 
 	public override string NodeName => "Count";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Collection = new SyncRef<INodeObjectOutput<TCollection>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Collection,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 
 /// <summary>
@@ -295,10 +371,10 @@ public class ReadOnlyCount<TCollection, TValue> : global::FrooxEngine.ProtoFlux.
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class ReadOnlyGetAtObject<TCollection, TValue> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ObjectFunctionNode<ExecutionContext, TValue> where TCollection : IReadOnlyList<TValue>
 {
-	public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
+	public SyncRef<INodeObjectOutput<TCollection>> Collection;
 	// The index arrives as an int value output. What happens for negative or out-of-range indices
 	// depends on the runtime node and on TCollection's indexer.
-	public readonly SyncRef<INodeValueOutput<int>> Index;
+	public SyncRef<INodeValueOutput<int>> Index;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyGetAtObject<TCollection, TValue>);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyGetAtObject<TCollection, TValue> TypedNodeInstance { get; private set; }
 
@@ -354,6 +430,26 @@ public class ReadOnlyGetAtObject<TCollection, TValue> : global::FrooxEngine.Prot
 
 	// The display name is shared with ReadOnlyGetAtValue, so both variants appear as "[i]".
 	public override string NodeName => "[i]";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Collection = new SyncRef<INodeObjectOutput<TCollection>>();
+		Index = new SyncRef<INodeValueOutput<int>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Collection,
+			4 => Index,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 
 [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
@@ -361,8 +457,8 @@ public class ReadOnlyGetAtObject<TCollection, TValue> : global::FrooxEngine.Prot
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class ReadOnlyGetAtValue<TCollection, TValue> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<ExecutionContext, TValue> where TCollection : IReadOnlyList<TValue> where TValue : unmanaged
 {
-	public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
-	public readonly SyncRef<INodeValueOutput<int>> Index;
+	public SyncRef<INodeObjectOutput<TCollection>> Collection;
+	public SyncRef<INodeValueOutput<int>> Index;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyGetAtValue<TCollection, TValue>);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyGetAtValue<TCollection, TValue> TypedNodeInstance { get; private set; }
 
@@ -416,6 +512,26 @@ public class ReadOnlyGetAtValue<TCollection, TValue> : global::FrooxEngine.Proto
 	}
 
 	public override string NodeName => "[i]";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Collection = new SyncRef<INodeObjectOutput<TCollection>>();
+		Index = new SyncRef<INodeValueOutput<int>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Collection,
+			4 => Index,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 
 /// <summary>
@@ -426,8 +542,8 @@ public class ReadOnlyGetAtValue<TCollection, TValue> : global::FrooxEngine.Proto
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class ReadOnlyIndexOfObject<TCollection, TValue> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<ExecutionContext, int> where TCollection : IReadOnlyList<TValue>
 {
-	public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
-	public readonly SyncRef<INodeObjectOutput<TValue>> Value;
+	public SyncRef<INodeObjectOutput<TCollection>> Collection;
+	public SyncRef<INodeObjectOutput<TValue>> Value;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyIndexOfObject<TCollection, TValue>);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyIndexOfObject<TCollection, TValue> TypedNodeInstance { get; private set; }
 
@@ -481,6 +597,26 @@ public class ReadOnlyIndexOfObject<TCollection, TValue> : global::FrooxEngine.Pr
 	}
 
 	public override string NodeName => "IndexOf";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Collection = new SyncRef<INodeObjectOutput<TCollection>>();
+		Value = new SyncRef<INodeObjectOutput<TValue>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Collection,
+			4 => Value,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }
 
 /// <summary>
@@ -492,8 +628,8 @@ public class ReadOnlyIndexOfObject<TCollection, TValue> : global::FrooxEngine.Pr
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class ReadOnlyIndexOfValue<TCollection, TValue> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<ExecutionContext, int> where TCollection : IReadOnlyList<TValue> where TValue : unmanaged
 {
-	public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
-	public readonly SyncRef<INodeValueOutput<TValue>> Value;
+	public SyncRef<INodeObjectOutput<TCollection>> Collection;
+	public SyncRef<INodeValueOutput<TValue>> Value;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyIndexOfValue<TCollection, TValue>);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyIndexOfValue<TCollection, TValue> TypedNodeInstance { get; private set; }
 
@@ -549,4 +685,24 @@ public class ReadOnlyIndexOfValue<TCollection, TValue> : global::FrooxEngine.Pro
 	}
 
 	public override string NodeName => "IndexOf";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Collection = new SyncRef<INodeObjectOutput<TCollection>>();
+		Value = new SyncRef<INodeValueOutput<TValue>>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Collection,
+			4 => Value,
+			_ => throw new global::System.ArgumentOutOfRangeException()
+		};
+	}
 }

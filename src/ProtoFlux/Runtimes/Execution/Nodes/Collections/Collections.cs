@@ -17,12 +17,12 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Collections
 	#pragma warning disable 8618
 	public class AddValueWithValueKey<TDictionary, TKey, TValue> : ActionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext> where TDictionary : global::System.Collections.Generic.IDictionary<TKey, TValue> where TKey : unmanaged where TValue : unmanaged
 	{
-		public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<TDictionary>> Dictionary;
-		public readonly global::FrooxEngine.SyncRef<INodeValueOutput<TKey>> Key;
-		public readonly global::FrooxEngine.SyncRef<INodeValueOutput<TValue>> Value;
-		public readonly global::FrooxEngine.SyncRef<INodeOperation> OnAdded;
-		public readonly global::FrooxEngine.SyncRef<INodeOperation> OnAlreadyExists;
-		public readonly global::FrooxEngine.SyncRef<INodeOperation> OnFail;
+		public global::FrooxEngine.SyncRef<INodeObjectOutput<TDictionary>> Dictionary;
+		public global::FrooxEngine.SyncRef<INodeValueOutput<TKey>> Key;
+		public global::FrooxEngine.SyncRef<INodeValueOutput<TValue>> Value;
+		public global::FrooxEngine.SyncRef<INodeOperation> OnAdded;
+		public global::FrooxEngine.SyncRef<INodeOperation> OnAlreadyExists;
+		public global::FrooxEngine.SyncRef<INodeOperation> OnFail;
 		public override global::System.Type NodeType
 		{
 			get
@@ -145,6 +145,34 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Collections
 				return "Add";
 			}
 		}
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			Dictionary = new global::FrooxEngine.SyncRef<INodeObjectOutput<TDictionary>>();
+			Key = new global::FrooxEngine.SyncRef<INodeValueOutput<TKey>>();
+			Value = new global::FrooxEngine.SyncRef<INodeValueOutput<TValue>>();
+			OnAdded = new global::FrooxEngine.SyncRef<INodeOperation>();
+			OnAlreadyExists = new global::FrooxEngine.SyncRef<INodeOperation>();
+			OnFail = new global::FrooxEngine.SyncRef<INodeOperation>();
+		}
+
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+		{
+			return index switch
+			{
+				0 => persistent,
+				1 => updateOrder,
+				2 => EnabledField,
+				3 => Dictionary,
+				4 => Key,
+				5 => Value,
+				6 => OnAdded,
+				7 => OnAlreadyExists,
+				8 => OnFail,
+				_ => throw new global::System.ArgumentOutOfRangeException()
+			};
+		}
 	}
 	[global::FrooxEngine.GenericTypesAttribute(global::FrooxEngine.GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 	[GroupingAttribute("Core.Collections.Add")]
@@ -152,10 +180,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Collections
 	#pragma warning disable 8618
 	public class AddValue<TCollection, TValue> : ActionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext> where TCollection : global::System.Collections.Generic.IList<TValue> where TValue : unmanaged
 	{
-		public readonly global::FrooxEngine.SyncRef<INodeOperation> OnAdded;
-		public readonly global::FrooxEngine.SyncRef<INodeOperation> OnFail;
-		public readonly global::FrooxEngine.SyncRef<INodeValueOutput<TValue>> Element;
-		public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<TCollection>> Collection;
+		public global::FrooxEngine.SyncRef<INodeOperation> OnAdded;
+		public global::FrooxEngine.SyncRef<INodeOperation> OnFail;
+		public global::FrooxEngine.SyncRef<INodeValueOutput<TValue>> Element;
+		public global::FrooxEngine.SyncRef<INodeObjectOutput<TCollection>> Collection;
 		public override global::System.Type NodeType
 		{
 			get
@@ -256,15 +284,39 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Collections
 				return "Add";
 			}
 		}
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			OnAdded = new global::FrooxEngine.SyncRef<INodeOperation>();
+			OnFail = new global::FrooxEngine.SyncRef<INodeOperation>();
+			Element = new global::FrooxEngine.SyncRef<INodeValueOutput<TValue>>();
+			Collection = new global::FrooxEngine.SyncRef<INodeObjectOutput<TCollection>>();
+		}
+
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+		{
+			return index switch
+			{
+				0 => persistent,
+				1 => updateOrder,
+				2 => EnabledField,
+				3 => OnAdded,
+				4 => OnFail,
+				5 => Element,
+				6 => Collection,
+				_ => throw new global::System.ArgumentOutOfRangeException()
+			};
+		}
 	}
 	[GroupingAttribute("Core.Collections.Clear")]
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 	#pragma warning disable 8618
 	public class Clear<TCollection> : ActionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext> where TCollection : global::System.Collections.IList
 	{
-		public readonly global::FrooxEngine.SyncRef<INodeOperation> OnCleared;
-		public readonly global::FrooxEngine.SyncRef<INodeOperation> OnFail;
-		public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<TCollection>> Collection;
+		public global::FrooxEngine.SyncRef<INodeOperation> OnCleared;
+		public global::FrooxEngine.SyncRef<INodeOperation> OnFail;
+		public global::FrooxEngine.SyncRef<INodeObjectOutput<TCollection>> Collection;
 		public override global::System.Type NodeType
 		{
 			get
@@ -358,15 +410,37 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Collections
 				return "Clear";
 			}
 		}
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			OnCleared = new global::FrooxEngine.SyncRef<INodeOperation>();
+			OnFail = new global::FrooxEngine.SyncRef<INodeOperation>();
+			Collection = new global::FrooxEngine.SyncRef<INodeObjectOutput<TCollection>>();
+		}
+
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+		{
+			return index switch
+			{
+				0 => persistent,
+				1 => updateOrder,
+				2 => EnabledField,
+				3 => OnCleared,
+				4 => OnFail,
+				5 => Collection,
+				_ => throw new global::System.ArgumentOutOfRangeException()
+			};
+		}
 	}
 	[GroupingAttribute("Core.Collections.Clear")]
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 	#pragma warning disable 8618
 	public class Clear<TCollection, TValue> : ActionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext> where TCollection : global::System.Collections.Generic.ICollection<TValue>
 	{
-		public readonly global::FrooxEngine.SyncRef<INodeOperation> OnCleared;
-		public readonly global::FrooxEngine.SyncRef<INodeOperation> OnFail;
-		public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<TCollection>> Collection;
+		public global::FrooxEngine.SyncRef<INodeOperation> OnCleared;
+		public global::FrooxEngine.SyncRef<INodeOperation> OnFail;
+		public global::FrooxEngine.SyncRef<INodeObjectOutput<TCollection>> Collection;
 		public override global::System.Type NodeType
 		{
 			get
@@ -460,14 +534,36 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Collections
 				return "Clear";
 			}
 		}
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			OnCleared = new global::FrooxEngine.SyncRef<INodeOperation>();
+			OnFail = new global::FrooxEngine.SyncRef<INodeOperation>();
+			Collection = new global::FrooxEngine.SyncRef<INodeObjectOutput<TCollection>>();
+		}
+
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+		{
+			return index switch
+			{
+				0 => persistent,
+				1 => updateOrder,
+				2 => EnabledField,
+				3 => OnCleared,
+				4 => OnFail,
+				5 => Collection,
+				_ => throw new global::System.ArgumentOutOfRangeException()
+			};
+		}
 	}
 	[GroupingAttribute("Core.Collections.ContainsKey")]
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 	#pragma warning disable 8618
 	public class ContainsObjectKey<TDictionary, TKey, TValue> : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::System.Boolean> where TDictionary : global::System.Collections.Generic.IDictionary<TKey, TValue>
 	{
-		public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<TDictionary>> Dictionary;
-		public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<TKey>> Key;
+		public global::FrooxEngine.SyncRef<INodeObjectOutput<TDictionary>> Dictionary;
+		public global::FrooxEngine.SyncRef<INodeObjectOutput<TKey>> Key;
 		public override global::System.Type NodeType
 		{
 			get
@@ -540,14 +636,34 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Collections
 				return "Contains Key";
 			}
 		}
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			Dictionary = new global::FrooxEngine.SyncRef<INodeObjectOutput<TDictionary>>();
+			Key = new global::FrooxEngine.SyncRef<INodeObjectOutput<TKey>>();
+		}
+
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+		{
+			return index switch
+			{
+				0 => persistent,
+				1 => updateOrder,
+				2 => EnabledField,
+				3 => Dictionary,
+				4 => Key,
+				_ => throw new global::System.ArgumentOutOfRangeException()
+			};
+		}
 	}
 	[GroupingAttribute("Core.Collections.Contains")]
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 	#pragma warning disable 8618
 	public class ContainsObject<TCollection, TValue> : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::System.Boolean> where TCollection : global::System.Collections.Generic.ICollection<TValue>
 	{
-		public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<TCollection>> Collection;
-		public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<TValue>> Value;
+		public global::FrooxEngine.SyncRef<INodeObjectOutput<TCollection>> Collection;
+		public global::FrooxEngine.SyncRef<INodeObjectOutput<TValue>> Value;
 		public override global::System.Type NodeType
 		{
 			get
@@ -620,6 +736,26 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Collections
 				return "Contains";
 			}
 		}
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			Collection = new global::FrooxEngine.SyncRef<INodeObjectOutput<TCollection>>();
+			Value = new global::FrooxEngine.SyncRef<INodeObjectOutput<TValue>>();
+		}
+
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+		{
+			return index switch
+			{
+				0 => persistent,
+				1 => updateOrder,
+				2 => EnabledField,
+				3 => Collection,
+				4 => Value,
+				_ => throw new global::System.ArgumentOutOfRangeException()
+			};
+		}
 	}
 	[global::FrooxEngine.GenericTypesAttribute(global::FrooxEngine.GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 	[GroupingAttribute("Core.Collections.ContainsKey")]
@@ -627,8 +763,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Collections
 	#pragma warning disable 8618
 	public class ContainsValueKey<TDictionary, TKey, TValue> : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::System.Boolean> where TDictionary : global::System.Collections.Generic.IDictionary<TKey, TValue> where TKey : unmanaged
 	{
-		public readonly global::FrooxEngine.SyncRef<INodeObjectOutput<TDictionary>> Dictionary;
-		public readonly global::FrooxEngine.SyncRef<INodeValueOutput<TKey>> Key;
+		public global::FrooxEngine.SyncRef<INodeObjectOutput<TDictionary>> Dictionary;
+		public global::FrooxEngine.SyncRef<INodeValueOutput<TKey>> Key;
 		public override global::System.Type NodeType
 		{
 			get
@@ -700,6 +836,26 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Collections
 			{
 				return "Contains Key";
 			}
+		}
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			Dictionary = new global::FrooxEngine.SyncRef<INodeObjectOutput<TDictionary>>();
+			Key = new global::FrooxEngine.SyncRef<INodeValueOutput<TKey>>();
+		}
+
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+		{
+			return index switch
+			{
+				0 => persistent,
+				1 => updateOrder,
+				2 => EnabledField,
+				3 => Dictionary,
+				4 => Key,
+				_ => throw new global::System.ArgumentOutOfRangeException()
+			};
 		}
 	}
 }

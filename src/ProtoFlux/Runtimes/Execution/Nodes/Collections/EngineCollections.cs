@@ -15,9 +15,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Collections;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class ContainsValue<TCollection, TValue> : ValueFunctionNode<ExecutionContext, bool> where TCollection : ICollection<TValue> where TValue : unmanaged
 {
-    public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
+    public SyncRef<INodeObjectOutput<TCollection>> Collection;
 
-    public readonly SyncRef<INodeValueOutput<TValue>> Value;
+    public SyncRef<INodeValueOutput<TValue>> Value;
 
     public override Type NodeType => typeof(CollectionNodes.ContainsValue<TCollection, TValue>);
 
@@ -90,13 +90,33 @@ public class ContainsValue<TCollection, TValue> : ValueFunctionNode<ExecutionCon
                 return null;
         }
     }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Collection = new SyncRef<INodeObjectOutput<TCollection>>();
+        Value = new SyncRef<INodeValueOutput<TValue>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Collection,
+            4 => Value,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
+    }
 }
 
 [Grouping("Core.Collections.Count")]
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class Count<TCollection> : ValueFunctionNode<ExecutionContext, int> where TCollection : ICollection
 {
-    public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
+    public SyncRef<INodeObjectOutput<TCollection>> Collection;
 
     public override Type NodeType => typeof(CollectionNodes.Count<TCollection>);
 
@@ -151,13 +171,31 @@ public class Count<TCollection> : ValueFunctionNode<ExecutionContext, int> where
         index -= 1;
         return null;
     }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Collection = new SyncRef<INodeObjectOutput<TCollection>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Collection,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
+    }
 }
 
 [Grouping("Core.Collections.Count")]
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class Count<TCollection, TValue> : ValueFunctionNode<ExecutionContext, int> where TCollection : ICollection<TValue>
 {
-    public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
+    public SyncRef<INodeObjectOutput<TCollection>> Collection;
 
     public override Type NodeType => typeof(CollectionNodes.Count<TCollection, TValue>);
 
@@ -211,15 +249,33 @@ public class Count<TCollection, TValue> : ValueFunctionNode<ExecutionContext, in
         index -= 1;
         return null;
     }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Collection = new SyncRef<INodeObjectOutput<TCollection>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Collection,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
+    }
 }
 
 [Grouping("Core.Collections.GetAt")]
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class GetAtObject<TCollection, TValue> : ObjectFunctionNode<ExecutionContext, TValue> where TCollection : IList<TValue>
 {
-    public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
+    public SyncRef<INodeObjectOutput<TCollection>> Collection;
 
-    public readonly SyncRef<INodeValueOutput<int>> Index;
+    public SyncRef<INodeValueOutput<int>> Index;
 
     public override Type NodeType => typeof(CollectionNodes.GetAtObject<TCollection, TValue>);
 
@@ -277,6 +333,26 @@ public class GetAtObject<TCollection, TValue> : ObjectFunctionNode<ExecutionCont
                 return null;
         }
     }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Collection = new SyncRef<INodeObjectOutput<TCollection>>();
+        Index = new SyncRef<INodeValueOutput<int>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Collection,
+            4 => Index,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
+    }
 }
 
 [GenericTypes(GenericTypesAttribute.Group.Blittables)]
@@ -284,9 +360,9 @@ public class GetAtObject<TCollection, TValue> : ObjectFunctionNode<ExecutionCont
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class GetAtValue<TCollection, TValue> : ValueFunctionNode<ExecutionContext, TValue> where TCollection : IList<TValue> where TValue : unmanaged
 {
-    public readonly SyncRef<INodeObjectOutput<TCollection>> Collection;
+    public SyncRef<INodeObjectOutput<TCollection>> Collection;
 
-    public readonly SyncRef<INodeValueOutput<int>> Index;
+    public SyncRef<INodeValueOutput<int>> Index;
 
     public override Type NodeType => typeof(CollectionNodes.GetAtValue<TCollection, TValue>);
 
@@ -343,15 +419,35 @@ public class GetAtValue<TCollection, TValue> : ValueFunctionNode<ExecutionContex
                 return null;
         }
     }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Collection = new SyncRef<INodeObjectOutput<TCollection>>();
+        Index = new SyncRef<INodeValueOutput<int>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Collection,
+            4 => Index,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
+    }
 }
 
 [Grouping("Core.Collections.GetKey")]
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class GetObjectWithObjectKey<TDictionary, TKey, TValue> : ObjectFunctionNode<ExecutionContext, TValue> where TDictionary : IDictionary<TKey, TValue>
 {
-    public readonly SyncRef<INodeObjectOutput<TDictionary>> Dictionary;
+    public SyncRef<INodeObjectOutput<TDictionary>> Dictionary;
 
-    public readonly SyncRef<INodeObjectOutput<TKey>> Key;
+    public SyncRef<INodeObjectOutput<TKey>> Key;
 
     public override Type NodeType => typeof(CollectionNodes.GetObjectWithObjectKey<TDictionary, TKey, TValue>);
 
@@ -409,6 +505,26 @@ public class GetObjectWithObjectKey<TDictionary, TKey, TValue> : ObjectFunctionN
                 return null;
         }
     }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Dictionary = new SyncRef<INodeObjectOutput<TDictionary>>();
+        Key = new SyncRef<INodeObjectOutput<TKey>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Dictionary,
+            4 => Key,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
+    }
 }
 
 [GenericTypes(GenericTypesAttribute.Group.Blittables)]
@@ -416,9 +532,9 @@ public class GetObjectWithObjectKey<TDictionary, TKey, TValue> : ObjectFunctionN
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class GetObjectWithValueKey<TDictionary, TKey, TValue> : ObjectFunctionNode<ExecutionContext, TValue> where TDictionary : IDictionary<TKey, TValue> where TKey : unmanaged
 {
-    public readonly SyncRef<INodeObjectOutput<TDictionary>> Dictionary;
+    public SyncRef<INodeObjectOutput<TDictionary>> Dictionary;
 
-    public readonly SyncRef<INodeValueOutput<TKey>> Key;
+    public SyncRef<INodeValueOutput<TKey>> Key;
 
     public override Type NodeType => typeof(CollectionNodes.GetObjectWithValueKey<TDictionary, TKey, TValue>);
 
@@ -475,6 +591,26 @@ public class GetObjectWithValueKey<TDictionary, TKey, TValue> : ObjectFunctionNo
                 return null;
         }
     }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Dictionary = new SyncRef<INodeObjectOutput<TDictionary>>();
+        Key = new SyncRef<INodeValueOutput<TKey>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Dictionary,
+            4 => Key,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
+    }
 }
 
 [GenericTypes(GenericTypesAttribute.Group.Blittables)]
@@ -482,9 +618,9 @@ public class GetObjectWithValueKey<TDictionary, TKey, TValue> : ObjectFunctionNo
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Collections" })]
 public class GetValueWithObjectKey<TDictionary, TKey, TValue> : ValueFunctionNode<ExecutionContext, TValue> where TDictionary : IDictionary<TKey, TValue> where TValue : unmanaged
 {
-    public readonly SyncRef<INodeObjectOutput<TDictionary>> Dictionary;
+    public SyncRef<INodeObjectOutput<TDictionary>> Dictionary;
 
-    public readonly SyncRef<INodeObjectOutput<TKey>> Key;
+    public SyncRef<INodeObjectOutput<TKey>> Key;
 
     public override Type NodeType => typeof(CollectionNodes.GetValueWithObjectKey<TDictionary, TKey, TValue>);
 
@@ -540,5 +676,25 @@ public class GetValueWithObjectKey<TDictionary, TKey, TValue> : ValueFunctionNod
                 index -= 2;
                 return null;
         }
+    }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Dictionary = new SyncRef<INodeObjectOutput<TDictionary>>();
+        Key = new SyncRef<INodeObjectOutput<TKey>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Dictionary,
+            4 => Key,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
     }
 }

@@ -17,11 +17,11 @@ public class UnpackValueKeyValueValuePair<TKey, TValue> : VoidNode<global::Proto
 where TKey: unmanaged
 where TValue: unmanaged
 {
-    public readonly SyncRef<INodeValueOutput<KeyValuePair<TKey, TValue>>> Pair;
+    public SyncRef<INodeValueOutput<KeyValuePair<TKey, TValue>>> Pair;
 
-    public readonly NodeValueOutput<TKey> Key;
+    public NodeValueOutput<TKey> Key;
 
-    public readonly NodeValueOutput<TValue> Value;
+    public NodeValueOutput<TValue> Value;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Collections.UnpackValueKeyValueValuePair<TKey, TValue>);
 
@@ -102,5 +102,27 @@ where TValue: unmanaged
     public new static UnpackValueKeyValueValuePair<TKey, TValue> __New()
     {
         return new UnpackValueKeyValueValuePair<TKey, TValue>();
+    }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Pair = new SyncRef<INodeValueOutput<KeyValuePair<TKey, TValue>>>();
+        Key = new NodeValueOutput<TKey>();
+        Value = new NodeValueOutput<TValue>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Pair,
+            4 => Key,
+            5 => Value,
+            _ => throw new global::System.ArgumentOutOfRangeException()
+        };
     }
 }

@@ -14,7 +14,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 public class Acos_Color : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.color>
 {
 	// Single input N. It is index 0 after the base inputs and sync member 3.
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>> N;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.color>> N;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Acos_Color);
 
@@ -77,7 +77,7 @@ public class Acos_Color : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		N = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>>();
+		N = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.color>>();
 	}
 
 	// Sync order is fixed, and index 3 is the only member added beyond the base.
@@ -107,7 +107,7 @@ public class Acos_Color : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Trigonometry" })]
 public class Acos_ColorX : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.colorX>
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>> N;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.colorX>> N;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Acos_ColorX);
 
@@ -168,7 +168,7 @@ public class Acos_ColorX : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		N = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>>();
+		N = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.colorX>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
@@ -197,7 +197,7 @@ public class Acos_ColorX : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Trigonometry" })]
 public class Acos_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double>
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> N;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>> N;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Acos_Double);
 
@@ -259,7 +259,7 @@ public class Acos_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		N = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>>();
+		N = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

@@ -82,6 +82,6 @@ public class Atan_ColorX : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
 
 	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Atan_ColorX __New()
 	{
-		return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Atan_ColorX();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Atan_ColorX();
 	}
 }

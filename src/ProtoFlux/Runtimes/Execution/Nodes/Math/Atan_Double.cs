@@ -82,6 +82,6 @@ public class Atan_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
 
 	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Atan_Double __New()
 	{
-		return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Atan_Double();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Atan_Double();
 	}
 }

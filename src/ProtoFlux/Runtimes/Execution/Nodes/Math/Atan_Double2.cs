@@ -83,6 +83,6 @@ public class Atan_Double2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Executi
 
 	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Atan_Double2 __New()
 	{
-		return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Atan_Double2();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Atan_Double2();
 	}
 }

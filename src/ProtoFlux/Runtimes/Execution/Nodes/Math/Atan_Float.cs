@@ -82,6 +82,6 @@ public class Atan_Float : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
 
 	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Atan_Float __New()
 	{
-		return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Atan_Float();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Atan_Float();
 	}
 }

@@ -82,6 +82,6 @@ public class Atan_Float3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
 
 	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Atan_Float3 __New()
 	{
-		return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Atan_Float3();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Atan_Float3();
 	}
 }

@@ -82,6 +82,6 @@ public class Atan_Float4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
 
 	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Atan_Float4 __New()
 	{
-		return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Atan_Float4();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Atan_Float4();
 	}
 }

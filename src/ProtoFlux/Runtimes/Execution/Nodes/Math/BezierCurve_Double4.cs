@@ -107,9 +107,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 			}
 		}
 
-		protected override global::ProtoFlux.Runtimes.Execution.INodeOutput GetOutputInternal(ref int index)
+		protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 		{
-			global::ProtoFlux.Runtimes.Execution.INodeOutput result;
+			global::FrooxEngine.ProtoFlux.INodeOutput result;
 			if ((result = base.GetOutputInternal(ref index)) is not null)
 			{
 				return result;
@@ -126,20 +126,20 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 			}
 		}
 
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>> From;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>> To;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> Lerp;
-		public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<Elements.Core.double4> Interpolated;
-		public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<Elements.Core.double4> Tangent;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>> From;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>> To;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Lerp;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<Elements.Core.double4> Interpolated;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<Elements.Core.double4> Tangent;
 		public override string NodeName => "Bezier Curve";
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			From = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>>();
-			To = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>>();
-			Lerp = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>>();
-			Interpolated = new global::ProtoFlux.Runtimes.Execution.NodeValueOutput<Elements.Core.double4>();
-			Tangent = new global::ProtoFlux.Runtimes.Execution.NodeValueOutput<Elements.Core.double4>();
+			From = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>>();
+			To = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>>();
+			Lerp = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
+			Interpolated = new global::FrooxEngine.ProtoFlux.NodeValueOutput<Elements.Core.double4>();
+			Tangent = new global::FrooxEngine.ProtoFlux.NodeValueOutput<Elements.Core.double4>();
 		}
 		// This order must stay in step with the fields. Indices 0-2 are base members and 3-7 are
 		// From, To, Lerp, Interpolated and Tangent.

@@ -18,9 +18,9 @@ public class IsBetween_Float4 : ValueFunctionNode<ExecutionContext, bool>
     /// The field order Value, Min, Max is the input order served by GetInputInternal, indices 0, 1
     /// and 2.
     /// </summary>
-    public readonly SyncRef<INodeValueOutput<float4>> Value;
-    public readonly SyncRef<INodeValueOutput<float4>> Min;
-    public readonly SyncRef<INodeValueOutput<float4>> Max;
+    public SyncRef<INodeValueOutput<float4>> Value;
+    public SyncRef<INodeValueOutput<float4>> Min;
+    public SyncRef<INodeValueOutput<float4>> Max;
 
     /// <summary>
     /// Names the runtime type this wrapper creates and accepts; it must match the type used in
@@ -94,6 +94,28 @@ public class IsBetween_Float4 : ValueFunctionNode<ExecutionContext, bool>
     /// apart.
     /// </summary>
     public override string NodeName => "Is Between";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Value = new SyncRef<INodeValueOutput<float4>>();
+        Min = new SyncRef<INodeValueOutput<float4>>();
+        Max = new SyncRef<INodeValueOutput<float4>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Value,
+            4 => Min,
+            5 => Max,
+            _ => throw new ArgumentOutOfRangeException(),
+        };
+    }
 }
 
 
@@ -104,9 +126,9 @@ public class IsBetween_Float4 : ValueFunctionNode<ExecutionContext, bool>
 [Grouping("Core.Math.IsBetween")]
 public class IsBetween_Int : ValueFunctionNode<ExecutionContext, bool>
 {
-    public readonly SyncRef<INodeValueOutput<int>> Value;
-    public readonly SyncRef<INodeValueOutput<int>> Min;
-    public readonly SyncRef<INodeValueOutput<int>> Max;
+    public SyncRef<INodeValueOutput<int>> Value;
+    public SyncRef<INodeValueOutput<int>> Min;
+    public SyncRef<INodeValueOutput<int>> Max;
 
     public override Type NodeType => typeof(MathNodes.IsBetween_Int);
 
@@ -159,6 +181,28 @@ public class IsBetween_Int : ValueFunctionNode<ExecutionContext, bool>
     }
 
     public override string NodeName => "Is Between";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Value = new SyncRef<INodeValueOutput<int>>();
+        Min = new SyncRef<INodeValueOutput<int>>();
+        Max = new SyncRef<INodeValueOutput<int>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Value,
+            4 => Min,
+            5 => Max,
+            _ => throw new ArgumentOutOfRangeException(),
+        };
+    }
 }
 
 
@@ -169,9 +213,9 @@ public class IsBetween_Int : ValueFunctionNode<ExecutionContext, bool>
 [Grouping("Core.Math.IsBetween")]
 public class IsBetween_Int2 : ValueFunctionNode<ExecutionContext, bool>
 {
-    public readonly SyncRef<INodeValueOutput<int2>> Value;
-    public readonly SyncRef<INodeValueOutput<int2>> Min;
-    public readonly SyncRef<INodeValueOutput<int2>> Max;
+    public SyncRef<INodeValueOutput<int2>> Value;
+    public SyncRef<INodeValueOutput<int2>> Min;
+    public SyncRef<INodeValueOutput<int2>> Max;
 
     public override Type NodeType => typeof(MathNodes.IsBetween_Int2);
 
@@ -223,6 +267,28 @@ public class IsBetween_Int2 : ValueFunctionNode<ExecutionContext, bool>
     }
 
     public override string NodeName => "Is Between";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Value = new SyncRef<INodeValueOutput<int2>>();
+        Min = new SyncRef<INodeValueOutput<int2>>();
+        Max = new SyncRef<INodeValueOutput<int2>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Value,
+            4 => Min,
+            5 => Max,
+            _ => throw new ArgumentOutOfRangeException(),
+        };
+    }
 }
 
 
@@ -233,9 +299,9 @@ public class IsBetween_Int2 : ValueFunctionNode<ExecutionContext, bool>
 [Grouping("Core.Math.IsBetween")]
 public class IsBetween_Int3 : ValueFunctionNode<ExecutionContext, bool>
 {
-    public readonly SyncRef<INodeValueOutput<int3>> Value;
-    public readonly SyncRef<INodeValueOutput<int3>> Min;
-    public readonly SyncRef<INodeValueOutput<int3>> Max;
+    public SyncRef<INodeValueOutput<int3>> Value;
+    public SyncRef<INodeValueOutput<int3>> Min;
+    public SyncRef<INodeValueOutput<int3>> Max;
 
     public override Type NodeType => typeof(MathNodes.IsBetween_Int3);
 
@@ -287,6 +353,28 @@ public class IsBetween_Int3 : ValueFunctionNode<ExecutionContext, bool>
     }
 
     public override string NodeName => "Is Between";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Value = new SyncRef<INodeValueOutput<int3>>();
+        Min = new SyncRef<INodeValueOutput<int3>>();
+        Max = new SyncRef<INodeValueOutput<int3>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Value,
+            4 => Min,
+            5 => Max,
+            _ => throw new ArgumentOutOfRangeException(),
+        };
+    }
 }
 
 
@@ -297,9 +385,9 @@ public class IsBetween_Int3 : ValueFunctionNode<ExecutionContext, bool>
 [Grouping("Core.Math.IsBetween")]
 public class IsBetween_Int4 : ValueFunctionNode<ExecutionContext, bool>
 {
-    public readonly SyncRef<INodeValueOutput<int4>> Value;
-    public readonly SyncRef<INodeValueOutput<int4>> Min;
-    public readonly SyncRef<INodeValueOutput<int4>> Max;
+    public SyncRef<INodeValueOutput<int4>> Value;
+    public SyncRef<INodeValueOutput<int4>> Min;
+    public SyncRef<INodeValueOutput<int4>> Max;
 
     public override Type NodeType => typeof(MathNodes.IsBetween_Int4);
 
@@ -351,6 +439,28 @@ public class IsBetween_Int4 : ValueFunctionNode<ExecutionContext, bool>
     }
 
     public override string NodeName => "Is Between";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Value = new SyncRef<INodeValueOutput<int4>>();
+        Min = new SyncRef<INodeValueOutput<int4>>();
+        Max = new SyncRef<INodeValueOutput<int4>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Value,
+            4 => Min,
+            5 => Max,
+            _ => throw new ArgumentOutOfRangeException(),
+        };
+    }
 }
 
 
@@ -361,9 +471,9 @@ public class IsBetween_Int4 : ValueFunctionNode<ExecutionContext, bool>
 [Grouping("Core.Math.IsBetween")]
 public class IsBetween_Long : ValueFunctionNode<ExecutionContext, bool>
 {
-    public readonly SyncRef<INodeValueOutput<long>> Value;
-    public readonly SyncRef<INodeValueOutput<long>> Min;
-    public readonly SyncRef<INodeValueOutput<long>> Max;
+    public SyncRef<INodeValueOutput<long>> Value;
+    public SyncRef<INodeValueOutput<long>> Min;
+    public SyncRef<INodeValueOutput<long>> Max;
 
     public override Type NodeType => typeof(MathNodes.IsBetween_Long);
 
@@ -415,6 +525,28 @@ public class IsBetween_Long : ValueFunctionNode<ExecutionContext, bool>
     }
 
     public override string NodeName => "Is Between";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Value = new SyncRef<INodeValueOutput<long>>();
+        Min = new SyncRef<INodeValueOutput<long>>();
+        Max = new SyncRef<INodeValueOutput<long>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Value,
+            4 => Min,
+            5 => Max,
+            _ => throw new ArgumentOutOfRangeException(),
+        };
+    }
 }
 
 
@@ -425,9 +557,9 @@ public class IsBetween_Long : ValueFunctionNode<ExecutionContext, bool>
 [Grouping("Core.Math.IsBetween")]
 public class IsBetween_Long2 : ValueFunctionNode<ExecutionContext, bool>
 {
-    public readonly SyncRef<INodeValueOutput<long2>> Value;
-    public readonly SyncRef<INodeValueOutput<long2>> Min;
-    public readonly SyncRef<INodeValueOutput<long2>> Max;
+    public SyncRef<INodeValueOutput<long2>> Value;
+    public SyncRef<INodeValueOutput<long2>> Min;
+    public SyncRef<INodeValueOutput<long2>> Max;
 
     public override Type NodeType => typeof(MathNodes.IsBetween_Long2);
 
@@ -479,6 +611,28 @@ public class IsBetween_Long2 : ValueFunctionNode<ExecutionContext, bool>
     }
 
     public override string NodeName => "Is Between";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Value = new SyncRef<INodeValueOutput<long2>>();
+        Min = new SyncRef<INodeValueOutput<long2>>();
+        Max = new SyncRef<INodeValueOutput<long2>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Value,
+            4 => Min,
+            5 => Max,
+            _ => throw new ArgumentOutOfRangeException(),
+        };
+    }
 }
 
 
@@ -489,9 +643,9 @@ public class IsBetween_Long2 : ValueFunctionNode<ExecutionContext, bool>
 [Grouping("Core.Math.IsBetween")]
 public class IsBetween_Long3 : ValueFunctionNode<ExecutionContext, bool>
 {
-    public readonly SyncRef<INodeValueOutput<long3>> Value;
-    public readonly SyncRef<INodeValueOutput<long3>> Min;
-    public readonly SyncRef<INodeValueOutput<long3>> Max;
+    public SyncRef<INodeValueOutput<long3>> Value;
+    public SyncRef<INodeValueOutput<long3>> Min;
+    public SyncRef<INodeValueOutput<long3>> Max;
 
     public override Type NodeType => typeof(MathNodes.IsBetween_Long3);
 
@@ -543,4 +697,26 @@ public class IsBetween_Long3 : ValueFunctionNode<ExecutionContext, bool>
     }
 
     public override string NodeName => "Is Between";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Value = new SyncRef<INodeValueOutput<long3>>();
+        Min = new SyncRef<INodeValueOutput<long3>>();
+        Max = new SyncRef<INodeValueOutput<long3>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Value,
+            4 => Min,
+            5 => Max,
+            _ => throw new ArgumentOutOfRangeException(),
+        };
+    }
 }

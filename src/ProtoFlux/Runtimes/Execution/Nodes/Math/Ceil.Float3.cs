@@ -16,9 +16,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
 [Grouping("Core.Math.Ceil")]
-public class Ceil_Float3 : global::ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float3>
+public class Ceil_Float3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float3>
 {
-	public SyncRef<global::ProtoFlux.Core.INodeValueOutput<float3>> N;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float3>> N;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Ceil_Float3);
 
@@ -84,7 +84,7 @@ public class Ceil_Float3 : global::ProtoFlux.Runtimes.Execution.Nodes.ValueFunct
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		N = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<float3>>();
+		N = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float3>>();
 	}
 
 	// Index order must stay persistent, updateOrder, EnabledField, N; changing it would shift

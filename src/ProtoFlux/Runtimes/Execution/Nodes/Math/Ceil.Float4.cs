@@ -15,9 +15,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
 [Grouping("Core.Math.Ceil")]
-public class Ceil_Float4 : global::ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float4>
+public class Ceil_Float4 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float4>
 {
-	public SyncRef<global::ProtoFlux.Core.INodeValueOutput<float4>> N;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float4>> N;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Ceil_Float4);
 
@@ -82,7 +82,7 @@ public class Ceil_Float4 : global::ProtoFlux.Runtimes.Execution.Nodes.ValueFunct
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		N = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<float4>>();
+		N = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float4>>();
 	}
 
 	// Fixed member order: three base members at 0 to 2, then N at 3; any other index throws.

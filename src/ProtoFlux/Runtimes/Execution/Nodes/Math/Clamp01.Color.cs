@@ -18,9 +18,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
 [FeatureUpgradeReplacement("ColorManagement", 0, "Color", "ColorX")]
 [Grouping("Core.Math.Clamp01")]
-public class Clamp01_Color : global::ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, color>
+public class Clamp01_Color : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, color>
 {
-	public SyncRef<global::ProtoFlux.Core.INodeValueOutput<color>> N;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<color>> N;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Clamp01_Color);
 
@@ -85,7 +85,7 @@ public class Clamp01_Color : global::ProtoFlux.Runtimes.Execution.Nodes.ValueFun
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		N = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<color>>();
+		N = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<color>>();
 	}
 
 	// N must stay at index 3 after the three base members, or members would resolve to the wrong

@@ -15,9 +15,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
 [Grouping("Core.Math.Clamp01")]
-public class Clamp01_ColorX : global::ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, colorX>
+public class Clamp01_ColorX : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, colorX>
 {
-	public SyncRef<global::ProtoFlux.Core.INodeValueOutput<colorX>> N;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<colorX>> N;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Clamp01_ColorX);
 
@@ -80,7 +80,7 @@ public class Clamp01_ColorX : global::ProtoFlux.Runtimes.Execution.Nodes.ValueFu
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		N = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<colorX>>();
+		N = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<colorX>>();
 	}
 
 	// Member indices are fixed: persistent, updateOrder, EnabledField, then N; others throw.

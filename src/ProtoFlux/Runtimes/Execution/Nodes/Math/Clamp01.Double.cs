@@ -15,9 +15,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
 [Grouping("Core.Math.Clamp01")]
-public class Clamp01_Double : global::ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double>
+public class Clamp01_Double : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double>
 {
-	public SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> N;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>> N;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Clamp01_Double);
 
@@ -81,7 +81,7 @@ public class Clamp01_Double : global::ProtoFlux.Runtimes.Execution.Nodes.ValueFu
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		N = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>>();
+		N = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>>();
 	}
 
 	// Index 3 is N, following the three base members; out-of-range indices throw.

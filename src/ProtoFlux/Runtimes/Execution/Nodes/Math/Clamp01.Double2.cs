@@ -15,9 +15,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
 [Grouping("Core.Math.Clamp01")]
-public class Clamp01_Double2 : global::ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double2>
+public class Clamp01_Double2 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double2>
 {
-	public SyncRef<global::ProtoFlux.Core.INodeValueOutput<double2>> N;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double2>> N;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Clamp01_Double2);
 
@@ -81,7 +81,7 @@ public class Clamp01_Double2 : global::ProtoFlux.Runtimes.Execution.Nodes.ValueF
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		N = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<double2>>();
+		N = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double2>>();
 	}
 
 	// Order persistent, updateOrder, EnabledField, N must not change; other indices throw.

@@ -15,9 +15,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
 [Grouping("Core.Math.Clamp01")]
-public class Clamp01_Double4 : global::ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double4>
+public class Clamp01_Double4 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double4>
 {
-	public SyncRef<global::ProtoFlux.Core.INodeValueOutput<double4>> N;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double4>> N;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Clamp01_Double4);
 
@@ -81,7 +81,7 @@ public class Clamp01_Double4 : global::ProtoFlux.Runtimes.Execution.Nodes.ValueF
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		N = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<double4>>();
+		N = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double4>>();
 	}
 
 	// Indices 0 to 2 are base members and 3 is N; anything else throws.

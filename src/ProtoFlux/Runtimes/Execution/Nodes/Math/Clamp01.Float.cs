@@ -15,9 +15,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
 [Grouping("Core.Math.Clamp01")]
-public class Clamp01_Float : global::ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float>
+public class Clamp01_Float : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float>
 {
-	public SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> N;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> N;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Clamp01_Float);
 
@@ -81,7 +81,7 @@ public class Clamp01_Float : global::ProtoFlux.Runtimes.Execution.Nodes.ValueFun
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		N = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+		N = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 	}
 
 	// N stays at index 3 after persistent, updateOrder and EnabledField; other indices throw.

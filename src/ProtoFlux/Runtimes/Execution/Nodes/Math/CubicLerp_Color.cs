@@ -39,7 +39,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 			{
 				// The pack goes in the parent slot beside this node. Either key alone is enough to
 				// create it, and the missing part keeps the pack's default.
-				var pack = Slot.Parent.AddSlot("INJECTED PackTangentPoint", true).AttachComponent<FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.PackTangentPointColor>(true, null);
+				var pack = Slot.Parent.AddSlot("INJECTED PackTangentPoint", true).AttachComponent<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.PackTangentPointColor>(true, null);
 				control.OnLoaded(this, () =>
 				{
 					// The transform is copied only after loading finishes, so the pack takes this
@@ -61,7 +61,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 			// Same conversion as for From, with its own separate pack node feeding To.
 			if (to || toTangent)
 			{
-				var pack = Slot.Parent.AddSlot("INJECTED PackTangentPoint", true).AttachComponent<FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.PackTangentPointColor>(true, null);
+				var pack = Slot.Parent.AddSlot("INJECTED PackTangentPoint", true).AttachComponent<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.PackTangentPointColor>(true, null);
 				control.OnLoaded(this, () =>
 				{
 					pack.Slot.CopyTransform(Slot);
@@ -130,16 +130,16 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 			}
 		}
 
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointColor>> From;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointColor>> To;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> Lerp;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointColor>> From;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointColor>> To;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Lerp;
 		public override string NodeName => "Cubic Lerp";
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			From = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointColor>>();
-			To = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointColor>>();
-			Lerp = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>>();
+			From = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointColor>>();
+			To = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointColor>>();
+			Lerp = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 		}
 		// Indices 0-2 are base members and 3-5 are From, To and Lerp. The order must match
 		// InitializeSyncMembers.

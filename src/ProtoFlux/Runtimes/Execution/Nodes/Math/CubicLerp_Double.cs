@@ -10,11 +10,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 [CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Interpolation")]
 public class CubicLerp_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double>, global::FrooxEngine.IProtoFluxLegacyLoader
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble>> From;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble>> From;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble>> To;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble>> To;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Lerp;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Lerp;
 
 	/// <summary>
 	/// Upgrades an older saved node whose endpoints and tangents were stored inline, creating one
@@ -134,9 +134,9 @@ public class CubicLerp_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		From = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble>>();
-		To = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble>>();
-		Lerp = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+		From = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble>>();
+		To = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble>>();
+		Lerp = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 	}
 
 	/// <summary>

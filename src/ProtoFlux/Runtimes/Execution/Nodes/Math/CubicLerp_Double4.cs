@@ -13,11 +13,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Interpolation" })]
 public class CubicLerp_Double4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double4>, global::FrooxEngine.IProtoFluxLegacyLoader
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>> From;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>> From;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>> To;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>> To;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Lerp;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Lerp;
 
 	// Each endpoint whose point or tangent was saved gets its own injected pack node. If neither
 	// key for an endpoint was saved, that endpoint is left unwired.
@@ -40,7 +40,7 @@ public class CubicLerp_Double4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Ex
 			{
 				((global::FrooxEngine.Component)pack).Slot.CopyTransform(((global::FrooxEngine.Component)this).Slot);
 			}, 0);
-			From.Target = (global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>)pack;
+			From.Target = (global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>)pack;
 			if (pointFlag)
 			{
 				((global::FrooxEngine.SyncElement)pack.Value).Load(node["From"], control);
@@ -61,7 +61,7 @@ public class CubicLerp_Double4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Ex
 			{
 				((global::FrooxEngine.Component)pack2).Slot.CopyTransform(((global::FrooxEngine.Component)this).Slot);
 			}, 0);
-			To.Target = (global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>)pack2;
+			To.Target = (global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>)pack2;
 			if (pointFlag)
 			{
 				((global::FrooxEngine.SyncElement)pack2.Value).Load(node["To"], control);
@@ -139,9 +139,9 @@ public class CubicLerp_Double4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Ex
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		From = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>>();
-		To = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>>();
-		Lerp = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+		From = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>>();
+		To = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>>();
+		Lerp = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 	}
 
 	// Sync order is fixed: base members at 0 to 2, then From, To and Lerp.

@@ -22,7 +22,7 @@ public class CubicLerp_Float2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 
 	public SyncRef<INodeValueOutput<float>> Lerp;
 
-	public void Load(DataTreeDictionary node, LoadControl control, FrooxEngine.ElementMappingHandler onRemapped)
+	public void Load(DataTreeDictionary node, LoadControl control, global::FrooxEngine.ElementMappingHandler onRemapped)
 	{
 		control.AssociateReference(this.ReferenceID, node["ID"], false);
 		bool flag = node.ContainsKey("Lerp");

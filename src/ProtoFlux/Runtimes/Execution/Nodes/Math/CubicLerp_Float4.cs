@@ -9,11 +9,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 [CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Interpolation")]
 public class CubicLerp_Float4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float4>, global::FrooxEngine.IProtoFluxLegacyLoader
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat4>> From;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat4>> From;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat4>> To;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat4>> To;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Lerp;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Lerp;
 
 	/// <summary>
 	/// Upgrades an older saved node whose From, FromTangent, To and ToTangent values were stored
@@ -138,9 +138,9 @@ public class CubicLerp_Float4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		From = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat4>>();
-		To = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat4>>();
-		Lerp = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+		From = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat4>>();
+		To = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat4>>();
+		Lerp = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 	}
 
 	/// <summary>

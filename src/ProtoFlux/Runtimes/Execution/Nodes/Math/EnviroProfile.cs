@@ -13,7 +13,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
     [GroupingAttribute("Core.Math.FloorToInt")]
     [FeatureUpgradeReplacement("NetCore", 0, typeof(LegacyFloorToInt_Float3))]
-    public class FloorToInt_Float3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.int3>
+    public class FloorToInt_Float3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.int3>
     {
         // The only input this wrapper adds. It is a reference to another node's float3 output, not
         // a stored value. It stays null until InitializeSyncMembers runs.
@@ -144,7 +144,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
     [GroupingAttribute("Core.Math.FloorToInt")]
     [FeatureUpgradeReplacement("NetCore", 0, typeof(LegacyFloorToInt_Float4))]
-    public class FloorToInt_Float4 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.int4>
+    public class FloorToInt_Float4 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.int4>
     {
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float4>> N;
 
@@ -262,7 +262,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
     [GroupingAttribute("Core.Math.Floor")]
     [FeatureUpgradeReplacement("ColorManagement", 0, "Color", "ColorX")]
-    public class Floor_Color : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.color>
+    public class Floor_Color : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.color>
     {
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.color>> N;
 
@@ -378,7 +378,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
     /// </summary>
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
     [GroupingAttribute("Core.Math.Floor")]
-    public class Floor_ColorX : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.colorX>
+    public class Floor_ColorX : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.colorX>
     {
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.colorX>> N;
 
@@ -494,7 +494,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
     /// </summary>
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
     [GroupingAttribute("Core.Math.Floor")]
-    public class Floor_Double : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double>
+    public class Floor_Double : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double>
     {
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>> N;
 
@@ -610,7 +610,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
     /// </summary>
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
     [GroupingAttribute("Core.Math.Floor")]
-    public class Floor_Double2 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double2>
+    public class Floor_Double2 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double2>
     {
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2>> N;
 
@@ -724,7 +724,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
     /// </summary>
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
     [GroupingAttribute("Core.Math.Floor")]
-    public class Floor_Double3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double3>
+    public class Floor_Double3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double3>
     {
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double3>> N;
 
@@ -838,7 +838,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
     /// </summary>
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
     [GroupingAttribute("Core.Math.Floor")]
-    public class Floor_Double4 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double4>
+    public class Floor_Double4 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double4>
     {
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double4>> N;
 
@@ -952,7 +952,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
     /// </summary>
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
     [GroupingAttribute("Core.Math.Floor")]
-    public class Floor_Float : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float>
+    public class Floor_Float : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float>
     {
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> N;
 

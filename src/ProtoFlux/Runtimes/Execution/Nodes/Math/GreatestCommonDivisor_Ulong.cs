@@ -6,7 +6,6 @@ using FrooxEngine.ProtoFlux.CoreNodes;
 using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Strings;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 

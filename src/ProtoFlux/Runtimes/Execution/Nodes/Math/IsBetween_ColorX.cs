@@ -14,11 +14,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
 public class IsBetween_ColorX : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool>
 {
-	public readonly SyncRef<INodeValueOutput<colorX>> Value;
+	public SyncRef<INodeValueOutput<colorX>> Value;
 
-	public readonly SyncRef<INodeValueOutput<colorX>> Min;
+	public SyncRef<INodeValueOutput<colorX>> Min;
 
-	public readonly SyncRef<INodeValueOutput<colorX>> Max;
+	public SyncRef<INodeValueOutput<colorX>> Max;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.IsBetween_ColorX);
 
@@ -82,5 +82,27 @@ public class IsBetween_ColorX : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 				index -= 3;
 				return null;
 		}
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Value = new SyncRef<INodeValueOutput<colorX>>();
+		Min = new SyncRef<INodeValueOutput<colorX>>();
+		Max = new SyncRef<INodeValueOutput<colorX>>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Value,
+			4 => Min,
+			5 => Max,
+			_ => throw new ArgumentOutOfRangeException(),
+		};
 	}
 }

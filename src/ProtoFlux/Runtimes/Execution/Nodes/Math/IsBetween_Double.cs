@@ -13,11 +13,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
 public class IsBetween_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool>
 {
-	public readonly SyncRef<INodeValueOutput<double>> Value;
+	public SyncRef<INodeValueOutput<double>> Value;
 
-	public readonly SyncRef<INodeValueOutput<double>> Min;
+	public SyncRef<INodeValueOutput<double>> Min;
 
-	public readonly SyncRef<INodeValueOutput<double>> Max;
+	public SyncRef<INodeValueOutput<double>> Max;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.IsBetween_Double);
 
@@ -82,5 +82,27 @@ public class IsBetween_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 				index -= 3;
 				return null;
 		}
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Value = new SyncRef<INodeValueOutput<double>>();
+		Min = new SyncRef<INodeValueOutput<double>>();
+		Max = new SyncRef<INodeValueOutput<double>>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Value,
+			4 => Min,
+			5 => Max,
+			_ => throw new ArgumentOutOfRangeException(),
+		};
 	}
 }

@@ -13,11 +13,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
 public class IsBetween_Double4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool>
 {
-	public readonly SyncRef<INodeValueOutput<double4>> Value;
+	public SyncRef<INodeValueOutput<double4>> Value;
 
-	public readonly SyncRef<INodeValueOutput<double4>> Min;
+	public SyncRef<INodeValueOutput<double4>> Min;
 
-	public readonly SyncRef<INodeValueOutput<double4>> Max;
+	public SyncRef<INodeValueOutput<double4>> Max;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.IsBetween_Double4);
 
@@ -83,5 +83,27 @@ public class IsBetween_Double4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Ex
 				index -= 3;
 				return null;
 		}
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Value = new SyncRef<INodeValueOutput<double4>>();
+		Min = new SyncRef<INodeValueOutput<double4>>();
+		Max = new SyncRef<INodeValueOutput<double4>>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Value,
+			4 => Min,
+			5 => Max,
+			_ => throw new ArgumentOutOfRangeException(),
+		};
 	}
 }

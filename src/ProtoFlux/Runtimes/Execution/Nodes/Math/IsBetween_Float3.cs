@@ -13,11 +13,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
 public class IsBetween_Float3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool>
 {
-	public readonly SyncRef<INodeValueOutput<float3>> Value;
+	public SyncRef<INodeValueOutput<float3>> Value;
 
-	public readonly SyncRef<INodeValueOutput<float3>> Min;
+	public SyncRef<INodeValueOutput<float3>> Min;
 
-	public readonly SyncRef<INodeValueOutput<float3>> Max;
+	public SyncRef<INodeValueOutput<float3>> Max;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.IsBetween_Float3);
 
@@ -80,5 +80,27 @@ public class IsBetween_Float3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 				index -= 3;
 				return null;
 		}
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Value = new SyncRef<INodeValueOutput<float3>>();
+		Min = new SyncRef<INodeValueOutput<float3>>();
+		Max = new SyncRef<INodeValueOutput<float3>>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Value,
+			4 => Min,
+			5 => Max,
+			_ => throw new ArgumentOutOfRangeException(),
+		};
 	}
 }

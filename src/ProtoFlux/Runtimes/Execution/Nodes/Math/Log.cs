@@ -80,13 +80,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         // The display name is shared by all four widths of this node; the width is only told apart
         // by the value type.
         public override string NodeName => "Log<sub>e";
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>> N;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>> N;
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
             // N is created after the base members are initialised, which keeps its slot after the
             // inherited ones.
-            this.N = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>>();
+            this.N = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>>();
         }
 
         // The order here is the sync member order: the three inherited members come first and N is
@@ -162,11 +162,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
            return null;
         }
         public override string NodeName => "Log<sub>e";
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float2>> N;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float2>> N;
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.N = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float2>>();
+            this.N = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float2>>();
         }
 
         public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
@@ -238,11 +238,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
            return null;
         }
         public override string NodeName => "Log<sub>e";
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float3>> N;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> N;
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.N = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float3>>();
+            this.N = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
         }
 
         public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
@@ -314,11 +314,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
            return null;
         }
         public override string NodeName => "Log<sub>e";
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float4>> N;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float4>> N;
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.N = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float4>>();
+            this.N = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float4>>();
         }
 
         public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

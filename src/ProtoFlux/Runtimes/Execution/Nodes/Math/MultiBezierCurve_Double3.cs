@@ -103,9 +103,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 			return null;
 		}
 
-		protected override global::ProtoFlux.Runtimes.Execution.INodeOutput GetOutputInternal(ref int index)
+		protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 		{
-			global::ProtoFlux.Runtimes.Execution.INodeOutput result;
+			global::FrooxEngine.ProtoFlux.INodeOutput result;
 			if ((result = base.GetOutputInternal(ref index)) is not null)
 			{
 				return result;
@@ -139,18 +139,18 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 			return null;
 		}
 
-		public global::FrooxEngine.SyncRefList<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble3>> Operands;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> Lerp;
-		public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<Elements.Core.double3> Interpolated;
-		public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<Elements.Core.double3> Tangent;
+		public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble3>> Operands;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Lerp;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<Elements.Core.double3> Interpolated;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<Elements.Core.double3> Tangent;
 		public override string NodeName => "Bezier Curve";
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Operands = new global::FrooxEngine.SyncRefList<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble3>>();
-			Lerp = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>>();
-			Interpolated = new global::ProtoFlux.Runtimes.Execution.NodeValueOutput<Elements.Core.double3>();
-			Tangent = new global::ProtoFlux.Runtimes.Execution.NodeValueOutput<Elements.Core.double3>();
+			Operands = new global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble3>>();
+			Lerp = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
+			Interpolated = new global::FrooxEngine.ProtoFlux.NodeValueOutput<Elements.Core.double3>();
+			Tangent = new global::FrooxEngine.ProtoFlux.NodeValueOutput<Elements.Core.double3>();
 		}
 		// The index order must match InitializeSyncMembers and stay stable: 0-2 belong to the
 		// base, 3-6 to this node. Reordering would remap the members of saved data.

@@ -98,9 +98,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 			return null;
 		}
 
-		protected override global::ProtoFlux.Runtimes.Execution.INodeOutput GetOutputInternal(ref int index)
+		protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 		{
-			global::ProtoFlux.Runtimes.Execution.INodeOutput result;
+			global::FrooxEngine.ProtoFlux.INodeOutput result;
 			if ((result = base.GetOutputInternal(ref index)) is not null)
 			{
 				return result;
@@ -134,18 +134,18 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 			return null;
 		}
 
-		public global::FrooxEngine.SyncRefList<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>> Operands;
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> Lerp;
-		public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<Elements.Core.double4> Interpolated;
-		public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<Elements.Core.double4> Tangent;
+		public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>> Operands;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Lerp;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<Elements.Core.double4> Interpolated;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<Elements.Core.double4> Tangent;
 		public override string NodeName => "Bezier Curve";
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			Operands = new global::FrooxEngine.SyncRefList<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>>();
-			Lerp = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>>();
-			Interpolated = new global::ProtoFlux.Runtimes.Execution.NodeValueOutput<Elements.Core.double4>();
-			Tangent = new global::ProtoFlux.Runtimes.Execution.NodeValueOutput<Elements.Core.double4>();
+			Operands = new global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>>();
+			Lerp = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
+			Interpolated = new global::FrooxEngine.ProtoFlux.NodeValueOutput<Elements.Core.double4>();
+			Tangent = new global::FrooxEngine.ProtoFlux.NodeValueOutput<Elements.Core.double4>();
 		}
 		// The order must stay stable for saved data: 0-2 are base members and 3-6 are Operands,
 		// Lerp, Interpolated and Tangent.

@@ -97,15 +97,15 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
            return null;
         }
         public override string NodeName => "Cosine Lerp";
-        public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>> Operands;
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>> Lerp;
+        public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.color>> Operands;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>> Lerp;
         // Operands is created before Lerp, and that order matches their positions 3 and 4 in
         // GetSyncMember.
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.Operands = new global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>>();
-            this.Lerp = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>>();
+            this.Operands = new global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.color>>();
+            this.Lerp = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>>();
         }
 
         // Positions 0 to 2 are the inherited members, then Operands at 3 and Lerp at 4; input
@@ -202,13 +202,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
            return null;
         }
         public override string NodeName => "Cosine Lerp";
-        public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>> Operands;
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>> Lerp;
+        public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.colorX>> Operands;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>> Lerp;
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.Operands = new global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>>();
-            this.Lerp = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>>();
+            this.Operands = new global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.colorX>>();
+            this.Lerp = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>>();
         }
 
         public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
@@ -301,13 +301,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
            return null;
         }
         public override string NodeName => "Cosine Lerp";
-        public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<global::System.Double>> Operands;
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>> Lerp;
+        public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Double>> Operands;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>> Lerp;
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.Operands = new global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<global::System.Double>>();
-            this.Lerp = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>>();
+            this.Operands = new global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Double>>();
+            this.Lerp = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>>();
         }
 
         public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
@@ -399,13 +399,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
            return null;
         }
         public override string NodeName => "Cosine Lerp";
-        public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double2>> Operands;
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>> Lerp;
+        public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2>> Operands;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>> Lerp;
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.Operands = new global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double2>>();
-            this.Lerp = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>>();
+            this.Operands = new global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2>>();
+            this.Lerp = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>>();
         }
 
         public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

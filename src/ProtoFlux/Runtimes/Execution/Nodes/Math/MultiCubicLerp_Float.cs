@@ -21,7 +21,7 @@ public class MultiCubicLerp_Float : ValueFunctionNode<global::ProtoFlux.Runtimes
 
 	public SyncRef<INodeValueOutput<float>> Lerp;
 
-	public void Load(DataTreeDictionary node, LoadControl control, FrooxEngine.ElementMappingHandler onRemapped)
+	public void Load(DataTreeDictionary node, LoadControl control, global::FrooxEngine.ElementMappingHandler onRemapped)
 	{
 		// Registers this component under the saved ID so other saved references to it resolve
 		// during the same load.

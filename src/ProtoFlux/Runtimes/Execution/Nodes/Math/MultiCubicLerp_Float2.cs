@@ -21,7 +21,7 @@ public class MultiCubicLerp_Float2 : ValueFunctionNode<global::ProtoFlux.Runtime
 
 	public SyncRef<INodeValueOutput<float>> Lerp;
 
-	public void Load(DataTreeDictionary node, LoadControl control, FrooxEngine.ElementMappingHandler onRemapped)
+	public void Load(DataTreeDictionary node, LoadControl control, global::FrooxEngine.ElementMappingHandler onRemapped)
 	{
 		control.AssociateReference(this.ReferenceID, node["ID"], false);
 		bool flag = node.ContainsKey("Lerp");

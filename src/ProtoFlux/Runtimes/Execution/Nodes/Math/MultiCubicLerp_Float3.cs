@@ -10,9 +10,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 [CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Interpolation")]
 public class MultiCubicLerp_Float3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float3>, global::FrooxEngine.IProtoFluxLegacyLoader
 {
-	public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat3>> Operands;
+	public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat3>> Operands;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Lerp;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Lerp;
 
 	/// <summary>
 	/// Upgrades an older saved node in which each operand stored a point and a tangent inline. Each
@@ -37,7 +37,7 @@ public class MultiCubicLerp_Float3 : ValueFunctionNode<global::ProtoFlux.Runtime
 			{
 				// An element is added even when it gets skipped below, so list positions stay
 				// aligned with the saved order and an empty entry becomes an unconnected slot.
-				SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat3>> elem = Operands.Add();
+				SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat3>> elem = Operands.Add();
 				bool flag = item.ContainsKey("Point");
 				bool flag2 = item.ContainsKey("Tangent");
 				// If an entry has neither a point nor a tangent, no pack node is created and its
@@ -144,8 +144,8 @@ public class MultiCubicLerp_Float3 : ValueFunctionNode<global::ProtoFlux.Runtime
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Operands = new global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat3>>();
-		Lerp = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+		Operands = new global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat3>>();
+		Lerp = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 	}
 
 	/// <summary>

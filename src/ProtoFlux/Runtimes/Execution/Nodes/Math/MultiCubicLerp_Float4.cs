@@ -10,9 +10,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math;
 [CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Interpolation")]
 public class MultiCubicLerp_Float4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float4>, global::FrooxEngine.IProtoFluxLegacyLoader
 {
-	public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat4>> Operands;
+	public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat4>> Operands;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Lerp;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Lerp;
 
 	/// <summary>
 	/// Upgrades an older saved node in which each operand stored a point and a tangent inline. Each
@@ -34,7 +34,7 @@ public class MultiCubicLerp_Float4 : ValueFunctionNode<global::ProtoFlux.Runtime
 			{
 				// An element is added even for empty entries, so list positions match the saved
 				// order.
-				SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat4>> elem = Operands.Add();
+				SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat4>> elem = Operands.Add();
 				bool flag = item.ContainsKey("Point");
 				bool flag2 = item.ContainsKey("Tangent");
 				// An entry with neither key is left as an unconnected slot.
@@ -136,8 +136,8 @@ public class MultiCubicLerp_Float4 : ValueFunctionNode<global::ProtoFlux.Runtime
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Operands = new global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat4>>();
-		Lerp = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+		Operands = new global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat4>>();
+		Lerp = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 	}
 
 	/// <summary>

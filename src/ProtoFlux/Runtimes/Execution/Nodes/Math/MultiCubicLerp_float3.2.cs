@@ -15,10 +15,10 @@ public class MultiCubicLerp_Double3 : ValueFunctionNode<global::ProtoFlux.Runtim
 {
 	// Each entry wires one tangent point, so the list length is the number of control points the
 	// node interpolates across.
-	public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble3>> Operands;
+	public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble3>> Operands;
 
 	// The interpolation factor stays a float even though the operands are double3.
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Lerp;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Lerp;
 
 	// Legacy loader. Old graphs stored a raw point and tangent inline on each operand, and the
 	// current node only accepts a wired tangent-point output, so a pack node is injected per
@@ -44,7 +44,7 @@ public class MultiCubicLerp_Double3 : ValueFunctionNode<global::ProtoFlux.Runtim
 			{
 				// An entry is added for every saved item, even one with neither key, so operand
 				// positions stay aligned with the saved order and such an entry is left unwired.
-				global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble3>> syncRef = ((global::FrooxEngine.SyncElementList<global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble3>>>)Operands).Add();
+				global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble3>> syncRef = ((global::FrooxEngine.SyncElementList<global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble3>>>)Operands).Add();
 				bool pointFlag = item.ContainsKey("Point");
 				bool tangentFlag = item.ContainsKey("Tangent");
 				if (pointFlag || tangentFlag)
@@ -61,7 +61,7 @@ public class MultiCubicLerp_Double3 : ValueFunctionNode<global::ProtoFlux.Runtim
 					}, 0);
 					// The reference is wired before the values load, and each value loads only if
 					// its key was saved, so a missing key leaves that field at its default.
-					syncRef.Target = (global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble3>)pack;
+					syncRef.Target = (global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble3>)pack;
 					if (pointFlag)
 					{
 						((global::FrooxEngine.SyncElement)pack.Value).Load(item["Point"], control);
@@ -162,8 +162,8 @@ public class MultiCubicLerp_Double3 : ValueFunctionNode<global::ProtoFlux.Runtim
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Operands = new global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble3>>();
-		Lerp = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+		Operands = new global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble3>>();
+		Lerp = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 	}
 
 	// These positions fix the sync member order used for network sync and saving. Reordering or
@@ -195,9 +195,9 @@ public class MultiCubicLerp_Double3 : ValueFunctionNode<global::ProtoFlux.Runtim
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Interpolation" })]
 public class MultiCubicLerp_Double4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double4>, global::FrooxEngine.IProtoFluxLegacyLoader
 {
-	public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>> Operands;
+	public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>> Operands;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Lerp;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Lerp;
 
 	// Same legacy conversion as the double3 variant, injecting one double4 pack per saved operand.
 	public void Load(global::Elements.Core.DataTreeDictionary node, global::FrooxEngine.LoadControl control, global::FrooxEngine.ElementMappingHandler onRemapped)
@@ -215,7 +215,7 @@ public class MultiCubicLerp_Double4 : ValueFunctionNode<global::ProtoFlux.Runtim
 			{
 				// An entry is added for every saved item, including items with no keys, so operand
 				// order is preserved.
-				global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>> syncRef = ((global::FrooxEngine.SyncElementList<global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>>>)Operands).Add();
+				global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>> syncRef = ((global::FrooxEngine.SyncElementList<global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>>>)Operands).Add();
 				bool pointFlag = item.ContainsKey("Point");
 				bool tangentFlag = item.ContainsKey("Tangent");
 				if (pointFlag || tangentFlag)
@@ -226,7 +226,7 @@ public class MultiCubicLerp_Double4 : ValueFunctionNode<global::ProtoFlux.Runtim
 					{
 						((global::FrooxEngine.Component)pack).Slot.CopyTransform(((global::FrooxEngine.Component)this).Slot);
 					}, 0);
-					syncRef.Target = (global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>)pack;
+					syncRef.Target = (global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>)pack;
 					if (pointFlag)
 					{
 						((global::FrooxEngine.SyncElement)pack.Value).Load(item["Point"], control);
@@ -317,8 +317,8 @@ public class MultiCubicLerp_Double4 : ValueFunctionNode<global::ProtoFlux.Runtim
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Operands = new global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>>();
-		Lerp = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+		Operands = new global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble4>>();
+		Lerp = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

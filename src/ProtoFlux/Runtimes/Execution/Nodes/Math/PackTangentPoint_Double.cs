@@ -294,3 +294,96 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         }
     }
 }
+
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
+{
+    /// <summary>
+    /// double4 variant: the same layout and rules as PackTangentPointDouble, with both inputs typed
+    /// double4.
+    /// </summary>
+    [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Trigonometry" })]
+    [GroupingAttribute("Core.Math.PackTangentPoint")]
+    public class PackTangentPointDouble4 : ValueFunctionNode<ExecutionContext, TangentPointDouble4>
+    {
+        public SyncRef<INodeValueOutput<double4>> Value;
+        public SyncRef<INodeValueOutput<double4>> Tangent;
+
+        public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.PackTangentPointDouble4);
+        public global::ProtoFlux.Runtimes.Execution.Nodes.Math.PackTangentPointDouble4 TypedNodeInstance { get; private set; }
+        public override INode NodeInstance => TypedNodeInstance;
+
+        // Throws if already instantiated; call ClearInstance before creating another runtime node.
+        public override N Instantiate<N>()
+        {
+            if (TypedNodeInstance != null)
+            {
+                throw new InvalidOperationException("Node has already been instantiated");
+            }
+            global::ProtoFlux.Runtimes.Execution.Nodes.Math.PackTangentPointDouble4 node = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.PackTangentPointDouble4();
+            TypedNodeInstance = node;
+            return node as N;
+        }
+
+        protected override void AssociateInstanceInternal(INode node)
+        {
+            if (node is global::ProtoFlux.Runtimes.Execution.Nodes.Math.PackTangentPointDouble4 typedInstance)
+            {
+                TypedNodeInstance = typedInstance;
+                return;
+            }
+            throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.PackTangentPointDouble4)?.ToString());
+        }
+
+        public override void ClearInstance()
+        {
+            TypedNodeInstance = null;
+        }
+
+        public override int NodeInputCount => base.NodeInputCount + 2;
+
+        // Base inputs are resolved first; unmatched indices are shifted down by 2.
+        protected override ISyncRef GetInputInternal(ref int index)
+        {
+            var syncRef = base.GetInputInternal(ref index);
+            if (syncRef != null)
+            {
+                return syncRef;
+            }
+            switch (index)
+            {
+                case 0:
+                    return Value; 
+                case 1:
+                    return Tangent; 
+                default:
+                    index -= 2;
+                    return null;
+            }
+        }
+
+        public override string NodeName => "Pack Tangent Point";
+
+        protected override void InitializeSyncMembers()
+        {
+            base.InitializeSyncMembers();
+            Value = new SyncRef<INodeValueOutput<double4>>();
+            Tangent = new SyncRef<INodeValueOutput<double4>>();
+        }
+
+        // Slot indices 3 and 4 are the inputs and must stay in this order.
+        public override ISyncMember GetSyncMember(int index) => index switch
+        {
+            0 => persistent, 
+            1 => updateOrder, 
+            2 => EnabledField, 
+            3 => Value, 
+            4 => Tangent, 
+            _ => throw new ArgumentOutOfRangeException(), 
+        };
+
+        public static PackTangentPointDouble4 __New()
+        {
+            return new PackTangentPointDouble4();
+        }
+    }
+}

@@ -17,9 +17,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 	[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
 	public class PingPong_Float4_Float : ValueFunctionNode<ExecutionContext, float4>
 	{
-		public readonly SyncRef<INodeValueOutput<float4>> N;
+		public SyncRef<INodeValueOutput<float4>> N;
 
-		public readonly SyncRef<INodeValueOutput<float>> Length;
+		public SyncRef<INodeValueOutput<float>> Length;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.PingPong_Float4_Float);
 
@@ -86,5 +86,25 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 		}
 
 		public override string NodeName => "PingPong";
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			N = new SyncRef<INodeValueOutput<float4>>();
+			Length = new SyncRef<INodeValueOutput<float>>();
+		}
+
+		public override ISyncMember GetSyncMember(int index)
+		{
+			return index switch
+			{
+				0 => persistent,
+				1 => updateOrder,
+				2 => EnabledField,
+				3 => N,
+				4 => Length,
+				_ => throw new ArgumentOutOfRangeException(),
+			};
+		}
 	}
 }

@@ -22,9 +22,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 	public class PingPong_Float_Color : ValueFunctionNode<ExecutionContext, color>
 	{
 		// Here N is a float and the length is a color, so the output is a color.
-		public readonly SyncRef<INodeValueOutput<float>> N;
+		public SyncRef<INodeValueOutput<float>> N;
 
-		public readonly SyncRef<INodeValueOutput<color>> Length;
+		public SyncRef<INodeValueOutput<color>> Length;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.PingPong_Float_Color);
 
@@ -90,5 +90,25 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 		}
 
 		public override string NodeName => "PingPong";
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			N = new SyncRef<INodeValueOutput<float>>();
+			Length = new SyncRef<INodeValueOutput<color>>();
+		}
+
+		public override ISyncMember GetSyncMember(int index)
+		{
+			return index switch
+			{
+				0 => persistent,
+				1 => updateOrder,
+				2 => EnabledField,
+				3 => N,
+				4 => Length,
+				_ => throw new ArgumentOutOfRangeException(),
+			};
+		}
 	}
 }

@@ -20,9 +20,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 	public class PingPong_Float_ColorX : ValueFunctionNode<ExecutionContext, colorX>
 	{
 		// N is a float and Length is a colorX, and the output is a colorX.
-		public readonly SyncRef<INodeValueOutput<float>> N;
+		public SyncRef<INodeValueOutput<float>> N;
 
-		public readonly SyncRef<INodeValueOutput<colorX>> Length;
+		public SyncRef<INodeValueOutput<colorX>> Length;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.PingPong_Float_ColorX);
 
@@ -87,5 +87,25 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 		}
 
 		public override string NodeName => "PingPong";
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			N = new SyncRef<INodeValueOutput<float>>();
+			Length = new SyncRef<INodeValueOutput<colorX>>();
+		}
+
+		public override ISyncMember GetSyncMember(int index)
+		{
+			return index switch
+			{
+				0 => persistent,
+				1 => updateOrder,
+				2 => EnabledField,
+				3 => N,
+				4 => Length,
+				_ => throw new ArgumentOutOfRangeException(),
+			};
+		}
 	}
 }

@@ -17,9 +17,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 	[GroupingAttribute("Core.Math.PingPong")]
 	public class PingPong_Float_Float4 : ValueFunctionNode<ExecutionContext, float4>
 	{
-		public readonly SyncRef<INodeValueOutput<float>> N;
+		public SyncRef<INodeValueOutput<float>> N;
 
-		public readonly SyncRef<INodeValueOutput<float4>> Length;
+		public SyncRef<INodeValueOutput<float4>> Length;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.PingPong_Float_Float4);
 
@@ -84,5 +84,25 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 		}
 
 		public override string NodeName => "PingPong";
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			N = new SyncRef<INodeValueOutput<float>>();
+			Length = new SyncRef<INodeValueOutput<float4>>();
+		}
+
+		public override ISyncMember GetSyncMember(int index)
+		{
+			return index switch
+			{
+				0 => persistent,
+				1 => updateOrder,
+				2 => EnabledField,
+				3 => N,
+				4 => Length,
+				_ => throw new ArgumentOutOfRangeException(),
+			};
+		}
 	}
 }

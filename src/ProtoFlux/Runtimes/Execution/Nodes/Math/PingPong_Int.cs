@@ -17,9 +17,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 	[GroupingAttribute("Core.Math.PingPong")]
 	public class PingPong_Int : ValueFunctionNode<ExecutionContext, int>
 	{
-		public readonly SyncRef<INodeValueOutput<int>> N;
+		public SyncRef<INodeValueOutput<int>> N;
 
-		public readonly SyncRef<INodeValueOutput<int>> Length;
+		public SyncRef<INodeValueOutput<int>> Length;
 
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.PingPong_Int);
 
@@ -85,5 +85,25 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 		}
 
 		public override string NodeName => "Ping Pong";
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			N = new SyncRef<INodeValueOutput<int>>();
+			Length = new SyncRef<INodeValueOutput<int>>();
+		}
+
+		public override ISyncMember GetSyncMember(int index)
+		{
+			return index switch
+			{
+				0 => persistent,
+				1 => updateOrder,
+				2 => EnabledField,
+				3 => N,
+				4 => Length,
+				_ => throw new ArgumentOutOfRangeException(),
+			};
+		}
 	}
 }

@@ -7,6 +7,258 @@ using System;
 namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 {
 	/// <summary>
+	/// The double variant, taking a double and returning an int;
+	/// CeilToInt_Double names it as its legacy replacement.
+	/// </summary>
+	[Grouping("Core.Math.LegacyCeilToInt")]
+	[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
+	public class LegacyCeilToInt_Double : ValueFunctionNode<ExecutionContext, int>
+	{
+		public SyncRef<INodeValueOutput<double>> N;
+
+		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyCeilToInt_Double);
+
+		public global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyCeilToInt_Double TypedNodeInstance { get; private set; }
+
+		public override INode NodeInstance => TypedNodeInstance;
+
+		public override N Instantiate<N>()
+		{
+			if (TypedNodeInstance != null)
+			{
+				throw new InvalidOperationException("Node has already been instantiated");
+			}
+			global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyCeilToInt_Double legacyCeilToInt_Double = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyCeilToInt_Double();
+			TypedNodeInstance = legacyCeilToInt_Double;
+			return legacyCeilToInt_Double as N;
+		}
+
+		protected override void AssociateInstanceInternal(INode node)
+		{
+			if (node is global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyCeilToInt_Double typedNodeInstance)
+			{
+				TypedNodeInstance = typedNodeInstance;
+				return;
+			}
+			throw new ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyCeilToInt_Double)}");
+		}
+
+		public override void ClearInstance()
+		{
+			TypedNodeInstance = null;
+		}
+
+		public override int NodeInputCount => base.NodeInputCount + 1;
+
+		protected override ISyncRef GetInputInternal(ref int index)
+		{
+			ISyncRef syncRef = base.GetInputInternal(ref index);
+			if (syncRef != null)
+			{
+				return syncRef;
+			}
+			if (index == 0)
+			{
+				return N;
+			}
+			index--;
+			return null;
+		}
+
+		public override string NodeName => "LegacyCeilToInt";
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			N = new SyncRef<INodeValueOutput<double>>();
+		}
+
+		public override ISyncMember GetSyncMember(int index)
+		{
+			return index switch
+			{
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
+				3 => N, 
+				_ => throw new ArgumentOutOfRangeException(), 
+			};
+		}
+
+		public static LegacyCeilToInt_Double __New()
+		{
+			return new LegacyCeilToInt_Double();
+		}
+	}
+	/// <summary>
+	/// The double2 variant, taking a double2 and returning an int2;
+	/// CeilToInt_Double2 names it as its legacy replacement.
+	/// </summary>
+	[Grouping("Core.Math.LegacyCeilToInt")]
+	[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
+	public class LegacyCeilToInt_Double2 : ValueFunctionNode<ExecutionContext, int2>
+	{
+		public SyncRef<INodeValueOutput<double2>> N;
+
+		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyCeilToInt_Double2);
+
+		public global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyCeilToInt_Double2 TypedNodeInstance { get; private set; }
+
+		public override INode NodeInstance => TypedNodeInstance;
+
+		public override N Instantiate<N>()
+		{
+			if (TypedNodeInstance != null)
+			{
+				throw new InvalidOperationException("Node has already been instantiated");
+			}
+			global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyCeilToInt_Double2 legacyCeilToInt_Double2 = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyCeilToInt_Double2();
+			TypedNodeInstance = legacyCeilToInt_Double2;
+			return legacyCeilToInt_Double2 as N;
+		}
+
+		protected override void AssociateInstanceInternal(INode node)
+		{
+			if (node is global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyCeilToInt_Double2 typedNodeInstance)
+			{
+				TypedNodeInstance = typedNodeInstance;
+				return;
+			}
+			throw new ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyCeilToInt_Double2)}");
+		}
+
+		public override void ClearInstance()
+		{
+			TypedNodeInstance = null;
+		}
+
+		public override int NodeInputCount => base.NodeInputCount + 1;
+
+		protected override ISyncRef GetInputInternal(ref int index)
+		{
+			ISyncRef syncRef = base.GetInputInternal(ref index);
+			if (syncRef != null)
+			{
+				return syncRef;
+			}
+			if (index == 0)
+			{
+				return N;
+			}
+			index--;
+			return null;
+		}
+
+		public override string NodeName => "LegacyCeilToInt";
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			N = new SyncRef<INodeValueOutput<double2>>();
+		}
+
+		public override ISyncMember GetSyncMember(int index)
+		{
+			return index switch
+			{
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
+				3 => N, 
+				_ => throw new ArgumentOutOfRangeException(), 
+			};
+		}
+
+		public static LegacyCeilToInt_Double2 __New()
+		{
+			return new LegacyCeilToInt_Double2();
+		}
+	}
+	/// <summary>
+	/// The double3 variant, taking a double3 and returning an int3;
+	/// CeilToInt_Double3 names it as its legacy replacement.
+	/// </summary>
+	[Grouping("Core.Math.LegacyCeilToInt")]
+	[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math" })]
+	public class LegacyCeilToInt_Double3 : ValueFunctionNode<ExecutionContext, int3>
+	{
+		public SyncRef<INodeValueOutput<double3>> N;
+
+		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyCeilToInt_Double3);
+
+		public global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyCeilToInt_Double3 TypedNodeInstance { get; private set; }
+
+		public override INode NodeInstance => TypedNodeInstance;
+
+		public override N Instantiate<N>()
+		{
+			if (TypedNodeInstance != null)
+			{
+				throw new InvalidOperationException("Node has already been instantiated");
+			}
+			global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyCeilToInt_Double3 legacyCeilToInt_Double3 = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyCeilToInt_Double3();
+			TypedNodeInstance = legacyCeilToInt_Double3;
+			return legacyCeilToInt_Double3 as N;
+		}
+
+		protected override void AssociateInstanceInternal(INode node)
+		{
+			if (node is global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyCeilToInt_Double3 typedNodeInstance)
+			{
+				TypedNodeInstance = typedNodeInstance;
+				return;
+			}
+			throw new ArgumentException($"Node instance is not of type {typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyCeilToInt_Double3)}");
+		}
+
+		public override void ClearInstance()
+		{
+			TypedNodeInstance = null;
+		}
+
+		public override int NodeInputCount => base.NodeInputCount + 1;
+
+		protected override ISyncRef GetInputInternal(ref int index)
+		{
+			ISyncRef syncRef = base.GetInputInternal(ref index);
+			if (syncRef != null)
+			{
+				return syncRef;
+			}
+			if (index == 0)
+			{
+				return N;
+			}
+			index--;
+			return null;
+		}
+
+		public override string NodeName => "LegacyCeilToInt";
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			N = new SyncRef<INodeValueOutput<double3>>();
+		}
+
+		public override ISyncMember GetSyncMember(int index)
+		{
+			return index switch
+			{
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
+				3 => N, 
+				_ => throw new ArgumentOutOfRangeException(), 
+			};
+		}
+
+		public static LegacyCeilToInt_Double3 __New()
+		{
+			return new LegacyCeilToInt_Double3();
+		}
+	}
+	/// <summary>
 	/// This is one of several LegacyCeilToInt classes sharing a group. Each one differs only in its
 	/// input vector type and its matching int output width, here double4 in and int4 out.
 	/// </summary>

@@ -6,12 +6,12 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
     /// </summary>
     [global::FrooxEngine.GroupingAttribute("Core.Math.Sin")]
     [global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Trigonometry")]
-    public class Sin_Double3 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double3>
+    public class Sin_Double3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double3>
     {
         /// <summary>
         /// Input slot. It is filled in InitializeSyncMembers, so it is null before that runs.
         /// </summary>
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double3>> N;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double3>> N;
         
         public override global::System.Type NodeType
             => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sin_Double3);
@@ -73,7 +73,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.N = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double3>>();
+            this.N = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double3>>();
         }
         
         /// <summary>

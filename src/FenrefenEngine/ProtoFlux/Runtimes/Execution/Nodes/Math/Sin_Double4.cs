@@ -5,12 +5,12 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
     /// </summary>
     [global::FrooxEngine.GroupingAttribute("Core.Math.Sin")]
     [global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Trigonometry")]
-    public class Sin_Double4 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double4>
+    public class Sin_Double4 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.double4>
     {
         /// <summary>
         /// Input slot. It stays null until InitializeSyncMembers creates it.
         /// </summary>
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>> N;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double4>> N;
         
         public override global::System.Type NodeType
             => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sin_Double4);
@@ -73,7 +73,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.N = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>>();
+            this.N = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double4>>();
         }
         
         /// <summary>

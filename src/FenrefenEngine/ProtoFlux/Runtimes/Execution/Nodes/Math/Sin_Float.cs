@@ -5,12 +5,12 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
     /// </summary>
     [global::FrooxEngine.GroupingAttribute("Core.Math.Sin")]
     [global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Trigonometry")]
-    public class Sin_Float : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float>
+    public class Sin_Float : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float>
     {
         /// <summary>
         /// Input slot. It is assigned in InitializeSyncMembers and is null before that.
         /// </summary>
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> N;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> N;
         
         public override global::System.Type NodeType
             => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sin_Float);
@@ -71,7 +71,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.N = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+            this.N = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
         }
         
         /// <summary>

@@ -13,21 +13,21 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Geometry2D;
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Geometry 2D" })]
 public class LineCircleIntersections : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext>
 {
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float2>> Center;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float2>> Center;
 
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<float>> Radius;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Radius;
 
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float2>> LinePoint0;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float2>> LinePoint0;
 
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float2>> LinePoint1;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float2>> LinePoint1;
 
 	// IntersectionCount is published alongside Intersection0 and Intersection1. A graph can check
 	// the count before relying on either point.
-	public global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<int> IntersectionCount;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<int> IntersectionCount;
 
-	public global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<global::Elements.Core.float2> Intersection0;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float2> Intersection0;
 
-	public global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<global::Elements.Core.float2> Intersection1;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float2> Intersection1;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Geometry2D.LineCircleIntersections);
 
@@ -101,11 +101,11 @@ public class LineCircleIntersections : VoidNode<global::ProtoFlux.Runtimes.Execu
 		}
 	}
 
-	protected override global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeOutput GetOutputInternal(ref int index)
+	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 	{
 		// Outputs follow the base outputs. Local 0 is IntersectionCount, 1 is Intersection0 and 2
 		// is Intersection1.
-		global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		global::FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
 		if (outputInternal != null)
 		{
 			return outputInternal;
@@ -133,13 +133,13 @@ public class LineCircleIntersections : VoidNode<global::ProtoFlux.Runtimes.Execu
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Center = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float2>>();
-		Radius = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<float>>();
-		LinePoint0 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float2>>();
-		LinePoint1 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float2>>();
-		IntersectionCount = new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<int>();
-		Intersection0 = new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<global::Elements.Core.float2>();
-		Intersection1 = new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<global::Elements.Core.float2>();
+		Center = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float2>>();
+		Radius = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
+		LinePoint0 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float2>>();
+		LinePoint1 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float2>>();
+		IntersectionCount = new global::FrooxEngine.ProtoFlux.NodeValueOutput<int>();
+		Intersection0 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float2>();
+		Intersection1 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float2>();
 	}
 
 	// Slots 0–2 are base fields, 3–6 are inputs and 7–9 are outputs, ending with Intersection1 at

@@ -13,9 +13,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Geometry3D;
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Geometry 3D" })]
 public class PointOnUVSphere : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.float3>
 {
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float2>> UV;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float2>> UV;
 
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<float>> Radius;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Radius;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Geometry3D.PointOnUVSphere);
 
@@ -89,8 +89,8 @@ public class PointOnUVSphere : ValueFunctionNode<global::ProtoFlux.Runtimes.Exec
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		UV = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float2>>();
-		Radius = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<float>>();
+		UV = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float2>>();
+		Radius = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 	}
 
 	// Indices 0–2 are always the component's own members, and linked inputs start at 3. Reordering

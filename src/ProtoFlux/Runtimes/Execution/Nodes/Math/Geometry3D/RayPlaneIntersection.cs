@@ -13,13 +13,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Geometry3D;
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Geometry 3D" })]
 public class RayPlaneIntersection : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.float3>
 {
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>> RayOrigin;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> RayOrigin;
 
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>> RayDirection;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> RayDirection;
 
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>> PlanePoint;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> PlanePoint;
 
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>> PlaneNormal;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> PlaneNormal;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Geometry3D.RayPlaneIntersection);
 
@@ -98,10 +98,10 @@ public class RayPlaneIntersection : ValueFunctionNode<global::ProtoFlux.Runtimes
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		RayOrigin = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>>();
-		RayDirection = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>>();
-		PlanePoint = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>>();
-		PlaneNormal = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>>();
+		RayOrigin = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		RayDirection = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		PlanePoint = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		PlaneNormal = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
 	}
 
 	// Slots 0–2 belong to the component base. Inputs follow in declared order, RayOrigin at 3

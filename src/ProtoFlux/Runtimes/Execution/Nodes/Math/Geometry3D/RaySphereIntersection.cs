@@ -13,17 +13,17 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Geometry3D;
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Geometry 3D" })]
 public class RaySphereIntersection : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext>
 {
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>> Center;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> Center;
 
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<float>> Radius;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Radius;
 
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>> RayOrigin;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> RayOrigin;
 
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>> RayDirection;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> RayDirection;
 
-	public global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<global::Elements.Core.float3> Point;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float3> Point;
 
-	public global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<bool> IsIntersecting;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<bool> IsIntersecting;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Geometry3D.RaySphereIntersection);
 
@@ -95,11 +95,11 @@ public class RaySphereIntersection : VoidNode<global::ProtoFlux.Runtimes.Executi
 		}
 	}
 
-	protected override global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeOutput GetOutputInternal(ref int index)
+	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 	{
 		// Same scheme as for inputs. Base outputs come first, then Point at local 0 and
 		// IsIntersecting at 1.
-		global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		global::FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
 		if (outputInternal != null)
 		{
 			return outputInternal;
@@ -125,12 +125,12 @@ public class RaySphereIntersection : VoidNode<global::ProtoFlux.Runtimes.Executi
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Center = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>>();
-		Radius = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<float>>();
-		RayOrigin = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>>();
-		RayDirection = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>>();
-		Point = new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<global::Elements.Core.float3>();
-		IsIntersecting = new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<bool>();
+		Center = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		Radius = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
+		RayOrigin = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		RayDirection = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		Point = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float3>();
+		IsIntersecting = new global::FrooxEngine.ProtoFlux.NodeValueOutput<bool>();
 	}
 
 	// Slots 0–2 are the base component fields, 3–6 are inputs and 7–8 are outputs. Inputs always

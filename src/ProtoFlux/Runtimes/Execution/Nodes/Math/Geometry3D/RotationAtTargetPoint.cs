@@ -13,13 +13,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Geometry3D;
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Geometry 3D" })]
 public class RotationAtTargetPoint : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.floatQ>
 {
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>> Pivot;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> Pivot;
 
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>> Point;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> Point;
 
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>> Direction;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> Direction;
 
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>> TargetPoint;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> TargetPoint;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Geometry3D.RotationAtTargetPoint);
 
@@ -94,10 +94,10 @@ public class RotationAtTargetPoint : ValueFunctionNode<global::ProtoFlux.Runtime
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Pivot = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>>();
-		Point = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>>();
-		Direction = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>>();
-		TargetPoint = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>>();
+		Pivot = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		Point = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		Direction = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		TargetPoint = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
 	}
 
 	// Base fields fill 0–2, then Pivot, Point, Direction and TargetPoint take 3–6 in declared

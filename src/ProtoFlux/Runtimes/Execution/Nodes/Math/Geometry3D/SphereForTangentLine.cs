@@ -13,16 +13,16 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Geometry3D;
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Geometry 3D" })]
 public class SphereForTangentLine : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext>
 {
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>> LinePoint;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> LinePoint;
 
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>> LineDirection;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> LineDirection;
 
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>> SphereCenter;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> SphereCenter;
 
-	public global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<global::Elements.Core.float3> TangentPoint;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float3> TangentPoint;
 
 	// This Radius is an output of the node. In the other geometry nodes, Radius is a linked input.
-	public global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<float> Radius;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<float> Radius;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Geometry3D.SphereForTangentLine);
 
@@ -90,10 +90,10 @@ public class SphereForTangentLine : VoidNode<global::ProtoFlux.Runtimes.Executio
 		}
 	}
 
-	protected override global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeOutput GetOutputInternal(ref int index)
+	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 	{
 		// Outputs use the same layering: base first, then TangentPoint at 0 and Radius at 1.
-		global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		global::FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
 		if (outputInternal != null)
 		{
 			return outputInternal;
@@ -118,11 +118,11 @@ public class SphereForTangentLine : VoidNode<global::ProtoFlux.Runtimes.Executio
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		LinePoint = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>>();
-		LineDirection = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>>();
-		SphereCenter = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>>();
-		TangentPoint = new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<global::Elements.Core.float3>();
-		Radius = new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<float>();
+		LinePoint = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		LineDirection = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		SphereCenter = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		TangentPoint = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float3>();
+		Radius = new global::FrooxEngine.ProtoFlux.NodeValueOutput<float>();
 	}
 
 	// Slots 0–2 are base fields, 3–5 are inputs and 6–7 are outputs. The Radius at 7 here is the

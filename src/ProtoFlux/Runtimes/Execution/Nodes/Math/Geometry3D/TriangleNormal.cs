@@ -13,17 +13,17 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Geometry3D;
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Geometry 3D" })]
 public class TriangleNormal : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext>
 {
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>> Point0;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> Point0;
 
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>> Point1;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> Point1;
 
-	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>> Point2;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> Point2;
 
-	public global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<global::Elements.Core.float3> Normal;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float3> Normal;
 
 	// Exposed as a separate output next to Normal, so graphs can read the flag and the normal
 	// independently.
-	public global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<bool> IsValid;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<bool> IsValid;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Geometry3D.TriangleNormal);
 
@@ -92,10 +92,10 @@ public class TriangleNormal : VoidNode<global::ProtoFlux.Runtimes.Execution.Exec
 		}
 	}
 
-	protected override global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeOutput GetOutputInternal(ref int index)
+	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 	{
 		// Base outputs come first, then Normal at local 0 and IsValid at 1.
-		global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		global::FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
 		if (outputInternal != null)
 		{
 			return outputInternal;
@@ -120,11 +120,11 @@ public class TriangleNormal : VoidNode<global::ProtoFlux.Runtimes.Execution.Exec
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Point0 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>>();
-		Point1 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>>();
-		Point2 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.INodeValueOutput<global::Elements.Core.float3>>();
-		Normal = new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<global::Elements.Core.float3>();
-		IsValid = new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<bool>();
+		Point0 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		Point1 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		Point2 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		Normal = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float3>();
+		IsValid = new global::FrooxEngine.ProtoFlux.NodeValueOutput<bool>();
 	}
 
 	// Slots 0–2 are base fields, Point0–Point2 take 3–5, and Normal and IsValid take 6–7. Moving

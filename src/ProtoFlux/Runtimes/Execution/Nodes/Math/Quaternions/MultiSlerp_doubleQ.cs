@@ -14,13 +14,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions;
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Interpolation" })]
 [Grouping("Core.Math.MultiSlerp")]
-public class MultiSlerp_doubleQ : ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, Elements.Core.doubleQ>
+public class MultiSlerp_doubleQ : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, Elements.Core.doubleQ>
 {
 	// Listed through the input-list lookup rather than the single-input lookup, so it is counted
 	// in NodeInputListCount and not in NodeInputCount.
-	public readonly SyncRefList<INodeValueOutput<Elements.Core.doubleQ>> Operands;
+	public SyncRefList<INodeValueOutput<Elements.Core.doubleQ>> Operands;
 
-	public readonly FrooxEngine.SyncRef<INodeValueOutput<float>> Lerp;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<float>> Lerp;
 
 
 	public override Type NodeType
@@ -129,5 +129,25 @@ public class MultiSlerp_doubleQ : ProtoFlux.Runtimes.Execution.Nodes.ValueFuncti
 			// name, tells them apart.
 			return "Slerp";
 		}
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Operands = new SyncRefList<INodeValueOutput<Elements.Core.doubleQ>>();
+		Lerp = new global::FrooxEngine.SyncRef<INodeValueOutput<float>>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Operands,
+			4 => Lerp,
+			_ => throw new ArgumentOutOfRangeException(),
+		};
 	}
 }

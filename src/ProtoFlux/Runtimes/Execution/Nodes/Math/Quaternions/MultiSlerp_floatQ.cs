@@ -14,13 +14,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions;
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Interpolation" })]
 [Grouping("Core.Math.MultiSlerp")]
-public class MultiSlerp_floatQ : ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, Elements.Core.floatQ>
+public class MultiSlerp_floatQ : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, Elements.Core.floatQ>
 {
 	// Counted as an input list, not as a single input, so NodeInputCount grows by one only for
 	// Lerp.
-	public readonly SyncRefList<INodeValueOutput<Elements.Core.floatQ>> Operands;
+	public SyncRefList<INodeValueOutput<Elements.Core.floatQ>> Operands;
 
-	public readonly FrooxEngine.SyncRef<INodeValueOutput<float>> Lerp;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<float>> Lerp;
 
 
 	public override Type NodeType
@@ -123,5 +123,25 @@ public class MultiSlerp_floatQ : ProtoFlux.Runtimes.Execution.Nodes.ValueFunctio
 		{
 			return "Slerp";
 		}
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Operands = new SyncRefList<INodeValueOutput<Elements.Core.floatQ>>();
+		Lerp = new global::FrooxEngine.SyncRef<INodeValueOutput<float>>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Operands,
+			4 => Lerp,
+			_ => throw new ArgumentOutOfRangeException(),
+		};
 	}
 }

@@ -14,11 +14,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions;
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Rotation" })]
 [Grouping("Core.Math.Pow")]
-public class Pow_doubleQ : ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, Elements.Core.doubleQ>
+public class Pow_doubleQ : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, Elements.Core.doubleQ>
 {
-	public readonly FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.doubleQ>> Q;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.doubleQ>> Q;
 
-	public readonly FrooxEngine.SyncRef<INodeValueOutput<double>> Pow;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<double>> Pow;
 
 
 	public override Type NodeType
@@ -105,5 +105,25 @@ public class Pow_doubleQ : ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<
 		{
 			return "Pow";
 		}
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Q = new global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.doubleQ>>();
+		Pow = new global::FrooxEngine.SyncRef<INodeValueOutput<double>>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Q,
+			4 => Pow,
+			_ => throw new ArgumentOutOfRangeException(),
+		};
 	}
 }

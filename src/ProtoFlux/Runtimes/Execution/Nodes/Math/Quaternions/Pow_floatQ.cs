@@ -13,11 +13,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions;
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Rotation" })]
 [Grouping("Core.Math.Pow")]
-public class Pow_floatQ : ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, Elements.Core.floatQ>
+public class Pow_floatQ : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, Elements.Core.floatQ>
 {
-	public readonly FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.floatQ>> Q;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.floatQ>> Q;
 
-	public readonly FrooxEngine.SyncRef<INodeValueOutput<float>> Pow;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<float>> Pow;
 
 
 	public override Type NodeType
@@ -102,5 +102,25 @@ public class Pow_floatQ : ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<g
 		{
 			return "Pow";
 		}
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Q = new global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.floatQ>>();
+		Pow = new global::FrooxEngine.SyncRef<INodeValueOutput<float>>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Q,
+			4 => Pow,
+			_ => throw new ArgumentOutOfRangeException(),
+		};
 	}
 }

@@ -14,13 +14,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions;
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Interpolation" })]
 [Grouping("Core.Math.SlerpUnclamped")]
-public class SlerpUnclamped_doubleQ : ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, Elements.Core.doubleQ>
+public class SlerpUnclamped_doubleQ : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, Elements.Core.doubleQ>
 {
-	public readonly FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.doubleQ>> From;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.doubleQ>> From;
 
-	public readonly FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.doubleQ>> To;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.doubleQ>> To;
 
-	public readonly FrooxEngine.SyncRef<INodeValueOutput<float>> Lerp;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<float>> Lerp;
 
 
 	public override Type NodeType
@@ -107,5 +107,27 @@ public class SlerpUnclamped_doubleQ : ProtoFlux.Runtimes.Execution.Nodes.ValueFu
 		{
 			return "SlerpUnclamped";
 		}
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		From = new global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.doubleQ>>();
+		To = new global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.doubleQ>>();
+		Lerp = new global::FrooxEngine.SyncRef<INodeValueOutput<float>>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => From,
+			4 => To,
+			5 => Lerp,
+			_ => throw new ArgumentOutOfRangeException(),
+		};
 	}
 }

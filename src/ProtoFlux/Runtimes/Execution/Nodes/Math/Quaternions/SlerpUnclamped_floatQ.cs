@@ -13,13 +13,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions;
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Interpolation" })]
 [Grouping("Core.Math.SlerpUnclamped")]
-public class SlerpUnclamped_floatQ : ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, Elements.Core.floatQ>
+public class SlerpUnclamped_floatQ : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, Elements.Core.floatQ>
 {
-	public readonly FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.floatQ>> From;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.floatQ>> From;
 
-	public readonly FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.floatQ>> To;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.floatQ>> To;
 
-	public readonly FrooxEngine.SyncRef<INodeValueOutput<float>> Lerp;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<float>> Lerp;
 
 
 	public override Type NodeType
@@ -106,5 +106,27 @@ public class SlerpUnclamped_floatQ : ProtoFlux.Runtimes.Execution.Nodes.ValueFun
 		{
 			return "SlerpUnclamped";
 		}
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		From = new global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.floatQ>>();
+		To = new global::FrooxEngine.SyncRef<INodeValueOutput<Elements.Core.floatQ>>();
+		Lerp = new global::FrooxEngine.SyncRef<INodeValueOutput<float>>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => From,
+			4 => To,
+			5 => Lerp,
+			_ => throw new ArgumentOutOfRangeException(),
+		};
 	}
 }

@@ -8,7 +8,7 @@ public class EaseInOutQuadraticFloat : ValueFunctionNode<global::ProtoFlux.Runti
 {
 	// Time is a reference to another node's float output rather than a stored value. It stays
 	// empty until it is wired.
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Time;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Time;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutQuadraticFloat);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutQuadraticFloat TypedNodeInstance { get; private set; }
 	// This is the untyped view of the same object as TypedNodeInstance. It is null until
@@ -90,7 +90,7 @@ public class EaseInOutQuadraticFloat : ValueFunctionNode<global::ProtoFlux.Runti
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Time = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+		Time = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 	}
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
@@ -121,7 +121,7 @@ public class EaseInOutQuadraticFloat : ValueFunctionNode<global::ProtoFlux.Runti
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
 public class EaseInOutQuarticDouble : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double >
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> Time;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>> Time;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutQuarticDouble);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutQuarticDouble TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance
@@ -181,7 +181,7 @@ public class EaseInOutQuarticDouble : ValueFunctionNode<global::ProtoFlux.Runtim
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Time = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>>();
+		Time = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>>();
 	}
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
@@ -209,7 +209,7 @@ public class EaseInOutQuarticDouble : ValueFunctionNode<global::ProtoFlux.Runtim
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
 public class EaseInOutQuarticFloat : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float >
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Time;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Time;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutQuarticFloat);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutQuarticFloat TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance
@@ -270,7 +270,7 @@ public class EaseInOutQuarticFloat : ValueFunctionNode<global::ProtoFlux.Runtime
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Time = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+		Time = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 	}
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
@@ -299,7 +299,7 @@ public class EaseInOutQuarticFloat : ValueFunctionNode<global::ProtoFlux.Runtime
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
 public class EaseInOutQuinticDouble : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double >
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> Time;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>> Time;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutQuinticDouble);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutQuinticDouble TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance
@@ -359,7 +359,7 @@ public class EaseInOutQuinticDouble : ValueFunctionNode<global::ProtoFlux.Runtim
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Time = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>>();
+		Time = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>>();
 	}
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
@@ -386,7 +386,7 @@ public class EaseInOutQuinticDouble : ValueFunctionNode<global::ProtoFlux.Runtim
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
 public class EaseInOutQuinticFloat : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float >
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Time;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Time;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutQuinticFloat);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutQuinticFloat TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance
@@ -446,7 +446,7 @@ public class EaseInOutQuinticFloat : ValueFunctionNode<global::ProtoFlux.Runtime
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Time = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+		Time = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 	}
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
@@ -474,10 +474,10 @@ public class EaseInOutQuinticFloat : ValueFunctionNode<global::ProtoFlux.Runtime
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
 public class EaseInOutReboundDouble : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double >
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> Time;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>> Time;
 	// This is the second input, taking the same value type as Time. It is exposed at input index 1
 	// and sync member 4.
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> ReboundAmplitude;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>> ReboundAmplitude;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutReboundDouble);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutReboundDouble TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance
@@ -550,8 +550,8 @@ public class EaseInOutReboundDouble : ValueFunctionNode<global::ProtoFlux.Runtim
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Time = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>>();
-		ReboundAmplitude = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>>();
+		Time = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>>();
+		ReboundAmplitude = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>>();
 	}
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
@@ -582,8 +582,8 @@ public class EaseInOutReboundDouble : ValueFunctionNode<global::ProtoFlux.Runtim
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
 public class EaseInOutReboundFloat : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float >
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Time;
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> ReboundAmplitude;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Time;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> ReboundAmplitude;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutReboundFloat);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutReboundFloat TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance
@@ -649,8 +649,8 @@ public class EaseInOutReboundFloat : ValueFunctionNode<global::ProtoFlux.Runtime
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Time = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
-		ReboundAmplitude = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+		Time = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
+		ReboundAmplitude = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 	}
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
@@ -678,7 +678,7 @@ public class EaseInOutReboundFloat : ValueFunctionNode<global::ProtoFlux.Runtime
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
 public class EaseInOutSineDouble : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double >
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> Time;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>> Time;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutSineDouble);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutSineDouble TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance
@@ -738,7 +738,7 @@ public class EaseInOutSineDouble : ValueFunctionNode<global::ProtoFlux.Runtimes.
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Time = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>>();
+		Time = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>>();
 	}
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{
@@ -765,7 +765,7 @@ public class EaseInOutSineDouble : ValueFunctionNode<global::ProtoFlux.Runtimes.
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Math/Easing" })]
 public class EaseInOutSineFloat : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float >
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Time;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Time;
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutSineFloat);
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Easing.EaseInOutSineFloat TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance
@@ -825,7 +825,7 @@ public class EaseInOutSineFloat : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Time = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+		Time = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 	}
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
 	{

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using Elements.Core;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux.CoreNodes;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution.Nodes;

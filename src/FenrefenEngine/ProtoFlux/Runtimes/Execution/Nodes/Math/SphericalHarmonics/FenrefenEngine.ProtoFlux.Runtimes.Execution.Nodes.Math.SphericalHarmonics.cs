@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using Elements.Core;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux.CoreNodes;
-using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution.Nodes;
@@ -44,13 +43,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics
 	{
 		public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL1<T>>> SH;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH0;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH0;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH1;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH1;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH2;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH2;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH3;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH3;
 
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.UnpackSH1<T>);
 
@@ -140,9 +139,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics
 		/// This uses the same relative scheme as GetInputInternal. Case order fixes which output
 		/// slot each coefficient occupies, so reordering the cases rewires existing connections.
 		/// </summary>
-		protected override global::ProtoFlux.Core.INodeOutput GetOutputInternal(ref int index)
+		protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 		{
-			global::ProtoFlux.Core.INodeOutput outputInternal = base.GetOutputInternal(ref index);
+			global::FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
 			if (outputInternal != null)
 			{
 				return outputInternal;
@@ -175,10 +174,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics
 		{
 			base.InitializeSyncMembers();
 			SH = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL1<T>>>();
-			SH0 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH1 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH2 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH3 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
+			SH0 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH1 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH2 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH3 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
 		}
 
 		/// <summary>
@@ -218,23 +217,23 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics
 	{
 		public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL2<T>>> SH;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH0;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH0;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH1;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH1;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH2;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH2;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH3;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH3;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH4;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH4;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH5;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH5;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH6;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH6;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH7;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH7;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH8;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH8;
 
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.UnpackSH2<T>);
 
@@ -300,9 +299,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics
 			}
 		}
 
-		protected override global::ProtoFlux.Core.INodeOutput GetOutputInternal(ref int index)
+		protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 		{
-			global::ProtoFlux.Core.INodeOutput outputInternal = base.GetOutputInternal(ref index);
+			global::FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
 			if (outputInternal != null)
 			{
 				return outputInternal;
@@ -340,15 +339,15 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics
 		{
 			base.InitializeSyncMembers();
 			SH = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL2<T>>>();
-			SH0 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH1 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH2 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH3 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH4 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH5 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH6 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH7 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH8 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
+			SH0 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH1 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH2 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH3 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH4 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH5 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH6 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH7 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH8 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
 		}
 
 		/// <summary>
@@ -391,37 +390,37 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics
 	{
 		public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL3<T>>> SH;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH0;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH0;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH1;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH1;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH2;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH2;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH3;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH3;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH4;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH4;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH5;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH5;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH6;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH6;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH7;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH7;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH8;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH8;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH9;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH9;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH10;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH10;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH11;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH11;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH12;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH12;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH13;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH13;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH14;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH14;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH15;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH15;
 
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.UnpackSH3<T>);
 
@@ -486,9 +485,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics
 			}
 		}
 
-		protected override global::ProtoFlux.Core.INodeOutput GetOutputInternal(ref int index)
+		protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 		{
-			global::ProtoFlux.Core.INodeOutput outputInternal = base.GetOutputInternal(ref index);
+			global::FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
 			if (outputInternal != null)
 			{
 				return outputInternal;
@@ -541,22 +540,22 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics
 		{
 			base.InitializeSyncMembers();
 			SH = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL3<T>>>();
-			SH0 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH1 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH2 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH3 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH4 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH5 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH6 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH7 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH8 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH9 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH10 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH11 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH12 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH13 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH14 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH15 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
+			SH0 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH1 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH2 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH3 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH4 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH5 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH6 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH7 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH8 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH9 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH10 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH11 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH12 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH13 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH14 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH15 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
 		}
 
 		/// <summary>
@@ -606,55 +605,55 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics
 	{
 		public global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL4<T>>> SH;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH0;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH0;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH1;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH1;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH2;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH2;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH3;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH3;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH4;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH4;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH5;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH5;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH6;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH6;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH7;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH7;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH8;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH8;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH9;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH9;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH10;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH10;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH11;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH11;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH12;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH12;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH13;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH13;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH14;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH14;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH15;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH15;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH16;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH16;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH17;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH17;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH18;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH18;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH19;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH19;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH20;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH20;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH21;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH21;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH22;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH22;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH23;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH23;
 
-		public global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T> SH24;
+		public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> SH24;
 
 		public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.UnpackSH4<T>);
 
@@ -719,9 +718,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics
 			}
 		}
 
-		protected override global::ProtoFlux.Core.INodeOutput GetOutputInternal(ref int index)
+		protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 		{
-			global::ProtoFlux.Core.INodeOutput outputInternal = base.GetOutputInternal(ref index);
+			global::FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
 			if (outputInternal != null)
 			{
 				return outputInternal;
@@ -792,31 +791,31 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics
 		{
 			base.InitializeSyncMembers();
 			SH = new global::FrooxEngine.SyncRef<INodeValueOutput<global::Elements.Core.SphericalHarmonicsL4<T>>>();
-			SH0 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH1 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH2 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH3 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH4 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH5 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH6 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH7 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH8 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH9 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH10 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH11 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH12 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH13 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH14 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH15 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH16 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH17 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH18 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH19 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH20 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH21 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH22 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH23 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
-			SH24 = new global::ProtoFlux.Runtimes.Execution.Nodes.NodeValueOutput<T>();
+			SH0 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH1 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH2 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH3 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH4 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH5 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH6 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH7 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH8 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH9 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH10 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH11 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH12 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH13 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH14 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH15 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH16 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH17 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH18 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH19 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH20 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH21 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH22 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH23 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+			SH24 = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
 		}
 
 		/// <summary>

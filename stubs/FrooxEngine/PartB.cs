@@ -93,7 +93,6 @@ namespace FrooxEngine
 		}
 
 		/// <summary>Runs the action when loading ends; actions run in the order they were added.</summary>
-		public void OnLoaded(IWorldElement element, Action action, int priority = 0) => OnLoaded(action);
 
 		public int GetTypeVersion<T>() => GetTypeVersion(typeof(T));
 

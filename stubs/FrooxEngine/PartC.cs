@@ -13,23 +13,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Utility { i
 
 namespace FrooxEngine
 {
-	public abstract partial class Worker
-	{
-		/// <summary>Loads from a saved node; a dictionary node is loaded member by member.</summary>
-		public virtual void Load(global::Elements.Core.DataTreeNode node, LoadControl control)
-		{
-			if (node is global::Elements.Core.DataTreeDictionary dictionary) Load(dictionary, control);
-		}
-	}
-}
-
-namespace FrooxEngine
-{
 	public partial class LoadControl
 	{
 		private readonly System.Collections.Generic.Dictionary<System.Action, int> _priorities = new System.Collections.Generic.Dictionary<System.Action, int>();
-
-		public int GetTypeVersion<T>() => GetTypeVersion(typeof(T));
 
 		/// <summary>Runs the action once loading ends; actions of a higher priority run after those of a lower one.</summary>
 		public void OnLoaded(IWorldElement target, System.Action action, int priority = 0)
@@ -56,14 +42,5 @@ namespace FrooxEngine.ProtoFlux
 	public partial class InjectedValueOutput<T> : NodeValueOutput<T>
 	{
 		public T Value { get; set; }
-	}
-
-	public static partial class ProtoFluxVisualHelper
-	{
-		/// <summary>Gives the node a visual on its slot unless it has one.</summary>
-		public static void EnsureVisual(ProtoFluxNode node)
-		{
-			if (node.Slot.GetComponent<ProtoFluxNodeVisual>() == null) node.Slot.AttachComponent<ProtoFluxNodeVisual>();
-		}
 	}
 }

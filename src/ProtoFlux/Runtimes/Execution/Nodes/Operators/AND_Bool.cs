@@ -12,10 +12,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 /// </summary>
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean")]
 [GroupingAttribute("Core.Operators.AND")]
-public class AND_Bool : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool>
+public class AND_Bool : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool>
 {
-    public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> A;
-    public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> B;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>> A;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>> B;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.AND_Bool);
 
@@ -73,8 +73,8 @@ public class AND_Bool : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<g
     protected override void InitializeSyncMembers()
     {
         base.InitializeSyncMembers();
-        @A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>>();
-        @B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>>();
+        @A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>>();
+        @B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>>();
     }
 
     /// <summary>

@@ -12,10 +12,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 /// </summary>
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean")]
 [GroupingAttribute("Core.Operators.AND")]
-public class AND_Bool2 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, Elements.Core.bool2>
+public class AND_Bool2 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, Elements.Core.bool2>
 {
-    public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.bool2>> A;
-    public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.bool2>> B;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.bool2>> A;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.bool2>> B;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.AND_Bool2);
 
@@ -72,8 +72,8 @@ public class AND_Bool2 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<
     protected override void InitializeSyncMembers()
     {
         base.InitializeSyncMembers();
-        @A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.bool2>>();
-        @B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.bool2>>();
+        @A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.bool2>>();
+        @B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.bool2>>();
     }
 
     /// <summary>

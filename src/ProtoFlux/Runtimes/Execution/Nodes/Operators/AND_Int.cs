@@ -12,10 +12,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 /// </summary>
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean")]
 [GroupingAttribute("Core.Operators.AND")]
-public class AND_Int : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, int>
+public class AND_Int : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, int>
 {
-    public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<int>> A;
-    public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<int>> B;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<int>> A;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<int>> B;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.AND_Int);
 
@@ -72,8 +72,8 @@ public class AND_Int : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<gl
     protected override void InitializeSyncMembers()
     {
         base.InitializeSyncMembers();
-        @A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<int>>();
-        @B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<int>>();
+        @A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<int>>();
+        @B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<int>>();
     }
 
     /// <summary>

@@ -36,9 +36,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 	[Category("ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean")]
 	public class AND_Uint4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.uint4>
 	{
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.uint4>> A;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.uint4>> A;
 
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.uint4>> B;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.uint4>> B;
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.AND_Uint4);
 
 		public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.AND_Uint4 TypedNodeInstance { get; private set; }
@@ -115,8 +115,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.uint4>>();
-			B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.uint4>>();
+			A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.uint4>>();
+			B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.uint4>>();
 		}
 
 		public override ISyncMember GetSyncMember(int index)

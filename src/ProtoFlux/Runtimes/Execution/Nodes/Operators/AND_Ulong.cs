@@ -36,9 +36,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 	[Category("ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean")]
 	public class AND_Ulong : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, ulong>
 	{
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<ulong>> A;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<ulong>> A;
 
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<ulong>> B;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<ulong>> B;
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.AND_Ulong);
 
 		public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.AND_Ulong TypedNodeInstance { get; private set; }
@@ -114,8 +114,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<ulong>>();
-			B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<ulong>>();
+			A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<ulong>>();
+			B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<ulong>>();
 		}
 
 		public override ISyncMember GetSyncMember(int index)

@@ -36,9 +36,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 	[Category("ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean")]
 	public class AND_Ulong2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.ulong2>
 	{
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong2>> A;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong2>> A;
 
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong2>> B;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong2>> B;
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.AND_Ulong2);
 
 		public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.AND_Ulong2 TypedNodeInstance { get; private set; }
@@ -114,8 +114,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong2>>();
-			B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong2>>();
+			A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong2>>();
+			B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong2>>();
 		}
 
 		public override ISyncMember GetSyncMember(int index)

@@ -36,9 +36,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 	[Category("ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean")]
 	public class AND_Ulong3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.ulong3>
 	{
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong3>> A;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong3>> A;
 
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong3>> B;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong3>> B;
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.AND_Ulong3);
 
 		public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.AND_Ulong3 TypedNodeInstance { get; private set; }
@@ -115,8 +115,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 		protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong3>>();
-			B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong3>>();
+			A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong3>>();
+			B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong3>>();
 		}
 
 		public override ISyncMember GetSyncMember(int index)

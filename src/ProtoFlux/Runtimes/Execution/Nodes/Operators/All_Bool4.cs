@@ -13,9 +13,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Bool Vectors" })]
 [GroupingAttribute("Core.Operators.Bool.All")]
-public class All_Bool4 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool>
+public class All_Bool4 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool>
 {
-    public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.bool4>> V;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.bool4>> V;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.All_Bool4);
 
@@ -65,7 +65,7 @@ public class All_Bool4 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<
     protected override void InitializeSyncMembers()
     {
         base.InitializeSyncMembers();
-        @V = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<Elements.Core.bool4>>();
+        @V = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.bool4>>();
     }
 
     // Sync member order is fixed, base members first and V at 3; reordering would change which

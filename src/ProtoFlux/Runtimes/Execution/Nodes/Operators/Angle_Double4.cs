@@ -9,8 +9,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
     [Grouping("Core.Operators.Angle")]
     public class Angle_Double4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, System.Double>
     {
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>> A;
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>> B;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double4>> A;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double4>> B;
 
         public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Angle_Double4);
         public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Angle_Double4 TypedNodeInstance { get; private set; }
@@ -73,8 +73,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>>();
-            B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>>();
+            A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double4>>();
+            B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double4>>();
         }
 
         // Indices 0 to 2 are the base members, and A and B follow at 3 and 4. Inserting a member

@@ -8,8 +8,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
     [Grouping("Core.Operators.Angle")]
     public class Angle_Float2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, System.Single>
     {
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float2>> A;
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float2>> B;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float2>> A;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float2>> B;
 
         public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Angle_Float2);
         public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Angle_Float2 TypedNodeInstance { get; private set; }
@@ -71,8 +71,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float2>>();
-            B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float2>>();
+            A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float2>>();
+            B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float2>>();
         }
 
         // The base members take 0 to 2, and A and B take 3 and 4. Keep this numbering in step with

@@ -8,8 +8,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
     [Grouping("Core.Operators.Angle")]
     public class Angle_Float4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, System.Single>
     {
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float4>> A;
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float4>> B;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float4>> A;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float4>> B;
 
         public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Angle_Float4);
         public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Angle_Float4 TypedNodeInstance { get; private set; }
@@ -70,8 +70,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float4>>();
-            B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float4>>();
+            A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float4>>();
+            B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float4>>();
         }
 
         // The three base members come first at 0 to 2, then A at 3 and B at 4. New members shift

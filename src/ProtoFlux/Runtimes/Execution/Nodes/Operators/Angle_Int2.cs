@@ -8,8 +8,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
     [Grouping("Core.Operators.Angle")]
     public class Angle_Int2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, System.Single>
     {
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.int2>> A;
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.int2>> B;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.int2>> A;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.int2>> B;
 
         public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Angle_Int2);
         public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Angle_Int2 TypedNodeInstance { get; private set; }
@@ -69,8 +69,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.int2>>();
-            B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.int2>>();
+            A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.int2>>();
+            B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.int2>>();
         }
 
         // Indices 0 to 2 are base members, and 3 and 4 are A and B. Insertions shift the later

@@ -8,8 +8,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
     [Grouping("Core.Operators.Angle")]
     public class Angle_Int3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, System.Single>
     {
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.int3>> A;
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.int3>> B;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.int3>> A;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.int3>> B;
 
         public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Angle_Int3);
         public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Angle_Int3 TypedNodeInstance { get; private set; }
@@ -68,8 +68,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.int3>>();
-            B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.int3>>();
+            A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.int3>>();
+            B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.int3>>();
         }
 
         // Base members occupy 0 to 2, then A at 3 and B at 4. Reordering renumbers them.

@@ -17,7 +17,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 [GroupingAttribute("Core.Operators.ApproximatelyNot")]
-public class ApproximatelyNot_Double4 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool>
+public class ApproximatelyNot_Double4 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool>
 {
     public SyncRef<INodeValueOutput<global::Elements.Core.double4>> A;
 

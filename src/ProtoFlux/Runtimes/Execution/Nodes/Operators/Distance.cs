@@ -89,7 +89,7 @@ public class Distance_Double2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 
     // Fixed member order: base members 0 to 2, then A and B. Reordering changes which member each
     // saved or synced index resolves to. Any index outside 0 to 4 throws.
-    public override FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
     {
         0 => persistent,
         1 => updateOrder,
@@ -164,7 +164,7 @@ public class Distance_Double3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
     }
 
     // Indices 3 and 4 must stay A then B to match saved and synced data.
-    public override FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
     {
         0 => persistent,
         1 => updateOrder,
@@ -237,7 +237,7 @@ public class Distance_Double4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
     }
 
     // Indices 3 and 4 must stay A then B to match saved and synced data.
-    public override FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
     {
         0 => persistent,
         1 => updateOrder,
@@ -311,7 +311,7 @@ public class Distance_Float : ValueFunctionNode<global::ProtoFlux.Runtimes.Execu
     }
 
     // Indices 3 and 4 must stay A then B to match saved and synced data.
-    public override FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
     {
         0 => persistent,
         1 => updateOrder,
@@ -385,7 +385,7 @@ public class Distance_Float2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exec
     }
 
     // Indices 3 and 4 must stay A then B to match saved and synced data.
-    public override FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
     {
         0 => persistent,
         1 => updateOrder,
@@ -458,7 +458,7 @@ public class Distance_Float3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exec
     }
 
     // Indices 3 and 4 must stay A then B to match saved and synced data.
-    public override FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
     {
         0 => persistent,
         1 => updateOrder,
@@ -531,7 +531,7 @@ public class Distance_Float4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exec
     }
 
     // Indices 3 and 4 must stay A then B to match saved and synced data.
-    public override FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
     {
         0 => persistent,
         1 => updateOrder,

@@ -74,7 +74,7 @@ public class Div_Byte_Color32 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
     }
 
     // Indices 3 and 4 must stay A then B to match saved and synced data.
-    public override FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
     {
         0 => persistent,
         1 => updateOrder,
@@ -151,7 +151,7 @@ public class Div_Color32_Byte : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
     }
 
     // Indices 3 and 4 must stay A then B to match saved and synced data.
-    public override FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index) => index switch
     {
         0 => persistent,
         1 => updateOrder,

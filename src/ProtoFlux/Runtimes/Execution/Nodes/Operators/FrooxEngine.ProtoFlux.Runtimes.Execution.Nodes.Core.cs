@@ -11,13 +11,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 public class Mask_Int2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, int2>
 {
 	// The component taken where the matching Mask element is true.
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int2>> OnTrue;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<int2>> OnTrue;
 
 	// The component taken where the matching Mask element is false.
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int2>> OnFalse;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<int2>> OnFalse;
 
 	// Must have the same width as the value inputs, here two elements.
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool2>> Mask;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool2>> Mask;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mask_Int2);
 
@@ -100,9 +100,9 @@ public class Mask_Int2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		OnTrue = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int2>>();
-		OnFalse = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int2>>();
-		Mask = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool2>>();
+		OnTrue = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<int2>>();
+		OnFalse = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<int2>>();
+		Mask = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool2>>();
 	}
 
 	// Sync member indices are fixed. Slots 0 to 2 are the base members and 3 to 5 are the inputs,
@@ -131,12 +131,12 @@ public class Mask_Int2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Mask_Int3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, int3>
 {
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int3>> OnTrue;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<int3>> OnTrue;
 
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int3>> OnFalse;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<int3>> OnFalse;
 
 	// Three elements, which matches the width of OnTrue and OnFalse.
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool3>> Mask;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool3>> Mask;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mask_Int3);
 
@@ -205,9 +205,9 @@ public class Mask_Int3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		OnTrue = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int3>>();
-		OnFalse = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int3>>();
-		Mask = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool3>>();
+		OnTrue = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<int3>>();
+		OnFalse = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<int3>>();
+		Mask = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool3>>();
 	}
 
 	// Slots 0 to 2 come from the base and 3 to 5 are the inputs. Anything else throws.
@@ -234,12 +234,12 @@ public class Mask_Int3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Mask_Int4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, int4>
 {
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int4>> OnTrue;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<int4>> OnTrue;
 
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int4>> OnFalse;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<int4>> OnFalse;
 
 	// Four elements, one for each component of the int4 inputs.
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool4>> Mask;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool4>> Mask;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mask_Int4);
 
@@ -306,9 +306,9 @@ public class Mask_Int4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		OnTrue = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int4>>();
-		OnFalse = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<int4>>();
-		Mask = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool4>>();
+		OnTrue = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<int4>>();
+		OnFalse = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<int4>>();
+		Mask = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool4>>();
 	}
 
 	// This ordering is part of how members are looked up by index. Keep 3 to 5 in declaration
@@ -336,12 +336,12 @@ public class Mask_Int4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Mask_Long2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, long2>
 {
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long2>> OnTrue;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<long2>> OnTrue;
 
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long2>> OnFalse;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<long2>> OnFalse;
 
 	// Two elements, which matches the long2 inputs.
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool2>> Mask;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool2>> Mask;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mask_Long2);
 
@@ -408,9 +408,9 @@ public class Mask_Long2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		OnTrue = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long2>>();
-		OnFalse = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long2>>();
-		Mask = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool2>>();
+		OnTrue = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<long2>>();
+		OnFalse = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<long2>>();
+		Mask = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool2>>();
 	}
 
 	// The base members come first, then the inputs at 3 to 5. An out-of-range index throws.
@@ -437,12 +437,12 @@ public class Mask_Long2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Mask_Long3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, long3>
 {
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long3>> OnTrue;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<long3>> OnTrue;
 
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long3>> OnFalse;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<long3>> OnFalse;
 
 	// Three elements, which matches the long3 inputs.
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool3>> Mask;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool3>> Mask;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mask_Long3);
 
@@ -509,9 +509,9 @@ public class Mask_Long3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		OnTrue = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long3>>();
-		OnFalse = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long3>>();
-		Mask = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool3>>();
+		OnTrue = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<long3>>();
+		OnFalse = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<long3>>();
+		Mask = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool3>>();
 	}
 
 	// Indices 3 to 5 are the inputs in declaration order. Any index past 5 throws.
@@ -538,12 +538,12 @@ public class Mask_Long3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Mask_Long4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, long4>
 {
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long4>> OnTrue;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<long4>> OnTrue;
 
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long4>> OnFalse;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<long4>> OnFalse;
 
 	// Four elements, which matches the long4 inputs.
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool4>> Mask;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool4>> Mask;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mask_Long4);
 
@@ -611,9 +611,9 @@ public class Mask_Long4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		OnTrue = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long4>>();
-		OnFalse = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<long4>>();
-		Mask = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool4>>();
+		OnTrue = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<long4>>();
+		OnFalse = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<long4>>();
+		Mask = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool4>>();
 	}
 
 	// Slots 0 to 2 are the base members and 3 to 5 are the inputs.
@@ -640,12 +640,12 @@ public class Mask_Long4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Mask_Uint2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, uint2>
 {
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<uint2>> OnTrue;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<uint2>> OnTrue;
 
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<uint2>> OnFalse;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<uint2>> OnFalse;
 
 	// Two elements, which matches the uint2 inputs.
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool2>> Mask;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool2>> Mask;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mask_Uint2);
 
@@ -712,9 +712,9 @@ public class Mask_Uint2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		OnTrue = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<uint2>>();
-		OnFalse = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<uint2>>();
-		Mask = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool2>>();
+		OnTrue = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<uint2>>();
+		OnFalse = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<uint2>>();
+		Mask = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool2>>();
 	}
 
 	// The inputs sit at 3 to 5 after the base members. Out of range throws.
@@ -741,12 +741,12 @@ public class Mask_Uint2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 public class Mask_Uint3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, uint3>
 {
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<uint3>> OnTrue;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<uint3>> OnTrue;
 
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<uint3>> OnFalse;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<uint3>> OnFalse;
 
 	// Three elements, which matches the uint3 inputs.
-	public FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool3>> Mask;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool3>> Mask;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mask_Uint3);
 
@@ -813,9 +813,9 @@ public class Mask_Uint3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		OnTrue = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<uint3>>();
-		OnFalse = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<uint3>>();
-		Mask = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool3>>();
+		OnTrue = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<uint3>>();
+		OnFalse = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<uint3>>();
+		Mask = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool3>>();
 	}
 
 	// Base members at 0 to 2 and inputs at 3 to 5. Anything else throws.

@@ -166,7 +166,7 @@ public class Unpack_ColorX : VoidNode<ExecutionContext>, IProtoFluxLegacyLoader
         control.OnLoaded(this, () => {
             // Runs after the whole tree has loaded, with priority 10, so that V already points at
             // its loaded source before the conversion node is spliced in.
-            FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color.ConvertColorProfile obj = base.Slot.Parent.AddSlot("INJECTED COLOR CONVERSION", true).AttachComponent<FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color.ConvertColorProfile>(true, null);
+            global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color.ConvertColorProfile obj = base.Slot.Parent.AddSlot("INJECTED COLOR CONVERSION", true).AttachComponent<global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Color.ConvertColorProfile>(true, null);
             // The old source must be copied into the converter before V is repointed below, or the
             // original link is lost.
             obj.Color.Target = V.Target;

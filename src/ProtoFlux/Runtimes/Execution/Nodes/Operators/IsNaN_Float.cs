@@ -19,7 +19,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 	{
 		// The node's only input, held as a reference to a value output on another node. It is
 		// reported at local input index 0 after the base class's inputs.
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Value;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Value;
 		
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.IsNaN_Float);
 		
@@ -93,7 +93,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 			// Base members must exist before this one, because GetSyncMember numbers them ahead of
 			// Value.
 			base.InitializeSyncMembers();
-			Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+			Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 		}
 		
 		// Member indices are positional: the three base members come first and Value is always 3.

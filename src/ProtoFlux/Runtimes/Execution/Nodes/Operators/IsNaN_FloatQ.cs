@@ -52,7 +52,7 @@ public partial class IsNaN_FloatQ : global::FrooxEngine.ProtoFlux.Runtimes.Execu
 {
 	// Wraps the runtime IsNaN_FloatQ node and exposes its single floatQ input as a synced
 	// reference. The bool result type comes from the base ValueFunctionNode.
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<floatQ>> Value;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<floatQ>> Value;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.IsNaN_FloatQ);
 
@@ -114,7 +114,7 @@ public partial class IsNaN_FloatQ : global::FrooxEngine.ProtoFlux.Runtimes.Execu
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<floatQ>>();
+		Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<floatQ>>();
 	}
 
 	// The fixed numbering is 0–2 for the base members and 3 for Value. Reordering it changes which

@@ -57,8 +57,8 @@ public partial class LessOrEqual_Color : global::FrooxEngine.ProtoFlux.Runtimes.
 	// (true,true,false,true). The OldTypeName attribute keeps the earlier SmallerOrEqual_Color
 	// name mapped here. The FeatureUpgradeReplacement attribute links this type to ColorX under
 	// "ColorManagement".
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<color>> A;
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<color>> B;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<color>> A;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<color>> B;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.LessOrEqual_Color);
 
@@ -120,8 +120,8 @@ public partial class LessOrEqual_Color : global::FrooxEngine.ProtoFlux.Runtimes.
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<color>>();
-		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<color>>();
+		A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<color>>();
+		B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<color>>();
 	}
 
 	// Indices 0–2 are base members, 3 is A and 4 is B. Keep this order in step with the fields.

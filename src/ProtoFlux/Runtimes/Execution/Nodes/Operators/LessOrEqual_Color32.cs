@@ -55,8 +55,8 @@ public partial class LessOrEqual_Color32 : global::FrooxEngine.ProtoFlux.Runtime
 	// with one flag per component. For example, A=(10,200,50,255) and B=(20,100,50,255) give
 	// (true,false,true,true). The OldTypeName attribute keeps the earlier SmallerOrEqual_Color32
 	// name mapped to this class.
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<color32>> A;
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<color32>> B;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<color32>> A;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<color32>> B;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.LessOrEqual_Color32);
 
@@ -118,8 +118,8 @@ public partial class LessOrEqual_Color32 : global::FrooxEngine.ProtoFlux.Runtime
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<color32>>();
-		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<color32>>();
+		A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<color32>>();
+		B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<color32>>();
 	}
 
 	// Indices 0–2 are base members, 3 is A and 4 is B. Keep this order in step with the fields.

@@ -55,8 +55,8 @@ public partial class LessOrEqual_ColorX : global::FrooxEngine.ProtoFlux.Runtimes
 	// with one flag per component. For example, A=(0.2,0.5,0.9,1) and B=(0.3,0.5,0.1,1) give
 	// (true,true,false,true). The OldTypeName attribute keeps the earlier SmallerOrEqual_ColorX
 	// name mapped to this class.
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<colorX>> A;
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<colorX>> B;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<colorX>> A;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<colorX>> B;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.LessOrEqual_ColorX);
 
@@ -118,8 +118,8 @@ public partial class LessOrEqual_ColorX : global::FrooxEngine.ProtoFlux.Runtimes
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<colorX>>();
-		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<colorX>>();
+		A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<colorX>>();
+		B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<colorX>>();
 	}
 
 	// Indices 0–2 are base members, 3 is A and 4 is B. Keep this order in step with the fields.

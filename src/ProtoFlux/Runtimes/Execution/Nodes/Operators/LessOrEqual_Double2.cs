@@ -54,8 +54,8 @@ public partial class LessOrEqual_Double2 : global::FrooxEngine.ProtoFlux.Runtime
 	// Wraps the runtime LessOrEqual_Double2 node, which has two double2 inputs and a bool2 result
 	// with one flag per component. For example, A=(1.5,-2) and B=(1.5,-3) give (true,false). The
 	// OldTypeName attribute keeps the earlier SmallerOrEqual_Double2 name mapped to this class.
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double2>> A;
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double2>> B;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double2>> A;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double2>> B;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.LessOrEqual_Double2);
 
@@ -117,8 +117,8 @@ public partial class LessOrEqual_Double2 : global::FrooxEngine.ProtoFlux.Runtime
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double2>>();
-		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double2>>();
+		A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double2>>();
+		B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double2>>();
 	}
 
 	// Indices 0–2 are base members, 3 is A and 4 is B. Keep this order in step with the fields.

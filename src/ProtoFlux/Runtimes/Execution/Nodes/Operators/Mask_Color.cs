@@ -58,7 +58,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 	/// Under the "ColorManagement" feature upgrade, this node is marked for replacement by its
 	/// ColorX counterpart.
 	/// </summary>
-	[FeatureUpgradeReplacement("ColorManagement", 0, "Color", ["ColorX"])]
+	[FeatureUpgradeReplacement("ColorManagement", 0, "Color", "ColorX")]
 	[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 	[Grouping("Core.Operators.Mask")]
 	public class Mask_Color : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, color>

@@ -18,7 +18,7 @@ public class NAND_Multi_Uint : ValueFunctionNode<global::ProtoFlux.Runtimes.Exec
 {
 	// This holds the variable-length list of operand outputs. It is exposed as an input list
 	// through GetInputListInternal and as sync member 3.
-	public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<uint>> Operands;
+	public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<uint>> Operands;
 
 	// This must name the runtime node type that Instantiate creates and AssociateInstanceInternal
 	// accepts. Otherwise the type reported here and the node actually linked diverge.
@@ -99,7 +99,7 @@ public class NAND_Multi_Uint : ValueFunctionNode<global::ProtoFlux.Runtimes.Exec
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Operands = new global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<uint>>();
+		Operands = new global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<uint>>();
 	}
 
 	// Indices 0 to 2 are the base members and 3 is Operands. The order is positional, so inserting
@@ -132,7 +132,7 @@ public class NAND_Multi_Uint : ValueFunctionNode<global::ProtoFlux.Runtimes.Exec
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean" })]
 public class NAND_Multi_Uint2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, uint2>
 {
-	public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<uint2>> Operands;
+	public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<uint2>> Operands;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.NAND_Multi_Uint2);
 
@@ -191,7 +191,7 @@ public class NAND_Multi_Uint2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Operands = new global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<uint2>>();
+		Operands = new global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<uint2>>();
 	}
 
 	// Index 3 must stay Operands to keep the same slot layout as the other NAND variants.
@@ -219,7 +219,7 @@ public class NAND_Multi_Uint2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean" })]
 public class NAND_Multi_Uint3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, uint3>
 {
-	public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<uint3>> Operands;
+	public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<uint3>> Operands;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.NAND_Multi_Uint3);
 
@@ -276,7 +276,7 @@ public class NAND_Multi_Uint3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Operands = new global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<uint3>>();
+		Operands = new global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<uint3>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
@@ -303,7 +303,7 @@ public class NAND_Multi_Uint3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean" })]
 public class NAND_Multi_Uint4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, uint4>
 {
-	public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<uint4>> Operands;
+	public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<uint4>> Operands;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.NAND_Multi_Uint4);
 
@@ -360,7 +360,7 @@ public class NAND_Multi_Uint4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Operands = new global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<uint4>>();
+		Operands = new global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<uint4>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
@@ -387,7 +387,7 @@ public class NAND_Multi_Uint4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean" })]
 public class NAND_Multi_Ulong : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, ulong>
 {
-	public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<ulong>> Operands;
+	public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<ulong>> Operands;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.NAND_Multi_Ulong);
 
@@ -444,7 +444,7 @@ public class NAND_Multi_Ulong : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Operands = new global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<ulong>>();
+		Operands = new global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<ulong>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
@@ -471,7 +471,7 @@ public class NAND_Multi_Ulong : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean" })]
 public class NAND_Multi_Ulong2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, ulong2>
 {
-	public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<ulong2>> Operands;
+	public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<ulong2>> Operands;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.NAND_Multi_Ulong2);
 
@@ -528,7 +528,7 @@ public class NAND_Multi_Ulong2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Ex
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Operands = new global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<ulong2>>();
+		Operands = new global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<ulong2>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
@@ -556,7 +556,7 @@ public class NAND_Multi_Ulong2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Ex
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean" })]
 public class NAND_Multi_Long2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, long2>
 {
-	public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<long2>> Operands;
+	public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<long2>> Operands;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.NAND_Multi_Long2);
 
@@ -615,7 +615,7 @@ public class NAND_Multi_Long2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Operands = new global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<long2>>();
+		Operands = new global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<long2>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
@@ -642,7 +642,7 @@ public class NAND_Multi_Long2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean" })]
 public class NAND_Multi_Long3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, long3>
 {
-	public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<long3>> Operands;
+	public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<long3>> Operands;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.NAND_Multi_Long3);
 
@@ -699,7 +699,7 @@ public class NAND_Multi_Long3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Operands = new global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<long3>>();
+		Operands = new global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<long3>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
@@ -726,7 +726,7 @@ public class NAND_Multi_Long3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean" })]
 public class NAND_Multi_Long4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, long4>
 {
-	public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<long4>> Operands;
+	public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<long4>> Operands;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.NAND_Multi_Long4);
 
@@ -784,7 +784,7 @@ public class NAND_Multi_Long4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Operands = new global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<long4>>();
+		Operands = new global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<long4>>();
 	}
 
 	// The member slots 0 to 3 match every other NAND variant, with Operands last.

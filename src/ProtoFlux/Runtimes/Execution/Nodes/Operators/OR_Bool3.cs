@@ -17,8 +17,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean" })]
 public class OR_Bool3 : ValueFunctionNode<ExecutionContext, bool3>
 {
-    public readonly SyncRef<INodeValueOutput<bool3>> A;
-    public readonly SyncRef<INodeValueOutput<bool3>> B;
+    public SyncRef<INodeValueOutput<bool3>> A;
+    public SyncRef<INodeValueOutput<bool3>> B;
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Bool3);
     public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Bool3 TypedNodeInstance
     {
@@ -81,6 +81,13 @@ public class OR_Bool3 : ValueFunctionNode<ExecutionContext, bool3>
 
     public override bool? OverrideOverviewMode => true;
     public override string NodeName => "OR";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        A = new SyncRef<INodeValueOutput<bool3>>();
+        B = new SyncRef<INodeValueOutput<bool3>>();
+    }
     public OR_Bool3()
     {
     }

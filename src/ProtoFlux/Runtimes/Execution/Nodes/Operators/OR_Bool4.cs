@@ -17,8 +17,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean" })]
 public class OR_Bool4 : ValueFunctionNode<ExecutionContext, bool4>
 {
-    public readonly SyncRef<INodeValueOutput<bool4>> A;
-    public readonly SyncRef<INodeValueOutput<bool4>> B;
+    public SyncRef<INodeValueOutput<bool4>> A;
+    public SyncRef<INodeValueOutput<bool4>> B;
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Bool4);
     public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Bool4 TypedNodeInstance
     {
@@ -81,6 +81,13 @@ public class OR_Bool4 : ValueFunctionNode<ExecutionContext, bool4>
 
     public override bool? OverrideOverviewMode => true;
     public override string NodeName => "OR";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        A = new SyncRef<INodeValueOutput<bool4>>();
+        B = new SyncRef<INodeValueOutput<bool4>>();
+    }
     public OR_Bool4()
     {
     }

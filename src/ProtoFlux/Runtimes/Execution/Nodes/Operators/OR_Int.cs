@@ -17,8 +17,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean" })]
 public class OR_Int : ValueFunctionNode<ExecutionContext, int>
 {
-    public readonly SyncRef<INodeValueOutput<int>> A;
-    public readonly SyncRef<INodeValueOutput<int>> B;
+    public SyncRef<INodeValueOutput<int>> A;
+    public SyncRef<INodeValueOutput<int>> B;
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Int);
     public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Int TypedNodeInstance
     {
@@ -81,6 +81,13 @@ public class OR_Int : ValueFunctionNode<ExecutionContext, int>
 
     public override bool? OverrideOverviewMode => true;
     public override string NodeName => "OR";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        A = new SyncRef<INodeValueOutput<int>>();
+        B = new SyncRef<INodeValueOutput<int>>();
+    }
     public OR_Int()
     {
     }

@@ -17,8 +17,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean" })]
 public class OR_Int2 : ValueFunctionNode<ExecutionContext, int2>
 {
-    public readonly SyncRef<INodeValueOutput<int2>> A;
-    public readonly SyncRef<INodeValueOutput<int2>> B;
+    public SyncRef<INodeValueOutput<int2>> A;
+    public SyncRef<INodeValueOutput<int2>> B;
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Int2);
     public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Int2 TypedNodeInstance
     {
@@ -81,6 +81,13 @@ public class OR_Int2 : ValueFunctionNode<ExecutionContext, int2>
 
     public override bool? OverrideOverviewMode => true;
     public override string NodeName => "OR";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        A = new SyncRef<INodeValueOutput<int2>>();
+        B = new SyncRef<INodeValueOutput<int2>>();
+    }
     public OR_Int2()
     {
     }

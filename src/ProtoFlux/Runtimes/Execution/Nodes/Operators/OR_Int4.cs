@@ -17,8 +17,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean" })]
 public class OR_Int4 : ValueFunctionNode<ExecutionContext, int4>
 {
-    public readonly SyncRef<INodeValueOutput<int4>> A;
-    public readonly SyncRef<INodeValueOutput<int4>> B;
+    public SyncRef<INodeValueOutput<int4>> A;
+    public SyncRef<INodeValueOutput<int4>> B;
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Int4);
     public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Int4 TypedNodeInstance
     {
@@ -81,6 +81,13 @@ public class OR_Int4 : ValueFunctionNode<ExecutionContext, int4>
 
     public override bool? OverrideOverviewMode => true;
     public override string NodeName => "OR";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        A = new SyncRef<INodeValueOutput<int4>>();
+        B = new SyncRef<INodeValueOutput<int4>>();
+    }
     public OR_Int4()
     {
     }

@@ -17,8 +17,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean" })]
 public class OR_Long : ValueFunctionNode<ExecutionContext, long>
 {
-    public readonly SyncRef<INodeValueOutput<long>> A;
-    public readonly SyncRef<INodeValueOutput<long>> B;
+    public SyncRef<INodeValueOutput<long>> A;
+    public SyncRef<INodeValueOutput<long>> B;
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Long);
     public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Long TypedNodeInstance
     {
@@ -81,6 +81,13 @@ public class OR_Long : ValueFunctionNode<ExecutionContext, long>
 
     public override bool? OverrideOverviewMode => true;
     public override string NodeName => "OR";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        A = new SyncRef<INodeValueOutput<long>>();
+        B = new SyncRef<INodeValueOutput<long>>();
+    }
     public OR_Long()
     {
     }

@@ -17,8 +17,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean" })]
 public class OR_Long2 : ValueFunctionNode<ExecutionContext, long2>
 {
-    public readonly SyncRef<INodeValueOutput<long2>> A;
-    public readonly SyncRef<INodeValueOutput<long2>> B;
+    public SyncRef<INodeValueOutput<long2>> A;
+    public SyncRef<INodeValueOutput<long2>> B;
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Long2);
     public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Long2 TypedNodeInstance
     {
@@ -81,6 +81,13 @@ public class OR_Long2 : ValueFunctionNode<ExecutionContext, long2>
 
     public override bool? OverrideOverviewMode => true;
     public override string NodeName => "OR";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        A = new SyncRef<INodeValueOutput<long2>>();
+        B = new SyncRef<INodeValueOutput<long2>>();
+    }
     public OR_Long2()
     {
     }

@@ -11,9 +11,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
     /// </summary>
     [global::FrooxEngine.Grouping("Core.Operators.OR")]
     [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean" })]
-    public class OR_Long3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, Elements.Core.long3> {
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<Elements.Core.long3>> A;
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<Elements.Core.long3>> B;
+    public class OR_Long3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, Elements.Core.long3> {
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.long3>> A;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.long3>> B;
         public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Long3);
 
         public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Long3 TypedNodeInstance { get; private set; }

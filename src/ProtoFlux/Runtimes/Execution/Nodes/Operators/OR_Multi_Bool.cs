@@ -11,8 +11,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
     /// </summary>
     [global::FrooxEngine.Grouping("Core.Operators.MultiOR")]
     [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean" })]
-    public class OR_Multi_Bool : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool> {
-        public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<bool>> Operands;
+    public class OR_Multi_Bool : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool> {
+        public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>> Operands;
         public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Multi_Bool);
 
         public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Multi_Bool TypedNodeInstance { get; private set; }

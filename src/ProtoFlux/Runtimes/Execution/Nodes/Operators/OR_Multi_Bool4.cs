@@ -11,8 +11,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
     /// </summary>
     [global::FrooxEngine.Grouping("Core.Operators.MultiOR")]
     [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean" })]
-    public class OR_Multi_Bool4 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, Elements.Core.bool4> {
-        public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<Elements.Core.bool4>> Operands;
+    public class OR_Multi_Bool4 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, Elements.Core.bool4> {
+        public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<Elements.Core.bool4>> Operands;
         public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Multi_Bool4);
 
         public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Multi_Bool4 TypedNodeInstance { get; private set; }

@@ -11,8 +11,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
     /// </summary>
     [global::FrooxEngine.Grouping("Core.Operators.MultiOR")]
     [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Boolean" })]
-    public class OR_Multi_Int : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, int> {
-        public global::FrooxEngine.SyncRefList<global::ProtoFlux.Core.INodeValueOutput<int>> Operands;
+    public class OR_Multi_Int : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, int> {
+        public global::FrooxEngine.SyncRefList<global::FrooxEngine.ProtoFlux.INodeValueOutput<int>> Operands;
         public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Multi_Int);
 
         public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Multi_Int TypedNodeInstance { get; private set; }

@@ -12,9 +12,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 public class Pack_Short3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.short3>
 {
 	// Fields
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Int16>> X;
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Int16>> Y;
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Int16>> Z;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Int16>> X;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Int16>> Y;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Int16>> Z;
 
 	// Properties
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Pack_Short3);
@@ -90,9 +90,9 @@ public class Pack_Short3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		this.X = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Int16>>();
-		this.Y = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Int16>>();
-		this.Z = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Int16>>();
+		this.X = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Int16>>();
+		this.Y = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Int16>>();
+		this.Z = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Int16>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

@@ -12,10 +12,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 public class Pack_Short4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.short4>
 {
 	// Fields
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Int16>> X;
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Int16>> Y;
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Int16>> Z;
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Int16>> W;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Int16>> X;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Int16>> Y;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Int16>> Z;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Int16>> W;
 
 	// Properties
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Pack_Short4);
@@ -95,10 +95,10 @@ public class Pack_Short4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		this.X = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Int16>>();
-		this.Y = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Int16>>();
-		this.Z = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Int16>>();
-		this.W = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Int16>>();
+		this.X = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Int16>>();
+		this.Y = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Int16>>();
+		this.Z = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Int16>>();
+		this.W = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Int16>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

@@ -12,10 +12,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 public class Pack_Uint4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.uint4>
 {
 	// Fields
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.UInt32>> X;
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.UInt32>> Y;
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.UInt32>> Z;
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.UInt32>> W;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.UInt32>> X;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.UInt32>> Y;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.UInt32>> Z;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.UInt32>> W;
 
 	// Properties
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Pack_Uint4);
@@ -95,10 +95,10 @@ public class Pack_Uint4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		this.X = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.UInt32>>();
-		this.Y = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.UInt32>>();
-		this.Z = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.UInt32>>();
-		this.W = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.UInt32>>();
+		this.X = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.UInt32>>();
+		this.Y = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.UInt32>>();
+		this.Z = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.UInt32>>();
+		this.W = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.UInt32>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

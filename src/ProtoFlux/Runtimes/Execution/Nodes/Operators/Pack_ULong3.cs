@@ -12,9 +12,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 public class Pack_Ulong3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.ulong3>
 {
 	// Fields
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.UInt64>> X;
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.UInt64>> Y;
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.UInt64>> Z;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.UInt64>> X;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.UInt64>> Y;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.UInt64>> Z;
 
 	// Properties
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Pack_Ulong3);
@@ -92,9 +92,9 @@ public class Pack_Ulong3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		this.X = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.UInt64>>();
-		this.Y = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.UInt64>>();
-		this.Z = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.UInt64>>();
+		this.X = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.UInt64>>();
+		this.Y = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.UInt64>>();
+		this.Z = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.UInt64>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

@@ -4,14 +4,14 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
 	/// <summary>
 	/// This shares a grouping key with SinShape_Float, so both precisions sit under the same group.
 	/// </summary>
-	[FrooxEngine.GroupingAttribute("Core.Math.Shaping.SinShape")]
-	[FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Shaping")]
+	[global::FrooxEngine.GroupingAttribute("Core.Math.Shaping.SinShape")]
+	[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Shaping")]
 	public class SinShape_Double : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double> {
 		/// <summary>
 		/// This is the single input. It is a reference to another node's double output, not a
 		/// stored value. It holds no reference until something links it.
 		/// </summary>
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> Value;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>> Value;
 
 		public override Type NodeType {
 			get { return typeof (global::ProtoFlux.Runtimes.Execution.Nodes.Operators.SinShape_Double); }
@@ -95,7 +95,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
 		protected override void InitializeSyncMembers() {
 			base.InitializeSyncMembers();
 
-			this.Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>>();
+			this.Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>>();
 		}
 		/// <summary>
 		/// Sync member indices are fixed: persistent, updateOrder and EnabledField come first, and
@@ -118,10 +118,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
 			return new SinShape_Double();
 		}
 	}
-	[FrooxEngine.GroupingAttribute("Core.Math.Shaping.SinShape")]
-	[FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Shaping")]
+	[global::FrooxEngine.GroupingAttribute("Core.Math.Shaping.SinShape")]
+	[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Shaping")]
 	public class SinShape_Float : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float> {
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Value;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Value;
 
 		public override Type NodeType {
 			get { return typeof (global::ProtoFlux.Runtimes.Execution.Nodes.Operators.SinShape_Float); }
@@ -188,7 +188,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
 		protected override void InitializeSyncMembers() {
 			base.InitializeSyncMembers();
 
-			this.Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+			this.Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 		}
 		/// <summary>
 		/// Fixed order: the three base members come first, then Value at 3. Anything else throws.
@@ -206,10 +206,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
 			return new SinShape_Float();
 		}
 	}
-	[FrooxEngine.GroupingAttribute("Core.Math.Shaping.SmootherStep")]
-	[FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Shaping")]
+	[global::FrooxEngine.GroupingAttribute("Core.Math.Shaping.SmootherStep")]
+	[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Shaping")]
 	public class SmootherStep_Double : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double> {
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> Value;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>> Value;
 
 		public override Type NodeType {
 			get { return typeof (global::ProtoFlux.Runtimes.Execution.Nodes.Operators.SmootherStep_Double); }
@@ -272,7 +272,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
 		protected override void InitializeSyncMembers() {
 			base.InitializeSyncMembers();
 
-			this.Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>>();
+			this.Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>>();
 		}
 		/// <summary>
 		/// Fixed order: persistent, updateOrder, EnabledField, then Value at 3. Anything else
@@ -291,10 +291,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
 			return new SmootherStep_Double();
 		}
 	}
-	[FrooxEngine.GroupingAttribute("Core.Math.Shaping.SmootherStep")]
-	[FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Shaping")]
+	[global::FrooxEngine.GroupingAttribute("Core.Math.Shaping.SmootherStep")]
+	[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Shaping")]
 	public class SmootherStep_Float : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float> {
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Value;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Value;
 
 		public override Type NodeType {
 			get { return typeof (global::ProtoFlux.Runtimes.Execution.Nodes.Operators.SmootherStep_Float); }
@@ -354,7 +354,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
 		protected override void InitializeSyncMembers() {
 			base.InitializeSyncMembers();
 
-			this.Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+			this.Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 		}
 		/// <summary>
 		/// Fixed order with Value at 3. Out-of-range indices throw.
@@ -372,10 +372,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
 			return new SmootherStep_Float();
 		}
 	}
-	[FrooxEngine.GroupingAttribute("Core.Math.Shaping.SmoothStep")]
-	[FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Shaping")]
+	[global::FrooxEngine.GroupingAttribute("Core.Math.Shaping.SmoothStep")]
+	[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Shaping")]
 	public class SmoothStep_Double : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double> {
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>> Value;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>> Value;
 
 		public override Type NodeType {
 			get { return typeof (global::ProtoFlux.Runtimes.Execution.Nodes.Operators.SmoothStep_Double); }
@@ -435,7 +435,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
 		protected override void InitializeSyncMembers() {
 			base.InitializeSyncMembers();
 
-			this.Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<double>>();
+			this.Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>>();
 		}
 		/// <summary>
 		/// Fixed order with Value at 3. Out-of-range indices throw.
@@ -453,10 +453,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
 			return new SmoothStep_Double();
 		}
 	}
-	[FrooxEngine.GroupingAttribute("Core.Math.Shaping.SmoothStep")]
-	[FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Shaping")]
+	[global::FrooxEngine.GroupingAttribute("Core.Math.Shaping.SmoothStep")]
+	[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Math/Shaping")]
 	public class SmoothStep_Float : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float> {
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> Value;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> Value;
 
 		public override Type NodeType {
 			get { return typeof (global::ProtoFlux.Runtimes.Execution.Nodes.Operators.SmoothStep_Float); }
@@ -516,7 +516,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
 		protected override void InitializeSyncMembers() {
 			base.InitializeSyncMembers();
 
-			this.Value = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
+			this.Value = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
 		}
 		/// <summary>
 		/// Fixed order with Value at 3. Out-of-range indices throw.
@@ -534,14 +534,14 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
 			return new SmoothStep_Float();
 		}
 	}
-	[FrooxEngine.GroupingAttribute("Core.Operators.SqrMagnitude")]
-	[FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Operators/Vectors")]
+	[global::FrooxEngine.GroupingAttribute("Core.Operators.SqrMagnitude")]
+	[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Operators/Vectors")]
 	public class SqrMagnitude_Double2 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double> {
 		/// <summary>
 		/// This is a reference to another node's double2 output. It holds no reference until
 		/// something links it.
 		/// </summary>
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double2>> A;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2>> A;
 
 		public override Type NodeType {
 			get { return typeof (global::ProtoFlux.Runtimes.Execution.Nodes.Operators.SqrMagnitude_Double2); }
@@ -609,7 +609,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
 		protected override void InitializeSyncMembers() {
 			base.InitializeSyncMembers();
 
-			this.A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double2>>();
+			this.A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2>>();
 		}
 		/// <summary>
 		/// Fixed order: the three base members, then A at 3. Anything else throws.
@@ -627,10 +627,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
 			return new SqrMagnitude_Double2();
 		}
 	}
-	[FrooxEngine.GroupingAttribute("Core.Operators.SqrMagnitude")]
-	[FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Operators/Vectors")]
+	[global::FrooxEngine.GroupingAttribute("Core.Operators.SqrMagnitude")]
+	[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Operators/Vectors")]
 	public class SqrMagnitude_Double3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double> {
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double3>> A;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double3>> A;
 
 		public override Type NodeType {
 			get { return typeof (global::ProtoFlux.Runtimes.Execution.Nodes.Operators.SqrMagnitude_Double3); }
@@ -693,7 +693,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
 		protected override void InitializeSyncMembers() {
 			base.InitializeSyncMembers();
 
-			this.A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double3>>();
+			this.A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double3>>();
 		}
 		/// <summary>
 		/// Fixed order with A at 3. Out-of-range indices throw.
@@ -711,10 +711,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
 			return new SqrMagnitude_Double3();
 		}
 	}
-	[FrooxEngine.GroupingAttribute("Core.Operators.SqrMagnitude")]
-	[FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Operators/Vectors")]
+	[global::FrooxEngine.GroupingAttribute("Core.Operators.SqrMagnitude")]
+	[global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Operators/Vectors")]
 	public class SqrMagnitude_Double4 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, double> {
-		public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>> A;
+		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double4>> A;
 
 		public override Type NodeType {
 			get { return typeof (global::ProtoFlux.Runtimes.Execution.Nodes.Operators.SqrMagnitude_Double4); }
@@ -777,7 +777,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators {
 		protected override void InitializeSyncMembers() {
 			base.InitializeSyncMembers();
 
-			this.A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>>();
+			this.A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double4>>();
 		}
 		/// <summary>
 		/// Fixed order with A at 3. Out-of-range indices throw.

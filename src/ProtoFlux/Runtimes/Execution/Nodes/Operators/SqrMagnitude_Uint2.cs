@@ -9,9 +9,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 
 [global::FrooxEngine.GroupingAttribute("Core.Operators.SqrMagnitude")]
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Vectors" })]
-public class SqrMagnitude_Uint2 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float>
+public class SqrMagnitude_Uint2 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float>
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.uint2>> A;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.uint2>> A;
 
     public override Type NodeType
     {
@@ -88,7 +88,7 @@ public class SqrMagnitude_Uint2 : global::FrooxEngine.ProtoFlux.Runtimes.Executi
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.uint2>>();
+		A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.uint2>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

@@ -118,8 +118,8 @@ public class Sub_Uint_Uint3 : ValueFunctionNode<ExecutionContext, uint3>
 		};
 	}
 
-    public static FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Uint_Uint3 __New()
+    public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Uint_Uint3 __New()
     {
-        return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Uint_Uint3();
+        return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Uint_Uint3();
     }
 }

@@ -118,8 +118,8 @@ public class Sub_Uint_Uint4 : ValueFunctionNode<ExecutionContext, uint4>
 		};
 	}
 
-    public static FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Uint_Uint4 __New()
+    public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Uint_Uint4 __New()
     {
-        return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Uint_Uint4();
+        return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Uint_Uint4();
     }
 }

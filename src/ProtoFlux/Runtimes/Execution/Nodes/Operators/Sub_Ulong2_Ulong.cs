@@ -117,8 +117,8 @@ public class Sub_Ulong2_Ulong : ValueFunctionNode<ExecutionContext, ulong2>
 		};
 	}
 
-    public static FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Ulong2_Ulong __New()
+    public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Ulong2_Ulong __New()
     {
-        return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Ulong2_Ulong();
+        return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Ulong2_Ulong();
     }
 }

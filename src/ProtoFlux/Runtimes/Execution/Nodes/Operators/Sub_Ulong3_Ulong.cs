@@ -117,8 +117,8 @@ public class Sub_Ulong3_Ulong : ValueFunctionNode<ExecutionContext, ulong3>
 		};
 	}
 
-    public static FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Ulong3_Ulong __New()
+    public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Ulong3_Ulong __New()
     {
-        return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Ulong3_Ulong();
+        return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Ulong3_Ulong();
     }
 }

@@ -117,8 +117,8 @@ public class Sub_Ulong4_Ulong : ValueFunctionNode<ExecutionContext, ulong4>
 		};
 	}
 
-    public static FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Ulong4_Ulong __New()
+    public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Ulong4_Ulong __New()
     {
-        return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Ulong4_Ulong();
+        return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Ulong4_Ulong();
     }
 }

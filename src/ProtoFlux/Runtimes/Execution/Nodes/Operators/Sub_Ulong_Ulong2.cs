@@ -117,8 +117,8 @@ public class Sub_Ulong_Ulong2 : ValueFunctionNode<ExecutionContext, ulong2>
 		};
 	}
 
-    public static FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Ulong_Ulong2 __New()
+    public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Ulong_Ulong2 __New()
     {
-        return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Ulong_Ulong2();
+        return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Ulong_Ulong2();
     }
 }

@@ -117,8 +117,8 @@ public class Sub_Ulong_Ulong3 : ValueFunctionNode<ExecutionContext, ulong3>
 		};
 	}
 
-    public static FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Ulong_Ulong3 __New()
+    public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Ulong_Ulong3 __New()
     {
-        return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Ulong_Ulong3();
+        return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.Sub_Ulong_Ulong3();
     }
 }

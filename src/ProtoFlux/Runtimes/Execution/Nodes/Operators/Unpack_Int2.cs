@@ -14,11 +14,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Packing" })]
 public class Unpack_Int2 : VoidNode<ExecutionContext>
 {
-	public readonly SyncRef<INodeValueOutput<int2>> V;
+	public SyncRef<INodeValueOutput<int2>> V;
 
-	public readonly NodeValueOutput<int> X;
+	public NodeValueOutput<int> X;
 
-	public readonly NodeValueOutput<int> Y;
+	public NodeValueOutput<int> Y;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Unpack_Int2);
 
@@ -96,6 +96,14 @@ public class Unpack_Int2 : VoidNode<ExecutionContext>
 	}
 
 	public override string NodeName => "Unpack xy";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		V = new SyncRef<INodeValueOutput<int2>>();
+		X = new NodeValueOutput<int>();
+		Y = new NodeValueOutput<int>();
+	}
 
 	public Unpack_Int2()
 	{

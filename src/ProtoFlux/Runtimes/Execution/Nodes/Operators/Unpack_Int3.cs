@@ -13,13 +13,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Packing" })]
 public class Unpack_Int3 : VoidNode<ExecutionContext>
 {
-	public readonly SyncRef<INodeValueOutput<int3>> V;
+	public SyncRef<INodeValueOutput<int3>> V;
 
-	public readonly NodeValueOutput<int> X;
+	public NodeValueOutput<int> X;
 
-	public readonly NodeValueOutput<int> Y;
+	public NodeValueOutput<int> Y;
 
-	public readonly NodeValueOutput<int> Z;
+	public NodeValueOutput<int> Z;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Unpack_Int3);
 
@@ -97,6 +97,15 @@ public class Unpack_Int3 : VoidNode<ExecutionContext>
 	}
 
 	public override string NodeName => "Unpack xyz";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		V = new SyncRef<INodeValueOutput<int3>>();
+		X = new NodeValueOutput<int>();
+		Y = new NodeValueOutput<int>();
+		Z = new NodeValueOutput<int>();
+	}
 
 	public Unpack_Int3()
 	{

@@ -13,15 +13,15 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Packing" })]
 public class Unpack_Int4 : VoidNode<ExecutionContext>
 {
-	public readonly SyncRef<INodeValueOutput<int4>> V;
+	public SyncRef<INodeValueOutput<int4>> V;
 
-	public readonly NodeValueOutput<int> X;
+	public NodeValueOutput<int> X;
 
-	public readonly NodeValueOutput<int> Y;
+	public NodeValueOutput<int> Y;
 
-	public readonly NodeValueOutput<int> Z;
+	public NodeValueOutput<int> Z;
 
-	public readonly NodeValueOutput<int> W;
+	public NodeValueOutput<int> W;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Unpack_Int4);
 
@@ -104,6 +104,16 @@ public class Unpack_Int4 : VoidNode<ExecutionContext>
 	}
 
 	public override string NodeName => "Unpack xyzw";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		V = new SyncRef<INodeValueOutput<int4>>();
+		X = new NodeValueOutput<int>();
+		Y = new NodeValueOutput<int>();
+		Z = new NodeValueOutput<int>();
+		W = new NodeValueOutput<int>();
+	}
 
 	public Unpack_Int4()
 	{

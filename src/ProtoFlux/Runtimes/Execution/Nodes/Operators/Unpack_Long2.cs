@@ -14,11 +14,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Packing" })]
 public class Unpack_Long2 : VoidNode<ExecutionContext>
 {
-	public readonly SyncRef<INodeValueOutput<long2>> V;
+	public SyncRef<INodeValueOutput<long2>> V;
 
-	public readonly NodeValueOutput<long> X;
+	public NodeValueOutput<long> X;
 
-	public readonly NodeValueOutput<long> Y;
+	public NodeValueOutput<long> Y;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Unpack_Long2);
 
@@ -94,6 +94,14 @@ public class Unpack_Long2 : VoidNode<ExecutionContext>
 	}
 
 	public override string NodeName => "Unpack xy";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		V = new SyncRef<INodeValueOutput<long2>>();
+		X = new NodeValueOutput<long>();
+		Y = new NodeValueOutput<long>();
+	}
 
 	public Unpack_Long2()
 	{

@@ -13,13 +13,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Packing" })]
 public class Unpack_Long3 : VoidNode<ExecutionContext>
 {
-	public readonly SyncRef<INodeValueOutput<long3>> V;
+	public SyncRef<INodeValueOutput<long3>> V;
 
-	public readonly NodeValueOutput<long> X;
+	public NodeValueOutput<long> X;
 
-	public readonly NodeValueOutput<long> Y;
+	public NodeValueOutput<long> Y;
 
-	public readonly NodeValueOutput<long> Z;
+	public NodeValueOutput<long> Z;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Unpack_Long3);
 
@@ -96,6 +96,15 @@ public class Unpack_Long3 : VoidNode<ExecutionContext>
 	}
 
 	public override string NodeName => "Unpack xyz";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		V = new SyncRef<INodeValueOutput<long3>>();
+		X = new NodeValueOutput<long>();
+		Y = new NodeValueOutput<long>();
+		Z = new NodeValueOutput<long>();
+	}
 
 	public Unpack_Long3()
 	{

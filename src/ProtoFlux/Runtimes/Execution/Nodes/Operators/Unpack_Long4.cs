@@ -13,15 +13,15 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Packing" })]
 public class Unpack_Long4 : VoidNode<ExecutionContext>
 {
-	public readonly SyncRef<INodeValueOutput<long4>> V;
+	public SyncRef<INodeValueOutput<long4>> V;
 
-	public readonly NodeValueOutput<long> X;
+	public NodeValueOutput<long> X;
 
-	public readonly NodeValueOutput<long> Y;
+	public NodeValueOutput<long> Y;
 
-	public readonly NodeValueOutput<long> Z;
+	public NodeValueOutput<long> Z;
 
-	public readonly NodeValueOutput<long> W;
+	public NodeValueOutput<long> W;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Unpack_Long4);
 
@@ -100,6 +100,16 @@ public class Unpack_Long4 : VoidNode<ExecutionContext>
 	}
 
 	public override string NodeName => "Unpack xyzw";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		V = new SyncRef<INodeValueOutput<long4>>();
+		X = new NodeValueOutput<long>();
+		Y = new NodeValueOutput<long>();
+		Z = new NodeValueOutput<long>();
+		W = new NodeValueOutput<long>();
+	}
 
 	public Unpack_Long4()
 	{

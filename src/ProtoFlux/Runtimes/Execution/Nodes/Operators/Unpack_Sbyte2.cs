@@ -13,11 +13,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Packing" })]
 public class Unpack_Sbyte2 : VoidNode<ExecutionContext>
 {
-	public readonly SyncRef<INodeValueOutput<sbyte2>> V;
+	public SyncRef<INodeValueOutput<sbyte2>> V;
 
-	public readonly NodeValueOutput<sbyte> X;
+	public NodeValueOutput<sbyte> X;
 
-	public readonly NodeValueOutput<sbyte> Y;
+	public NodeValueOutput<sbyte> Y;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Unpack_Sbyte2);
 
@@ -91,6 +91,14 @@ public class Unpack_Sbyte2 : VoidNode<ExecutionContext>
 	}
 
 	public override string NodeName => "Unpack xy";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		V = new SyncRef<INodeValueOutput<sbyte2>>();
+		X = new NodeValueOutput<sbyte>();
+		Y = new NodeValueOutput<sbyte>();
+	}
 
 	public Unpack_Sbyte2()
 	{

@@ -10,8 +10,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 	[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Vectors" })]
 	public class Angle_Ulong3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float>
 {
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.ulong3>> A;
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.ulong3>> B;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong3>> A;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong3>> B;
 		
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Angle_Ulong3);
 		public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Angle_Ulong3 TypedNodeInstance { get; private set; }
@@ -74,8 +74,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			A = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.ulong3>>();
-			B = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.ulong3>>();
+			A = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong3>>();
+			B = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong3>>();
 		}
 
 		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
@@ -107,8 +107,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 	[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Vectors" })]
 	public class Angle_Ulong4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float>
 {
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.ulong4>> A;
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.ulong4>> B;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong4>> A;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong4>> B;
 		
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Angle_Ulong4);
 		public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Angle_Ulong4 TypedNodeInstance { get; private set; }
@@ -158,8 +158,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			A = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.ulong4>>();
-			B = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.ulong4>>();
+			A = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong4>>();
+			B = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong4>>();
 		}
 
 		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

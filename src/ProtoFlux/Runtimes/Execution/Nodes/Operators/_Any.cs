@@ -9,7 +9,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 	[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Bool Vectors" })]
 	public class Any_Bool2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool>
 {
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.bool2>> V;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.bool2>> V;
 		
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Any_Bool2);
 		public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Any_Bool2 TypedNodeInstance { get; private set; }
@@ -70,7 +70,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			V = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.bool2>>();
+			V = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.bool2>>();
 		}
 
 		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
@@ -102,7 +102,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 	public class Any_Bool3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool>
 {
 		// Connecting V accepts only a bool3 output.
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.bool3>> V;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.bool3>> V;
 		
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Any_Bool3);
 		public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Any_Bool3 TypedNodeInstance { get; private set; }
@@ -151,7 +151,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			V = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.bool3>>();
+			V = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.bool3>>();
 		}
 
 		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
@@ -181,7 +181,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 	public class Any_Bool4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool>
 {
 		// Connecting V accepts only a bool4 output.
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.bool4>> V;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.bool4>> V;
 		
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Any_Bool4);
 		public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Any_Bool4 TypedNodeInstance { get; private set; }
@@ -230,7 +230,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			V = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.bool4>>();
+			V = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.bool4>>();
 		}
 
 		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

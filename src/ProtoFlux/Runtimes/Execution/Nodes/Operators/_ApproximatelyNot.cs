@@ -10,11 +10,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 	[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 	public class ApproximatelyNot_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool>
 {
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<double>> A;
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<double>> B;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>> A;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>> B;
 		// Epsilon is a third input rather than a fixed constant, so the tolerance can be wired in
 		// from elsewhere in the graph.
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<double>> Epsilon;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>> Epsilon;
 		
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ApproximatelyNot_Double);
 		public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ApproximatelyNot_Double TypedNodeInstance { get; private set; }
@@ -76,9 +76,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			A = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<double>>();
-			B = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<double>>();
-			Epsilon = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<double>>();
+			A = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>>();
+			B = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>>();
+			Epsilon = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>>();
 		}
 
 		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
@@ -110,10 +110,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 	[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 	public class ApproximatelyNot_Double2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool>
 {
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.double2>> A;
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.double2>> B;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2>> A;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2>> B;
 		// Epsilon stays a plain double, so one scalar tolerance covers both components.
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<double>> Epsilon;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>> Epsilon;
 		
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ApproximatelyNot_Double2);
 		public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ApproximatelyNot_Double2 TypedNodeInstance { get; private set; }
@@ -164,9 +164,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			A = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.double2>>();
-			B = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.double2>>();
-			Epsilon = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<double>>();
+			A = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2>>();
+			B = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2>>();
+			Epsilon = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>>();
 		}
 
 		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
@@ -196,10 +196,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 	[Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
 	public class ApproximatelyNot_Double2x2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, bool>
 {
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.double2x2>> A;
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.double2x2>> B;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2x2>> A;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2x2>> B;
 		// Epsilon is a single double for all four matrix entries, not a matrix of tolerances.
-		public SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<double>> Epsilon;
+		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>> Epsilon;
 		
 		public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ApproximatelyNot_Double2x2);
 		public global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ApproximatelyNot_Double2x2 TypedNodeInstance { get; private set; }
@@ -250,9 +250,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 protected override void InitializeSyncMembers()
 		{
 			base.InitializeSyncMembers();
-			A = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.double2x2>>();
-			B = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.double2x2>>();
-			Epsilon = new SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<double>>();
+			A = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2x2>>();
+			B = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2x2>>();
+			Epsilon = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<double>>();
 		}
 
 		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

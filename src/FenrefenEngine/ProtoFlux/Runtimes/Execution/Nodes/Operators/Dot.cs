@@ -16,11 +16,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 /// </summary>
 [global::FrooxEngine.Grouping("Core.Operators.Dot")]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Vectors" })]
-public class Dot_Ulong3 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float>
+public class Dot_Ulong3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float>
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong3>> A;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong3>> A;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong3>> B;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong3>> B;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Dot_Ulong3);
 
@@ -94,8 +94,8 @@ public class Dot_Ulong3 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong3>>();
-		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong3>>();
+		A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong3>>();
+		B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong3>>();
 	}
 
 	// The order of sync members is fixed: the three base members come first, then A and B.
@@ -123,11 +123,11 @@ public class Dot_Ulong3 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode
 /// </summary>
 [global::FrooxEngine.Grouping("Core.Operators.Dot")]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators/Vectors" })]
-public class Dot_Ulong4 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float>
+public class Dot_Ulong4 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, float>
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong4>> A;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong4>> A;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong4>> B;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong4>> B;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Dot_Ulong4);
 
@@ -190,8 +190,8 @@ public class Dot_Ulong4 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong4>>();
-		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.ulong4>>();
+		A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong4>>();
+		B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.ulong4>>();
 	}
 
 	// The index layout matches Dot_Ulong3: base members at 0–2, A at 3, B at 4.

@@ -17,11 +17,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 [FeatureUpgradeReplacement("ColorManagement", 0, "Color", "ColorX")]
 [global::FrooxEngine.Grouping("Core.Operators.GreaterOrEqual")]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
-public class GreaterOrEqual_Color : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.bool4>
+public class GreaterOrEqual_Color : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.bool4>
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>> A;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.color>> A;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>> B;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.color>> B;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Color);
 
@@ -93,8 +93,8 @@ public class GreaterOrEqual_Color : global::ProtoFlux.Runtimes.Execution.ValueFu
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>>();
-		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color>>();
+		A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.color>>();
+		B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.color>>();
 	}
 
 	// Fixed index layout: persistent, updateOrder and EnabledField at 0–2, then A at 3 and B at 4.
@@ -122,11 +122,11 @@ public class GreaterOrEqual_Color : global::ProtoFlux.Runtimes.Execution.ValueFu
 /// </summary>
 [global::FrooxEngine.Grouping("Core.Operators.GreaterOrEqual")]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
-public class GreaterOrEqual_Color32 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.bool4>
+public class GreaterOrEqual_Color32 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.bool4>
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color32>> A;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.color32>> A;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color32>> B;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.color32>> B;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Color32);
 
@@ -191,8 +191,8 @@ public class GreaterOrEqual_Color32 : global::ProtoFlux.Runtimes.Execution.Value
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color32>>();
-		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.color32>>();
+		A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.color32>>();
+		B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.color32>>();
 	}
 
 	// Same member layout as the other bindings: base at 0–2, A at 3, B at 4.
@@ -220,11 +220,11 @@ public class GreaterOrEqual_Color32 : global::ProtoFlux.Runtimes.Execution.Value
 /// </summary>
 [global::FrooxEngine.Grouping("Core.Operators.GreaterOrEqual")]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
-public class GreaterOrEqual_ColorX : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.bool4>
+public class GreaterOrEqual_ColorX : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.bool4>
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>> A;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.colorX>> A;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>> B;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.colorX>> B;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_ColorX);
 
@@ -289,8 +289,8 @@ public class GreaterOrEqual_ColorX : global::ProtoFlux.Runtimes.Execution.ValueF
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>>();
-		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.colorX>>();
+		A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.colorX>>();
+		B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.colorX>>();
 	}
 
 	// The base occupies indices 0–2; A and B follow at 3 and 4.
@@ -317,11 +317,11 @@ public class GreaterOrEqual_ColorX : global::ProtoFlux.Runtimes.Execution.ValueF
 /// </summary>
 [global::FrooxEngine.Grouping("Core.Operators.GreaterOrEqual")]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
-public class GreaterOrEqual_Double2 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.bool2>
+public class GreaterOrEqual_Double2 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.bool2>
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double2>> A;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2>> A;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double2>> B;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2>> B;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Double2);
 
@@ -386,8 +386,8 @@ public class GreaterOrEqual_Double2 : global::ProtoFlux.Runtimes.Execution.Value
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double2>>();
-		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double2>>();
+		A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2>>();
+		B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double2>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
@@ -413,11 +413,11 @@ public class GreaterOrEqual_Double2 : global::ProtoFlux.Runtimes.Execution.Value
 /// </summary>
 [global::FrooxEngine.Grouping("Core.Operators.GreaterOrEqual")]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
-public class GreaterOrEqual_Double3 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.bool3>
+public class GreaterOrEqual_Double3 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.bool3>
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double3>> A;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double3>> A;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double3>> B;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double3>> B;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Double3);
 
@@ -482,8 +482,8 @@ public class GreaterOrEqual_Double3 : global::ProtoFlux.Runtimes.Execution.Value
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double3>>();
-		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double3>>();
+		A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double3>>();
+		B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double3>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
@@ -509,11 +509,11 @@ public class GreaterOrEqual_Double3 : global::ProtoFlux.Runtimes.Execution.Value
 /// </summary>
 [global::FrooxEngine.Grouping("Core.Operators.GreaterOrEqual")]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Operators" })]
-public class GreaterOrEqual_Double4 : global::ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.bool4>
+public class GreaterOrEqual_Double4 : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::Elements.Core.bool4>
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>> A;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double4>> A;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>> B;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double4>> B;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.GreaterOrEqual_Double4);
 
@@ -576,8 +576,8 @@ public class GreaterOrEqual_Double4 : global::ProtoFlux.Runtimes.Execution.Value
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		A = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>>();
-		B = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.double4>>();
+		A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double4>>();
+		B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.double4>>();
 	}
 
 	// Fixed layout: base members at 0–2, A at 3, B at 4; anything else throws.

@@ -43,10 +43,10 @@ public partial class ValueGreaterOrEqual<T> : ValueFunctionNode<global::ProtoFlu
 {
     #line 16
     // Input 0, the left operand; the node outputs A ≥ B as a bool.
-    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> A;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> A;
     #line 24
     // Input 1, the right operand.
-    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> B;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> B;
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueGreaterOrEqual<T>);
 
     // This forwards to the runtime node's own check, so T is valid here exactly when the runtime
@@ -117,6 +117,26 @@ public partial class ValueGreaterOrEqual<T> : ValueFunctionNode<global::ProtoFlu
 
     public override string NodeName => "≥";
 
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
+        B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+            case 0: return persistent;
+            case 1: return updateOrder;
+            case 2: return EnabledField;
+            case 3: return A;
+            case 4: return B;
+            default: throw new global::System.ArgumentOutOfRangeException();
+        }
+    }
+
 }
 
 // These entries map the older per-type GreaterThan names onto this generic class with the listed
@@ -148,9 +168,9 @@ public partial class ValueGreaterThan<T> : ValueFunctionNode<global::ProtoFlux.R
 {
     #line 16
     // Input 0, the left operand; the output is A > B.
-    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> A;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> A;
     #line 24
-    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> B;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> B;
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueGreaterThan<T>);
 
     public static bool IsValidGenericType => global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueGreaterThan<T>.IsValidGenericType;
@@ -205,6 +225,26 @@ public partial class ValueGreaterThan<T> : ValueFunctionNode<global::ProtoFlux.R
 
     public override string NodeName => ">";
 
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
+        B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+            case 0: return persistent;
+            case 1: return updateOrder;
+            case 2: return EnabledField;
+            case 3: return A;
+            case 4: return B;
+            default: throw new global::System.ArgumentOutOfRangeException();
+        }
+    }
+
 }
 
 // When the ColorManagement upgrade is applied, saved instances specialised on color are remapped
@@ -221,7 +261,7 @@ public partial class ValueInc<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.
 {
     #line 16
     // The single input; the output has the same type T as this input.
-    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> N;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> N;
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueInc<T>);
 
     public static bool IsValidGenericType => global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueInc<T>.IsValidGenericType;
@@ -276,6 +316,24 @@ public partial class ValueInc<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.
     // Shown as the compact symbol in overview mode.
     public override string NodeName => "+1";
 
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        N = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+            case 0: return persistent;
+            case 1: return updateOrder;
+            case 2: return EnabledField;
+            case 3: return N;
+            default: throw new global::System.ArgumentOutOfRangeException();
+        }
+    }
+
 }
 
 // The older saved names use "SmallerOrEqual", while the grouping name is "LessOrEqual". These
@@ -308,9 +366,9 @@ public partial class ValueLessOrEqual<T> : ValueFunctionNode<global::ProtoFlux.R
 {
     #line 16
     // Input 0, the left operand; the output is A ≤ B.
-    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> A;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> A;
     #line 24
-    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> B;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> B;
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueLessOrEqual<T>);
 
     public static bool IsValidGenericType => global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueLessOrEqual<T>.IsValidGenericType;
@@ -364,6 +422,26 @@ public partial class ValueLessOrEqual<T> : ValueFunctionNode<global::ProtoFlux.R
 
     public override string NodeName => "≤";
 
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
+        B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+            case 0: return persistent;
+            case 1: return updateOrder;
+            case 2: return EnabledField;
+            case 3: return A;
+            case 4: return B;
+            default: throw new global::System.ArgumentOutOfRangeException();
+        }
+    }
+
 }
 
 // These entries map the older per-type LessThan names onto this class with the listed T. They are
@@ -395,9 +473,9 @@ public partial class ValueLessThan<T> : ValueFunctionNode<global::ProtoFlux.Runt
 {
     #line 16
     // Input 0, the left operand; the output is A < B.
-    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> A;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> A;
     #line 24
-    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> B;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> B;
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueLessThan<T>);
 
     public static bool IsValidGenericType => global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueLessThan<T>.IsValidGenericType;
@@ -451,6 +529,26 @@ public partial class ValueLessThan<T> : ValueFunctionNode<global::ProtoFlux.Runt
 
     public override string NodeName => "<";
 
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
+        B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+            case 0: return persistent;
+            case 1: return updateOrder;
+            case 2: return EnabledField;
+            case 3: return A;
+            case 4: return B;
+            default: throw new global::System.ArgumentOutOfRangeException();
+        }
+    }
+
 }
 
 // As with ValueInc, the ColorManagement upgrade remaps saved color specialisations to colorX.
@@ -466,10 +564,10 @@ public partial class ValueMod<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.
 {
     #line 16
     // Input 0, the dividend; the output is of type T, not bool.
-    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> A;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> A;
     #line 24
     // Input 1, the divisor; what happens on zero is decided by the runtime node.
-    public readonly FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> B;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> B;
     public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueMod<T>);
 
     public static bool IsValidGenericType => global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueMod<T>.IsValidGenericType;
@@ -522,5 +620,25 @@ public partial class ValueMod<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.
     public override bool? OverrideOverviewMode => true;
 
     public override string NodeName => "%";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
+        B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+            case 0: return persistent;
+            case 1: return updateOrder;
+            case 2: return EnabledField;
+            case 3: return A;
+            case 4: return B;
+            default: throw new global::System.ArgumentOutOfRangeException();
+        }
+    }
 
 }

@@ -9,7 +9,6 @@ using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Nodes;
 using ProtoFlux.Nodes.FrooxEngine;
-using Key = Elements.Data.Key;
 namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 
 /// <summary>

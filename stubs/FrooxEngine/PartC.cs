@@ -28,19 +28,3 @@ namespace FrooxEngine
 		}
 	}
 }
-
-namespace FrooxEngine.ProtoFlux
-{
-	public static partial class ProtoFluxHelper
-	{
-		/// <summary>Links the input to a new source that outputs the given value.</summary>
-		public static void InjectInputValue<T>(SyncRef<INodeValueOutput<T>> input, T value) where T : unmanaged
-			=> input.Target = new InjectedValueOutput<T> { Value = value };
-	}
-
-	/// <summary>The source that InjectInputValue links an input to: it holds the injected value.</summary>
-	public partial class InjectedValueOutput<T> : NodeValueOutput<T>
-	{
-		public T Value { get; set; }
-	}
-}

@@ -16,14 +16,14 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets;
 [GenericTypes(GenericTypesAttribute.Group.Assets)]
 public class AssetLoadProgress<A> : VoidNode<FrooxEngineContext> where A : class, IAsset
 {
-	public readonly SyncRef<INodeObjectOutput<UsersAssetLoadProgress<A>>> Tracker;
+	public SyncRef<INodeObjectOutput<UsersAssetLoadProgress<A>>> Tracker;
 
-	public readonly SyncRef<INodeObjectOutput<User>> User;
+	public SyncRef<INodeObjectOutput<User>> User;
 
 	// Nullable, so the output can carry no value.
-	public readonly NodeObjectOutput<float?> DownloadProgress;
+	public NodeObjectOutput<float?> DownloadProgress;
 
-	public readonly NodeValueOutput<AssetLoadState> LoadState;
+	public NodeValueOutput<AssetLoadState> LoadState;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.AssetLoadProgress<A>);
 
@@ -111,5 +111,29 @@ public class AssetLoadProgress<A> : VoidNode<FrooxEngineContext> where A : class
 	public static AssetLoadProgress<A> __New()
 	{
 		return new AssetLoadProgress<A>();
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Tracker = new SyncRef<INodeObjectOutput<UsersAssetLoadProgress<A>>>();
+		User = new SyncRef<INodeObjectOutput<User>>();
+		DownloadProgress = new NodeObjectOutput<float?>();
+		LoadState = new NodeValueOutput<AssetLoadState>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0: return persistent;
+		case 1: return updateOrder;
+		case 2: return EnabledField;
+		case 3: return Tracker;
+		case 4: return User;
+		case 5: return DownloadProgress;
+		case 6: return LoadState;
+		default: throw new ArgumentOutOfRangeException();
+		}
 	}
 }

@@ -15,13 +15,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Assets" })]
 public abstract class AttachAsset<A> : ActionBreakableFlowNode<FrooxEngineContext> where A : class, IAssetProvider
 {
-	public readonly SyncRef<INodeObjectOutput<Uri>> URL;
+	public SyncRef<INodeObjectOutput<Uri>> URL;
 
-	public readonly SyncRef<INodeObjectOutput<Slot>> Target;
+	public SyncRef<INodeObjectOutput<Slot>> Target;
 
-	public readonly SyncRef<INodeValueOutput<bool>> GetExisting;
+	public SyncRef<INodeValueOutput<bool>> GetExisting;
 
-	public readonly NodeObjectOutput<A> AttachedProvider;
+	public NodeObjectOutput<A> AttachedProvider;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.AttachAsset<A>);
 
@@ -67,5 +67,30 @@ public abstract class AttachAsset<A> : ActionBreakableFlowNode<FrooxEngineContex
 		}
 		index -= 1;
 		return null;
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		URL = new SyncRef<INodeObjectOutput<Uri>>();
+		Target = new SyncRef<INodeObjectOutput<Slot>>();
+		GetExisting = new SyncRef<INodeValueOutput<bool>>();
+		AttachedProvider = new NodeObjectOutput<A>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0: return persistent;
+		case 1: return updateOrder;
+		case 2: return EnabledField;
+		case 3: return Next;
+		case 4: return URL;
+		case 5: return Target;
+		case 6: return GetExisting;
+		case 7: return AttachedProvider;
+		default: throw new ArgumentOutOfRangeException();
+		}
 	}
 }

@@ -22,7 +22,7 @@ public class DelayUpdates : AsyncActionFlowNode<FrooxEngineContext>
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.DelayUpdates);
 	public new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.DelayUpdates TypedNodeInstance { get; private set; } 
-	public sealed override INode NodeInstance => TypedNodeInstance; 
+	public override INode NodeInstance => TypedNodeInstance; 
 
 	// Throws if a runtime node is already bound; ClearInstance resets this.
 	public override N Instantiate<N>()
@@ -36,7 +36,7 @@ public class DelayUpdates : AsyncActionFlowNode<FrooxEngineContext>
 		return iNode as N;
 	}
 
-	protected sealed override void AssociateInstanceInternal(INode node)
+	protected override void AssociateInstanceInternal(INode node)
 	{
 		if (node is global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.DelayUpdates iNode)
 		{
@@ -46,18 +46,18 @@ public class DelayUpdates : AsyncActionFlowNode<FrooxEngineContext>
 		throw new ArgumentException("Node instance is not of type " + typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.DelayUpdates));
 	}
 
-	public sealed override void ClearInstance()
+	public override void ClearInstance()
 	{
 		TypedNodeInstance = null;
 	}
 
-	public sealed override int NodeInputCount => base.NodeInputCount + 1;
+	public override int NodeInputCount => base.NodeInputCount + 1;
 
 	public sealed override int NodeImpulseCount => base.NodeImpulseCount + 1;
 
 	// The Updates count input comes right after the base inputs, and the index is reduced by one
 	// when it does not match.
-	protected sealed override ISyncRef GetInputInternal(ref int index)
+	protected override ISyncRef GetInputInternal(ref int index)
 	{
 		ISyncRef inputInternal = base.GetInputInternal(ref index);
 		if (inputInternal != null)
@@ -89,7 +89,7 @@ public class DelayUpdates : AsyncActionFlowNode<FrooxEngineContext>
 		return null;
 	}
 
-	public sealed override string NodeName => "Updates Delay";
+	public override string NodeName => "Updates Delay";
 
 	protected override void InitializeSyncMembers()
 	{

@@ -79,8 +79,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async
         {
             base.InitializeSyncMembers();
             Value = new SyncRef<INodeObjectOutput<T>>();
-            // The output is constructed with this binding as its owner.
-            DelayedValue = new NodeObjectOutput<T>(this);
+            DelayedValue = new NodeObjectOutput<T>();
         }
     }
 }

@@ -82,8 +82,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async
         {
             base.InitializeSyncMembers();
             Value = new SyncRef<INodeValueOutput<T>>();
-            // The output is constructed with this binding as its owner.
-            DelayedValue = new NodeValueOutput<T>(this);
+            DelayedValue = new NodeValueOutput<T>();
         }
     }
 }

@@ -17,9 +17,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async;
 [OldTypeName("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.UpdatesDelayWithObject", null)]
 public class DelayUpdatesWithObject<T> : DelayUpdates
 {
-	public readonly SyncRef<INodeObjectOutput<T>> Value;
+	public SyncRef<INodeObjectOutput<T>> Value;
 
-	public readonly NodeObjectOutput<T> DelayedValue;
+	public NodeObjectOutput<T> DelayedValue;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.DelayUpdatesWithObject<T>);
 
@@ -101,5 +101,28 @@ public class DelayUpdatesWithObject<T> : DelayUpdates
 	public static DelayUpdatesWithObject<T> __New()
 	{
 		return new DelayUpdatesWithObject<T>();
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Value = new SyncRef<INodeObjectOutput<T>>();
+		DelayedValue = new NodeObjectOutput<T>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0: return persistent;
+		case 1: return updateOrder;
+		case 2: return EnabledField;
+		case 3: return Next;
+		case 4: return OnTriggered;
+		case 5: return Updates;
+		case 6: return Value;
+		case 7: return DelayedValue;
+		default: throw new ArgumentOutOfRangeException();
+		}
 	}
 }

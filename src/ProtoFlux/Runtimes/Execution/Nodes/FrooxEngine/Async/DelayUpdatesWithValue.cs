@@ -18,9 +18,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async;
 [OldTypeName("FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.UpdatesDelayWithValue", null)]
 public class DelayUpdatesWithValue<T> : DelayUpdates where T : unmanaged
 {
-	public readonly SyncRef<INodeValueOutput<T>> Value;
+	public SyncRef<INodeValueOutput<T>> Value;
 
-	public readonly NodeValueOutput<T> DelayedValue;
+	public NodeValueOutput<T> DelayedValue;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.DelayUpdatesWithValue<T>);
 
@@ -100,5 +100,28 @@ public class DelayUpdatesWithValue<T> : DelayUpdates where T : unmanaged
 	public static DelayUpdatesWithValue<T> __New()
 	{
 		return new DelayUpdatesWithValue<T>();
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Value = new SyncRef<INodeValueOutput<T>>();
+		DelayedValue = new NodeValueOutput<T>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0: return persistent;
+		case 1: return updateOrder;
+		case 2: return EnabledField;
+		case 3: return Next;
+		case 4: return OnTriggered;
+		case 5: return Updates;
+		case 6: return Value;
+		case 7: return DelayedValue;
+		default: throw new ArgumentOutOfRangeException();
+		}
 	}
 }

@@ -13,11 +13,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow/Async" })]
 public class StartAsyncTask : ActionNode<FrooxEngineContext>
 {
-	public readonly SyncRef<INodeOperation> TaskStart;
+	public SyncRef<INodeOperation> TaskStart;
 
-	public readonly SyncRef<INodeOperation> OnStarted;
+	public SyncRef<INodeOperation> OnStarted;
 
-	public readonly SyncRef<INodeOperation> OnFailed;
+	public SyncRef<INodeOperation> OnFailed;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async.StartAsyncTask);
 
@@ -84,5 +84,27 @@ public class StartAsyncTask : ActionNode<FrooxEngineContext>
 	public static StartAsyncTask __New()
 	{
 		return new StartAsyncTask();
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		TaskStart = new SyncRef<INodeOperation>();
+		OnStarted = new SyncRef<INodeOperation>();
+		OnFailed = new SyncRef<INodeOperation>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0: return persistent;
+		case 1: return updateOrder;
+		case 2: return EnabledField;
+		case 3: return TaskStart;
+		case 4: return OnStarted;
+		case 5: return OnFailed;
+		default: throw new ArgumentOutOfRangeException();
+		}
 	}
 }

@@ -65,17 +65,17 @@ public partial class NearestUserHead : NearestUserNode<global::ProtoFlux.Runtime
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Avatars")]
 public abstract class NearestUserNode<D> : VoidNode<FrooxEngineContext>, global::FrooxEngine.ProtoFlux.IMappableNode where D : struct, global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.INearestData
 {
-    public readonly SyncRef<INodeObjectOutput<Slot>> Reference;
+    public SyncRef<INodeObjectOutput<Slot>> Reference;
 
-    public readonly SyncRef<INodeObjectOutput<User>> IgnoreUser;
+    public SyncRef<INodeObjectOutput<User>> IgnoreUser;
 
-    public readonly SyncRef<INodeValueOutput<bool>> IgnoreAFK;
+    public SyncRef<INodeValueOutput<bool>> IgnoreAFK;
 
-    public readonly NodeObjectOutput<Slot> Slot;
+    public NodeObjectOutput<Slot> Slot;
 
-    public readonly NodeObjectOutput<User> User;
+    public NodeObjectOutput<User> User;
 
-    public readonly NodeValueOutput<float> Distance;
+    public NodeValueOutput<float> Distance;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.NearestUserNode<D>);
 
@@ -158,12 +158,41 @@ public abstract class NearestUserNode<D> : VoidNode<FrooxEngineContext>, global:
             index -= 3;
             return null;
         }
-    }}
+    }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Reference = new SyncRef<INodeObjectOutput<Slot>>();
+        IgnoreUser = new SyncRef<INodeObjectOutput<User>>();
+        IgnoreAFK = new SyncRef<INodeValueOutput<bool>>();
+        Slot = new NodeObjectOutput<Slot>();
+        User = new NodeObjectOutput<User>();
+        Distance = new NodeValueOutput<float>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+        case 0: return persistent;
+        case 1: return updateOrder;
+        case 2: return EnabledField;
+        case 3: return Reference;
+        case 4: return IgnoreUser;
+        case 5: return IgnoreAFK;
+        case 6: return Slot;
+        case 7: return User;
+        case 8: return Distance;
+        default: throw new ArgumentOutOfRangeException();
+        }
+    }
+}
 
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Avatars")]
-public partial class UserFingerPoseSource : global::FrooxEngine.ProtoFlux.ObjectFunctionNode<FrooxEngineContext, IFingerPoseSourceComponent>
+public partial class UserFingerPoseSource : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ObjectFunctionNode<FrooxEngineContext, IFingerPoseSourceComponent>
 {
-    public readonly SyncRef<INodeObjectOutput<User>> User;
+    public SyncRef<INodeObjectOutput<User>> User;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.UserFingerPoseSource);
 
@@ -226,7 +255,26 @@ public partial class UserFingerPoseSource : global::FrooxEngine.ProtoFlux.Object
             index -= 1;
             return null;
         }
-    }}
+    }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        User = new SyncRef<INodeObjectOutput<User>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+        case 0: return persistent;
+        case 1: return updateOrder;
+        case 2: return EnabledField;
+        case 3: return User;
+        default: throw new ArgumentOutOfRangeException();
+        }
+    }
+}
 }
 
 namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.BodyNodes {
@@ -272,7 +320,7 @@ public partial class BodyNodeChirality : BodyNodeConverter<Chirality>
 [GenericTypes(GenericTypesAttribute.Group.All)]
 public abstract class BodyNodeConverter<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, T> where T : unmanaged
 {
-    public readonly SyncRef<INodeValueOutput<BodyNode>> Node;
+    public SyncRef<INodeValueOutput<BodyNode>> Node;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.BodyNodes.BodyNodeConverter<T>);
 
@@ -304,16 +352,35 @@ public abstract class BodyNodeConverter<T> : ValueFunctionNode<global::ProtoFlux
             index -= 1;
             return null;
         }
-    }}
+    }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Node = new SyncRef<INodeValueOutput<BodyNode>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+        case 0: return persistent;
+        case 1: return updateOrder;
+        case 2: return EnabledField;
+        case 3: return Node;
+        default: throw new ArgumentOutOfRangeException();
+        }
+    }
+}
 
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Avatars/Body Nodes")]
 public partial class ComposeFinger : ValueFunctionNode<FrooxEngineContext, BodyNode>
 {
-    public readonly SyncRef<INodeValueOutput<FingerType>> Finger;
+    public SyncRef<INodeValueOutput<FingerType>> Finger;
 
-    public readonly SyncRef<INodeValueOutput<FingerSegmentType>> Segment;
+    public SyncRef<INodeValueOutput<FingerSegmentType>> Segment;
 
-    public readonly SyncRef<INodeValueOutput<Chirality>> Chirality;
+    public SyncRef<INodeValueOutput<Chirality>> Chirality;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.BodyNodes.ComposeFinger);
 
@@ -380,7 +447,30 @@ public partial class ComposeFinger : ValueFunctionNode<FrooxEngineContext, BodyN
             index -= 3;
             return null;
         }
-    }}
+    }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Finger = new SyncRef<INodeValueOutput<FingerType>>();
+        Segment = new SyncRef<INodeValueOutput<FingerSegmentType>>();
+        Chirality = new SyncRef<INodeValueOutput<Chirality>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+        case 0: return persistent;
+        case 1: return updateOrder;
+        case 2: return EnabledField;
+        case 3: return Finger;
+        case 4: return Segment;
+        case 5: return Chirality;
+        default: throw new ArgumentOutOfRangeException();
+        }
+    }
+}
 
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Avatars/Body Nodes")]
 public partial class FingerNodeIndex : BodyNodeConverter<int>
@@ -487,7 +577,7 @@ public partial class GetFingerType : BodyNodeConverter<FingerType>
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Avatars/Body Nodes")]
 public partial class GetSide : BodyNodeConverter<BodyNode>
 {
-    public readonly SyncRef<INodeValueOutput<Chirality>> Side;
+    public SyncRef<INodeValueOutput<Chirality>> Side;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.BodyNodes.GetSide);
 
@@ -548,7 +638,27 @@ public partial class GetSide : BodyNodeConverter<BodyNode>
             index -= 1;
             return null;
         }
-    }}
+    }
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Side = new SyncRef<INodeValueOutput<Chirality>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+        case 0: return persistent;
+        case 1: return updateOrder;
+        case 2: return EnabledField;
+        case 3: return Node;
+        case 4: return Side;
+        default: throw new ArgumentOutOfRangeException();
+        }
+    }
+}
 
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Avatars/Body Nodes")]
 public partial class IsEye : BodyNodeConverter<bool>

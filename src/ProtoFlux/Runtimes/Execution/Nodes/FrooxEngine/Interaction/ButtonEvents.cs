@@ -66,7 +66,7 @@ public class ButtonEvents : VoidNode<FrooxEngineContext>
 
     // Output order Source, GlobalPoint, LocalPoint, NormalizedPoint defines the output indices; on
     // a miss four is subtracted for the caller.
-    protected override global::ProtoFlux.Core.INodeOutput GetOutputInternal(ref int index)
+    protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
     {
         INodeOutput outputInternal = base.GetOutputInternal(ref index);
         if (outputInternal != null)

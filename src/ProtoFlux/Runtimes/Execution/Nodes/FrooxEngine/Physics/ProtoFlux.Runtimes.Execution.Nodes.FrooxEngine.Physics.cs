@@ -5,33 +5,33 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics;
 /// members, so their order in the index tables below must stay fixed.
 /// </summary>
 [global::FrooxEngine.CategoryAttribute(new string[]{"ProtoFlux/Runtimes/Execution/Nodes/Physics"})]
-public class Raycaster : global::ProtoFlux.Runtimes.Execution.VoidNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext>
+public class Raycaster : global::FrooxEngine.ProtoFlux.Runtimes.Execution.VoidNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext>
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>> Origin;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> Origin;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>> Direction;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> Direction;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> MaxDistance;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> MaxDistance;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> HitTriggers;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>> HitTriggers;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> UsersOnly;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>> UsersOnly;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.Slot>> Root;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.Slot>> Root;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.Slot>> IgnoreHierarchy;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.Slot>> IgnoreHierarchy;
 
-	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<bool> HasHit;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<bool> HasHit;
 
-	public global::ProtoFlux.Runtimes.Execution.NodeObjectOutput<global::FrooxEngine.ICollider> HitCollider;
+	public global::FrooxEngine.ProtoFlux.NodeObjectOutput<global::FrooxEngine.ICollider> HitCollider;
 
-	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<float> HitDistance;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<float> HitDistance;
 
-	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3> HitPoint;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float3> HitPoint;
 
-	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3> HitNormal;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float3> HitNormal;
 
-	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<int> HitTriangleIndex;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<int> HitTriangleIndex;
 
 	// The runtime node type this binding wraps. Instantiate and AssociateInstanceInternal only
 	// accept an instance of exactly this type.
@@ -45,7 +45,7 @@ public class Raycaster : global::ProtoFlux.Runtimes.Execution.VoidNode<global::F
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : global::ProtoFlux.Core.INode
+	public override N Instantiate<N>()
 	{
 		// A binding holds at most one runtime instance. A second call throws rather than replacing
 		// the instance already held, and ClearInstance must run first to allow a new one.
@@ -117,9 +117,9 @@ public class Raycaster : global::ProtoFlux.Runtimes.Execution.VoidNode<global::F
 		return null;
 	}
 
-	protected override global::ProtoFlux.Runtimes.Execution.INodeOutput GetOutputInternal(ref int index)
+	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 	{
-		global::ProtoFlux.Runtimes.Execution.INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		global::FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
 		if (outputInternal != null)
 		{
 			return outputInternal;
@@ -151,19 +151,19 @@ public class Raycaster : global::ProtoFlux.Runtimes.Execution.VoidNode<global::F
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Origin = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>>();
-		Direction = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>>();
-		MaxDistance = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>>();
-		HitTriggers = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>>();
-		UsersOnly = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>>();
-		Root = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.Slot>>();
-		IgnoreHierarchy = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.Slot>>();
-		HasHit = new global::ProtoFlux.Runtimes.Execution.NodeValueOutput<bool>();
-		HitCollider = new global::ProtoFlux.Runtimes.Execution.NodeObjectOutput<global::FrooxEngine.ICollider>();
-		HitDistance = new global::ProtoFlux.Runtimes.Execution.NodeValueOutput<float>();
-		HitPoint = new global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3>();
-		HitNormal = new global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3>();
-		HitTriangleIndex = new global::ProtoFlux.Runtimes.Execution.NodeValueOutput<int>();
+		Origin = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		Direction = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		MaxDistance = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
+		HitTriggers = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>>();
+		UsersOnly = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>>();
+		Root = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.Slot>>();
+		IgnoreHierarchy = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.Slot>>();
+		HasHit = new global::FrooxEngine.ProtoFlux.NodeValueOutput<bool>();
+		HitCollider = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<global::FrooxEngine.ICollider>();
+		HitDistance = new global::FrooxEngine.ProtoFlux.NodeValueOutput<float>();
+		HitPoint = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float3>();
+		HitNormal = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float3>();
+		HitTriangleIndex = new global::FrooxEngine.ProtoFlux.NodeValueOutput<int>();
 	}
 
 	// This is the persisted and networked member order. Slots 0 to 2 belong to the base class.
@@ -204,37 +204,37 @@ public class Raycaster : global::ProtoFlux.Runtimes.Execution.VoidNode<global::F
 /// DebugDuration input and the OnHit and OnMiss impulses, and it has no HasHit output.
 /// </summary>
 [global::FrooxEngine.CategoryAttribute(new string[]{"ProtoFlux/Runtimes/Execution/Nodes/Physics"})]
-public class RaycastOne : global::ProtoFlux.Runtimes.Execution.ActionNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext>
+public class RaycastOne : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ActionNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext>
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>> Origin;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> Origin;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>> Direction;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> Direction;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> MaxDistance;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> MaxDistance;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> HitTriggers;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>> HitTriggers;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> UsersOnly;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>> UsersOnly;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>> DebugDuration;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> DebugDuration;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.Slot>> Root;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.Slot>> Root;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.Slot>> IgnoreHierarchy;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.Slot>> IgnoreHierarchy;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeOperation> OnHit;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeOperation> OnHit;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeOperation> OnMiss;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeOperation> OnMiss;
 
-	public global::ProtoFlux.Runtimes.Execution.NodeObjectOutput<global::FrooxEngine.ICollider> HitCollider;
+	public global::FrooxEngine.ProtoFlux.NodeObjectOutput<global::FrooxEngine.ICollider> HitCollider;
 
-	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<float> HitDistance;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<float> HitDistance;
 
-	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3> HitPoint;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float3> HitPoint;
 
-	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3> HitNormal;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float3> HitNormal;
 
-	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<int> HitTriangleIndex;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<int> HitTriangleIndex;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.RaycastOne);
 
@@ -246,7 +246,7 @@ public class RaycastOne : global::ProtoFlux.Runtimes.Execution.ActionNode<global
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : global::ProtoFlux.Core.INode
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{
@@ -314,9 +314,9 @@ public class RaycastOne : global::ProtoFlux.Runtimes.Execution.ActionNode<global
 		return null;
 	}
 
-	protected override global::ProtoFlux.Runtimes.Execution.INodeOutput GetOutputInternal(ref int index)
+	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 	{
-		global::ProtoFlux.Runtimes.Execution.INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		global::FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
 		if (outputInternal != null)
 		{
 			return outputInternal;
@@ -363,21 +363,21 @@ public class RaycastOne : global::ProtoFlux.Runtimes.Execution.ActionNode<global
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Origin = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>>();
-		Direction = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>>();
-		MaxDistance = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>>();
-		HitTriggers = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>>();
-		UsersOnly = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>>();
-		DebugDuration = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<float>>();
-		Root = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.Slot>>();
-		IgnoreHierarchy = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.Slot>>();
-		OnHit = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeOperation>();
-		OnMiss = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeOperation>();
-		HitCollider = new global::ProtoFlux.Runtimes.Execution.NodeObjectOutput<global::FrooxEngine.ICollider>();
-		HitDistance = new global::ProtoFlux.Runtimes.Execution.NodeValueOutput<float>();
-		HitPoint = new global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3>();
-		HitNormal = new global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3>();
-		HitTriangleIndex = new global::ProtoFlux.Runtimes.Execution.NodeValueOutput<int>();
+		Origin = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		Direction = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		MaxDistance = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
+		HitTriggers = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>>();
+		UsersOnly = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>>();
+		DebugDuration = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
+		Root = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.Slot>>();
+		IgnoreHierarchy = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.Slot>>();
+		OnHit = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeOperation>();
+		OnMiss = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeOperation>();
+		HitCollider = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<global::FrooxEngine.ICollider>();
+		HitDistance = new global::FrooxEngine.ProtoFlux.NodeValueOutput<float>();
+		HitPoint = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float3>();
+		HitNormal = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float3>();
+		HitTriangleIndex = new global::FrooxEngine.ProtoFlux.NodeValueOutput<int>();
 	}
 
 	// The impulses OnHit and OnMiss are stored between the inputs and the outputs, at slots 11 and
@@ -419,11 +419,11 @@ public class RaycastOne : global::ProtoFlux.Runtimes.Execution.ActionNode<global
 /// input. Next is held by the base class but is synced at slot 3.
 /// </summary>
 [global::FrooxEngine.CategoryAttribute(new string[]{"ProtoFlux/Runtimes/Execution/Nodes/Physics"})]
-public class SetCharacterGravity : global::ProtoFlux.Runtimes.Execution.ActionBreakableFlowNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext>
+public class SetCharacterGravity : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ActionBreakableFlowNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext>
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>> Gravity;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> Gravity;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.SetCharacterGravity);
 
@@ -435,7 +435,7 @@ public class SetCharacterGravity : global::ProtoFlux.Runtimes.Execution.ActionBr
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : global::ProtoFlux.Core.INode
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{
@@ -487,8 +487,8 @@ public class SetCharacterGravity : global::ProtoFlux.Runtimes.Execution.ActionBr
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Gravity = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>>();
-		Character = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.CharacterController>>();
+		Gravity = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		Character = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.CharacterController>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
@@ -518,11 +518,11 @@ public class SetCharacterGravity : global::ProtoFlux.Runtimes.Execution.ActionBr
 /// writes that value to the given character.
 /// </summary>
 [global::FrooxEngine.CategoryAttribute(new string[]{"ProtoFlux/Runtimes/Execution/Nodes/Physics"})]
-public class SetCharacterVelocity : global::ProtoFlux.Runtimes.Execution.ActionBreakableFlowNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext>
+public class SetCharacterVelocity : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ActionBreakableFlowNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext>
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>> Velocity;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> Velocity;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.SetCharacterVelocity);
 
@@ -534,7 +534,7 @@ public class SetCharacterVelocity : global::ProtoFlux.Runtimes.Execution.ActionB
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : global::ProtoFlux.Core.INode
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{
@@ -584,8 +584,8 @@ public class SetCharacterVelocity : global::ProtoFlux.Runtimes.Execution.ActionB
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Velocity = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<global::Elements.Core.float3>>();
-		Character = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.CharacterController>>();
+		Velocity = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+		Character = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.CharacterController>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
@@ -615,19 +615,19 @@ public class SetCharacterVelocity : global::ProtoFlux.Runtimes.Execution.ActionB
 /// the same order.
 /// </summary>
 [global::FrooxEngine.CategoryAttribute(new string[]{"ProtoFlux/Runtimes/Execution/Nodes/Physics"})]
-public class UnpackRaycastHit : global::ProtoFlux.Runtimes.Execution.VoidNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext>
+public class UnpackRaycastHit : global::FrooxEngine.ProtoFlux.Runtimes.Execution.VoidNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext>
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.RaycastHit>> Hit;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.RaycastHit>> Hit;
 
-	public global::ProtoFlux.Runtimes.Execution.NodeObjectOutput<global::FrooxEngine.ICollider> HitCollider;
+	public global::FrooxEngine.ProtoFlux.NodeObjectOutput<global::FrooxEngine.ICollider> HitCollider;
 
-	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<float> HitDistance;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<float> HitDistance;
 
-	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3> HitPoint;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float3> HitPoint;
 
-	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3> HitNormal;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float3> HitNormal;
 
-	public global::ProtoFlux.Runtimes.Execution.NodeValueOutput<int> HitTriangleIndex;
+	public global::FrooxEngine.ProtoFlux.NodeValueOutput<int> HitTriangleIndex;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.UnpackRaycastHit);
 
@@ -639,7 +639,7 @@ public class UnpackRaycastHit : global::ProtoFlux.Runtimes.Execution.VoidNode<gl
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : global::ProtoFlux.Core.INode
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{
@@ -686,9 +686,9 @@ public class UnpackRaycastHit : global::ProtoFlux.Runtimes.Execution.VoidNode<gl
 		return null;
 	}
 
-	protected override global::ProtoFlux.Runtimes.Execution.INodeOutput GetOutputInternal(ref int index)
+	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 	{
-		global::ProtoFlux.Runtimes.Execution.INodeOutput outputInternal = base.GetOutputInternal(ref index);
+		global::FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
 		if (outputInternal != null)
 		{
 			return outputInternal;
@@ -714,12 +714,12 @@ public class UnpackRaycastHit : global::ProtoFlux.Runtimes.Execution.VoidNode<gl
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Hit = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeObjectOutput<global::FrooxEngine.RaycastHit>>();
-		HitCollider = new global::ProtoFlux.Runtimes.Execution.NodeObjectOutput<global::FrooxEngine.ICollider>();
-		HitDistance = new global::ProtoFlux.Runtimes.Execution.NodeValueOutput<float>();
-		HitPoint = new global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3>();
-		HitNormal = new global::ProtoFlux.Runtimes.Execution.NodeValueOutput<global::Elements.Core.float3>();
-		HitTriangleIndex = new global::ProtoFlux.Runtimes.Execution.NodeValueOutput<int>();
+		Hit = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.RaycastHit>>();
+		HitCollider = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<global::FrooxEngine.ICollider>();
+		HitDistance = new global::FrooxEngine.ProtoFlux.NodeValueOutput<float>();
+		HitPoint = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float3>();
+		HitNormal = new global::FrooxEngine.ProtoFlux.NodeValueOutput<global::Elements.Core.float3>();
+		HitTriangleIndex = new global::FrooxEngine.ProtoFlux.NodeValueOutput<int>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

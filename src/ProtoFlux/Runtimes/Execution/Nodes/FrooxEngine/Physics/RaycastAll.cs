@@ -34,7 +34,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics
     /// inputs, one output and two impulses on top of whatever the base class supplies.
     /// </summary>
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Physics" })]
-    public class RaycastAll : ActionNode<FrooxEngineContext>
+    public class RaycastAll : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ActionNode<FrooxEngineContext>
     {
         // Origin and Direction are references to outputs of other nodes, not stored vectors; an
         // unset reference leaves the input unconnected.

@@ -10,11 +10,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots;
 /// the older layout can be loaded.
 /// </summary>
 [global::FrooxEngine.CategoryAttribute(new string[]{"ProtoFlux/Runtimes/Execution/Nodes/Flow/Events"})]
-public class OnStart : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots.OnStart.Proxy>, global::FrooxEngine.IProtoFluxLegacyLoader
+public class OnStart : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots.OnStart.Proxy>, global::FrooxEngine.IProtoFluxLegacyLoader
 {
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.ISyncNodeOperation> Trigger;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.ISyncNodeOperation> Trigger;
 
-	public global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>> OnlyHost;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>> OnlyHost;
 
 	// Loads old saved data. There, the impulse was stored under the key "Started" rather than
 	// "Trigger".
@@ -29,7 +29,7 @@ public class OnStart : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNode<g
 		// Attaches a new proxy component to the node's slot and points its Node reference back at
 		// this node. A proxy is attached on each legacy load.
 		global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots.OnStart.Proxy proxy = ((global::FrooxEngine.ContainerWorker<global::FrooxEngine.Component>)base.Slot).AttachComponent<global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots.OnStart.Proxy>();
-		((global::FrooxEngine.FrooxEngine.ProtoFlux.ProtoFluxEngineProxy)(object)proxy).Node.Target = (global::FrooxEngine.FrooxEngine.ProtoFlux.IProtoFluxNode)this;
+		((global::FrooxEngine.ProtoFlux.ProtoFluxEngineProxy)(object)proxy).Node.Target = (global::FrooxEngine.ProtoFlux.IProtoFluxNode)this;
 		// Marks the proxy's start as scheduled once it has been attached and linked by the steps
 		// above.
 		proxy.StartScheduled = true;
@@ -45,7 +45,7 @@ public class OnStart : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNode<g
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : global::ProtoFlux.Core.INode
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{
@@ -111,8 +111,8 @@ public class OnStart : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNode<g
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Trigger = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.ISyncNodeOperation>();
-		OnlyHost = new global::FrooxEngine.SyncRef<global::ProtoFlux.Runtimes.Execution.INodeValueOutput<bool>>();
+		Trigger = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.ISyncNodeOperation>();
+		OnlyHost = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

@@ -17,6 +17,7 @@ using SharpPipe;
 using SkyFrost.Base.Models;
 using System.Net.Mail;
 using Awwdio;
+using FrooxEngine.FrooxEngine.ProtoFlux;
 namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots;
 
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow/Events" })]

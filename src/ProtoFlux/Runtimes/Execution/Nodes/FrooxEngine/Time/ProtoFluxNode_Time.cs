@@ -10,12 +10,12 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time
     [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
     [global::FrooxEngine.GroupingAttribute("Engine.ElapsedTime")]
     [global::FrooxEngine.GenericTypesAttribute(global::FrooxEngine.GenericTypesAttribute.Group.Computations)]
-    public abstract class ElapsedTime<T> : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyValueFunctionNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time.ElapsedTime<T>.Proxy, T> where T : unmanaged
+    public abstract class ElapsedTime<T> : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyValueFunctionNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time.ElapsedTime<T>.Proxy, T> where T : unmanaged
     {
         // Sync Members
-        public global::ProtoFlux.Core.SyncNodeOperation Reset;
+        public global::FrooxEngine.ProtoFlux.SyncNodeOperation Reset;
 
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeOperation> OnReset;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeOperation> OnReset;
 
 
         // This is the runtime node type this binding stands for. It is closed over the same T as
@@ -74,9 +74,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time
 
         // Operations use the same chained lookup as impulses. Base operations come first, then
         // Reset at local index 0.
-        protected override global::ProtoFlux.Core.INodeOperation GetOperationInternal(ref int index)
+        protected override global::FrooxEngine.ProtoFlux.INodeOperation GetOperationInternal(ref int index)
         {
-            global::ProtoFlux.Core.INodeOperation nodeOperation = base.GetOperationInternal(ref index);
+            global::FrooxEngine.ProtoFlux.INodeOperation nodeOperation = base.GetOperationInternal(ref index);
             if (nodeOperation is not null)
             {
                 return nodeOperation;
@@ -113,13 +113,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time
             // OnReset are then allocated; they are null until this runs, so the lookups above must
             // not be used before initialization.
             base.InitializeSyncMembers();
-            Reset = new global::ProtoFlux.Core.SyncNodeOperation();
-            OnReset = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeOperation>();
+            Reset = new global::FrooxEngine.ProtoFlux.SyncNodeOperation();
+            OnReset = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeOperation>();
         }
     }
     // FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time.InvertedDeltaTime
     [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
-    public class InvertedDeltaTime : global::FrooxEngine.FrooxEngine.ProtoFlux.ValueFunctionNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext, float>
+    public class InvertedDeltaTime : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext, float>
     {
         // This names the runtime node that computes the inverse of the frame delta. The binding
         // itself holds no value; it only links to that node.
@@ -220,7 +220,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time
     }
     // FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time.InvertedRawDeltaTime
     [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
-    public class InvertedRawDeltaTime : global::FrooxEngine.FrooxEngine.ProtoFlux.ValueFunctionNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext, float>
+    public class InvertedRawDeltaTime : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext, float>
     {
         public override global::System.Type NodeType
         {
@@ -308,7 +308,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time
     }
     // FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time.InvertedSmoothDeltaTime
     [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
-    public class InvertedSmoothDeltaTime : global::FrooxEngine.FrooxEngine.ProtoFlux.ValueFunctionNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext, float>
+    public class InvertedSmoothDeltaTime : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext, float>
     {
         public override global::System.Type NodeType
         {
@@ -395,7 +395,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time
     }
     // FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time.RawDeltaTime
     [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
-    public class RawDeltaTime : global::FrooxEngine.FrooxEngine.ProtoFlux.ValueFunctionNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext, float>
+    public class RawDeltaTime : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext, float>
     {
         public override global::System.Type NodeType
         {
@@ -482,7 +482,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time
     }
     // FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time.SmoothDeltaTime
     [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
-    public class SmoothDeltaTime : global::FrooxEngine.FrooxEngine.ProtoFlux.ValueFunctionNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext, float>
+    public class SmoothDeltaTime : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext, float>
     {
         public override global::System.Type NodeType
         {
@@ -567,7 +567,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time
     }
     // FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time.WorldTime10Float
     [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
-    public class WorldTime10Float : global::FrooxEngine.FrooxEngine.ProtoFlux.ValueFunctionNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext, float>
+    public class WorldTime10Float : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext, float>
     {
         public override global::System.Type NodeType
         {
@@ -653,7 +653,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time
     }
     // FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time.WorldTime2Float
     [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
-    public class WorldTime2Float : global::FrooxEngine.FrooxEngine.ProtoFlux.ValueFunctionNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext, float>
+    public class WorldTime2Float : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext, float>
     {
         public override global::System.Type NodeType
         {
@@ -738,7 +738,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time
     }
     // FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time.WorldTimeDouble
     [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
-    public class WorldTimeDouble : global::FrooxEngine.FrooxEngine.ProtoFlux.ValueFunctionNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext, double>
+    public class WorldTimeDouble : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext, double>
     {
         // This is the only time binding here whose output is double rather than float. It maps to
         // its own runtime node type.
@@ -829,7 +829,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time
     }
     // FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time.WorldTimeFloat
     [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
-    public class WorldTimeFloat : global::FrooxEngine.FrooxEngine.ProtoFlux.ValueFunctionNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext, float>
+    public class WorldTimeFloat : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext, float>
     {
         public override global::System.Type NodeType
         {
@@ -914,7 +914,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time
     }
     // FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time.WorldTimeHalfFloat
     [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
-    public class WorldTimeHalfFloat : global::FrooxEngine.FrooxEngine.ProtoFlux.ValueFunctionNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext, float>
+    public class WorldTimeHalfFloat : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext, float>
     {
         public override global::System.Type NodeType
         {
@@ -999,7 +999,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time
     }
     // FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time.WorldTimeTenthFloat
     [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Time" })]
-    public class WorldTimeTenthFloat : global::FrooxEngine.FrooxEngine.ProtoFlux.ValueFunctionNode<global::FrooxEngine.FrooxEngine.ProtoFlux.FrooxEngineContext, float>
+    public class WorldTimeTenthFloat : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext, float>
     {
         public override global::System.Type NodeType
         {

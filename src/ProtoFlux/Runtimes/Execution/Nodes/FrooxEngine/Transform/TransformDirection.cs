@@ -17,9 +17,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform;
 public class TransformDirection : ValueFunctionNode<FrooxEngineContext, float3>
 {
     // FromSpace and ToSpace are object links to slots; SourceDirection is a value link.
-    public readonly SyncRef<INodeObjectOutput<Slot>> FromSpace;
-    public readonly SyncRef<INodeObjectOutput<Slot>> ToSpace;
-    public readonly SyncRef<INodeValueOutput<float3>> SourceDirection;
+    public SyncRef<INodeObjectOutput<Slot>> FromSpace;
+    public SyncRef<INodeObjectOutput<Slot>> ToSpace;
+    public SyncRef<INodeValueOutput<float3>> SourceDirection;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.TransformDirection);
 
@@ -77,4 +77,25 @@ public class TransformDirection : ValueFunctionNode<FrooxEngineContext, float3>
         }
     }
 
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        FromSpace = new SyncRef<INodeObjectOutput<Slot>>();
+        ToSpace = new SyncRef<INodeObjectOutput<Slot>>();
+        SourceDirection = new SyncRef<INodeValueOutput<float3>>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+        case 0: return persistent;
+        case 1: return updateOrder;
+        case 2: return EnabledField;
+        case 3: return FromSpace;
+        case 4: return ToSpace;
+        case 5: return SourceDirection;
+        default: throw new ArgumentOutOfRangeException();
+        }
+    }
 }

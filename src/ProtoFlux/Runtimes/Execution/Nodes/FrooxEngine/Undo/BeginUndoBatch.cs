@@ -4,7 +4,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Undo
     /// Editor component for BeginUndoBatch, an action node with one Description input.
     /// </summary>
     [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Undo" })]
-    public class BeginUndoBatch : ActionFlowNode<global::ProtoFlux.Runtimes.Execution.FrooxEngine.FrooxEngineContext>
+    public class BeginUndoBatch : ActionFlowNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext>
     {
         // Reference to the string output that supplies the batch description; it may be left
         // unconnected.

@@ -5,7 +5,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Undo
     /// inputs.
     /// </summary>
     [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Undo" })]
-    public class CreateFieldUndoStep : ActionBreakableFlowNode<global::ProtoFlux.Runtimes.Execution.FrooxEngine.FrooxEngineContext>
+    public class CreateFieldUndoStep : ActionBreakableFlowNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext>
     {
         // Target refers to an IField output; ForceNew refers to a bool value output.
         public global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.IField>> Target;

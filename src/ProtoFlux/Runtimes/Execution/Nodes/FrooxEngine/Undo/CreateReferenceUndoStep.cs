@@ -5,7 +5,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Undo
     /// ForceNew inputs.
     /// </summary>
     [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Undo" })]
-    public class CreateReferenceUndoStep : ActionBreakableFlowNode<global::ProtoFlux.Runtimes.Execution.FrooxEngine.FrooxEngineContext>
+    public class CreateReferenceUndoStep : ActionBreakableFlowNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext>
     {
         // Target refers to an ISyncRef output; ForceNew refers to a bool value output.
         public global::FrooxEngine.SyncRef<INodeObjectOutput<global::FrooxEngine.ISyncRef>> Target;

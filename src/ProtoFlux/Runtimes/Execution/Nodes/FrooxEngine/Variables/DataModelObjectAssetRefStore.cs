@@ -18,7 +18,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables;
 /// </summary>
 [Grouping("Engine.DataModelStore")]
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Variables" })]
-public class DataModelObjectAssetRefStore<T> : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyObjectFunctionNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelObjectAssetRefStore<T>.Store, global::FrooxEngine.IAssetProvider<T>>, global::FrooxEngine.IProtoFluxLegacyLoader, IDataModelStore, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement, IVariable<FrooxEngineContext, global::FrooxEngine.IAssetProvider<T>>, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IVariable<FrooxEngineContext, global::FrooxEngine.IAssetProvider<T>>>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode> where T : class, global::FrooxEngine.IAsset
+public class DataModelObjectAssetRefStore<T> : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyObjectFunctionNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelObjectAssetRefStore<T>.Store, global::FrooxEngine.IAssetProvider<T>>, global::FrooxEngine.IProtoFluxLegacyLoader, IDataModelStore, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement, IVariable<FrooxEngineContext, global::FrooxEngine.IAssetProvider<T>>, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IVariable<FrooxEngineContext, global::FrooxEngine.IAssetProvider<T>>>, global::ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode> where T : class, global::FrooxEngine.IAsset
 {
 	public override float? OverrideWidth => 256f;
 

@@ -20,7 +20,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables;
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
 [Grouping("Engine.DataModelStore")]
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Variables" })]
-public class DataModelValueFieldStore<T> : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyValueFunctionNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelValueFieldStore<T>.Store, T>, global::FrooxEngine.IProtoFluxLegacyLoader, IDataModelStore, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement, IVariable<FrooxEngineContext, T>, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IVariable<FrooxEngineContext, T>>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode> where T : unmanaged
+public class DataModelValueFieldStore<T> : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyValueFunctionNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelValueFieldStore<T>.Store, T>, global::FrooxEngine.IProtoFluxLegacyLoader, IDataModelStore, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement, IVariable<FrooxEngineContext, T>, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IVariable<FrooxEngineContext, T>>, global::ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode> where T : unmanaged
 {
 	// A DataModelBooleanToggle keeps the default width; every other instance is fixed at 256.
 	public override float? OverrideWidth => ((object)this is DataModelBooleanToggle) ? null : new float?(256f);

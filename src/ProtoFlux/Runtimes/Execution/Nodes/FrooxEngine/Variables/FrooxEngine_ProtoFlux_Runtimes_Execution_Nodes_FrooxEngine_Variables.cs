@@ -154,7 +154,7 @@ public class DataModelBooleanToggle : DataModelValueFieldStore<bool>
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Variables" })]
 [GroupingAttribute("Engine.DataModelStore")]
-public class DataModelTypeStore : ProxyObjectFunctionNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelTypeStore.Store, Type>, IVariable<FrooxEngineContext, Type>, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IVariable<FrooxEngineContext, Type>>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>
+public class DataModelTypeStore : ProxyObjectFunctionNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelTypeStore.Store, Type>, IVariable<FrooxEngineContext, Type>, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IVariable<FrooxEngineContext, Type>>, global::ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>
 {
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelTypeStore);
 
@@ -215,7 +215,7 @@ public class DataModelTypeStore : ProxyObjectFunctionNode<FrooxEngineContext, gl
 /// append their own impulses after OnNotFound.
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Variables/Dynamic" })]
-public abstract class DynamicVariableAction : ActionNode<FrooxEngineContext>, global::FrooxEngine.FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement, IProtoFluxNode<IMappableNode>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>
+public abstract class DynamicVariableAction : ActionNode<FrooxEngineContext>, global::FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement, IProtoFluxNode<IMappableNode>, global::ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>
 {
 	public SyncRef<INodeObjectOutput<Slot>> Target;
 

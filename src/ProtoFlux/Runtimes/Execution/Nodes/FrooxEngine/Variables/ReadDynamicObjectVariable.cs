@@ -10,7 +10,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
     {
         // The single output that carries the variable's value; it is an object output, so this
         // wrapper also accepts reference types, unlike the value variant.
-        public global::ProtoFlux.Core.NodeObjectOutput<T> Value;
+        public global::FrooxEngine.ProtoFlux.NodeObjectOutput<T> Value;
         public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ReadDynamicObjectVariable<T>);
         public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ReadDynamicObjectVariable<T> TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
@@ -36,14 +36,14 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
         // The base outputs come first. If the base returns null, it has already reduced index by
         // its own count, so 0 here means Value. Subtracting 1 passes the remainder on to any
         // further subclass.
-        protected override global::ProtoFlux.Core.INodeOutput GetOutputInternal(ref int index) {
-            global::ProtoFlux.Core.INodeOutput val = base.GetOutputInternal(ref index);
+        protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index) {
+            global::FrooxEngine.ProtoFlux.INodeOutput val = base.GetOutputInternal(ref index);
             if (val != null) return val;
             if (index == 0) return Value;
             index -= 1;
             return null;
         }
-        protected override void InitializeSyncMembers() { base.InitializeSyncMembers(); Value = new global::ProtoFlux.Core.NodeObjectOutput<T>(); }
+        protected override void InitializeSyncMembers() { base.InitializeSyncMembers(); Value = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<T>(); }
         // Indices 0–2 are the base members and 3–5 come from ReadDynamicVariable. Value must stay
         // at 6, because sync member order is positional.
         public override ISyncMember GetSyncMember(int index) {

@@ -10,7 +10,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
     {
         // Value output for unmanaged types only. Object-typed variables use
         // ReadDynamicObjectVariable instead.
-        public global::ProtoFlux.Core.NodeValueOutput<T> Value;
+        public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> Value;
         public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ReadDynamicValueVariable<T>);
         public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ReadDynamicValueVariable<T> TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
@@ -36,14 +36,14 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
         // The index is relative. The base reduces it by its own output count when it returns null,
         // so here 0 is Value, and after subtracting 1 a subclass receives its own zero-based
         // index.
-        protected override global::ProtoFlux.Core.INodeOutput GetOutputInternal(ref int index) {
-            global::ProtoFlux.Core.INodeOutput val = base.GetOutputInternal(ref index);
+        protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index) {
+            global::FrooxEngine.ProtoFlux.INodeOutput val = base.GetOutputInternal(ref index);
             if (val != null) return val;
             if (index == 0) return Value;
             index -= 1;
             return null;
         }
-        protected override void InitializeSyncMembers() { base.InitializeSyncMembers(); Value = new global::ProtoFlux.Core.NodeValueOutput<T>(); }
+        protected override void InitializeSyncMembers() { base.InitializeSyncMembers(); Value = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>(); }
         // These positions are fixed: 0–2 belong to the base node, 3–5 to ReadDynamicVariable
         // (Source, Path, FoundValue) and 6 to Value. Reordering them changes which member each
         // index refers to.

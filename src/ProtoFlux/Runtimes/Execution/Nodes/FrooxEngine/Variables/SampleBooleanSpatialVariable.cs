@@ -12,12 +12,12 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
     {
         // Sampling point for the spatial variable. The inputs are references to other nodes'
         // outputs, so they are null until they are connected.
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float3>> Point;
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<string>> Name;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float3>> Point;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<string>> Name;
         // The mode controls how the sampled booleans and BaseValue combine; the meaning of each
         // mode lies in BooleanSpatialVariableMode.
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<BooleanSpatialVariableMode>> Mode;
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool>> BaseValue;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<BooleanSpatialVariableMode>> Mode;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>> BaseValue;
         public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleBooleanSpatialVariable);
         public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleBooleanSpatialVariable TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
@@ -58,10 +58,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
         public override string NodeName => "Sample Boolean SpatialVar";
         protected override void InitializeSyncMembers() {
             base.InitializeSyncMembers();
-            Point = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float3>>();
-            Name = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<string>>();
-            Mode = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<BooleanSpatialVariableMode>>();
-            BaseValue = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool>>();
+            Point = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float3>>();
+            Name = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<string>>();
+            Mode = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<BooleanSpatialVariableMode>>();
+            BaseValue = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>>();
         }
         // Indices 0–2 are shared base members and 3–6 are the inputs in declaration order. This
         // order must match GetInputInternal so that inputs and sync members line up.

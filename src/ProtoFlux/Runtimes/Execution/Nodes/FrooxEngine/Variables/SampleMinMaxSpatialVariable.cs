@@ -12,13 +12,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
     {
         // Point and Name are the only inputs. Unlike the other samplers there is no mode or base
         // value, because this node reports a range rather than a single combined value.
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float3>> Point;
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<string>> Name;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float3>> Point;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<string>> Name;
         // Min and Max are written as outputs of a void node rather than returned. FoundAny tells
         // whether they reflect any sampled variable at all.
-        public global::ProtoFlux.Core.NodeValueOutput<T> Min;
-        public global::ProtoFlux.Core.NodeValueOutput<T> Max;
-        public global::ProtoFlux.Core.NodeValueOutput<bool> FoundAny;
+        public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> Min;
+        public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> Max;
+        public global::FrooxEngine.ProtoFlux.NodeValueOutput<bool> FoundAny;
         public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleMinMaxSpatialVariable<T>);
         public new static bool IsValidGenericType => global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleMinMaxSpatialVariable<T>.IsValidGenericType;
         public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleMinMaxSpatialVariable<T> TypedNodeInstance { get; private set; }
@@ -57,8 +57,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
         }
         // The outputs use the same relative indexing: 0 is Min, 1 is Max, 2 is FoundAny, and
         // anything beyond that is reduced by 3.
-        protected override global::ProtoFlux.Core.INodeOutput GetOutputInternal(ref int index) {
-            global::ProtoFlux.Core.INodeOutput val = base.GetOutputInternal(ref index);
+        protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index) {
+            global::FrooxEngine.ProtoFlux.INodeOutput val = base.GetOutputInternal(ref index);
             if (val != null) return val;
             switch (index) {
                 case 0: return Min;
@@ -71,11 +71,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
         public override string NodeName => "Sample Min/Max SpatialVar";
         protected override void InitializeSyncMembers() {
             base.InitializeSyncMembers();
-            Point = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float3>>();
-            Name = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<string>>();
-            Min = new global::ProtoFlux.Core.NodeValueOutput<T>();
-            Max = new global::ProtoFlux.Core.NodeValueOutput<T>();
-            FoundAny = new global::ProtoFlux.Core.NodeValueOutput<bool>();
+            Point = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float3>>();
+            Name = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<string>>();
+            Min = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+            Max = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+            FoundAny = new global::FrooxEngine.ProtoFlux.NodeValueOutput<bool>();
         }
         // Positions: 0–2 are base members, 3–4 are inputs and 5–7 are outputs. For example, index
         // 7 always resolves to FoundAny.

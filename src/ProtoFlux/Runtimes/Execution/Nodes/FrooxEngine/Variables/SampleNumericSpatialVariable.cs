@@ -11,14 +11,14 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
     public class SampleNumericSpatialVariable<T> : ValueFunctionNode<FrooxEngineContext, T> where T : unmanaged
     {
         // Each input is a reference to another node's output and stays null until it is connected.
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float3>> Point;
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<string>> Name;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float3>> Point;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<string>> Name;
         // The mode decides how the sampled values combine with BaseValue; its cases are defined by
         // ValueSpatialVariableMode.
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<ValueSpatialVariableMode>> Mode;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<ValueSpatialVariableMode>> Mode;
         // BaseValue has the same type T as the result, so it can take part directly in the
         // combination chosen by Mode.
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> BaseValue;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> BaseValue;
         public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleNumericSpatialVariable<T>);
         public new static bool IsValidGenericType => global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleNumericSpatialVariable<T>.IsValidGenericType;
         public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleNumericSpatialVariable<T> TypedNodeInstance { get; private set; }
@@ -59,10 +59,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
         public override string NodeName => "Sample Numeric SpatialVar";
         protected override void InitializeSyncMembers() {
             base.InitializeSyncMembers();
-            Point = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float3>>();
-            Name = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<string>>();
-            Mode = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<ValueSpatialVariableMode>>();
-            BaseValue = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>>();
+            Point = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float3>>();
+            Name = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<string>>();
+            Mode = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<ValueSpatialVariableMode>>();
+            BaseValue = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
         }
         // Indices 0–2 are base members and 3–6 follow input declaration order. Index 6 is
         // BaseValue.

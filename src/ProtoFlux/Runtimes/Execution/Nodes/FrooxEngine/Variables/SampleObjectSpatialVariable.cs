@@ -11,9 +11,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
     {
         // Object-typed sampling has no mode or base value. DefaultValue is the only fallback
         // input.
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float3>> Point;
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<string>> Name;
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<T>> DefaultValue;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float3>> Point;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<string>> Name;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T>> DefaultValue;
         public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleObjectSpatialVariable<T>);
         public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleObjectSpatialVariable<T> TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
@@ -44,9 +44,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
         public override string NodeName => "Sample SpatialVar";
         protected override void InitializeSyncMembers() {
             base.InitializeSyncMembers();
-            Point = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float3>>();
-            Name = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<string>>();
-            DefaultValue = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<T>>();
+            Point = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float3>>();
+            Name = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<string>>();
+            DefaultValue = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T>>();
         }
         // Positions 0–2 are base members and 3–5 are the inputs in order. Index 5 is DefaultValue.
         public override ISyncMember GetSyncMember(int index) {

@@ -12,19 +12,19 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
     {
         // The derivative is taken around Point along axes that Orientation rotates. X, Y and Z are
         // therefore rates along those rotated axes, not along the world axes.
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float3>> Point;
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<floatQ>> Orientation;
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<string>> Name;
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<ValueSpatialVariableMode>> Mode;
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>> BaseValue;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float3>> Point;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<floatQ>> Orientation;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<string>> Name;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<ValueSpatialVariableMode>> Mode;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>> BaseValue;
         // SamplingDistance is the offset used between samples when estimating each rate. Each
         // input is null until it is connected.
-        public global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>> SamplingDistance;
+        public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>> SamplingDistance;
         // There is one output per local axis. All three have the same type T as the sampled
         // variable.
-        public global::ProtoFlux.Core.NodeValueOutput<T> X;
-        public global::ProtoFlux.Core.NodeValueOutput<T> Y;
-        public global::ProtoFlux.Core.NodeValueOutput<T> Z;
+        public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> X;
+        public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> Y;
+        public global::FrooxEngine.ProtoFlux.NodeValueOutput<T> Z;
         public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleSpatialVariablePartialDerivative<T>);
         public new static bool IsValidGenericType => global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleSpatialVariablePartialDerivative<T>.IsValidGenericType;
         public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleSpatialVariablePartialDerivative<T> TypedNodeInstance { get; private set; }
@@ -58,8 +58,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
         }
         // The outputs use the same relative indexing: 0 is X, 1 is Y, 2 is Z, and anything else is
         // reduced by 3.
-        protected override global::ProtoFlux.Core.INodeOutput GetOutputInternal(ref int index) {
-            global::ProtoFlux.Core.INodeOutput val = base.GetOutputInternal(ref index);
+        protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index) {
+            global::FrooxEngine.ProtoFlux.INodeOutput val = base.GetOutputInternal(ref index);
             if (val != null) return val;
             switch (index) { case 0: return X; case 1: return Y; case 2: return Z; }
             index -= 3; return null;
@@ -67,15 +67,15 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
         public override string NodeName => "Sample SparialVar Partial Derivative";
         protected override void InitializeSyncMembers() {
             base.InitializeSyncMembers();
-            Point = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float3>>();
-            Orientation = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<floatQ>>();
-            Name = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<string>>();
-            Mode = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<ValueSpatialVariableMode>>();
-            BaseValue = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<T>>();
-            SamplingDistance = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<float>>();
-            X = new global::ProtoFlux.Core.NodeValueOutput<T>();
-            Y = new global::ProtoFlux.Core.NodeValueOutput<T>();
-            Z = new global::ProtoFlux.Core.NodeValueOutput<T>();
+            Point = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float3>>();
+            Orientation = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<floatQ>>();
+            Name = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<string>>();
+            Mode = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<ValueSpatialVariableMode>>();
+            BaseValue = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T>>();
+            SamplingDistance = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<float>>();
+            X = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+            Y = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
+            Z = new global::FrooxEngine.ProtoFlux.NodeValueOutput<T>();
         }
         // Indices 0–2 are base members, 3–8 are the six inputs in declaration order and 9–11 are
         // X, Y and Z. For example, index 10 resolves to Y.

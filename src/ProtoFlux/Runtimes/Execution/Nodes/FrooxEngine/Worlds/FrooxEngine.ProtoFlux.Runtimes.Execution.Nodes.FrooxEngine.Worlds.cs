@@ -43,7 +43,7 @@ public class UserJoined : ProxyVoidNode<FrooxEngineContext, global::ProtoFlux.Ru
 	public void Load(DataTreeDictionary node, LoadControl control, ElementMappingHandler onRemapped)
 	{
 		base.Load(node, control);
-		((ProtoFluxEngineProxy)base.Slot.AttachComponent<global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Worlds.UserJoined.Proxy>(runOnAttach: true)).Node.Target = this;
+		((ProtoFluxEngineProxy)base.Slot.AttachComponent<global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Worlds.UserJoined.Proxy>(runOnAttachBehavior: true)).Node.Target = this;
 	}
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Worlds.UserJoined);

@@ -8,7 +8,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Worlds;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/World" })]
 public class WorldFocused : WorldFocusEvent
 {
-	public readonly SyncRef<ISyncNodeOperation> OnFocused;
+	public SyncRef<ISyncNodeOperation> OnFocused;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Worlds.WorldFocused);
 
@@ -60,5 +60,23 @@ public class WorldFocused : WorldFocusEvent
 		// Subtracts the local count so that a subclass's lookup starts from zero.
 		index--;
 		return null;
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		OnFocused = new SyncRef<ISyncNodeOperation>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0: return persistent;
+		case 1: return updateOrder;
+		case 2: return EnabledField;
+		case 3: return OnFocused;
+		default: throw new ArgumentOutOfRangeException();
+		}
 	}
 }

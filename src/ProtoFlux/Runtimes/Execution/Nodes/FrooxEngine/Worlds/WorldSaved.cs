@@ -8,7 +8,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Worlds;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/World" })]
 public class WorldSaved : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Worlds.WorldSaved.Proxy>
 {
-	public readonly SyncRef<ISyncNodeOperation> OnSaved;
+	public SyncRef<ISyncNodeOperation> OnSaved;
 
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Worlds.WorldSaved);
 
@@ -62,5 +62,23 @@ public class WorldSaved : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNod
 		// impulses.
 		index--;
 		return null;
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		OnSaved = new SyncRef<ISyncNodeOperation>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0: return persistent;
+		case 1: return updateOrder;
+		case 2: return EnabledField;
+		case 3: return OnSaved;
+		default: throw new ArgumentOutOfRangeException();
+		}
 	}
 }

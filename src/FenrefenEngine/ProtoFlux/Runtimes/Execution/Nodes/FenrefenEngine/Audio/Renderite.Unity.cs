@@ -7,17 +7,17 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Audio
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Audio" })]
     public class ConstructZitaParameters : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, global::SharpPipe.ZitaParameters>
     {
-        public SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>> InDelay;
-        public SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>> Crossover;
-        public SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>> RT60Low;
-        public SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>> RT60Mid;
-        public SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>> HighFrequencyDamping;
-        public SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>> EQ1Frequency;
-        public SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>> EQ1Level;
-        public SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>> EQ2Frequency;
-        public SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>> EQ2Level;
-        public SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>> Mix;
-        public SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>> Level;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>> InDelay;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>> Crossover;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>> RT60Low;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>> RT60Mid;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>> HighFrequencyDamping;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>> EQ1Frequency;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>> EQ1Level;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>> EQ2Frequency;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>> EQ2Level;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>> Mix;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>> Level;
         // NodeType names the runtime node class that this wrapper stands for. It must match the
         // type checked in AssociateInstanceInternal.
         public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Audio.ConstructZitaParameters);
@@ -90,17 +90,17 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Audio
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.InDelay = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>>();
-            this.Crossover = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>>();
-            this.RT60Low = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>>();
-            this.RT60Mid = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>>();
-            this.HighFrequencyDamping = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>>();
-            this.EQ1Frequency = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>>();
-            this.EQ1Level = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>>();
-            this.EQ2Frequency = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>>();
-            this.EQ2Level = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>>();
-            this.Mix = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>>();
-            this.Level = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Single>>();
+            this.InDelay = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>>();
+            this.Crossover = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>>();
+            this.RT60Low = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>>();
+            this.RT60Mid = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>>();
+            this.HighFrequencyDamping = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>>();
+            this.EQ1Frequency = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>>();
+            this.EQ1Level = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>>();
+            this.EQ2Frequency = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>>();
+            this.EQ2Level = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>>();
+            this.Mix = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>>();
+            this.Level = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Single>>();
         }
         // Sync member indices are fixed. Indices 0 to 2 are the base members, and from 3 on they
         // follow the declared input order. Reordering or inserting entries changes which member a
@@ -149,9 +149,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Physics" })]
     public class ApplyCharacterImpulse : ActionBreakableFlowNode<FrooxEngineContext>, IProtoFluxLegacyLoader
     {
-        public SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float3>> Impulse;
-        public SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
-        public SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Boolean>> IgnoreMass;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> Impulse;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Boolean>> IgnoreMass;
         public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.ApplyCharacterImpulse);
         public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.ApplyCharacterImpulse TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
@@ -195,9 +195,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.Impulse = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float3>>();
-            this.Character = new SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.CharacterController>>();
-            this.IgnoreMass = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Boolean>>();
+            this.Impulse = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+            this.Character = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.CharacterController>>();
+            this.IgnoreMass = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Boolean>>();
         }
         // Index 3 is the Next impulse inherited from the flow node, so the inputs start at 4. The
         // order must stay fixed for the same reason as the other nodes' member lists.
@@ -223,7 +223,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics
             } 
         }
         // Legacy loading
-        public void Load(Elements.Core.DataTreeDictionary node, LoadControl control, ElementMappingHandler onRemapped)
+        public void Load(global::Elements.Core.DataTreeDictionary node, LoadControl control, ElementMappingHandler onRemapped)
         {
             // The base load must run first so that the remap of OnDone and the injected default
             // act on members that are already loaded.
@@ -246,9 +246,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Physics" })]
     public class ApplyCharacterForce : ActionBreakableFlowNode<FrooxEngineContext>, IProtoFluxLegacyLoader
     {
-        public SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float3>> Force;
-        public SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
-        public SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Boolean>> IgnoreMass;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>> Force;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Boolean>> IgnoreMass;
         public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.ApplyCharacterForce);
         public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.ApplyCharacterForce TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
@@ -290,9 +290,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.Force = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Elements.Core.float3>>();
-            this.Character = new SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.CharacterController>>();
-            this.IgnoreMass = new SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::System.Boolean>>();
+            this.Force = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Elements.Core.float3>>();
+            this.Character = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.CharacterController>>();
+            this.IgnoreMass = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::System.Boolean>>();
         }
         // Index 3 is the Next impulse inherited from the flow node, so the inputs start at 4. The
         // order must stay fixed for the same reason as the other nodes' member lists.
@@ -318,7 +318,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics
             } 
         }
         // Legacy loading
-        public void Load(Elements.Core.DataTreeDictionary node, LoadControl control, ElementMappingHandler onRemapped)
+        public void Load(global::Elements.Core.DataTreeDictionary node, LoadControl control, ElementMappingHandler onRemapped)
         {
             // The base load must run first so that the remap of OnDone and the injected default
             // act on members that are already loaded.
@@ -341,7 +341,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Physics" })]
     public class AsCharacterController : ObjectFunctionNode<FrooxEngineContext, global::FrooxEngine.CharacterController>
     {
-        public SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.ICollider>> Collider;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.ICollider>> Collider;
         public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.AsCharacterController);
         public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.AsCharacterController TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
@@ -379,7 +379,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.Collider = new SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.ICollider>>();
+            this.Collider = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.ICollider>>();
         }
         public override ISyncMember GetSyncMember(int index) { 
             switch (index)
@@ -401,7 +401,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Physics" })]
     public class CharacterControllerUser : ObjectFunctionNode<FrooxEngineContext, global::FrooxEngine.User>
     {
-        public SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
         public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.CharacterControllerUser);
         public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.CharacterControllerUser TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
@@ -439,7 +439,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.Character = new SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.CharacterController>>();
+            this.Character = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.CharacterController>>();
         }
         public override ISyncMember GetSyncMember(int index) { 
             switch (index)
@@ -461,7 +461,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Physics" })]
     public class CharacterGravity : VoidNode<FrooxEngineContext>
     {
-        public SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
         public NodeValueOutput<global::Elements.Core.float3> Gravity;
         public NodeValueOutput<global::Elements.Core.float3> ActualGravity;
         public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.CharacterGravity);
@@ -518,7 +518,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.Character = new SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.CharacterController>>();
+            this.Character = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.CharacterController>>();
             this.Gravity = new NodeValueOutput<global::Elements.Core.float3>();
             this.ActualGravity = new NodeValueOutput<global::Elements.Core.float3>();
         }
@@ -548,7 +548,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics
     [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Physics" })]
     public class CharacterGroundCollider : ObjectFunctionNode<FrooxEngineContext, global::FrooxEngine.ICollider>
     {
-        public SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
+        public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.CharacterController>> Character;
         public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.CharacterGroundCollider);
         public global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics.CharacterGroundCollider TypedNodeInstance { get; private set; }
         public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
@@ -586,7 +586,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics
         protected override void InitializeSyncMembers()
         {
             base.InitializeSyncMembers();
-            this.Character = new SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.CharacterController>>();
+            this.Character = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.CharacterController>>();
         }
         public override ISyncMember GetSyncMember(int index) { 
             switch (index)

@@ -122,7 +122,7 @@ public class DataModelUserRefStore : global::FrooxEngine.FrooxEngine.ProtoFlux.P
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Variables/Dynamic" })]
 public abstract class DynamicVariableInput<T> : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DynamicVariableInputProxy<T>>, IProtoFluxLegacyLoader
 {
-	public readonly SyncRef<IGlobalValueProxy<string>> VariableName;
+	public SyncRef<IGlobalValueProxy<string>> VariableName;
 
 	public void Load(DataTreeDictionary node, LoadControl control, ElementMappingHandler onRemapped)
 	{
@@ -166,6 +166,12 @@ public abstract class DynamicVariableInput<T> : global::FrooxEngine.FrooxEngine.
 		return null;
 	}
 	#endregion IProtoFluxNode
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		VariableName = new SyncRef<IGlobalValueProxy<string>>();
+	}
 }
 
 /// <summary>
@@ -174,11 +180,11 @@ public abstract class DynamicVariableInput<T> : global::FrooxEngine.FrooxEngine.
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Variables/Dynamic" })]
 [Grouping("Engine.DynamicVariables.Read")]
-public abstract class ReadDynamicVariable<T> : VoidNode<FrooxEngineContext>, global::FrooxEngine.FrooxEngine.ProtoFlux.IMappableNode
+public abstract class ReadDynamicVariable<T> : VoidNode<FrooxEngineContext>, global::FrooxEngine.ProtoFlux.IMappableNode
 {
-	public readonly SyncRef<INodeObjectOutput<global::FrooxEngine.Slot>> Source;
-	public readonly SyncRef<INodeObjectOutput<string>> Path;
-	public readonly NodeValueOutput<bool> FoundValue;
+	public SyncRef<INodeObjectOutput<global::FrooxEngine.Slot>> Source;
+	public SyncRef<INodeObjectOutput<string>> Path;
+	public NodeValueOutput<bool> FoundValue;
 
 	public override string NodeName => "Read Dynamic " + typeof(T).GetNiceName();
 
@@ -227,14 +233,22 @@ public abstract class ReadDynamicVariable<T> : VoidNode<FrooxEngineContext>, glo
 		return null;
 	}
 	#endregion IProtoFluxNode
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Source = new SyncRef<INodeObjectOutput<global::FrooxEngine.Slot>>();
+		Path = new SyncRef<INodeObjectOutput<string>>();
+		FoundValue = new NodeValueOutput<bool>();
+	}
 }
 
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Variables/Dynamic" })]
 [Grouping("Engine.DynamicVariables.Write")]
 public abstract class WriteDynamicVariable<T> : DynamicVariableAction
 {
-	public readonly SyncRef<INodeOperation> OnSuccess;
-	public readonly SyncRef<INodeOperation> OnFailed;
+	public SyncRef<INodeOperation> OnSuccess;
+	public SyncRef<INodeOperation> OnFailed;
 
 	public override string NodeName => "Write Dynamic " + typeof(T).GetNiceName();
 
@@ -261,6 +275,13 @@ public abstract class WriteDynamicVariable<T> : DynamicVariableAction
 		return null;
 	}
 	#endregion IProtoFluxNode
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		OnSuccess = new SyncRef<INodeOperation>();
+		OnFailed = new SyncRef<INodeOperation>();
+	}
 }
 
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Variables/Dynamic" })]
@@ -300,13 +321,13 @@ public class ClearDynamicVariables : ClearDynamicVariablesBase
 /// they instantiate.
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Variables/Dynamic" })]
-public abstract class ClearDynamicVariablesBase : ActionNode<FrooxEngineContext>, global::FrooxEngine.FrooxEngine.ProtoFlux.IMappableNode
+public abstract class ClearDynamicVariablesBase : ActionNode<FrooxEngineContext>, global::FrooxEngine.ProtoFlux.IMappableNode
 {
-	public readonly SyncRef<INodeObjectOutput<global::FrooxEngine.Slot>> Target;
-	public readonly SyncRef<INodeObjectOutput<string>> SpaceName;
-	public readonly SyncRef<INodeOperation> OnNotFound;
-	public readonly SyncRef<INodeOperation> OnCleared;
-	public readonly NodeValueOutput<int> ClearedCount;
+	public SyncRef<INodeObjectOutput<global::FrooxEngine.Slot>> Target;
+	public SyncRef<INodeObjectOutput<string>> SpaceName;
+	public SyncRef<INodeOperation> OnNotFound;
+	public SyncRef<INodeOperation> OnCleared;
+	public NodeValueOutput<int> ClearedCount;
 
 	#region IProtoFluxNode
 	public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ClearDynamicVariablesBase);
@@ -364,6 +385,32 @@ public abstract class ClearDynamicVariablesBase : ActionNode<FrooxEngineContext>
 		return null;
 	}
 	#endregion IProtoFluxNode
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Target = new SyncRef<INodeObjectOutput<global::FrooxEngine.Slot>>();
+		SpaceName = new SyncRef<INodeObjectOutput<string>>();
+		OnNotFound = new SyncRef<INodeOperation>();
+		OnCleared = new SyncRef<INodeOperation>();
+		ClearedCount = new NodeValueOutput<int>();
+	}
+
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0: return persistent;
+		case 1: return updateOrder;
+		case 2: return EnabledField;
+		case 3: return Target;
+		case 4: return SpaceName;
+		case 5: return OnNotFound;
+		case 6: return OnCleared;
+		case 7: return ClearedCount;
+		default: throw new ArgumentOutOfRangeException();
+		}
+	}
 }
 
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Variables/Dynamic" })]
@@ -398,6 +445,9 @@ public class ClearDynamicVariablesOfType<T> : ClearDynamicVariablesBase
 	#endregion IProtoFluxNodeWithNodeInstance
 }
 
+// CreateDynamicVariable<T>, the base of the two classes below, is declared nowhere, so they stay out
+// of the build.
+#if false
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Variables/Dynamic" })]
 public class CreateDynamicObjectVariable<T> : CreateDynamicVariable<T>
 {
@@ -508,3 +558,4 @@ public class CreateDynamicValueVariable<T> : CreateDynamicVariable<T> where T : 
 	}
 	#endregion IProtoFluxNode
 }
+#endif

@@ -15,11 +15,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Tools" })]
 public class DequipTool : ActionNode<FrooxEngineContext>
 {
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.User>> User;
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Renderite.Shared.Chirality>> Side;
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool>> PopOff;
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeOperation> OnDequipped;
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeOperation> OnDequipFail;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.User>> User;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Renderite.Shared.Chirality>> Side;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>> PopOff;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeOperation> OnDequipped;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeOperation> OnDequipFail;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction.Tools.DequipTool);
 
@@ -97,11 +97,11 @@ public class DequipTool : ActionNode<FrooxEngineContext>
 		base.InitializeSyncMembers();
 		// The fields are readonly, so Unsafe.AsRef is what allows assigning them here; each must
 		// be set before GetSyncMember can return it.
-		Unsafe.AsRef(in this.User) = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.User>>();
-		Unsafe.AsRef(in this.Side) = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Renderite.Shared.Chirality>>();
-		Unsafe.AsRef(in this.PopOff) = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool>>();
-		Unsafe.AsRef(in this.OnDequipped) = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeOperation>();
-		Unsafe.AsRef(in this.OnDequipFail) = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeOperation>();
+		Unsafe.AsRef(in this.User) = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.User>>();
+		Unsafe.AsRef(in this.Side) = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Renderite.Shared.Chirality>>();
+		Unsafe.AsRef(in this.PopOff) = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>>();
+		Unsafe.AsRef(in this.OnDequipped) = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeOperation>();
+		Unsafe.AsRef(in this.OnDequipFail) = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeOperation>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

@@ -17,12 +17,12 @@ public class EquipTool : ActionNode<FrooxEngineContext>
 	// OldName maps a field saved under its former name onto Tool, so renaming it again needs
 	// another alias.
 	[global::Elements.Data.OldName("Tooltip")]
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.ITool>> Tool;
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.User>> User;
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Renderite.Shared.Chirality>> Side;
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool>> DequipExisting;
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeOperation> OnEquipped;
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeOperation> OnEquipFail;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.ITool>> Tool;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.User>> User;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Renderite.Shared.Chirality>> Side;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>> DequipExisting;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeOperation> OnEquipped;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeOperation> OnEquipFail;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction.Tools.EquipTool);
 
@@ -100,12 +100,12 @@ public class EquipTool : ActionNode<FrooxEngineContext>
 		base.InitializeSyncMembers();
 		// Unsafe.AsRef writes into the readonly fields; each must be created before anything
 		// enumerates the sync members.
-		Unsafe.AsRef(in this.Tool) = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.ITool>>();
-		Unsafe.AsRef(in this.User) = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.User>>();
-		Unsafe.AsRef(in this.Side) = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Renderite.Shared.Chirality>>();
-		Unsafe.AsRef(in this.DequipExisting) = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<bool>>();
-		Unsafe.AsRef(in this.OnEquipped) = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeOperation>();
-		Unsafe.AsRef(in this.OnEquipFail) = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeOperation>();
+		Unsafe.AsRef(in this.Tool) = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.ITool>>();
+		Unsafe.AsRef(in this.User) = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.User>>();
+		Unsafe.AsRef(in this.Side) = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Renderite.Shared.Chirality>>();
+		Unsafe.AsRef(in this.DequipExisting) = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<bool>>();
+		Unsafe.AsRef(in this.OnEquipped) = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeOperation>();
+		Unsafe.AsRef(in this.OnEquipFail) = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeOperation>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

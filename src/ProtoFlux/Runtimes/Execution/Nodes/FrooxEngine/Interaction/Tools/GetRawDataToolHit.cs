@@ -16,7 +16,7 @@ public class GetRawDataToolHit : VoidNode<FrooxEngineContext>
 {
 	// OldName maps the field's former name onto Tool so existing saved links still attach.
 	[global::Elements.Data.OldName("Tooltip")]
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.RawDataTool>> Tool;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.RawDataTool>> Tool;
 	// Outputs are owned by the node and created here, unlike the inputs, which are references to
 	// other nodes' outputs.
 	public readonly NodeObjectOutput<global::FrooxEngine.ICollider> HitCollider;
@@ -75,7 +75,7 @@ public class GetRawDataToolHit : VoidNode<FrooxEngineContext>
 		return null;
 	}
 
-	protected override global::ProtoFlux.Core.INodeOutput GetOutputInternal(ref int index)
+	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 	{
 		// Output lookup chains like the inputs: the base resolves first, then the five hit values
 		// in order.
@@ -99,7 +99,7 @@ public class GetRawDataToolHit : VoidNode<FrooxEngineContext>
 		base.InitializeSyncMembers();
 		// Readonly fields are assigned through Unsafe.AsRef, and the outputs must exist before
 		// they are handed out by index.
-		Unsafe.AsRef(in this.Tool) = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.RawDataTool>>();
+		Unsafe.AsRef(in this.Tool) = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.RawDataTool>>();
 		Unsafe.AsRef(in this.HitCollider) = new NodeObjectOutput<global::FrooxEngine.ICollider>();
 		Unsafe.AsRef(in this.HitPoint) = new NodeValueOutput<global::Elements.Core.float3>();
 		Unsafe.AsRef(in this.HitNormal) = new NodeValueOutput<global::Elements.Core.float3>();

@@ -14,8 +14,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Tools" })]
 public class GetTool : ObjectFunctionNode<FrooxEngineContext, global::FrooxEngine.ITool>
 {
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.User>> User;
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Renderite.Shared.Chirality>> Side;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.User>> User;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Renderite.Shared.Chirality>> Side;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction.Tools.GetTool);
 
@@ -70,8 +70,8 @@ public class GetTool : ObjectFunctionNode<FrooxEngineContext, global::FrooxEngin
 	{
 		base.InitializeSyncMembers();
 		// Unsafe.AsRef lets the readonly fields be assigned here, before any lookup returns them.
-		Unsafe.AsRef(in this.User) = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.User>>();
-		Unsafe.AsRef(in this.Side) = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Renderite.Shared.Chirality>>();
+		Unsafe.AsRef(in this.User) = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.User>>();
+		Unsafe.AsRef(in this.Side) = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Renderite.Shared.Chirality>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

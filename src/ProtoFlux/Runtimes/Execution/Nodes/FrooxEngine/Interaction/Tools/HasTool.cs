@@ -14,8 +14,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Tools" })]
 public class HasTool : ValueFunctionNode<FrooxEngineContext, bool>
 {
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.User>> User;
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Renderite.Shared.Chirality>> Side;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.User>> User;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Renderite.Shared.Chirality>> Side;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction.Tools.HasTool);
 
@@ -71,8 +71,8 @@ public class HasTool : ValueFunctionNode<FrooxEngineContext, bool>
 		base.InitializeSyncMembers();
 		// The readonly fields are written through Unsafe.AsRef before anything reads them by
 		// index.
-		Unsafe.AsRef(in this.User) = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.User>>();
-		Unsafe.AsRef(in this.Side) = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeValueOutput<global::Renderite.Shared.Chirality>>();
+		Unsafe.AsRef(in this.User) = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.User>>();
+		Unsafe.AsRef(in this.Side) = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::Renderite.Shared.Chirality>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

@@ -16,7 +16,7 @@ public class IsToolEquipped : ValueFunctionNode<FrooxEngineContext, bool>
 {
 	// OldName maps the field's former name onto Tool so saved links still attach.
 	[global::Elements.Data.OldName("Tooltip")]
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.ITool>> Tool;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.ITool>> Tool;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction.Tools.IsToolEquipped);
 
@@ -70,7 +70,7 @@ public class IsToolEquipped : ValueFunctionNode<FrooxEngineContext, bool>
 	{
 		base.InitializeSyncMembers();
 		// Unsafe.AsRef allows assigning the readonly field during initialization.
-		Unsafe.AsRef(in this.Tool) = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.ITool>>();
+		Unsafe.AsRef(in this.Tool) = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.ITool>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

@@ -16,7 +16,7 @@ public class IsToolInUse : ValueFunctionNode<FrooxEngineContext, bool>
 {
 	// OldName maps the field's former name onto Tool so saved links still attach.
 	[global::Elements.Data.OldName("Tooltip")]
-	public readonly global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.ITool>> Tool;
+	public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.ITool>> Tool;
 
 	public override global::System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction.Tools.IsToolInUse);
 
@@ -69,7 +69,7 @@ public class IsToolInUse : ValueFunctionNode<FrooxEngineContext, bool>
 	{
 		base.InitializeSyncMembers();
 		// The readonly field is assigned through Unsafe.AsRef before any lookup returns it.
-		Unsafe.AsRef(in this.Tool) = new global::FrooxEngine.SyncRef<global::ProtoFlux.Core.INodeObjectOutput<global::FrooxEngine.ITool>>();
+		Unsafe.AsRef(in this.Tool) = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.ITool>>();
 	}
 
 	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)

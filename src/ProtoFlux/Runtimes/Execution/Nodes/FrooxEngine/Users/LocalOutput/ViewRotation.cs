@@ -5,7 +5,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.Local
     /// sync members beyond the base.
     /// </summary>
     [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Users/Local Output" })]
-    public class ViewRotation : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.FrooxEngine.FrooxEngineContext, global::Elements.Core.floatQ>
+    public class ViewRotation : ValueFunctionNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext, global::Elements.Core.floatQ>
     {
         public override System.Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.LocalOutput.ViewRotation);
 

@@ -3,7 +3,7 @@
 // structs of the nearest-user nodes and the variable interface.
 namespace ProtoFlux.Runtimes.Execution
 {
-	public partial interface IVariable<C, T> : global::ProtoFlux.Core.INode { }
+	public partial interface IVariable<C, T> { }
 }
 
 namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots

@@ -120,6 +120,7 @@ namespace FrooxEngine
 	public partial interface ContainerWorker<C>
 	{
 		T AttachComponent<T>(bool runOnAttachBehavior = true, Action<T> beforeAttach = null) where T : C, new();
+		T GetComponent<T>(Predicate<T> filter, bool excludeDisabled = false) where T : class;
 	}
 
 	public partial class Slot : ContainerWorker<Component>
@@ -140,6 +141,8 @@ namespace FrooxEngine
 
 		T ContainerWorker<Component>.AttachComponent<T>(bool runOnAttachBehavior, Action<T> beforeAttach)
 			=> this.AttachComponent(runOnAttachBehavior, beforeAttach);
+
+		T ContainerWorker<Component>.GetComponent<T>(Predicate<T> filter, bool excludeDisabled) => FindComponent(filter, excludeDisabled);
 	}
 
 	/// <summary>

@@ -86,6 +86,8 @@ namespace FrooxEngine
 		/// <summary>The slot or other element that the load started from.</summary>
 		public IWorldElement LoadRoot { get; set; }
 
+		public Slot LoadRootSlot => LoadRoot as Slot;
+
 		/// <summary>Records that the saved id in the node stands for the element of the given id.</summary>
 		public void AssociateReference(RefID id, DataTreeNode node, bool evenOnOverride = false)
 		{
@@ -185,17 +187,19 @@ namespace FrooxEngine
 
 		/// <summary>
 		/// Under the root, every reference that still points at the old target although its type no
-		/// longer accepts it is set to the new target.
+		/// longer accepts it is set to the new target; returns how many were set.
 		/// </summary>
-		public void ReplaceInvalidReferenceTargets(IWorldElement oldTarget, IWorldElement newTarget, Slot root)
+		public int ReplaceInvalidReferenceTargets(IWorldElement oldTarget, IWorldElement newTarget, Slot root)
 		{
+			int replaced = 0;
 			foreach (Component component in root.Components)
 				for (Type t = component.GetType(); t != null; t = t.BaseType)
 					foreach (FieldInfo field in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 						if (field.GetValue(component) is ISyncRef reference && ReferenceEquals(reference.Target, oldTarget)
-							&& !reference.TargetType.IsInstanceOfType(oldTarget))
-							reference.TrySet(newTarget);
-			foreach (Slot child in root.Children) ReplaceInvalidReferenceTargets(oldTarget, newTarget, child);
+							&& !reference.TargetType.IsInstanceOfType(oldTarget) && reference.TrySet(newTarget))
+							replaced++;
+			foreach (Slot child in root.Children) replaced += ReplaceInvalidReferenceTargets(oldTarget, newTarget, child);
+			return replaced;
 		}
 	}
 }

@@ -6,3 +6,12 @@ namespace Elements.Quantity
 	{
 	}
 }
+
+namespace Elements.Quantity
+{
+	/// <summary>A length in metres: one of the quantity types that the quantity nodes are offered for.</summary>
+	public partial struct Distance : IQuantity<Distance>
+	{
+		public double BaseValue;
+	}
+}

@@ -18,7 +18,7 @@ namespace ProtoFluxBindings.Tests
 		private static readonly Type[] Candidates =
 		{
 			typeof(float), typeof(int), typeof(FrooxEngineContext), typeof(Slot), typeof(string), typeof(object),
-			typeof(User), typeof(Texture2D), typeof(Mesh), typeof(AudioClip), typeof(DayOfWeek)
+			typeof(User), typeof(Texture2D), typeof(Mesh), typeof(AudioClip), typeof(DayOfWeek), typeof(List<float>)
 		};
 
 		private static readonly (string count, string walk)[] Walks =
@@ -33,22 +33,69 @@ namespace ProtoFluxBindings.Tests
 		public static IEnumerable<Type> BindingTypes() => typeof(FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueInput<>).Assembly
 			.GetTypes().Where(t => typeof(ProtoFluxNode).IsAssignableFrom(t) && !t.IsAbstract);
 
-		private static bool Satisfies(Type parameter, Type candidate)
+		private static readonly Type[] StubTypes = typeof(Slot).Assembly.GetTypes().Where(t => t.IsPublic && !t.IsAbstract && !t.IsInterface).ToArray();
+
+		/// <summary>Puts the chosen arguments in place of the binding's type parameters; null while one is open.</summary>
+		private static Type Substitute(Type type, Type[] arguments)
+		{
+			if (type.IsGenericParameter) return arguments[type.GenericParameterPosition];
+			if (!type.ContainsGenericParameters) return type;
+			Type[] inner = type.GetGenericArguments().Select(a => Substitute(a, arguments)).ToArray();
+			if (inner.Any(a => a == null)) return null;
+			try { return type.GetGenericTypeDefinition().MakeGenericType(inner); }
+			catch (ArgumentException) { return typeof(void); }
+		}
+
+		private static bool Satisfies(Type parameter, Type candidate, Type[] arguments)
 		{
 			GenericParameterAttributes flags = parameter.GenericParameterAttributes;
 			if (flags.HasFlag(GenericParameterAttributes.ReferenceTypeConstraint) && candidate.IsValueType) return false;
-			if (flags.HasFlag(GenericParameterAttributes.NotNullableValueTypeConstraint) && !candidate.IsValueType) return false;
+			if (flags.HasFlag(GenericParameterAttributes.NotNullableValueTypeConstraint) && (!candidate.IsValueType || Nullable.GetUnderlyingType(candidate) != null)) return false;
 			if (flags.HasFlag(GenericParameterAttributes.DefaultConstructorConstraint) && !candidate.IsValueType && candidate.GetConstructor(Type.EmptyTypes) == null) return false;
-			return parameter.GetGenericParameterConstraints().All(c => c.ContainsGenericParameters || c.IsAssignableFrom(candidate)
-				|| c.IsGenericType && !c.IsInterface && candidate.BaseType != null && candidate.BaseType.IsGenericType && candidate.BaseType.GetGenericTypeDefinition() == c.GetGenericTypeDefinition());
+			Type[] withCandidate = (Type[])arguments.Clone();
+			withCandidate[parameter.GenericParameterPosition] = candidate;
+			return parameter.GetGenericParameterConstraints().All(c =>
+			{
+				Type closed = Substitute(c, withCandidate);
+				return closed == null || closed.IsAssignableFrom(candidate);
+			});
 		}
 
-		/// <summary>Closes a generic binding with the first candidate that each parameter's constraints accept.</summary>
+		/// <summary>The fixed candidates, collections that fit a collection constraint, then the stand-in types.</summary>
+		private static IEnumerable<Type> CandidatesFor(Type parameter, Type[] arguments)
+		{
+			foreach (Type candidate in Candidates) yield return candidate;
+			foreach (Type constraint in parameter.GetGenericParameterConstraints())
+			{
+				Type closed = Substitute(constraint, arguments);
+				if (closed == null || !closed.IsGenericType) continue;
+				Type[] args = closed.GetGenericArguments();
+				foreach (Type generic in new[] { typeof(List<>), typeof(Dictionary<,>), typeof(HashSet<>) }.Concat(StubTypes.Where(t => t.IsGenericTypeDefinition)))
+					if (generic.GetGenericArguments().Length == args.Length)
+					{
+						Type made = null;
+						try { made = generic.MakeGenericType(args); } catch (ArgumentException) { }
+						if (made != null) yield return made;
+					}
+			}
+			foreach (Type candidate in StubTypes.Where(t => !t.ContainsGenericParameters)) yield return candidate;
+		}
+
+		private static bool NamesOther(Type type, Type parameter)
+			=> type.IsGenericParameter ? type != parameter : type.IsGenericType && type.GetGenericArguments().Any(a => NamesOther(a, parameter));
+
+		/// <summary>
+		/// Closes a generic binding: each parameter gets the first candidate that its constraints
+		/// accept, those whose constraints name other parameters after the others.
+		/// </summary>
 		public static Type Close(Type type)
 		{
 			if (!type.ContainsGenericParameters) return type;
 			Type[] parameters = type.GetGenericArguments();
-			Type[] arguments = parameters.Select(p => Candidates.FirstOrDefault(c => Satisfies(p, c))).ToArray();
+			Type[] arguments = new Type[parameters.Length];
+			foreach (bool dependent in new[] { false, true })
+				foreach (Type parameter in parameters.Where(p => p.GetGenericParameterConstraints().Any(c => NamesOther(c, p)) == dependent))
+					arguments[parameter.GenericParameterPosition] = CandidatesFor(parameter, arguments).FirstOrDefault(c => Satisfies(parameter, c, arguments));
 			if (arguments.Any(a => a == null)) return null;
 			try { return type.MakeGenericType(arguments); }
 			catch (ArgumentException) { return null; }

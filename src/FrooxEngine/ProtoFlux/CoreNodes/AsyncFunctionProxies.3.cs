@@ -21,15 +21,15 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 		/// The declaration order of the Arg fields matches the slot order in GetInputInternal. Keep
 		/// the two in step when editing.
 		/// </summary>
-		public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-		public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
-		public readonly SyncRef<INodeValueOutput<T2>> Arg2;
-		public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-		public readonly SyncRef<INodeValueOutput<T4>> Arg4;
-		public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
-		public readonly SyncRef<INodeValueOutput<T6>> Arg6;
-		public readonly SyncRef<INodeValueOutput<T7>> Arg7;
-		public readonly NodeObjectOutput<TResult> Result;
+		public SyncRef<INodeObjectOutput<T0>> Arg0;
+		public SyncRef<INodeObjectOutput<T1>> Arg1;
+		public SyncRef<INodeValueOutput<T2>> Arg2;
+		public SyncRef<INodeObjectOutput<T3>> Arg3;
+		public SyncRef<INodeValueOutput<T4>> Arg4;
+		public SyncRef<INodeObjectOutput<T5>> Arg5;
+		public SyncRef<INodeValueOutput<T6>> Arg6;
+		public SyncRef<INodeValueOutput<T7>> Arg7;
+		public NodeObjectOutput<TResult> Result;
 
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
@@ -143,6 +143,42 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 		}
 
 		public override string NodeName => "Async Function Proxy";
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+			Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+			Arg2 = new SyncRef<INodeValueOutput<T2>>();
+			Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+			Arg4 = new SyncRef<INodeValueOutput<T4>>();
+			Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+			Arg6 = new SyncRef<INodeValueOutput<T6>>();
+			Arg7 = new SyncRef<INodeValueOutput<T7>>();
+			Result = new NodeObjectOutput<TResult>();
+		}
+
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+		{
+			return index switch
+			{
+				0 => persistent,
+				1 => updateOrder,
+				2 => EnabledField,
+				3 => Next,
+				4 => Method,
+				5 => Arg0,
+				6 => Arg1,
+				7 => Arg2,
+				8 => Arg3,
+				9 => Arg4,
+				10 => Arg5,
+				11 => Arg6,
+				12 => Arg7,
+				13 => Result,
+				_ => throw new global::System.ArgumentOutOfRangeException(),
+			};
+		}
     }
     /// <summary>
     /// This binding wraps a six-argument function. T0, T1 and T4 are value inputs, and the others
@@ -153,13 +189,13 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
     public class AsyncObjectFunctionProxy_002C<T0, T1, T2, T3, T4, T5, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged
     {
-		public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-		public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-		public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-		public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-		public readonly SyncRef<INodeValueOutput<T4>> Arg4;
-		public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
-		public readonly NodeObjectOutput<TResult> Result;
+		public SyncRef<INodeValueOutput<T0>> Arg0;
+		public SyncRef<INodeValueOutput<T1>> Arg1;
+		public SyncRef<INodeObjectOutput<T2>> Arg2;
+		public SyncRef<INodeObjectOutput<T3>> Arg3;
+		public SyncRef<INodeValueOutput<T4>> Arg4;
+		public SyncRef<INodeObjectOutput<T5>> Arg5;
+		public NodeObjectOutput<TResult> Result;
 
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002C<T0, T1, T2, T3, T4, T5, TResult>);
 
@@ -245,6 +281,38 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 		}
 
 		public override string NodeName => "Async Function Proxy";
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			Arg0 = new SyncRef<INodeValueOutput<T0>>();
+			Arg1 = new SyncRef<INodeValueOutput<T1>>();
+			Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+			Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+			Arg4 = new SyncRef<INodeValueOutput<T4>>();
+			Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+			Result = new NodeObjectOutput<TResult>();
+		}
+
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+		{
+			return index switch
+			{
+				0 => persistent,
+				1 => updateOrder,
+				2 => EnabledField,
+				3 => Next,
+				4 => Method,
+				5 => Arg0,
+				6 => Arg1,
+				7 => Arg2,
+				8 => Arg3,
+				9 => Arg4,
+				10 => Arg5,
+				11 => Result,
+				_ => throw new global::System.ArgumentOutOfRangeException(),
+			};
+		}
     }
     /// <summary>
     /// This binding wraps a seven-argument function. T0, T1, T4 and T6 are value inputs, and the
@@ -254,14 +322,14 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
     public class AsyncObjectFunctionProxy_002C<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged where T6 : unmanaged
     {
-		public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-		public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-		public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-		public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-		public readonly SyncRef<INodeValueOutput<T4>> Arg4;
-		public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
-		public readonly SyncRef<INodeValueOutput<T6>> Arg6;
-		public readonly NodeObjectOutput<TResult> Result;
+		public SyncRef<INodeValueOutput<T0>> Arg0;
+		public SyncRef<INodeValueOutput<T1>> Arg1;
+		public SyncRef<INodeObjectOutput<T2>> Arg2;
+		public SyncRef<INodeObjectOutput<T3>> Arg3;
+		public SyncRef<INodeValueOutput<T4>> Arg4;
+		public SyncRef<INodeObjectOutput<T5>> Arg5;
+		public SyncRef<INodeValueOutput<T6>> Arg6;
+		public NodeObjectOutput<TResult> Result;
 
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002C<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
@@ -349,6 +417,40 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 		}
 
 		public override string NodeName => "Async Function Proxy";
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			Arg0 = new SyncRef<INodeValueOutput<T0>>();
+			Arg1 = new SyncRef<INodeValueOutput<T1>>();
+			Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+			Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+			Arg4 = new SyncRef<INodeValueOutput<T4>>();
+			Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+			Arg6 = new SyncRef<INodeValueOutput<T6>>();
+			Result = new NodeObjectOutput<TResult>();
+		}
+
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+		{
+			return index switch
+			{
+				0 => persistent,
+				1 => updateOrder,
+				2 => EnabledField,
+				3 => Next,
+				4 => Method,
+				5 => Arg0,
+				6 => Arg1,
+				7 => Arg2,
+				8 => Arg3,
+				9 => Arg4,
+				10 => Arg5,
+				11 => Arg6,
+				12 => Result,
+				_ => throw new global::System.ArgumentOutOfRangeException(),
+			};
+		}
     }
     /// <summary>
     /// This binding wraps an eight-argument function. T0, T1, T4, T6 and T7 are value inputs, and
@@ -359,15 +461,15 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
     public class AsyncObjectFunctionProxy_002C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged where T6 : unmanaged where T7 : unmanaged
     {
-		public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-		public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-		public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-		public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-		public readonly SyncRef<INodeValueOutput<T4>> Arg4;
-		public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
-		public readonly SyncRef<INodeValueOutput<T6>> Arg6;
-		public readonly SyncRef<INodeValueOutput<T7>> Arg7;
-		public readonly NodeObjectOutput<TResult> Result;
+		public SyncRef<INodeValueOutput<T0>> Arg0;
+		public SyncRef<INodeValueOutput<T1>> Arg1;
+		public SyncRef<INodeObjectOutput<T2>> Arg2;
+		public SyncRef<INodeObjectOutput<T3>> Arg3;
+		public SyncRef<INodeValueOutput<T4>> Arg4;
+		public SyncRef<INodeObjectOutput<T5>> Arg5;
+		public SyncRef<INodeValueOutput<T6>> Arg6;
+		public SyncRef<INodeValueOutput<T7>> Arg7;
+		public NodeObjectOutput<TResult> Result;
 
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
@@ -457,5 +559,41 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 		}
 
 		public override string NodeName => "Async Function Proxy";
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			Arg0 = new SyncRef<INodeValueOutput<T0>>();
+			Arg1 = new SyncRef<INodeValueOutput<T1>>();
+			Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+			Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+			Arg4 = new SyncRef<INodeValueOutput<T4>>();
+			Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+			Arg6 = new SyncRef<INodeValueOutput<T6>>();
+			Arg7 = new SyncRef<INodeValueOutput<T7>>();
+			Result = new NodeObjectOutput<TResult>();
+		}
+
+		public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+		{
+			return index switch
+			{
+				0 => persistent,
+				1 => updateOrder,
+				2 => EnabledField,
+				3 => Next,
+				4 => Method,
+				5 => Arg0,
+				6 => Arg1,
+				7 => Arg2,
+				8 => Arg3,
+				9 => Arg4,
+				10 => Arg5,
+				11 => Arg6,
+				12 => Arg7,
+				13 => Result,
+				_ => throw new global::System.ArgumentOutOfRangeException(),
+			};
+		}
     }
 }

@@ -18,7 +18,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.Fives)]
-public class AsyncMethodProxy_0060<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>>
+public class AsyncMethodProxy_0060<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>>
     where T0 : unmanaged
     where T1 : unmanaged
     where T2 : unmanaged

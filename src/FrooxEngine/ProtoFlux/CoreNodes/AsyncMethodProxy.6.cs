@@ -7,7 +7,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.ValueAndObject)]
-public class AsyncMethodProxy_001A<T0, T1, T2, T3, T4> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, global::System.Threading.Tasks.Task>>
+public class AsyncMethodProxy_001A<T0, T1, T2, T3, T4> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, global::System.Threading.Tasks.Task>>
 where T0 : unmanaged
 where T2 : unmanaged
 {
@@ -119,7 +119,7 @@ where T2 : unmanaged
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.ValueAndObject)]
-public class AsyncMethodProxy_001A<T0, T1, T2, T3, T4, T5> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task>>
+public class AsyncMethodProxy_001A<T0, T1, T2, T3, T4, T5> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task>>
 where T0 : unmanaged
 where T2 : unmanaged
 where T5 : unmanaged
@@ -221,7 +221,7 @@ where T5 : unmanaged
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.ValueAndObject)]
-public class AsyncMethodProxy_001A<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>>
+public class AsyncMethodProxy_001A<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>>
 where T0 : unmanaged
 where T2 : unmanaged
 where T5 : unmanaged
@@ -328,7 +328,7 @@ where T6 : unmanaged
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.ValueAndObject)]
-public class AsyncMethodProxy_001A<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>>
+public class AsyncMethodProxy_001A<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>>
 where T0 : unmanaged
 where T2 : unmanaged
 where T5 : unmanaged
@@ -440,7 +440,7 @@ where T7 : unmanaged
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.ValueAndObject)]
-public class AsyncMethodProxy_001B<T0, T1, T2, T3, T4> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, global::System.Threading.Tasks.Task>>
+public class AsyncMethodProxy_001B<T0, T1, T2, T3, T4> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, global::System.Threading.Tasks.Task>>
 where T2 : unmanaged
 {
 	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
@@ -536,7 +536,7 @@ where T2 : unmanaged
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.ValueAndObject)]
-public class AsyncMethodProxy_001B<T0, T1, T2, T3, T4, T5> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task>>
+public class AsyncMethodProxy_001B<T0, T1, T2, T3, T4, T5> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task>>
 where T2 : unmanaged
 where T5 : unmanaged
 {

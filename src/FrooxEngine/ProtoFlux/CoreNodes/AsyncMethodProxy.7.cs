@@ -30,7 +30,7 @@ public class AsyncMethodProxy_001F<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
     // This allows only one node instance at a time. A second call throws until ClearInstance
     // resets it. The instance is stored even when it is not an N, in which case the method returns
     // null.
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");
@@ -153,7 +153,7 @@ public class AsyncMethodProxy_001F<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 
     // Only one instance is allowed until ClearInstance. The instance is kept even if the cast to N
     // yields null.
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");
@@ -265,7 +265,7 @@ public class AsyncMethodProxy_0020<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
 
     // A second call throws until ClearInstance. The stored instance is kept even when the result
     // is null for an incompatible N.
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");
@@ -371,7 +371,7 @@ public class AsyncMethodProxy_0020<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 
     // A second call throws until ClearInstance. The stored instance is kept even when the result
     // is null for an incompatible N.
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");
@@ -481,7 +481,7 @@ public class AsyncMethodProxy_0020<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 
     // A second call throws until ClearInstance. The stored instance is kept even when the result
     // is null for an incompatible N.
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");

@@ -42,7 +42,7 @@ public class AsyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 
 	public override INode? NodeInstance => TypedNodeInstance;
 
-	public override N? Instantiate<N>()
+	public override N Instantiate<N>()
 	{
 		// An instance can only be created once; ClearInstance must be called before creating
 		// another.
@@ -186,7 +186,7 @@ public class AsyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 
 	public override INode? NodeInstance => TypedNodeInstance;
 
-	public override N? Instantiate<N>()
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{
@@ -315,7 +315,7 @@ public class AsyncMethodProxy_002F<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
 
 	public override INode? NodeInstance => TypedNodeInstance;
 
-	public override N? Instantiate<N>()
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{
@@ -438,7 +438,7 @@ public class AsyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 
 	public override INode? NodeInstance => TypedNodeInstance;
 
-	public override N? Instantiate<N>()
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{
@@ -567,7 +567,7 @@ public class AsyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 
 	public override INode? NodeInstance => TypedNodeInstance;
 
-	public override N? Instantiate<N>()
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{

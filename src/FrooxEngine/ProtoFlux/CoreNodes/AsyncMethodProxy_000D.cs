@@ -21,7 +21,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// </summary>
     [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
     [GenericTypes(GenericTypesAttribute.Group.Common)]
-    public class AsyncMethodProxy_000D<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>> where T1 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged
+    public class AsyncMethodProxy_000D<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>> where T1 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged
     {
         public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000D<T0, T1, T2, T3, T4, T5, T6>);
 
@@ -144,7 +144,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// </summary>
     [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
     [GenericTypes(GenericTypesAttribute.Group.Common)]
-    public class AsyncMethodProxy_000D<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>> where T1 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
+    public class AsyncMethodProxy_000D<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>> where T1 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
     {
         public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000D<T0, T1, T2, T3, T4, T5, T6, T7>);
 

@@ -20,7 +20,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// </summary>
     [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
     [GenericTypes(GenericTypesAttribute.Group.Common)]
-    public class AsyncMethodProxy_000E<T0, T1, T2, T3> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, global::System.Threading.Tasks.Task>> where T0 : unmanaged
+    public class AsyncMethodProxy_000E<T0, T1, T2, T3> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, global::System.Threading.Tasks.Task>> where T0 : unmanaged
     {
         public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000E<T0, T1, T2, T3>);
 
@@ -128,7 +128,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// </summary>
     [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
     [GenericTypes(GenericTypesAttribute.Group.Common)]
-    public class AsyncMethodProxy_000E<T0, T1, T2, T3, T4> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T4 : unmanaged
+    public class AsyncMethodProxy_000E<T0, T1, T2, T3, T4> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T4 : unmanaged
     {
         public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000E<T0, T1, T2, T3, T4>);
 
@@ -231,7 +231,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// </summary>
     [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
     [GenericTypes(GenericTypesAttribute.Group.Common)]
-    public class AsyncMethodProxy_000E<T0, T1, T2, T3, T4, T5> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T4 : unmanaged where T5 : unmanaged
+    public class AsyncMethodProxy_000E<T0, T1, T2, T3, T4, T5> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T4 : unmanaged where T5 : unmanaged
     {
         public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000E<T0, T1, T2, T3, T4, T5>);
 
@@ -336,7 +336,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// </summary>
     [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
     [GenericTypes(GenericTypesAttribute.Group.Common)]
-    public class AsyncMethodProxy_000E<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged
+    public class AsyncMethodProxy_000E<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged
     {
         public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000E<T0, T1, T2, T3, T4, T5, T6>);
 

@@ -14,7 +14,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// </summary>
 [GenericTypes((GenericTypesAttribute.Group)3)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-public class AsyncMethodProxy_0022<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>>
+public class AsyncMethodProxy_0022<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>>
 	where T0 : unmanaged
 	where T2 : unmanaged
 	where T3 : unmanaged

@@ -36,7 +36,7 @@ public class AsyncMethodProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7> :
 
   public override INode? NodeInstance => (INode) this.TypedNodeInstance;
 
-  public override N Instantiate<N>() where N : class, INode
+  public override N Instantiate<N>()
   {
     // A binding holds at most one node; a second call throws instead of replacing the existing
     // instance.

@@ -34,7 +34,7 @@ public class AsyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7> :
 
   public override INode? NodeInstance => (INode) this.TypedNodeInstance;
 
-  public override N Instantiate<N>() where N : class, INode
+  public override N Instantiate<N>()
   {
     // Only one node per binding; this guard prevents a second node from silently replacing the
     // first.

@@ -33,7 +33,7 @@ public class AsyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6> :
 
   public override INode? NodeInstance => (INode) this.TypedNodeInstance;
 
-  public override N Instantiate<N>() where N : class, INode
+  public override N Instantiate<N>()
   {
     // Instantiating twice throws; ClearInstance must be called before creating a new node.
     if (this.TypedNodeInstance != null)

@@ -35,7 +35,7 @@ public class AsyncMethodProxy_0054<T0, T1, T2, T3, T4, T5, T6, T7> :
 
   public override INode? NodeInstance => (INode) this.TypedNodeInstance;
 
-  public override N Instantiate<N>() where N : class, INode
+  public override N Instantiate<N>()
   {
     // Guards against binding a second node; call ClearInstance first.
     if (this.TypedNodeInstance != null)

@@ -13,20 +13,20 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// </summary>
 [GenericTypes((GenericTypesAttribute.Group)3)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class AsyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>>
+public class AsyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>>
     where T0 : unmanaged
     where T1 : unmanaged
     where T4 : unmanaged
     where T7 : unmanaged
 {
-    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
-    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
-    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
-    public readonly global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+    public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7>);
     public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
     public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
@@ -81,4 +81,38 @@ public class AsyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7> : global::Fro
         }
     }
     public override string NodeName => "Async Method Proxy";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+        Arg1 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+        Arg2 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+        Arg3 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+        Arg4 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+        Arg5 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+        Arg6 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+        Arg7 = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
+    }
+
+    public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+    {
+        return index switch
+        {
+            0 => persistent,
+            1 => updateOrder,
+            2 => EnabledField,
+            3 => Next,
+            4 => Method,
+            5 => Arg0,
+            6 => Arg1,
+            7 => Arg2,
+            8 => Arg3,
+            9 => Arg4,
+            10 => Arg5,
+            11 => Arg6,
+            12 => Arg7,
+            _ => throw new global::System.ArgumentOutOfRangeException(),
+        };
+    }
 }

@@ -27,9 +27,9 @@ public class AsyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 
 	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public AsyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 	// Creates the runtime node once per component; a second call before ClearInstance throws
@@ -41,7 +41,7 @@ public class AsyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 
-		var instance = new AsyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7>();
+		var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = instance;
 		// Returns null rather than throwing when N is not a type this node can be cast to.
 		return instance as N;
@@ -51,12 +51,12 @@ public class AsyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 	// rejected.
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is AsyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7> typedInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7> typedInstance)
 		{
 			TypedNodeInstance = typedInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	public override void ClearInstance()

@@ -25,9 +25,9 @@ public class AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 
 	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6>);
 
-	public AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 	// Only one runtime node per component; calling again before ClearInstance throws.
@@ -38,7 +38,7 @@ public class AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 
-		var instance = new AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6>();
+		var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6>();
 		TypedNodeInstance = instance;
 		// The result is null if N cannot hold this node type.
 		return instance as N;
@@ -47,12 +47,12 @@ public class AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 	// Accepts only this exact closed generic node type and throws for any other node.
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6> typedInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6> typedInstance)
 		{
 			TypedNodeInstance = typedInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6>));
 	}
 
 	public override void ClearInstance()
@@ -161,9 +161,9 @@ public class AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 
 	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 	// Throws if a node is already bound, so an existing instance is never silently replaced.
@@ -174,7 +174,7 @@ public class AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 
-		var instance = new AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>();
+		var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
@@ -183,12 +183,12 @@ public class AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 	// name is a distinct type and is rejected.
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> typedInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> typedInstance)
 		{
 			TypedNodeInstance = typedInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	public override void ClearInstance()

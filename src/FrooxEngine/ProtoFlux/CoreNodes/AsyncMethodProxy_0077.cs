@@ -25,9 +25,9 @@ public class AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 
 	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6>);
 
-	public AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 	// Creates the runtime node once; a repeat call before ClearInstance throws.
@@ -38,7 +38,7 @@ public class AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 
-		var instance = new AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6>();
+		var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6>();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
@@ -46,12 +46,12 @@ public class AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 	// Rejects any node other than this exact seven-parameter closed type.
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6> typedInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6> typedInstance)
 		{
 			TypedNodeInstance = typedInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6>));
 	}
 
 	public override void ClearInstance()
@@ -157,9 +157,9 @@ public class AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 
 	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 	// A second instantiation without ClearInstance throws.
@@ -170,7 +170,7 @@ public class AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 
-		var instance = new AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7>();
+		var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
@@ -178,12 +178,12 @@ public class AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 	// Accepts only this eight-parameter closed type.
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7> typedInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7> typedInstance)
 		{
 			TypedNodeInstance = typedInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	public override void ClearInstance()

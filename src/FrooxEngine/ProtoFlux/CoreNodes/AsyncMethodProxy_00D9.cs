@@ -9,7 +9,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// must be unmanaged because those arguments come from value outputs; the other five come from
 /// object outputs.
 /// </summary>
-[global::ProtoFlux.Core.GenericTypesAttribute((global::ProtoFlux.Core.GenericTypesAttribute.Group)3)]
+[global::FrooxEngine.GenericTypesAttribute((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncMethodProxy_00D9<
 		T0,
@@ -21,7 +21,7 @@ public class AsyncMethodProxy_00D9<
 		T6,
 		T7
 	> : 
-	global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<
+	global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<
 		global::System.Func<
 			T0,
 			T1,

@@ -17,7 +17,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 	[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-	public class AsyncMethodProxy_00E7<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>>
+	public class AsyncMethodProxy_00E7<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>>
 		 where T3 : unmanaged
 		 where T4 : unmanaged
 	{

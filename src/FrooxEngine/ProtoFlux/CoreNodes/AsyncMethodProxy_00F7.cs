@@ -50,7 +50,7 @@ public class AsyncMethodProxy_00F7<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
     /// Creates the node once per binding; a second call throws until ClearInstance resets the
     /// tracked instance. Returns null if N is not compatible with the node type.
     /// </summary>
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
         {

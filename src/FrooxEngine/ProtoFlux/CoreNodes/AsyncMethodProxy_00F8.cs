@@ -47,7 +47,7 @@ public class AsyncMethodProxy_00F8<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
     /// Creates the node once per binding; a second call throws until ClearInstance resets it.
     /// Returns null if N does not fit the created node.
     /// </summary>
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
         {

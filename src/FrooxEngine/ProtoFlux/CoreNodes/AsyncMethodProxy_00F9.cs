@@ -47,7 +47,7 @@ public class AsyncMethodProxy_00F9<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
     /// Creates the node only when none is tracked; otherwise it throws until ClearInstance is
     /// called. The result is null if N does not match.
     /// </summary>
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
         {

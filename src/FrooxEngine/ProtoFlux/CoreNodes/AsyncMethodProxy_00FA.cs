@@ -47,7 +47,7 @@ public class AsyncMethodProxy_00FA<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
     /// Creates the node only once per binding; another call throws until ClearInstance runs.
     /// Returns null if the instance is not assignable to N.
     /// </summary>
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
         {

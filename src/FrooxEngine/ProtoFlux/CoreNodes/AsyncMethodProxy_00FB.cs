@@ -47,7 +47,7 @@ public class AsyncMethodProxy_00FB<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
     /// Creates the node once per binding; a repeat call throws until ClearInstance clears it.
     /// Returns null if N does not fit.
     /// </summary>
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null)
         {

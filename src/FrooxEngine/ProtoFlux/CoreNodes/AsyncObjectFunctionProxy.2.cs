@@ -19,9 +19,9 @@ public class AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, TResult> : DataMo
     public SyncRef<INodeObjectOutput<T4>> Arg4;
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, TResult>);
 
-    public AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -31,7 +31,7 @@ public class AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, TResult> : DataMo
     {
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, TResult> functionProxy = new AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, TResult> functionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, TResult>();
         TypedNodeInstance = functionProxy;
         // The as cast gives null when N is not compatible with this node type. The instance is
         // stored before that happens.
@@ -42,10 +42,10 @@ public class AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, TResult> : DataMo
     // type is rejected with ArgumentException, and TypedNodeInstance is then left unchanged.
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, TResult> functionProxy)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, TResult> functionProxy)
             TypedNodeInstance = functionProxy;
         else
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, TResult>)?.ToString());
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, TResult>)?.ToString());
     }
 
     // Drops only the reference. After this, Instantiate can create a fresh instance.
@@ -165,9 +165,9 @@ public class AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, TResult> : Da
     public SyncRef<INodeValueOutput<T5>> Arg5;
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, TResult>);
 
-    public AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -175,17 +175,17 @@ public class AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, TResult> : Da
     {
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, TResult> functionProxy = new AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, TResult> functionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, TResult>();
         TypedNodeInstance = functionProxy;
         return functionProxy as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, TResult> functionProxy)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, TResult> functionProxy)
             TypedNodeInstance = functionProxy;
         else
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;
@@ -292,9 +292,9 @@ public class AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, TResult> 
     public SyncRef<INodeValueOutput<T6>> Arg6;
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-    public AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -302,17 +302,17 @@ public class AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, TResult> 
     {
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, TResult> functionProxy = new AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, TResult> functionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = functionProxy;
         return functionProxy as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, TResult> functionProxy)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, TResult> functionProxy)
             TypedNodeInstance = functionProxy;
         else
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001E<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;
@@ -425,9 +425,9 @@ public class AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResu
     public SyncRef<INodeValueOutput<T7>> Arg7;
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -435,17 +435,17 @@ public class AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResu
     {
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> functionProxy = new AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> functionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = functionProxy;
         return functionProxy as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> functionProxy)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> functionProxy)
             TypedNodeInstance = functionProxy;
         else
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;

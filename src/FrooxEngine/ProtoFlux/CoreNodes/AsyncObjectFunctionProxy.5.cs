@@ -2,7 +2,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
     [GenericTypes(GenericTypesAttribute.Group.Object)]
-    public class AsyncObjectFunctionProxy_007E<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, System.Threading.Tasks.Task<TResult>>>
+    public class AsyncObjectFunctionProxy_007E<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, System.Threading.Tasks.Task<TResult>>>
         where T0 : unmanaged
 	{
         public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_007E<T0,T1,T2,T3,T4,T5,T6,TResult>);
@@ -153,7 +153,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     
     [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
     [GenericTypes(GenericTypesAttribute.Group.Object)]
-    public class AsyncObjectFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, System.Threading.Tasks.Task<TResult>>>
+    public class AsyncObjectFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, System.Threading.Tasks.Task<TResult>>>
         where T1 : unmanaged
         where T7 : unmanaged
 	{
@@ -290,7 +290,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     
     [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
     [GenericTypes(GenericTypesAttribute.Group.Object)]
-    public class AsyncObjectFunctionProxy_007E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, System.Threading.Tasks.Task<TResult>>>
+    public class AsyncObjectFunctionProxy_007E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, System.Threading.Tasks.Task<TResult>>>
         where T0 : unmanaged
         where T7 : unmanaged
 	{
@@ -420,7 +420,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     }
     
     [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-    public class AsyncObjectFunctionProxy_007F<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.DataModelAsyncMethodProxy<System.Func<T0,T1,T2,T3,T4,T5,T6,System.Threading.Tasks.Task<TResult>>>
+    public class AsyncObjectFunctionProxy_007F<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<System.Func<T0,T1,T2,T3,T4,T5,T6,System.Threading.Tasks.Task<TResult>>>
 	{
         public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_007F<T0,T1,T2,T3,T4,T5,T6,TResult>);
         

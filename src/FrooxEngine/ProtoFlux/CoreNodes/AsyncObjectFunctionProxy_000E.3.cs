@@ -40,8 +40,8 @@ public class AsyncObjectFunctionProxy_000E<
     
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-    public new AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
     /// <summary>
@@ -51,16 +51,16 @@ public class AsyncObjectFunctionProxy_000E<
     {
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        INode node = TypedNodeInstance = new AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        INode node = TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         return node as N;
     }
     protected override void AssociateInstanceInternal(INode node)
     {
         // Accepts only a node of this exact closed generic type; anything else throws.
-        if (node is AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance)
             TypedNodeInstance = instance;
         else
-            throw new ArgumentException($"Node instance is not of type " + typeof(AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+            throw new ArgumentException($"Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
     }
     public override void ClearInstance() => TypedNodeInstance = null;
 

@@ -36,8 +36,8 @@ public class AsyncObjectFunctionProxy_000E<
     
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, TResult>);
-    public new AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, TResult>);
+    public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
     /// <summary>
@@ -48,17 +48,17 @@ public class AsyncObjectFunctionProxy_000E<
     {
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        INode node = TypedNodeInstance = new AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, TResult>();
+        INode node = TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, TResult>();
         return node as N;
     }
     protected override void AssociateInstanceInternal(INode node)
     {
         // Rejects any node whose exact generic type differs, so TypedNodeInstance always matches
         // this proxy's type arguments.
-        if (node is AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, TResult> instance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, TResult> instance)
             TypedNodeInstance = instance;
         else
-            throw new ArgumentException($"Node instance is not of type " + typeof(AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
+            throw new ArgumentException($"Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000E<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
     }
     public override void ClearInstance() => TypedNodeInstance = null;
 

@@ -33,8 +33,8 @@ public class AsyncObjectFunctionProxy_000F<
     
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, T4, TResult>);
-    public new AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, T4, TResult>);
+    public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
     /// <summary>
@@ -44,16 +44,16 @@ public class AsyncObjectFunctionProxy_000F<
     {
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        INode node = TypedNodeInstance = new AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, T4, TResult>();
+        INode node = TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, T4, TResult>();
         return node as N;
     }
     protected override void AssociateInstanceInternal(INode node)
     {
         // Any node of another generic type is rejected with an ArgumentException.
-        if (node is AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, T4, TResult> instance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, T4, TResult> instance)
             TypedNodeInstance = instance;
         else
-            throw new ArgumentException($"Node instance is not of type " + typeof(AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, T4, TResult>)?.ToString());
+            throw new ArgumentException($"Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, T4, TResult>)?.ToString());
     }
     public override void ClearInstance() => TypedNodeInstance = null;
 

@@ -30,8 +30,8 @@ public class AsyncObjectFunctionProxy_000F<
     
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, TResult>);
-    public new AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, TResult>);
+    public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
     /// <summary>
@@ -41,15 +41,15 @@ public class AsyncObjectFunctionProxy_000F<
     {
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        INode node = TypedNodeInstance = new AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, TResult>();
+        INode node = TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, TResult>();
         return node as N;
     }
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, TResult> instance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, TResult> instance)
             TypedNodeInstance = instance;
         else
-            throw new ArgumentException($"Node instance is not of type " + typeof(AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, TResult>)?.ToString());
+            throw new ArgumentException($"Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000F<T0, T1, T2, T3, TResult>)?.ToString());
     }
     public override void ClearInstance() => TypedNodeInstance = null;
 

@@ -22,7 +22,7 @@ public class AsyncObjectFunctionProxy_0027<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 	public override global::ProtoFlux.Core.INode? NodeInstance => TypedNodeInstance;
 	// Only one runtime node may exist per binding; a second call throws until ClearInstance resets
 	// it. Returns null when N cannot hold the created node.
-	public override N? Instantiate<N>()
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{

@@ -21,7 +21,7 @@ public class AsyncObjectFunctionProxy_0028<T0, T1, T2, T3, T4, T5, T6, TResult> 
 	public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0028<T0, T1, T2, T3, T4, T5, T6, TResult>? TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode? NodeInstance => TypedNodeInstance;
 	// Only one runtime node is allowed; calling again before ClearInstance throws.
-	public override N? Instantiate<N>()
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{

@@ -22,7 +22,7 @@ public class AsyncObjectFunctionProxy_0028<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 	public override global::ProtoFlux.Core.INode? NodeInstance => TypedNodeInstance;
 	// Throws when a node already exists; ClearInstance must run first. Returns null when N is not
 	// compatible with the created node.
-	public override N? Instantiate<N>()
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{

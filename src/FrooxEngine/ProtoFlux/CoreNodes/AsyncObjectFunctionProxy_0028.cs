@@ -20,7 +20,7 @@ public class AsyncObjectFunctionProxy_0028<T0, T1, T2, T3, T4, T5, TResult> : Da
 	public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0028<T0, T1, T2, T3, T4, T5, TResult>? TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode? NodeInstance => TypedNodeInstance;
 	// Throws if a node already exists; ClearInstance must run before making another.
-	public override N? Instantiate<N>()
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{

@@ -18,21 +18,21 @@ public class AsyncObjectFunctionProxy_007A<T0, T1, T2, T3, T4, T5, T6, TResult> 
 	where T0 : unmanaged
 	where T2 : unmanaged
 {
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-	public readonly NodeObjectOutput<TResult> Result;
+	public NodeObjectOutput<TResult> Result;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_007A<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
@@ -120,5 +120,39 @@ public class AsyncObjectFunctionProxy_007A<T0, T1, T2, T3, T4, T5, T6, TResult> 
 		// The one Result output is consumed, and any higher index is passed on, reduced by one.
 		index -= 1;
 		return null;
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+		Result = new NodeObjectOutput<TResult>();
+	}
+
+	public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+	{
+		return index switch
+		{
+			0 => persistent,
+			1 => updateOrder,
+			2 => EnabledField,
+			3 => Next,
+			4 => Method,
+			5 => Arg0,
+			6 => Arg1,
+			7 => Arg2,
+			8 => Arg3,
+			9 => Arg4,
+			10 => Arg5,
+			11 => Arg6,
+			12 => Result,
+			_ => throw new global::System.ArgumentOutOfRangeException(),
+		};
 	}
 }

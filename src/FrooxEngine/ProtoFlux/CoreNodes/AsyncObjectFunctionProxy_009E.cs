@@ -14,7 +14,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 	[GenericTypes(GenericTypesAttribute.Group.UnmanagedExceptLast3)]
-	public class AsyncObjectFunctionProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged where T5 : unmanaged where T6 : unmanaged
+	public class AsyncObjectFunctionProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged where T5 : unmanaged where T6 : unmanaged
 	{
 		public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 

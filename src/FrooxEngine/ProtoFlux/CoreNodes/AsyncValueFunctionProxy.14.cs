@@ -36,7 +36,7 @@ public class AsyncValueFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
 	public override INode? NodeInstance => TypedNodeInstance;
-	public override N? Instantiate<N>()
+	public override N Instantiate<N>()
 	{
 		// A binding owns at most one runtime node; ClearInstance must run before another one can
 		// be created.
@@ -175,7 +175,7 @@ public class AsyncValueFunctionProxy_003C<T0, T1, T2, T3, T4, T5, TResult> : Dat
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003C<T0, T1, T2, T3, T4, T5, TResult>);
 	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003C<T0, T1, T2, T3, T4, T5, TResult>? TypedNodeInstance { get; private set; }
 	public override INode? NodeInstance => TypedNodeInstance;
-	public override N? Instantiate<N>()
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003C<T0, T1, T2, T3, T4, T5, TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003C<T0, T1, T2, T3, T4, T5, TResult>();
@@ -295,7 +295,7 @@ public class AsyncValueFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, TResult> :
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, TResult>);
 	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, TResult>? TypedNodeInstance { get; private set; }
 	public override INode? NodeInstance => TypedNodeInstance;
-	public override N? Instantiate<N>()
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, TResult>();
@@ -420,7 +420,7 @@ public class AsyncValueFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
 	public override INode? NodeInstance => TypedNodeInstance;
-	public override N? Instantiate<N>()
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();

@@ -6,7 +6,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// unmanaged because Result is a value output.
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-[global::ProtoFlux.Core.GenericTypesAttribute((global::ProtoFlux.Core.GenericTypesAttribute.Group)3)]
+[global::FrooxEngine.GenericTypesAttribute((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 public class AsyncValueFunctionProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>>
 where T4 : unmanaged
 where T5 : unmanaged
@@ -158,7 +158,7 @@ where TResult : unmanaged {
 /// by the number of type parameters.
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-[global::ProtoFlux.Core.GenericTypesAttribute((global::ProtoFlux.Core.GenericTypesAttribute.Group)3)]
+[global::FrooxEngine.GenericTypesAttribute((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 public class AsyncValueFunctionProxy_0050<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task<TResult>>>
 where T0 : unmanaged
 where T1 : unmanaged
@@ -295,7 +295,7 @@ where TResult : unmanaged {
 /// unmanaged. Arguments 4 and 6 are object inputs.
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-[global::ProtoFlux.Core.GenericTypesAttribute((global::ProtoFlux.Core.GenericTypesAttribute.Group)3)]
+[global::FrooxEngine.GenericTypesAttribute((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 public class AsyncValueFunctionProxy_0050<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>>
 where T0 : unmanaged
 where T1 : unmanaged
@@ -436,7 +436,7 @@ where TResult : unmanaged {
 /// inputs, so they are unmanaged. Arguments 0, 4 and 6 are object inputs.
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-[global::ProtoFlux.Core.GenericTypesAttribute((global::ProtoFlux.Core.GenericTypesAttribute.Group)3)]
+[global::FrooxEngine.GenericTypesAttribute((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 public class AsyncValueFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task<TResult>>>
 where T1 : unmanaged
 where T2 : unmanaged

@@ -19,9 +19,9 @@ public class AsyncValueFunctionProxy<TResult> : DataModelAsyncMethodProxy<Func<T
 {
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy<TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<TResult>);
 
-    public AsyncValueFunctionProxy<TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -34,21 +34,21 @@ public class AsyncValueFunctionProxy<TResult> : DataModelAsyncMethodProxy<Func<T
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        AsyncValueFunctionProxy<TResult> associatedNode = new AsyncValueFunctionProxy<TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<TResult> associatedNode = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<TResult>();
         TypedNodeInstance = associatedNode;
         return associatedNode as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        AsyncValueFunctionProxy<TResult> associatedNode = node as AsyncValueFunctionProxy<TResult>;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<TResult> associatedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<TResult>;
         if ((object)associatedNode != null)
         {
             TypedNodeInstance = associatedNode;
             return;
         }
 
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<TResult>)?.ToString());
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<TResult>)?.ToString());
     }
 
     public override void ClearInstance()

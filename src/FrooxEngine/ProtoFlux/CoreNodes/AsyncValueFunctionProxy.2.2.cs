@@ -66,7 +66,7 @@ where TResult : unmanaged
     public override INode? NodeInstance => TypedNodeInstance;
 
     /// <inheritdoc />
-    public override N? Instantiate<N>() where N : class
+    public override N Instantiate<N>() where N : class
     {
         // Creation is allowed only while no instance is held; a second call without ClearInstance
         // throws.

@@ -18,9 +18,9 @@ public class AsyncValueFunctionProxy<T0, T1, T2, TResult> : DataModelAsyncMethod
     public SyncRef<INodeObjectOutput<T2>> Arg2;
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, TResult>);
 
-    public AsyncValueFunctionProxy<T0, T1, T2, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -34,7 +34,7 @@ public class AsyncValueFunctionProxy<T0, T1, T2, TResult> : DataModelAsyncMethod
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        AsyncValueFunctionProxy<T0,T1,T2,TResult> node = new AsyncValueFunctionProxy<T0,T1,T2,TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -44,12 +44,12 @@ public class AsyncValueFunctionProxy<T0, T1, T2, TResult> : DataModelAsyncMethod
     /// </summary>
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy<T0,T1,T2,TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0,T1,T2,TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,TResult>));
     }
 
     public override void ClearInstance()

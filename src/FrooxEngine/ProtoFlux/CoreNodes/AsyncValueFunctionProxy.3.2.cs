@@ -72,7 +72,7 @@ where TResult : unmanaged
     public override INode? NodeInstance => TypedNodeInstance;
 
     /// <inheritdoc />
-    public override N? Instantiate<N>() where N : class
+    public override N Instantiate<N>() where N : class
     {
         // Only one instance per proxy is allowed; ClearInstance has to be called before creating
         // another.

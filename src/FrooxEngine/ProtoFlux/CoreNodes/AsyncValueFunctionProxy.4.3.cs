@@ -78,7 +78,7 @@ where TResult : unmanaged
     public override INode? NodeInstance => TypedNodeInstance;
 
     /// <inheritdoc />
-    public override N? Instantiate<N>() where N : class
+    public override N Instantiate<N>() where N : class
     {
         // A proxy holds at most one node; creating a second without ClearInstance throws instead
         // of replacing the first.

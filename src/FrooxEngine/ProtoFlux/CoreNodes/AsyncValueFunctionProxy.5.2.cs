@@ -84,7 +84,7 @@ where TResult : unmanaged
     public override INode? NodeInstance => TypedNodeInstance;
 
     /// <inheritdoc />
-    public override N? Instantiate<N>() where N : class
+    public override N Instantiate<N>() where N : class
     {
         // Instantiating twice without ClearInstance throws, so at most one node is linked at a
         // time.

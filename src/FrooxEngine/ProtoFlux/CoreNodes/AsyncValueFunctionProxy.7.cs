@@ -61,7 +61,7 @@ where TResult : unmanaged
     public override INode? NodeInstance => TypedNodeInstance;
 
     /// <inheritdoc />
-    public override N? Instantiate<N>() where N : class
+    public override N Instantiate<N>() where N : class
     {
         // Only one node instance may be created per proxy; ClearInstance must run before
         // Instantiate can be called again.

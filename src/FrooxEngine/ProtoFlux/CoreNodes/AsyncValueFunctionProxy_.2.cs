@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
-[global::ProtoFlux.Core.GenericTypes(global::ProtoFlux.Core.GenericTypesAttribute.Group.ReferenceObject)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.ReferenceObject)]
 [global::FrooxEngine.Category(["ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"])]
 public class AsyncValueFunctionProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T1 : unmanaged where T3 : unmanaged where T7 : unmanaged where TResult : unmanaged
 {
@@ -224,7 +224,7 @@ public class AsyncValueFunctionProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	}
 }
 
-[global::ProtoFlux.Core.GenericTypes(global::ProtoFlux.Core.GenericTypesAttribute.Group.ReferenceObject)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.ReferenceObject)]
 [global::FrooxEngine.Category(["ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"])]
 public class AsyncValueFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>> where T0 : unmanaged where T3 : unmanaged where TResult : unmanaged
 {
@@ -412,7 +412,7 @@ public class AsyncValueFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, TResult> :
 /// This is a second class with the same name as the seven-argument binding above. It differs only
 /// in generic arity, which C# treats as a separate type. T7 is an extra unmanaged argument.
 /// </summary>
-[global::ProtoFlux.Core.GenericTypes(global::ProtoFlux.Core.GenericTypesAttribute.Group.ReferenceObject)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.ReferenceObject)]
 [global::FrooxEngine.Category(["ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"])]
 public class AsyncValueFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T0 : unmanaged where T3 : unmanaged where T7 : unmanaged where TResult : unmanaged
 {
@@ -597,7 +597,7 @@ public class AsyncValueFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	}
 }
 
-[global::ProtoFlux.Core.GenericTypes(global::ProtoFlux.Core.GenericTypesAttribute.Group.ReferenceObject)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.ReferenceObject)]
 [global::FrooxEngine.Category(["ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"])]
 public class AsyncValueFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>> where T3 : unmanaged where TResult : unmanaged
 {

@@ -23,7 +23,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// Six-argument variant: arguments 0 and 3 to 5 are value outputs, 1 and 2 object outputs, result
 /// unmanaged.
 /// </summary>
-[global::ProtoFlux.Runtimes.Execution.Nodes.GenericTypes(global::ProtoFlux.Runtimes.Execution.Nodes.GenericTypesAttribute.Group.VALUE)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.VALUE)]
 [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, TResult> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task<TResult>>>
 	where T0 : unmanaged

@@ -22,7 +22,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// <summary>
 /// Eight-argument variant: arguments 0 and 3 to 7 are value outputs, 1 and 2 object outputs.
 /// </summary>
-[global::ProtoFlux.Runtimes.Execution.Nodes.GenericTypes(global::ProtoFlux.Runtimes.Execution.Nodes.GenericTypesAttribute.Group.VALUE)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.VALUE)]
 [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>>
 	where T0 : unmanaged

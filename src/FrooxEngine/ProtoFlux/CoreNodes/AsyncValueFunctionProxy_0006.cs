@@ -23,7 +23,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// Adapter for a five-argument async function proxy whose task yields an unmanaged result;
 /// arguments 0, 3 and 4 come from value outputs, 1 and 2 from object outputs.
 /// </summary>
-[global::ProtoFlux.Runtimes.Execution.Nodes.GenericTypes(global::ProtoFlux.Runtimes.Execution.Nodes.GenericTypesAttribute.Group.VALUE)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.VALUE)]
 [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, TResult> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, global::System.Threading.Tasks.Task<TResult>>>
 	where T0 : unmanaged

@@ -23,7 +23,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// Three-argument variant whose arguments are all object outputs with no unmanaged constraint; only
 /// the result must be unmanaged.
 /// </summary>
-[global::ProtoFlux.Runtimes.Execution.Nodes.GenericTypes(global::ProtoFlux.Runtimes.Execution.Nodes.GenericTypesAttribute.Group.VALUE)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.VALUE)]
 [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncValueFunctionProxy_0007<T0, T1, T2, TResult> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, global::System.Threading.Tasks.Task<TResult>>>
 	where TResult : unmanaged

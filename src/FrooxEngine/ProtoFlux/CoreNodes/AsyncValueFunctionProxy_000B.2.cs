@@ -4,9 +4,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// Five-argument form. Arg2, Arg4 and TResult must be unmanaged and are bound through value
     /// outputs.
     /// </summary>
-    [global::Elements.Core.GenericTypes((global::Elements.Core.GenericTypesAttribute.Group)3)]
+    [global::FrooxEngine.GenericTypes((global::FrooxEngine.GenericTypesAttribute.Group)3)]
     [global::FrooxEngine.CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-    public class AsyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, TResult>: global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, global::System.Threading.Tasks.Task<TResult>>>
+    public class AsyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, TResult>: global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, global::System.Threading.Tasks.Task<TResult>>>
     where T2 : unmanaged
     where T4 : unmanaged
     where TResult : unmanaged
@@ -60,7 +60,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         /// Base inputs are resolved first, and then local indices 0 to 4 map to Arg0 to Arg4. For
         /// example, a local index of 7 leaves 2 for whoever searches next.
         /// </summary>
-        protected override global::FrooxEngine.ProtoFlux.ISyncRef GetInputInternal(ref int index)
+        protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
         {
             var result = base.GetInputInternal(ref index);
             if (result is not null)

@@ -4,9 +4,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// Six-argument form. Arg2, Arg4, Arg5 and TResult must be unmanaged and use value outputs.
     /// Arg0, Arg1 and Arg3 use object outputs.
     /// </summary>
-    [global::Elements.Core.GenericTypes((global::Elements.Core.GenericTypesAttribute.Group)3)]
+    [global::FrooxEngine.GenericTypes((global::FrooxEngine.GenericTypesAttribute.Group)3)]
     [global::FrooxEngine.CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-    public class AsyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult>: global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task<TResult>>>
+    public class AsyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult>: global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task<TResult>>>
     where T2 : unmanaged
     where T4 : unmanaged
     where T5 : unmanaged
@@ -62,7 +62,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         /// After the base inputs, local indices 0 to 5 map to Arg0 to Arg5. For an index past them,
         /// six is subtracted; for example, 8 becomes 2 for the next lookup.
         /// </summary>
-        protected override global::FrooxEngine.ProtoFlux.ISyncRef GetInputInternal(ref int index)
+        protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
         {
             var result = base.GetInputInternal(ref index);
             if (result is not null)

@@ -4,9 +4,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// Seven-argument form. Arg2 and Arg4 to Arg6, as well as TResult, must be unmanaged and are
     /// bound as value outputs. Arg0, Arg1 and Arg3 are bound as object outputs.
     /// </summary>
-    [global::Elements.Core.GenericTypes((global::Elements.Core.GenericTypesAttribute.Group)3)]
+    [global::FrooxEngine.GenericTypes((global::FrooxEngine.GenericTypesAttribute.Group)3)]
     [global::FrooxEngine.CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-    public class AsyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, TResult>: global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task<TResult>>>
+    public class AsyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, TResult>: global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task<TResult>>>
     where T2 : unmanaged
     where T4 : unmanaged
     where T5 : unmanaged
@@ -64,7 +64,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         /// The base inputs are consumed first. Local indices 0 to 6 map to Arg0 to Arg6, and past
         /// them seven is subtracted; for example, 9 becomes 2.
         /// </summary>
-        protected override global::FrooxEngine.ProtoFlux.ISyncRef GetInputInternal(ref int index)
+        protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
         {
             var result = base.GetInputInternal(ref index);
             if (result is not null)

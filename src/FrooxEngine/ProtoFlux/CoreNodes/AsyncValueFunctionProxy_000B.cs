@@ -4,9 +4,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// Binds an async function of four arguments to a node. Arg2 and TResult must be unmanaged, so
     /// they travel as value outputs, while the other arguments are object outputs.
     /// </summary>
-    [global::Elements.Core.GenericTypes((global::Elements.Core.GenericTypesAttribute.Group)3)]
+    [global::FrooxEngine.GenericTypes((global::FrooxEngine.GenericTypesAttribute.Group)3)]
     [global::FrooxEngine.CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-    public class AsyncValueFunctionProxy_000B<T0, T1, T2, T3, TResult>: global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, global::System.Threading.Tasks.Task<TResult>>>
+    public class AsyncValueFunctionProxy_000B<T0, T1, T2, T3, TResult>: global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, global::System.Threading.Tasks.Task<TResult>>>
     where T2 : unmanaged
     where TResult : unmanaged
     {
@@ -63,7 +63,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         /// index 0 is Arg0. For indices past Arg3, the four inputs are subtracted so a caller can
         /// go on counting.
         /// </summary>
-        protected override global::FrooxEngine.ProtoFlux.ISyncRef GetInputInternal(ref int index)
+        protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
         {
             var result = base.GetInputInternal(ref index);
             if (result is not null)

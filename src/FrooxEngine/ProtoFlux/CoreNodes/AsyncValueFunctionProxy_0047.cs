@@ -18,7 +18,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 	[GenericTypes((GenericTypesAttribute.Group)3)]
-	public class AsyncValueFunctionProxy_0047<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>> where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T7 : unmanaged where TResult : unmanaged
+	public class AsyncValueFunctionProxy_0047<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>> where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T7 : unmanaged where TResult : unmanaged
 	{
 		public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0047<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 		

@@ -16,7 +16,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 	[GenericTypes((GenericTypesAttribute.Group)3)]
-	public class AsyncValueFunctionProxy_0049<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task<TResult>>> where T1 : unmanaged where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged where TResult : unmanaged
+	public class AsyncValueFunctionProxy_0049<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task<TResult>>> where T1 : unmanaged where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged where TResult : unmanaged
 	{
 		public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0049<T0, T1, T2, T3, T4, T5, T6, TResult>);
 		

@@ -4,7 +4,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.All_Value)]
-public class AsyncValueFunctionProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>>
+public class AsyncValueFunctionProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>>
 where T2:unmanaged where T3:unmanaged where T5:unmanaged where T7:unmanaged where TResult:unmanaged
 {
     public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
@@ -62,7 +62,7 @@ where T2:unmanaged where T3:unmanaged where T5:unmanaged where T7:unmanaged wher
 
     // The base inputs come first; when the base returns null it has already reduced index by its
     // own count, so 0 here means Arg0.
-    protected override global::FrooxEngine.ProtoFlux.ISyncRef GetInputInternal(ref int index)
+    protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
     {
         var __result = base.GetInputInternal(ref index);
         if (__result is not null)

@@ -8,7 +8,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.All_Value)]
-public class AsyncValueFunctionProxy_0054<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>>
+public class AsyncValueFunctionProxy_0054<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>>
 where T0:unmanaged where T1:unmanaged where T3:unmanaged where T5:unmanaged where T7:unmanaged where TResult:unmanaged
 {
     public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
@@ -61,7 +61,7 @@ where T0:unmanaged where T1:unmanaged where T3:unmanaged where T5:unmanaged wher
     public override int NodeOutputCount => base.NodeOutputCount + 1;
 
     // The base class consumes its inputs first; from here on, index 0 is Arg0.
-    protected override global::FrooxEngine.ProtoFlux.ISyncRef GetInputInternal(ref int index)
+    protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
     {
         var __result = base.GetInputInternal(ref index);
         if (__result is not null)

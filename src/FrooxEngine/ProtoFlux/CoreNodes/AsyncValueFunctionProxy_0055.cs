@@ -8,7 +8,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.All_Value)]
-public class AsyncValueFunctionProxy_0055<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task<TResult>>>
+public class AsyncValueFunctionProxy_0055<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task<TResult>>>
 where T1:unmanaged where T3:unmanaged where T5:unmanaged where TResult:unmanaged
 {
     public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
@@ -61,7 +61,7 @@ where T1:unmanaged where T3:unmanaged where T5:unmanaged where TResult:unmanaged
 
     // The base inputs are checked first; a null from the base means index has already been moved
     // past them.
-    protected override global::FrooxEngine.ProtoFlux.ISyncRef GetInputInternal(ref int index)
+    protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
     {
         var __result = base.GetInputInternal(ref index);
         if (__result is not null)

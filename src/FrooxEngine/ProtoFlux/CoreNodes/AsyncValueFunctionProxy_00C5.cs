@@ -16,16 +16,16 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         /// The pattern alternates: object, value, object, then three values and two objects; keep
         /// it in step with the constraints.
         /// </summary>
-        public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-        public readonly SyncRef<INodeValueOutput<T1>> Arg1;
-        public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-        public readonly SyncRef<INodeValueOutput<T3>> Arg3;
-        public readonly SyncRef<INodeValueOutput<T4>> Arg4;
-        public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-        public readonly SyncRef<INodeObjectOutput<T6>> Arg6;
-        public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
+        public SyncRef<INodeObjectOutput<T0>> Arg0;
+        public SyncRef<INodeValueOutput<T1>> Arg1;
+        public SyncRef<INodeObjectOutput<T2>> Arg2;
+        public SyncRef<INodeValueOutput<T3>> Arg3;
+        public SyncRef<INodeValueOutput<T4>> Arg4;
+        public SyncRef<INodeValueOutput<T5>> Arg5;
+        public SyncRef<INodeObjectOutput<T6>> Arg6;
+        public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-        public readonly NodeValueOutput<TResult> Result;
+        public NodeValueOutput<TResult> Result;
 
         public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00C5<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
@@ -111,6 +111,42 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 
 
         public override string NodeName => "Async Function Proxy";
+
+        protected override void InitializeSyncMembers()
+        {
+            base.InitializeSyncMembers();
+            Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+            Arg1 = new SyncRef<INodeValueOutput<T1>>();
+            Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+            Arg3 = new SyncRef<INodeValueOutput<T3>>();
+            Arg4 = new SyncRef<INodeValueOutput<T4>>();
+            Arg5 = new SyncRef<INodeValueOutput<T5>>();
+            Arg6 = new SyncRef<INodeObjectOutput<T6>>();
+            Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+            Result = new NodeValueOutput<TResult>();
+        }
+
+        public override global::FrooxEngine.ISyncMember GetSyncMember(int index)
+        {
+            return index switch
+            {
+                0 => persistent,
+                1 => updateOrder,
+                2 => EnabledField,
+                3 => Next,
+                4 => Method,
+                5 => Arg0,
+                6 => Arg1,
+                7 => Arg2,
+                8 => Arg3,
+                9 => Arg4,
+                10 => Arg5,
+                11 => Arg6,
+                12 => Arg7,
+                13 => Result,
+                _ => throw new global::System.ArgumentOutOfRangeException(),
+            };
+        }
     }
 
 }

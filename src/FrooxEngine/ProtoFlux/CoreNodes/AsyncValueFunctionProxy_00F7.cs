@@ -19,7 +19,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// </summary>
     [GenericTypes((GenericTypesAttribute.Group)3)]
     [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-    public class AsyncValueFunctionProxy_00F7<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T3 : unmanaged where TResult : unmanaged
+    public class AsyncValueFunctionProxy_00F7<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T3 : unmanaged where TResult : unmanaged
     {
         public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 

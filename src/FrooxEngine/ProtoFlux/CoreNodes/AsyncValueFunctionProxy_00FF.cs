@@ -36,9 +36,9 @@ public class AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -53,7 +53,7 @@ public class AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
         // The instance is stored before it is returned, so any later Instantiate call sees it and
         // throws.
-        AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResult> associatedNode = new AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResult> associatedNode = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = associatedNode;
         // The as-cast gives null when N is not a base of this node type; it does not throw.
         return associatedNode as N;
@@ -63,14 +63,14 @@ public class AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     // rejected, and the current instance is left unchanged.
     protected override void AssociateInstanceInternal(INode node)
     {
-        AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResult> associatedNode = node as AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResult> associatedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
         if ((object)associatedNode != null)
         {
             TypedNodeInstance = associatedNode;
             return;
         }
 
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
     }
 
     public override void ClearInstance()

@@ -2,6 +2,7 @@ using System;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine.ProtoFlux.Runtimes.Execution;
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 

@@ -159,6 +159,8 @@ public class AsyncObjectFunctionProxyAlt<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 		return new AsyncObjectFunctionProxyAlt<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 	}
 }
+// Second copies of AsyncObjectFunctionProxy`7, `8 and `9: the build takes them from AsyncObjectFunctionProxy.cs.
+#if false
 /// <summary>
 /// Seven-argument variant: arguments 0, 1, 3, 4 and 6 are unmanaged value inputs, while 2 and 5 are
 /// object inputs.
@@ -548,3 +550,4 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> :
 		return new AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 	}
 }
+#endif

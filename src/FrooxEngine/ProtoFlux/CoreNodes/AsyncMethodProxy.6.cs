@@ -75,8 +75,7 @@ where T2 : unmanaged
 	public AsyncMethodProxy_001A()
 	{}
 	// The base members are set up first, then the arguments in declaration order, which is the
-	// same order GetSyncMember and GetInputInternal use. Each SyncRef is assigned here even though
-	// the field is readonly.
+	// same order GetSyncMember and GetInputInternal use.
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();

@@ -10,8 +10,8 @@ public class ImpulseDemultiplexer : VoidNode<global::ProtoFlux.Runtimes.Executio
 			return typeof(global::ProtoFlux.Runtimes.Execution.Nodes.ImpulseDemultiplexer);
 		}
 	}
-	public FrooxEngine.SyncList<SyncNodeOperation> Operations;
-	public FrooxEngine.SyncRef<INodeOperation> OnTriggered;
+	public global::FrooxEngine.SyncList<SyncNodeOperation> Operations;
+	public global::FrooxEngine.SyncRef<INodeOperation> OnTriggered;
 	public NodeValueOutput<global::System.Int32> Index;
 	public global::ProtoFlux.Runtimes.Execution.Nodes.ImpulseDemultiplexer TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance { get { return TypedNodeInstance; } }
@@ -139,6 +139,6 @@ public class ImpulseDemultiplexer : VoidNode<global::ProtoFlux.Runtimes.Executio
 	}
 	public static ImpulseDemultiplexer __New()
 	{
-		return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ImpulseDemultiplexer();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ImpulseDemultiplexer();
 	}
 }

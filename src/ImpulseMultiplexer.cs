@@ -10,8 +10,8 @@ public class ImpulseMultiplexer : ActionNode<global::ProtoFlux.Runtimes.Executio
 			return typeof(global::ProtoFlux.Runtimes.Execution.Nodes.ImpulseMultiplexer);
 		}
 	}
-	public FrooxEngine.SyncRef<INodeValueOutput<global::System.Int32>> Index;
-	public FrooxEngine.SyncRefList<INodeOperation> Impulses;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::System.Int32>> Index;
+	public global::FrooxEngine.SyncRefList<INodeOperation> Impulses;
 	public global::ProtoFlux.Runtimes.Execution.Nodes.ImpulseMultiplexer TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance { get { return TypedNodeInstance; } }
 	public override N Instantiate<N>()
@@ -115,6 +115,6 @@ public class ImpulseMultiplexer : ActionNode<global::ProtoFlux.Runtimes.Executio
 	}
 	public static ImpulseMultiplexer __New()
 	{
-		return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ImpulseMultiplexer();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ImpulseMultiplexer();
 	}
 }

@@ -12,7 +12,7 @@ where T : class
 			return typeof(global::ProtoFlux.Runtimes.Execution.Nodes.IsNull<T>);
 		}
 	}
-	public FrooxEngine.SyncRef<INodeObjectOutput<T>> Instance;
+	public global::FrooxEngine.SyncRef<INodeObjectOutput<T>> Instance;
 	public global::ProtoFlux.Runtimes.Execution.Nodes.IsNull<T> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance { get { return TypedNodeInstance; } }
 	public override N Instantiate<N>()
@@ -101,6 +101,6 @@ where T : class
 	}
 	public static IsNull<T> __New()
 	{
-		return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.IsNull<T>();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.IsNull<T>();
 	}
 }

@@ -10,8 +10,8 @@ public class Link : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionConte
 			return typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Link);
 		}
 	}
-	public FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Core.INode> A;
-	public FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Core.INode> B;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.IProtoFluxNode> A;
+	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.IProtoFluxNode> B;
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Link TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance { get { return TypedNodeInstance; } }
 	public override N Instantiate<N>()
@@ -77,8 +77,8 @@ public class Link : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionConte
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		this.A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Core.INode>();
-		this.B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.Core.INode>();
+		this.A = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.IProtoFluxNode>();
+		this.B = new global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.IProtoFluxNode>();
 	}
 	/// <summary>
 	/// A and B occupy 3 and 4 after the base members; reordering changes synchronised addressing.
@@ -97,6 +97,6 @@ public class Link : VoidNode<global::ProtoFlux.Runtimes.Execution.ExecutionConte
 	}
 	public static Link __New()
 	{
-		return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Link();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Link();
 	}
 }

@@ -12,7 +12,7 @@ where T : class
 			return typeof(global::ProtoFlux.Runtimes.Execution.Nodes.MultiNullCoalesce<T>);
 		}
 	}
-	public FrooxEngine.SyncRefList<INodeObjectOutput<T>> Operands;
+	public global::FrooxEngine.SyncRefList<INodeObjectOutput<T>> Operands;
 	public global::ProtoFlux.Runtimes.Execution.Nodes.MultiNullCoalesce<T> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance { get { return TypedNodeInstance; } }
 	public override N Instantiate<N>()
@@ -90,6 +90,6 @@ where T : class
 	}
 	public static MultiNullCoalesce<T> __New()
 	{
-		return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.MultiNullCoalesce<T>();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.MultiNullCoalesce<T>();
 	}
 }

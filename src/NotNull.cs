@@ -12,7 +12,7 @@ where T : class
 			return typeof(global::ProtoFlux.Runtimes.Execution.Nodes.NotNull<T>);
 		}
 	}
-	public FrooxEngine.SyncRef<INodeObjectOutput<T>> Instance;
+	public global::FrooxEngine.SyncRef<INodeObjectOutput<T>> Instance;
 	public global::ProtoFlux.Runtimes.Execution.Nodes.NotNull<T> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance { get { return TypedNodeInstance; } }
 	public override N Instantiate<N>()
@@ -100,6 +100,6 @@ where T : class
 	}
 	public static NotNull<T> __New()
 	{
-		return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NotNull<T>();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NotNull<T>();
 	}
 }

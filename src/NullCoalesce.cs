@@ -12,8 +12,8 @@ where T : class
 			return typeof(global::ProtoFlux.Runtimes.Execution.Nodes.NullCoalesce<T>);
 		}
 	}
-	public FrooxEngine.SyncRef<INodeObjectOutput<T>> A;
-	public FrooxEngine.SyncRef<INodeObjectOutput<T>> B;
+	public global::FrooxEngine.SyncRef<INodeObjectOutput<T>> A;
+	public global::FrooxEngine.SyncRef<INodeObjectOutput<T>> B;
 	public global::ProtoFlux.Runtimes.Execution.Nodes.NullCoalesce<T> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance { get { return TypedNodeInstance; } }
 	public override N Instantiate<N>()
@@ -105,6 +105,6 @@ where T : class
 	}
 	public static NullCoalesce<T> __New()
 	{
-		return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NullCoalesce<T>();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.NullCoalesce<T>();
 	}
 }

@@ -11,9 +11,9 @@ public class ObjectConditional<T> : ObjectFunctionNode<global::ProtoFlux.Runtime
 			return typeof(global::ProtoFlux.Runtimes.Execution.Nodes.ObjectConditional<T>);
 		}
 	}
-	public FrooxEngine.SyncRef<INodeObjectOutput<T>> OnTrue;
-	public FrooxEngine.SyncRef<INodeObjectOutput<T>> OnFalse;
-	public FrooxEngine.SyncRef<INodeValueOutput<global::System.Boolean>> Condition;
+	public global::FrooxEngine.SyncRef<INodeObjectOutput<T>> OnTrue;
+	public global::FrooxEngine.SyncRef<INodeObjectOutput<T>> OnFalse;
+	public global::FrooxEngine.SyncRef<INodeValueOutput<global::System.Boolean>> Condition;
 	public global::ProtoFlux.Runtimes.Execution.Nodes.ObjectConditional<T> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance { get { return TypedNodeInstance; } }
 	public override N Instantiate<N>()
@@ -103,6 +103,6 @@ public class ObjectConditional<T> : ObjectFunctionNode<global::ProtoFlux.Runtime
 	}
 	public static ObjectConditional<T> __New()
 	{
-		return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ObjectConditional<T>();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ObjectConditional<T>();
 	}
 }

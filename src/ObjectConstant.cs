@@ -65,6 +65,6 @@ public class ObjectConstant<T> : ObjectFunctionNode<global::ProtoFlux.Runtimes.E
 	}
 	public static ObjectConstant<T> __New()
 	{
-		return new FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ObjectConstant<T>();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ObjectConstant<T>();
 	}
 }

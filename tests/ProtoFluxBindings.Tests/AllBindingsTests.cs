@@ -18,7 +18,7 @@ namespace ProtoFluxBindings.Tests
 		private static readonly Type[] Candidates =
 		{
 			typeof(float), typeof(int), typeof(FrooxEngineContext), typeof(Slot), typeof(string), typeof(object),
-			typeof(User), typeof(Texture2D), typeof(Mesh), typeof(AudioClip)
+			typeof(User), typeof(Texture2D), typeof(Mesh), typeof(AudioClip), typeof(ForeignNode)
 		};
 
 		private static readonly (string count, string walk)[] Walks =

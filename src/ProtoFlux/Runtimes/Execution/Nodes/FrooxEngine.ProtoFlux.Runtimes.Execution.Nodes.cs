@@ -11,7 +11,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 [GenericTypes(GenericTypesAttribute.Group.Primitives)]
 [Grouping("Core.Store")]
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Variables" })]
-public class StoredValue<T> : ValueFunctionNode<ExecutionContext, T>, IVariable<ExecutionContext, T>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IVariable<global::ProtoFlux.Runtimes.Execution.ExecutionContext, T>>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode> where T : unmanaged
+public class StoredValue<T> : ValueFunctionNode<ExecutionContext, T>, IVariable<ExecutionContext, T>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IVariable<global::ProtoFlux.Runtimes.Execution.ExecutionContext, T>>, global::ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode> where T : unmanaged
 {
 	public override float? OverrideWidth => 256f;
 
@@ -96,7 +96,7 @@ public class StoredValue<T> : ValueFunctionNode<ExecutionContext, T>, IVariable<
 }
 [Grouping("Core.Store")]
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Variables" })]
-public class StoredObject<T> : ObjectFunctionNode<ExecutionContext, T>, IVariable<ExecutionContext, T>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IVariable<global::ProtoFlux.Runtimes.Execution.ExecutionContext, T>>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>
+public class StoredObject<T> : ObjectFunctionNode<ExecutionContext, T>, IVariable<ExecutionContext, T>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IVariable<global::ProtoFlux.Runtimes.Execution.ExecutionContext, T>>, global::ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>
 {
 	public override float? OverrideWidth => 256f;
 

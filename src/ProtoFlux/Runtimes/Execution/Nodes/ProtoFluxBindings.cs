@@ -676,7 +676,7 @@ public static class StorageNodeHelper
 [GenericTypes(GenericTypesAttribute.Group.ValueWithEnum)]
 [Grouping("Core.Local")]
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Variables")]
-public class LocalValue<T> : ValueFunctionNode<ExecutionContext, T>, IVariable<ExecutionContext, T>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<IVariable<ExecutionContext, T>>, ProtoFlux.Core.INode, IProtoFluxNode<INode> where T : unmanaged
+public class LocalValue<T> : ValueFunctionNode<ExecutionContext, T>, IVariable<ExecutionContext, T>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<IVariable<ExecutionContext, T>>, global::ProtoFlux.Core.INode, IProtoFluxNode<INode> where T : unmanaged
 {
 	/// <summary>
 	/// The 256 width leaves room for the editable name field that BuildContentUI adds.
@@ -766,7 +766,7 @@ public class LocalValue<T> : ValueFunctionNode<ExecutionContext, T>, IVariable<E
 
 [Grouping("Core.Local")]
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Variables")]
-public class LocalObject<T> : ObjectFunctionNode<ExecutionContext, T>, IVariable<ExecutionContext, T>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<IVariable<ExecutionContext, T>>, ProtoFlux.Core.INode, IProtoFluxNode<INode>
+public class LocalObject<T> : ObjectFunctionNode<ExecutionContext, T>, IVariable<ExecutionContext, T>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<IVariable<ExecutionContext, T>>, global::ProtoFlux.Core.INode, IProtoFluxNode<INode>
 {
 	public override float? OverrideWidth => 256f;
 

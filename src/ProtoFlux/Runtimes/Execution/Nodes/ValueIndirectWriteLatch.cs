@@ -10,7 +10,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.Primitives)]
 [CategoryAttribute(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Actions/Indirect" })]
-public class ValueIndirectWriteLatch<T> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueIndirectWriteLatch<global::ProtoFlux.Runtimes.Execution.ExecutionContext, T> where T : unmanaged {
+public class ValueIndirectWriteLatch<T> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueIndirectWriteLatch<global::ProtoFlux.Runtimes.Execution.ExecutionContext, T> where T : unmanaged {
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.ValueIndirectWriteLatch<T>);
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.ValueIndirectWriteLatch<T> TypedNodeInstance { get; private set; }

@@ -11,7 +11,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions;
 /// no data.
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow" })]
-public class DynamicImpulseReceiver : ProxyVoidNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.Actions.DynamicImpulseReceiver.Proxy>
+public class DynamicImpulseReceiver : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.Actions.DynamicImpulseReceiver.Proxy>
 {
 	// The tag is a global reference rather than a wired input. That is why it is counted in
 	// NodeGlobalRefCount and not in the inputs.

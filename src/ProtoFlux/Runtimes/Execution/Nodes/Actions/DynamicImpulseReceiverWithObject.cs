@@ -12,7 +12,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions;
 /// </summary>
 [Grouping("Engine.DynamicImpulseReceiverWithData")]
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow" })]
-public class DynamicImpulseReceiverWithObject<T> : ProxyVoidNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.Actions.DynamicImpulseReceiverWithObject<T>.Proxy>
+public class DynamicImpulseReceiverWithObject<T> : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.Actions.DynamicImpulseReceiverWithObject<T>.Proxy>
 {
 	public SyncRef<IGlobalValueProxy<string>> Tag;
 

@@ -13,7 +13,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions;
 [GenericTypes(GenericTypesAttribute.Group.Struct)]
 [Grouping("Engine.DynamicImpulseReceiverWithData")]
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow" })]
-public class DynamicImpulseReceiverWithValue<T> : ProxyVoidNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.Actions.DynamicImpulseReceiverWithValue<T>.Proxy> where T : unmanaged
+public class DynamicImpulseReceiverWithValue<T> : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.Actions.DynamicImpulseReceiverWithValue<T>.Proxy> where T : unmanaged
 {
 	public SyncRef<IGlobalValueProxy<string>> Tag;
 

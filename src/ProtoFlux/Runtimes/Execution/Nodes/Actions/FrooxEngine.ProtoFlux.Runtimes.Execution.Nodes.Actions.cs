@@ -152,7 +152,7 @@ public abstract class IncrementBase<C, T> : WriteBase<C, T> where C : global::Pr
 /// IExecutionUpdateReceiver, so it has no incoming flow of its own.
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow" })]
-public class LocalFireWhileTrue : VoidNode<FrooxEngineContext>, IExecutionUpdateReceiver<FrooxEngineContext>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IExecutionUpdateReceiver<FrooxEngineContext>>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>, global::FrooxEngine.FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode<global::FrooxEngine.ProtoFlux.IMappableNode>
+public class LocalFireWhileTrue : VoidNode<FrooxEngineContext>, global::ProtoFlux.Runtimes.Execution.IExecutionUpdateReceiver<FrooxEngineContext>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IExecutionUpdateReceiver<FrooxEngineContext>>, global::ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>, global::FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode<global::FrooxEngine.ProtoFlux.IMappableNode>
 {
 	public global::FrooxEngine.SyncRef<ISyncNodeOperation> OnUpdate;
 
@@ -531,7 +531,7 @@ public class LocalImpulseTimeoutTimeSpan : LocalImpulseTimeout
 /// leak period, MaximumCapacity sets the limit, and CurrentCapacity exposes the fill level.
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow" })]
-public class LocalLeakyImpulseBucket : VoidNode<FrooxEngineContext>, global::FrooxEngine.FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<global::FrooxEngine.ProtoFlux.IMappableNode>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>
+public class LocalLeakyImpulseBucket : VoidNode<FrooxEngineContext>, global::FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<global::FrooxEngine.ProtoFlux.IMappableNode>, global::ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>
 {
 	public global::FrooxEngine.SyncRef<ISyncNodeOperation> Pulse;
 
@@ -719,7 +719,7 @@ public class LocalLeakyImpulseBucket : VoidNode<FrooxEngineContext>, global::Fro
 /// EnabledField.
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Flow" })]
-public class LocalUpdate : VoidNode<FrooxEngineContext>, IExecutionUpdateReceiver<FrooxEngineContext>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IExecutionUpdateReceiver<FrooxEngineContext>>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>, global::FrooxEngine.FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode<global::FrooxEngine.ProtoFlux.IMappableNode>
+public class LocalUpdate : VoidNode<FrooxEngineContext>, global::ProtoFlux.Runtimes.Execution.IExecutionUpdateReceiver<FrooxEngineContext>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IExecutionUpdateReceiver<FrooxEngineContext>>, global::ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode>, global::FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode<global::FrooxEngine.ProtoFlux.IMappableNode>
 {
 	public global::FrooxEngine.SyncRef<ISyncNodeOperation> OnUpdate;
 
@@ -807,7 +807,7 @@ public class LocalUpdate : VoidNode<FrooxEngineContext>, IExecutionUpdateReceive
 /// runtime output it is bound to.
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Actions" })]
-public abstract class ObjectFunctionUpdateBase<T> : UpdateBase, INodeObjectOutput<T>, INodeOutput<T>, INodeOutput, IWorldElement
+public abstract class ObjectFunctionUpdateBase<T> : UpdateBase, INodeObjectOutput<T>, INodeOutput, IWorldElement
 {
 	public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.Actions.ObjectFunctionUpdateBase<T>);
 

@@ -1,6 +1,6 @@
 namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions {
     [global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Flow")]
-    public abstract class FireOnChange<T, P> : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNode<FrooxEngineContext, P>, global::FrooxEngine.FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement, IProtoFluxNode<IMappableNode>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode> where P : ProtoFluxEngineProxy, global::ProtoFlux.Runtimes.Execution.Nodes.Actions.ILastValueProxy<T>, new() {
+    public abstract class FireOnChange<T, P> : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNode<FrooxEngineContext, P>, global::FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement, IProtoFluxNode<IMappableNode>, global::ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode> where P : ProtoFluxEngineProxy, global::ProtoFlux.Runtimes.Execution.Nodes.Actions.ILastValueProxy<T>, new() {
         /// <summary>
         /// Optional input restricting the change detection to one user; left unconnected it stays a
         /// null reference.
@@ -90,7 +90,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions {
 }
 namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions {
     [global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Flow")]
-    public abstract class FireOnLocalBool<C> : VoidNode<FrooxEngineContext>, global::FrooxEngine.FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement, IProtoFluxNode<IMappableNode>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode> where C : FrooxEngineContext {
+    public abstract class FireOnLocalBool<C> : VoidNode<FrooxEngineContext>, global::FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement, IProtoFluxNode<IMappableNode>, global::ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode> where C : FrooxEngineContext {
         public global::FrooxEngine.SyncRef<INodeValueOutput<bool>> Condition;
         
         public global::FrooxEngine.SyncRef<ISyncNodeOperation> OnChange;
@@ -429,7 +429,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions {
     
     [global::FrooxEngine.GroupingAttribute("Core.Action.FireOnLocalChange")]
     [global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Flow")]
-    public class FireOnLocalObjectChange<C, T> : VoidNode<FrooxEngineContext>, global::FrooxEngine.FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement, IProtoFluxNode<IMappableNode>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode> where C : FrooxEngineContext {
+    public class FireOnLocalObjectChange<C, T> : VoidNode<FrooxEngineContext>, global::FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement, IProtoFluxNode<IMappableNode>, global::ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode> where C : FrooxEngineContext {
         public global::FrooxEngine.SyncRef<INodeObjectOutput<T>> Value;
         
         public global::FrooxEngine.SyncRef<ISyncNodeOperation> OnChange;
@@ -821,7 +821,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions {
     [global::FrooxEngine.GenericTypesAttribute(global::FrooxEngine.GenericTypesAttribute.Group.Unmanaged)]
     [global::FrooxEngine.GroupingAttribute("Core.Action.FireOnLocalChange")]
     [global::FrooxEngine.CategoryAttribute("ProtoFlux/Runtimes/Execution/Nodes/Flow")]
-    public class FireOnLocalValueChange<C, T> : VoidNode<FrooxEngineContext>, global::FrooxEngine.FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement, IProtoFluxNode<IMappableNode>, global::FrooxEngine.ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode> where C : FrooxEngineContext where T : unmanaged {
+    public class FireOnLocalValueChange<C, T> : VoidNode<FrooxEngineContext>, global::FrooxEngine.ProtoFlux.IMappableNode, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement, IProtoFluxNode<IMappableNode>, global::ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode> where C : FrooxEngineContext where T : unmanaged {
         public global::FrooxEngine.SyncRef<INodeValueOutput<T>> Value;
         
         public global::FrooxEngine.SyncRef<ISyncNodeOperation> OnChange;

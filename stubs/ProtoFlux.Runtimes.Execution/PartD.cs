@@ -1,0 +1,12 @@
+// Stand-in for runtime interfaces (ProtoFlux.Runtimes.Execution, not in this repository) that part
+// D's bindings name.
+namespace ProtoFlux.Runtimes.Execution
+{
+	public partial interface IVariable<C, T>
+	{
+	}
+
+	public partial interface IExecutionUpdateReceiver<C>
+	{
+	}
+}

@@ -33,24 +33,24 @@ namespace FrooxEngine
 
             // Each Arg field is a link to another node's output. Its value or object kind must
             // match the constraint on the matching type parameter.
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
 
             // Receives the object the awaited task produces.
-            public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+            public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 
             public override N Instantiate<N>()
             {
@@ -157,6 +157,42 @@ namespace FrooxEngine
                 return null;
             }
 
+            protected override void InitializeSyncMembers()
+            {
+                base.InitializeSyncMembers();
+                Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+                Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+                Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+                Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+                Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+                Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+                Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+                Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
+                Result = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
+            }
+
+            public override ISyncMember GetSyncMember(int index)
+            {
+                return index switch
+                {
+                    0 => persistent,
+                    1 => updateOrder,
+                    2 => EnabledField,
+                    3 => Next,
+                    4 => Method,
+                    5 => Arg0,
+                    6 => Arg1,
+                    7 => Arg2,
+                    8 => Arg3,
+                    9 => Arg4,
+                    10 => Arg5,
+                    11 => Arg6,
+                    12 => Arg7,
+                    13 => Result,
+                    _ => throw new System.ArgumentOutOfRangeException(),
+                };
+            }
+
             public override string NodeName
             {
                 get
@@ -175,21 +211,21 @@ namespace FrooxEngine
         [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
         public class AsyncObjectFunctionProxy_0048<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged
         {
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
 
-            public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+            public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 
             public override System.Type NodeType
             {
@@ -291,6 +327,40 @@ namespace FrooxEngine
                 return null;
             }
 
+            protected override void InitializeSyncMembers()
+            {
+                base.InitializeSyncMembers();
+                Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+                Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+                Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+                Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+                Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+                Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+                Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+                Result = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
+            }
+
+            public override ISyncMember GetSyncMember(int index)
+            {
+                return index switch
+                {
+                    0 => persistent,
+                    1 => updateOrder,
+                    2 => EnabledField,
+                    3 => Next,
+                    4 => Method,
+                    5 => Arg0,
+                    6 => Arg1,
+                    7 => Arg2,
+                    8 => Arg3,
+                    9 => Arg4,
+                    10 => Arg5,
+                    11 => Arg6,
+                    12 => Result,
+                    _ => throw new System.ArgumentOutOfRangeException(),
+                };
+            }
+
             public override string NodeName
             {
                 get
@@ -349,23 +419,23 @@ namespace FrooxEngine
                 TypedNodeInstance = null;
             }
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
 
-            public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+            public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 
             public override int NodeInputCount
             {
@@ -427,6 +497,42 @@ namespace FrooxEngine
                 return null;
             }
 
+            protected override void InitializeSyncMembers()
+            {
+                base.InitializeSyncMembers();
+                Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+                Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+                Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+                Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+                Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+                Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+                Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+                Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
+                Result = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
+            }
+
+            public override ISyncMember GetSyncMember(int index)
+            {
+                return index switch
+                {
+                    0 => persistent,
+                    1 => updateOrder,
+                    2 => EnabledField,
+                    3 => Next,
+                    4 => Method,
+                    5 => Arg0,
+                    6 => Arg1,
+                    7 => Arg2,
+                    8 => Arg3,
+                    9 => Arg4,
+                    10 => Arg5,
+                    11 => Arg6,
+                    12 => Arg7,
+                    13 => Result,
+                    _ => throw new System.ArgumentOutOfRangeException(),
+                };
+            }
+
             public override string NodeName
             {
                 get
@@ -444,21 +550,21 @@ namespace FrooxEngine
         [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
         public class AsyncObjectFunctionProxy_0049<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, System.Threading.Tasks.Task<TResult>>> where T1 : unmanaged where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged
         {
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
 
-            public readonly SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
 
-            public readonly global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+            public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 
             public override System.Type NodeType
             {
@@ -556,6 +662,40 @@ namespace FrooxEngine
                 }
                 index -= 1;
                 return null;
+            }
+
+            protected override void InitializeSyncMembers()
+            {
+                base.InitializeSyncMembers();
+                Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+                Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+                Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+                Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+                Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+                Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+                Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>>();
+                Result = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
+            }
+
+            public override ISyncMember GetSyncMember(int index)
+            {
+                return index switch
+                {
+                    0 => persistent,
+                    1 => updateOrder,
+                    2 => EnabledField,
+                    3 => Next,
+                    4 => Method,
+                    5 => Arg0,
+                    6 => Arg1,
+                    7 => Arg2,
+                    8 => Arg3,
+                    9 => Arg4,
+                    10 => Arg5,
+                    11 => Arg6,
+                    12 => Result,
+                    _ => throw new System.ArgumentOutOfRangeException(),
+                };
             }
 
             public override string NodeName

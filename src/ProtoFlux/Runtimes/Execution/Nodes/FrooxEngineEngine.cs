@@ -12,7 +12,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
     {
         // Drives the Content of the text built in BuildContentUI; it stays unlinked until the
         // visual has been built, so Display must cope with a missing target.
-        protected readonly FieldDrive<string> _displayText;
+        protected FieldDrive<string> _displayText;
 
         public override float? OverrideWidth => 320f;
         public override bool SupressLabels => true;
@@ -141,13 +141,32 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
             TypedNodeInstance = null;
 
         public override string NodeName => "Display";
+
+        protected override void InitializeSyncMembers()
+        {
+            base.InitializeSyncMembers();
+            _displayText = new FieldDrive<string>();
+        }
+
+        public override ISyncMember GetSyncMember(int index)
+        {
+            switch (index)
+            {
+                case 0: return persistent;
+                case 1: return updateOrder;
+                case 2: return EnabledField;
+                case 3: return Input;
+                case 4: return _displayText;
+                default: throw new ArgumentOutOfRangeException();
+            }
+        }
     }
 
     public class ImpulseDisplay : ExternalImpulseDisplay<FrooxEngineContext>
     {
         public const float DURATION = 2f;
-        protected readonly SyncRef<UIX.Text> _debugText;
-        protected readonly SyncRef<Slot> _timelineRoot;
+        protected SyncRef<UIX.Text> _debugText;
+        protected SyncRef<Slot> _timelineRoot;
 
         public override float? OverrideWidth => 256f;
         public override bool SupressLabels => true;
@@ -228,5 +247,25 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
         }
 
         public override string NodeName => "Display";
+
+        protected override void InitializeSyncMembers()
+        {
+            base.InitializeSyncMembers();
+            _debugText = new SyncRef<UIX.Text>();
+            _timelineRoot = new SyncRef<Slot>();
+        }
+
+        public override ISyncMember GetSyncMember(int index)
+        {
+            switch (index)
+            {
+                case 0: return persistent;
+                case 1: return updateOrder;
+                case 2: return EnabledField;
+                case 3: return _debugText;
+                case 4: return _timelineRoot;
+                default: throw new ArgumentOutOfRangeException();
+            }
+        }
     }
 }

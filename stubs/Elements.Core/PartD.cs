@@ -52,3 +52,13 @@ namespace Elements.Core
 		public static bool IsMatrixType(this System.Type type) => typeof(IMatrix).IsAssignableFrom(type);
 	}
 }
+
+namespace Elements.Core
+{
+	public partial struct colorX
+	{
+		public colorX(float r, float g, float b, float a, Renderite.Shared.ColorProfile profile) : this(r, g, b, a) { Profile = profile; }
+
+		public Renderite.Shared.ColorProfile Profile { get; private set; }
+	}
+}

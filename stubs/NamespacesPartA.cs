@@ -22,5 +22,3 @@ namespace ProtoFlux.Nodes.FrooxEngine.Web.Endpoints { internal static class Name
 
 // Namespaces of the project's own bindings (Nodes/FrooxEngine, Nodes/Math) that operator files import
 // while those parts are not built yet; the markers are harmless once they are.
-namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine { internal static class NamespaceMarkerPartA { } }
-namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math { internal static class NamespaceMarkerPartA { } }

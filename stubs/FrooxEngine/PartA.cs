@@ -12,24 +12,4 @@ namespace FrooxEngine.ProtoFlux
 			return null;
 		}
 	}
-
-	public static partial class ProtoFluxHelper
-	{
-		/// <summary>Links the input to a source that yields <paramref name="value"/> (the engine attaches a value-input node for it).</summary>
-		public static void InjectInputValue<T>(SyncRef<INodeValueOutput<T>> input, T value)
-		{
-			input.Target = new InjectedValueOutput<T>(value);
-		}
-	}
-
-	/// <summary>The source that InjectInputValue links an input to.</summary>
-	public partial class InjectedValueOutput<T> : NodeValueOutput<T>
-	{
-		public readonly T Value;
-
-		public InjectedValueOutput(T value)
-		{
-			Value = value;
-		}
-	}
 }

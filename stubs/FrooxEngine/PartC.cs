@@ -5,11 +5,6 @@
 namespace FrooxEngine.Slides { internal static class NamespaceMarkerPartC { } }
 namespace ProtoFlux.Nodes.FrooxEngine.Video._2DCamera { internal static class NamespaceMarkerPartC { } }
 namespace ProtoFlux.Nodes.FrooxEngine.WebRequests._2DCamera { internal static class NamespaceMarkerPartC { } }
-namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions { internal static class NamespaceMarkerPartC { } }
-namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math { internal static class NamespaceMarkerPartC { } }
-namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Audio { internal static class NamespaceMarkerPartC { } }
-namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Network { internal static class NamespaceMarkerPartC { } }
-namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Utility { internal static class NamespaceMarkerPartC { } }
 
 namespace FrooxEngine
 {

@@ -95,7 +95,6 @@ namespace FrooxEngine.ProtoFlux
 	public partial interface IDataModelStore { }
 }
 
-namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes { internal static class NamespaceMarkerPartE { } }
 
 namespace FrooxEngine
 {
@@ -168,19 +167,10 @@ namespace FrooxEngine
 
 namespace FrooxEngine.ProtoFlux
 {
-	public partial class ProtoFluxEngineProxy
-	{
-		public readonly SyncRef<IProtoFluxNode> Node = new SyncRef<IProtoFluxNode>();
-	}
 }
 
 namespace FrooxEngine.ProtoFlux
 {
-	/// <summary>A component that holds one value that nodes can reference globally.</summary>
-	public partial class GlobalValue<T> : Component, IGlobalValueProxy<T>
-	{
-		public readonly Sync<T> Value = new Sync<T>();
-	}
 
 	public static partial class StorageNodeHelper
 	{

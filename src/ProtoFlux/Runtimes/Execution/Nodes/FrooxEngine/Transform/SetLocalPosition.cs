@@ -16,7 +16,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Transform" })]
 public class SetLocalPosition : TransformSetter
 {
-    public readonly SyncRef<INodeValueOutput<float3>> Position;
+    public SyncRef<INodeValueOutput<float3>> Position;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetLocalPosition);
 
@@ -70,4 +70,32 @@ public class SetLocalPosition : TransformSetter
         }
     }
 
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Position = new SyncRef<INodeValueOutput<float3>>();
+    }
+
+    // Indices 0 to 4 belong to the base classes (Next at 3, Instance at 4); this class's inputs
+    // follow from 5.
+    public override ISyncMember GetSyncMember(int index)
+    {
+        switch(index)
+        {
+            case 0:
+            return persistent;
+            case 1:
+            return updateOrder;
+            case 2:
+            return EnabledField;
+            case 3:
+            return Next;
+            case 4:
+            return Instance;
+            case 5:
+            return Position;
+            default:
+            throw new ArgumentOutOfRangeException();
+        }
+    }
 }

@@ -16,8 +16,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Transform" })]
 public class SetLocalPositionRotation : TransformSetter
 {
-    public readonly SyncRef<INodeValueOutput<float3>> Position;
-    public readonly SyncRef<INodeValueOutput<floatQ>> Rotation;
+    public SyncRef<INodeValueOutput<float3>> Position;
+    public SyncRef<INodeValueOutput<floatQ>> Rotation;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetLocalPositionRotation);
 
@@ -75,4 +75,35 @@ public class SetLocalPositionRotation : TransformSetter
         }
     }
 
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Position = new SyncRef<INodeValueOutput<float3>>();
+        Rotation = new SyncRef<INodeValueOutput<floatQ>>();
+    }
+
+    // Indices 0 to 4 belong to the base classes (Next at 3, Instance at 4); this class's inputs
+    // follow from 5.
+    public override ISyncMember GetSyncMember(int index)
+    {
+        switch(index)
+        {
+            case 0:
+            return persistent;
+            case 1:
+            return updateOrder;
+            case 2:
+            return EnabledField;
+            case 3:
+            return Next;
+            case 4:
+            return Instance;
+            case 5:
+            return Position;
+            case 6:
+            return Rotation;
+            default:
+            throw new ArgumentOutOfRangeException();
+        }
+    }
 }

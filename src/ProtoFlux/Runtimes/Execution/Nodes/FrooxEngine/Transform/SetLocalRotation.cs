@@ -15,7 +15,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Transform" })]
 public class SetLocalRotation : TransformSetter
 {
-    public readonly SyncRef<INodeValueOutput<floatQ>> Rotation;
+    public SyncRef<INodeValueOutput<floatQ>> Rotation;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetLocalRotation);
 
@@ -69,4 +69,32 @@ public class SetLocalRotation : TransformSetter
         }
     }
 
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Rotation = new SyncRef<INodeValueOutput<floatQ>>();
+    }
+
+    // Indices 0 to 4 belong to the base classes (Next at 3, Instance at 4); this class's inputs
+    // follow from 5.
+    public override ISyncMember GetSyncMember(int index)
+    {
+        switch(index)
+        {
+            case 0:
+            return persistent;
+            case 1:
+            return updateOrder;
+            case 2:
+            return EnabledField;
+            case 3:
+            return Next;
+            case 4:
+            return Instance;
+            case 5:
+            return Rotation;
+            default:
+            throw new ArgumentOutOfRangeException();
+        }
+    }
 }

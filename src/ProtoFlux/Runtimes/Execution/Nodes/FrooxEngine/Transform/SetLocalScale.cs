@@ -15,7 +15,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Transform" })]
 public class SetLocalScale : TransformSetter
 {
-    public readonly SyncRef<INodeValueOutput<float3>> Scale;
+    public SyncRef<INodeValueOutput<float3>> Scale;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetLocalScale);
 
@@ -68,4 +68,32 @@ public class SetLocalScale : TransformSetter
         }
     }
 
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Scale = new SyncRef<INodeValueOutput<float3>>();
+    }
+
+    // Indices 0 to 4 belong to the base classes (Next at 3, Instance at 4); this class's inputs
+    // follow from 5.
+    public override ISyncMember GetSyncMember(int index)
+    {
+        switch(index)
+        {
+            case 0:
+            return persistent;
+            case 1:
+            return updateOrder;
+            case 2:
+            return EnabledField;
+            case 3:
+            return Next;
+            case 4:
+            return Instance;
+            case 5:
+            return Scale;
+            default:
+            throw new ArgumentOutOfRangeException();
+        }
+    }
 }

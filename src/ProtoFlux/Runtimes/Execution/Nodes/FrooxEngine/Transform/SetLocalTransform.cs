@@ -15,9 +15,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Transform" })]
 public class SetLocalTransform : TransformSetter
 {
-    public readonly SyncRef<INodeValueOutput<float3>> Position;
-    public readonly SyncRef<INodeValueOutput<floatQ>> Rotation;
-    public readonly SyncRef<INodeValueOutput<float3>> Scale;
+    public SyncRef<INodeValueOutput<float3>> Position;
+    public SyncRef<INodeValueOutput<floatQ>> Rotation;
+    public SyncRef<INodeValueOutput<float3>> Scale;
 
     public override Type NodeType => typeof(global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform.SetLocalTransform);
 
@@ -75,4 +75,38 @@ public class SetLocalTransform : TransformSetter
         }
     }
 
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Position = new SyncRef<INodeValueOutput<float3>>();
+        Rotation = new SyncRef<INodeValueOutput<floatQ>>();
+        Scale = new SyncRef<INodeValueOutput<float3>>();
+    }
+
+    // Indices 0 to 4 belong to the base classes (Next at 3, Instance at 4); this class's inputs
+    // follow from 5.
+    public override ISyncMember GetSyncMember(int index)
+    {
+        switch(index)
+        {
+            case 0:
+            return persistent;
+            case 1:
+            return updateOrder;
+            case 2:
+            return EnabledField;
+            case 3:
+            return Next;
+            case 4:
+            return Instance;
+            case 5:
+            return Position;
+            case 6:
+            return Rotation;
+            case 7:
+            return Scale;
+            default:
+            throw new ArgumentOutOfRangeException();
+        }
+    }
 }

@@ -445,13 +445,10 @@ public class ClearDynamicVariablesOfType<T> : ClearDynamicVariablesBase
 	#endregion IProtoFluxNodeWithNodeInstance
 }
 
-// CreateDynamicVariable<T>, the base of the two classes below, is declared nowhere, so they stay out
-// of the build.
-#if false
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Variables/Dynamic" })]
 public class CreateDynamicObjectVariable<T> : CreateDynamicVariable<T>
 {
-	public readonly SyncRef<INodeObjectOutput<T>> InitialValue;
+	public SyncRef<INodeObjectOutput<T>> InitialValue;
 
 	public override string NodeName => "Create DynVar";
 
@@ -501,13 +498,40 @@ public class CreateDynamicObjectVariable<T> : CreateDynamicVariable<T>
 		return null;
 	}
 	#endregion IProtoFluxNode
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		InitialValue = new SyncRef<INodeObjectOutput<T>>();
+	}
+
+	// Target, Path and OnNotFound come from DynamicVariableAction, the next four from
+	// CreateDynamicVariable; InitialValue is last at 10.
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0: return persistent;
+		case 1: return updateOrder;
+		case 2: return EnabledField;
+		case 3: return Target;
+		case 4: return Path;
+		case 5: return OnNotFound;
+		case 6: return OnCreated;
+		case 7: return OnFailed;
+		case 8: return CreateDirectlyOnTarget;
+		case 9: return CreateNonPersistent;
+		case 10: return InitialValue;
+		default: throw new ArgumentOutOfRangeException();
+		}
+	}
 }
 
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Variables/Dynamic" })]
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 public class CreateDynamicValueVariable<T> : CreateDynamicVariable<T> where T : unmanaged
 {
-	public readonly SyncRef<INodeValueOutput<T>> InitialValue;
+	public SyncRef<INodeValueOutput<T>> InitialValue;
 
 	public override string NodeName => "Create DynVar";
 
@@ -557,5 +581,31 @@ public class CreateDynamicValueVariable<T> : CreateDynamicVariable<T> where T : 
 		return null;
 	}
 	#endregion IProtoFluxNode
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		InitialValue = new SyncRef<INodeValueOutput<T>>();
+	}
+
+	// Target, Path and OnNotFound come from DynamicVariableAction, the next four from
+	// CreateDynamicVariable; InitialValue is last at 10.
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0: return persistent;
+		case 1: return updateOrder;
+		case 2: return EnabledField;
+		case 3: return Target;
+		case 4: return Path;
+		case 5: return OnNotFound;
+		case 6: return OnCreated;
+		case 7: return OnFailed;
+		case 8: return CreateDirectlyOnTarget;
+		case 9: return CreateNonPersistent;
+		case 10: return InitialValue;
+		default: throw new ArgumentOutOfRangeException();
+		}
+	}
 }
-#endif

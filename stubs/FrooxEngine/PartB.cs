@@ -2,8 +2,7 @@
 // this repository): the feature-upgrade attribute's list form and level names; reference ids and the
 // loading of older saves (member filters, type versions, deferred actions, the load root); adding
 // slots and components with the engine's optional arguments; the world's reference repair and
-// delayed actions; the node visual helper; and the binding bases of the constant-speed and smooth
-// lerp nodes, which take an Input and a Speed and give one value.
+// delayed actions; and the node visual helper.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -227,95 +226,6 @@ namespace FrooxEngine.ProtoFlux
 				if (visual != null) return visual;
 			}
 			return node.Slot.AddSlot("Visual").AttachComponent<ProtoFluxNodeVisual>();
-		}
-	}
-}
-
-namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
-{
-	public abstract partial class ConstantLerpBase<T> : ProtoFluxNode, INodeValueOutput<T> where T : unmanaged
-	{
-		public SyncRef<INodeValueOutput<T>> Input;
-		public SyncRef<INodeValueOutput<float>> Speed;
-
-		public static bool IsValidGenericType => Coder<T>.SupportsArithmetic;
-
-		public IOutput MappedOutput { get; set; }
-
-		public override int NodeInputCount => base.NodeInputCount + 2;
-		public override int NodeOutputCount => base.NodeOutputCount + 1;
-
-		protected override ISyncRef GetInputInternal(ref int index)
-		{
-			ISyncRef input = base.GetInputInternal(ref index);
-			if (input != null) return input;
-			switch (index)
-			{
-				case 0: return Input;
-				case 1: return Speed;
-				default:
-					index -= 2;
-					return null;
-			}
-		}
-
-		protected override INodeOutput GetOutputInternal(ref int index)
-		{
-			INodeOutput output = base.GetOutputInternal(ref index);
-			if (output != null) return output;
-			if (index == 0) return this;
-			index -= 1;
-			return null;
-		}
-
-		protected override void InitializeSyncMembers()
-		{
-			base.InitializeSyncMembers();
-			Input = new SyncRef<INodeValueOutput<T>>();
-			Speed = new SyncRef<INodeValueOutput<float>>();
-		}
-	}
-
-	public abstract partial class SmoothLerpBase<T> : ProtoFluxNode, INodeValueOutput<T> where T : unmanaged
-	{
-		public SyncRef<INodeValueOutput<T>> Input;
-		public SyncRef<INodeValueOutput<float>> Speed;
-
-		public static bool IsValidGenericType => Coder<T>.SupportsArithmetic;
-
-		public IOutput MappedOutput { get; set; }
-
-		public override int NodeInputCount => base.NodeInputCount + 2;
-		public override int NodeOutputCount => base.NodeOutputCount + 1;
-
-		protected override ISyncRef GetInputInternal(ref int index)
-		{
-			ISyncRef input = base.GetInputInternal(ref index);
-			if (input != null) return input;
-			switch (index)
-			{
-				case 0: return Input;
-				case 1: return Speed;
-				default:
-					index -= 2;
-					return null;
-			}
-		}
-
-		protected override INodeOutput GetOutputInternal(ref int index)
-		{
-			INodeOutput output = base.GetOutputInternal(ref index);
-			if (output != null) return output;
-			if (index == 0) return this;
-			index -= 1;
-			return null;
-		}
-
-		protected override void InitializeSyncMembers()
-		{
-			base.InitializeSyncMembers();
-			Input = new SyncRef<INodeValueOutput<T>>();
-			Speed = new SyncRef<INodeValueOutput<float>>();
 		}
 	}
 }

@@ -337,7 +337,8 @@ namespace FrooxEngine
 		g0123,
 		m_No__om_i1_String_m_No__om_i1_String_m_No__om_i1_String_m_No__om_i1_String_m_No__om_i1_String_m_No__om_i1_String_m_No__om_i1_String_m_No__om_i1_String,
 		object_value_functions,
-		tCommon
+		tCommon,
+		@delegate
 		}
 
 		public readonly Group TypeGroup;

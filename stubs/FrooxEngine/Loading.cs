@@ -6,7 +6,7 @@ using Elements.Core;
 
 namespace FrooxEngine
 {
-	public delegate void ElementMappingHandler(IWorldElement oldElement, IWorldElement newElement);
+	public delegate void ElementMappingHandler(string oldName, string newName);
 
 	public partial interface IProtoFluxLegacyLoader
 	{

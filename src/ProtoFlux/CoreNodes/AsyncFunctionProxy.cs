@@ -3,7 +3,7 @@ using ProtoFlux.Core;
 using FrooxEngine.ProtoFlux;
 using System.Threading.Tasks;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Value-typed arguments (T2 to T6) bind to value outputs and the rest bind to object outputs. The
@@ -31,9 +31,9 @@ public class AsyncObjectFunctionProxy_0083<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncObjectFunctionProxy_0083<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0083<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public AsyncObjectFunctionProxy_0083<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0083<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -42,15 +42,15 @@ public class AsyncObjectFunctionProxy_0083<T0, T1, T2, T3, T4, T5, T6, T7, TResu
     public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-        return (TypedNodeInstance = new AsyncObjectFunctionProxy_0083<T0, T1, T2, T3, T4, T5, T6, T7, TResult>()) as N;
+        return (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0083<T0, T1, T2, T3, T4, T5, T6, T7, TResult>()) as N;
     }
 
     // Binds an existing node instead of creating one. A node of any other closed generic type is
     // rejected with ArgumentException.
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncObjectFunctionProxy_0083<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance) { TypedNodeInstance = typedInstance; return; }
-        throw new ArgumentException($"Node instance is not of type {typeof(AsyncObjectFunctionProxy_0083<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0083<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance) { TypedNodeInstance = typedInstance; return; }
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0083<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;
@@ -188,9 +188,9 @@ public class AsyncObjectFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncObjectFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public AsyncObjectFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -198,13 +198,13 @@ public class AsyncObjectFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResu
     public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-        return (TypedNodeInstance = new AsyncObjectFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult>()) as N;
+        return (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult>()) as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncObjectFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance) { TypedNodeInstance = typedInstance; return; }
-        throw new ArgumentException($"Node instance is not of type {typeof(AsyncObjectFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance) { TypedNodeInstance = typedInstance; return; }
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;
@@ -331,9 +331,9 @@ public class AsyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public AsyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -341,13 +341,13 @@ public class AsyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResu
     public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-        return (TypedNodeInstance = new AsyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult>()) as N;
+        return (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult>()) as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance) { TypedNodeInstance = typedInstance; return; }
-        throw new ArgumentException($"Node instance is not of type {typeof(AsyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance) { TypedNodeInstance = typedInstance; return; }
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;
@@ -474,9 +474,9 @@ public class AsyncObjectFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncObjectFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public AsyncObjectFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -484,13 +484,13 @@ public class AsyncObjectFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResu
     public override N Instantiate<N>()
     {
         if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-        return (TypedNodeInstance = new AsyncObjectFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult>()) as N;
+        return (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult>()) as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncObjectFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance) { TypedNodeInstance = typedInstance; return; }
-        throw new ArgumentException($"Node instance is not of type {typeof(AsyncObjectFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance) { TypedNodeInstance = typedInstance; return; }
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;

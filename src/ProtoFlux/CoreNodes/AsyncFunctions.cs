@@ -4,8 +4,9 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
+#if false // repeat of AsyncValueFunctionProxy`7, also declared in AsyncValueFunctionProxy.11.cs (built by part F/G)
 /// <summary>
 /// Wraps an asynchronous function of six arguments whose awaited value is published through Result.
 /// The arguments alternate between object references (T0, T3, T5) and unmanaged values (T1, T2,
@@ -28,9 +29,9 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
     public SyncRef<INodeObjectOutput<T5>> Arg5;
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
 
-    public AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -41,7 +42,7 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
     public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        var node = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
         TypedNodeInstance = node;
         // The 'as' cast gives null rather than throwing when N is not a type this node can be
         // viewed as.
@@ -54,12 +55,12 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
     /// </summary>
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>));
     }
 
     public override void ClearInstance()
@@ -166,7 +167,9 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
         return new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
     }
 }
+#endif
 
+#if false // repeat of AsyncValueFunctionProxy`8, also declared in AsyncValueFunctionProxy.11.cs (built by part F/G)
 /// <summary>
 /// The seven-argument form. It matches the six-argument layout and adds Arg6 as an unmanaged value
 /// input.
@@ -189,28 +192,28 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Data
     public SyncRef<INodeValueOutput<T6>> Arg6;
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-    public AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        var node = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>));
     }
 
     public override void ClearInstance()
@@ -297,7 +300,9 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Data
         return new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
     }
 }
+#endif
 
+#if false // repeat of AsyncValueFunctionProxy`9, also declared in AsyncValueFunctionProxy.11.cs (built by part F/G)
 /// <summary>
 /// The eight-argument form, where the last two arguments, T6 and T7, are both unmanaged values.
 /// </summary>
@@ -321,28 +326,28 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : 
     public SyncRef<INodeValueOutput<T7>> Arg7;
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        var node = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
     }
 
     public override void ClearInstance()
@@ -431,6 +436,7 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : 
         return new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
     }
 }
+#endif
 
 /// <summary>
 /// Mirror of the six-argument proxy with the value/object pattern flipped at the start. Here T0 is
@@ -453,28 +459,28 @@ public class AsyncValueFunctionProxyValueFirst<T0, T1, T2, T3, T4, T5, TResult> 
     public SyncRef<INodeObjectOutput<T5>> Arg5;
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxyValueFirst<T0, T1, T2, T3, T4, T5, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxyValueFirst<T0, T1, T2, T3, T4, T5, TResult>);
 
-    public AsyncValueFunctionProxyValueFirst<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxyValueFirst<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        var node = new AsyncValueFunctionProxyValueFirst<T0, T1, T2, T3, T4, T5, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxyValueFirst<T0, T1, T2, T3, T4, T5, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxyValueFirst<T0, T1, T2, T3, T4, T5, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxyValueFirst<T0, T1, T2, T3, T4, T5, TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxyValueFirst<T0, T1, T2, T3, T4, T5, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxyValueFirst<T0, T1, T2, T3, T4, T5, TResult>));
     }
 
     public override void ClearInstance()

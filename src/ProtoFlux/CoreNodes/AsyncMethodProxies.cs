@@ -11,7 +11,7 @@ using FrooxEngine.ProtoFlux.CoreNodes;
 using System.Runtime.CompilerServices;
 using Elements.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     [GenericTypes(GenericTypesAttribute.Group.Domain)]
     [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
@@ -26,9 +26,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 		public SyncRef<INodeObjectOutput<T4>> Arg4;
 		public SyncRef<INodeValueOutput<T5>> Arg5;
 		public SyncRef<INodeObjectOutput<T6>> Arg6;
-		public override Type NodeType => typeof(AsyncMethodProxy_005C<T0, T1, T2, T3, T4, T5, T6>);
+		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005C<T0, T1, T2, T3, T4, T5, T6>);
 
-		public AsyncMethodProxy_005C<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005C<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 		public override INode NodeInstance => TypedNodeInstance;
 
 		// Only one node may be tracked at a time. Call ClearInstance before instantiating again,
@@ -40,7 +40,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            AsyncMethodProxy_005C<T0, T1, T2, T3, T4, T5, T6> node = new AsyncMethodProxy_005C<T0, T1, T2, T3, T4, T5, T6>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005C<T0, T1, T2, T3, T4, T5, T6> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005C<T0, T1, T2, T3, T4, T5, T6>();
             TypedNodeInstance = node;
             return node as N;
 		}
@@ -49,7 +49,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         // TypedNodeInstance is only ever replaced by a matching node.
         protected override void AssociateInstanceInternal(INode node)
         {
-            TypedNodeInstance = (node as AsyncMethodProxy_005C<T0, T1, T2, T3, T4, T5, T6>) ?? throw new ArgumentException($"Node instance is not of type {typeof(AsyncMethodProxy_005C<T0, T1, T2, T3, T4, T5, T6>)}");
+            TypedNodeInstance = (node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005C<T0, T1, T2, T3, T4, T5, T6>) ?? throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005C<T0, T1, T2, T3, T4, T5, T6>)}");
         }
 
 		// This drops the reference so Instantiate can run again. It does nothing to the node
@@ -151,9 +151,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 		public SyncRef<INodeValueOutput<T5>> Arg5;
 		public SyncRef<INodeObjectOutput<T6>> Arg6;
 		public SyncRef<INodeValueOutput<T7>> Arg7;
-		public override Type NodeType => typeof(AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7>);
+		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-		public AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 		public override INode NodeInstance => TypedNodeInstance;
 
 		// This throws if a node is already tracked. ClearInstance resets it. A failed 'as N' cast
@@ -164,7 +164,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7> node = new AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7>();
             TypedNodeInstance = node;
             return node as N;
 		}
@@ -173,7 +173,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         {
             // Null or a mismatched type throws ArgumentException. TypedNodeInstance is then left
             // unchanged.
-            TypedNodeInstance = (node as AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7>) ?? throw new ArgumentException($"Node instance is not of type {typeof(AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7>)}");
+            TypedNodeInstance = (node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7>) ?? throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7>)}");
         }
 
 		public override void ClearInstance()
@@ -268,9 +268,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 		public SyncRef<INodeObjectOutput<T4>> Arg4;
 		public SyncRef<INodeValueOutput<T5>> Arg5;
 		public SyncRef<INodeObjectOutput<T6>> Arg6;
-		public override Type NodeType => typeof(AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6>);
+		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6>);
 
-		public AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 		public override INode NodeInstance => TypedNodeInstance;
 
 		// This guards against a second instantiation while a node is tracked. Call ClearInstance
@@ -281,7 +281,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6> node = new AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6>();
             TypedNodeInstance = node;
             return node as N;
 		}
@@ -289,7 +289,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         protected override void AssociateInstanceInternal(INode node)
         {
             // This accepts only a node of exactly this generic shape. Null also throws.
-            TypedNodeInstance = (node as AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6>) ?? throw new ArgumentException($"Node instance is not of type {typeof(AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6>)}");
+            TypedNodeInstance = (node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6>) ?? throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6>)}");
         }
 
 		public override void ClearInstance()
@@ -382,9 +382,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 		public SyncRef<INodeValueOutput<T5>> Arg5;
 		public SyncRef<INodeObjectOutput<T6>> Arg6;
 		public SyncRef<INodeValueOutput<T7>> Arg7;
-		public override Type NodeType => typeof(AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7>);
+		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-		public AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 		public override INode NodeInstance => TypedNodeInstance;
 
 		// A second call without ClearInstance throws InvalidOperationException.
@@ -394,7 +394,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7> node = new AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7>();
             TypedNodeInstance = node;
             return node as N;
 		}
@@ -402,7 +402,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         protected override void AssociateInstanceInternal(INode node)
         {
             // A wrong type or null throws, so a tracked instance always has this exact type.
-            TypedNodeInstance = (node as AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7>) ?? throw new ArgumentException($"Node instance is not of type {typeof(AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7>)}");
+            TypedNodeInstance = (node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7>) ?? throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7>)}");
         }
 
 		public override void ClearInstance()
@@ -495,9 +495,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 		public SyncRef<INodeObjectOutput<T4>> Arg4;
 		public SyncRef<INodeValueOutput<T5>> Arg5;
 		public SyncRef<INodeObjectOutput<T6>> Arg6;
-		public override Type NodeType => typeof(AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6>);
+		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6>);
 
-		public AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 		public override INode NodeInstance => TypedNodeInstance;
 
 		// This throws if a node is already tracked. The recorded node stays set even when 'as N'
@@ -508,7 +508,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6> node = new AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6>();
             TypedNodeInstance = node;
             return node as N;
 		}
@@ -516,7 +516,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         protected override void AssociateInstanceInternal(INode node)
         {
             // A null or mismatched node throws ArgumentException.
-            TypedNodeInstance = (node as AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6>) ?? throw new ArgumentException($"Node instance is not of type {typeof(AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6>)}");
+            TypedNodeInstance = (node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6>) ?? throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005B<T0, T1, T2, T3, T4, T5, T6>)}");
         }
 
 		public override void ClearInstance()

@@ -1,8 +1,9 @@
 using System;
 using System.Threading.Tasks;
 using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
@@ -27,9 +28,9 @@ public class AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -41,7 +42,7 @@ public class AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		if (TypedNodeInstance != null) {
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var val = new AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6, T7>();
+		var val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = val;
 		return val as N;
 	}
@@ -51,11 +52,11 @@ public class AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 	/// type is rejected with an ArgumentException, and the current binding is left unchanged.
 	/// </summary>
 	protected override void AssociateInstanceInternal(INode node) {
-		if (node is AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6, T7> val) {
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6, T7> val) {
 			TypedNodeInstance = val;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	public override void ClearInstance() {
@@ -161,9 +162,9 @@ public class AsyncMethodProxy_0010<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
 
 	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_0010<T0, T1, T2, T3, T4>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0010<T0, T1, T2, T3, T4>);
 
-	public AsyncMethodProxy_0010<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0010<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -175,17 +176,17 @@ public class AsyncMethodProxy_0010<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
 		if (TypedNodeInstance != null) {
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var val = new AsyncMethodProxy_0010<T0, T1, T2, T3, T4>();
+		var val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0010<T0, T1, T2, T3, T4>();
 		TypedNodeInstance = val;
 		return val as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node) {
-		if (node is AsyncMethodProxy_0010<T0, T1, T2, T3, T4> val) {
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0010<T0, T1, T2, T3, T4> val) {
 			TypedNodeInstance = val;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0010<T0, T1, T2, T3, T4>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0010<T0, T1, T2, T3, T4>));
 	}
 
 	public override void ClearInstance() {
@@ -273,9 +274,9 @@ public class AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
 
 	public SyncRef<INodeValueOutput<T5>> Arg5;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5>);
 
-	public AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -286,17 +287,17 @@ public class AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
 		if (TypedNodeInstance != null) {
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var val = new AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5>();
+		var val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5>();
 		TypedNodeInstance = val;
 		return val as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node) {
-		if (node is AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5> val) {
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5> val) {
 			TypedNodeInstance = val;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5>));
 	}
 
 	public override void ClearInstance() {
@@ -387,9 +388,9 @@ public class AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 
 	public SyncRef<INodeValueOutput<T6>> Arg6;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6>);
 
-	public AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -400,17 +401,17 @@ public class AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 		if (TypedNodeInstance != null) {
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var val = new AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6>();
+		var val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6>();
 		TypedNodeInstance = val;
 		return val as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node) {
-		if (node is AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6> val) {
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6> val) {
 			TypedNodeInstance = val;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6>));
 	}
 
 	public override void ClearInstance() {
@@ -507,9 +508,9 @@ public class AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -520,17 +521,17 @@ public class AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		if (TypedNodeInstance != null) {
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var val = new AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7>();
+		var val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = val;
 		return val as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node) {
-		if (node is AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7> val) {
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7> val) {
 			TypedNodeInstance = val;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	public override void ClearInstance() {

@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.Custom)]
@@ -19,9 +19,9 @@ public class AsyncMethodProxy_0007<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
 
     public SyncRef<INodeValueOutput<T4>> Arg4;
 
-    public override Type NodeType => typeof(AsyncMethodProxy_0007<T0, T1, T2, T3, T4>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0007<T0, T1, T2, T3, T4>);
 
-    public AsyncMethodProxy_0007<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0007<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -33,7 +33,7 @@ public class AsyncMethodProxy_0007<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        var instance = new AsyncMethodProxy_0007<T0, T1, T2, T3, T4>();
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0007<T0, T1, T2, T3, T4>();
         TypedNodeInstance = instance;
         // If N is not a type this instance can be cast to, the result is null while
         // TypedNodeInstance stays set.
@@ -44,12 +44,12 @@ public class AsyncMethodProxy_0007<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
     {
         // Only an instance with exactly the same generic arguments is accepted; anything else
         // throws and leaves the current instance unchanged.
-        if (node is AsyncMethodProxy_0007<T0, T1, T2, T3, T4> asyncMethodProxy)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0007<T0, T1, T2, T3, T4> asyncMethodProxy)
         {
             TypedNodeInstance = asyncMethodProxy;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0007<T0, T1, T2, T3, T4>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0007<T0, T1, T2, T3, T4>));
     }
 
     public override void ClearInstance()
@@ -151,9 +151,9 @@ public class AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
 
     public SyncRef<INodeValueOutput<T5>> Arg5;
 
-    public override Type NodeType => typeof(AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5>);
 
-    public AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -163,19 +163,19 @@ public class AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        var instance = new AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5>();
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5>();
         TypedNodeInstance = instance;
         return instance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5> asyncMethodProxy)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5> asyncMethodProxy)
         {
             TypedNodeInstance = asyncMethodProxy;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5>));
     }
 
     public override void ClearInstance()
@@ -275,9 +275,9 @@ public class AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 
     public SyncRef<INodeValueOutput<T6>> Arg6;
 
-    public override Type NodeType => typeof(AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6>);
 
-    public AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -287,19 +287,19 @@ public class AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        var instance = new AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6>();
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6>();
         TypedNodeInstance = instance;
         return instance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6> asyncMethodProxy)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6> asyncMethodProxy)
         {
             TypedNodeInstance = asyncMethodProxy;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6>));
     }
 
     public override void ClearInstance()
@@ -404,9 +404,9 @@ public class AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 
     public SyncRef<INodeValueOutput<T7>> Arg7;
 
-    public override Type NodeType => typeof(AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-    public AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -416,19 +416,19 @@ public class AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        var instance = new AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7>();
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7>();
         TypedNodeInstance = instance;
         return instance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7> asyncMethodProxy)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7> asyncMethodProxy)
         {
             TypedNodeInstance = asyncMethodProxy;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7>));
     }
 
     public override void ClearInstance()
@@ -529,9 +529,9 @@ public class AsyncMethodProxy_0008<T0, T1, T2, T3> : DataModelAsyncMethodProxy<F
 
     public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-    public override Type NodeType => typeof(AsyncMethodProxy_0008<T0, T1, T2, T3>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0008<T0, T1, T2, T3>);
 
-    public AsyncMethodProxy_0008<T0, T1, T2, T3> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0008<T0, T1, T2, T3> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -541,19 +541,19 @@ public class AsyncMethodProxy_0008<T0, T1, T2, T3> : DataModelAsyncMethodProxy<F
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        var instance = new AsyncMethodProxy_0008<T0, T1, T2, T3>();
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0008<T0, T1, T2, T3>();
         TypedNodeInstance = instance;
         return instance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncMethodProxy_0008<T0, T1, T2, T3> asyncMethodProxy)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0008<T0, T1, T2, T3> asyncMethodProxy)
         {
             TypedNodeInstance = asyncMethodProxy;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0008<T0, T1, T2, T3>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0008<T0, T1, T2, T3>));
     }
 
     public override void ClearInstance()
@@ -641,9 +641,9 @@ public class AsyncMethodProxy_0008<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
 
     public SyncRef<INodeValueOutput<T4>> Arg4;
 
-    public override Type NodeType => typeof(AsyncMethodProxy_0008<T0, T1, T2, T3, T4>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0008<T0, T1, T2, T3, T4>);
 
-    public AsyncMethodProxy_0008<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0008<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -653,19 +653,19 @@ public class AsyncMethodProxy_0008<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        var instance = new AsyncMethodProxy_0008<T0, T1, T2, T3, T4>();
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0008<T0, T1, T2, T3, T4>();
         TypedNodeInstance = instance;
         return instance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncMethodProxy_0008<T0, T1, T2, T3, T4> asyncMethodProxy)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0008<T0, T1, T2, T3, T4> asyncMethodProxy)
         {
             TypedNodeInstance = asyncMethodProxy;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0008<T0, T1, T2, T3, T4>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0008<T0, T1, T2, T3, T4>));
     }
 
     public override void ClearInstance()

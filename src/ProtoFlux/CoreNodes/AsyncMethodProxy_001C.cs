@@ -3,7 +3,7 @@ using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.CoreNodes;
 using ProtoFlux.Core;
 using System.Threading.Tasks;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// <summary>
 /// Bridge for an eight-argument async method proxy; value inputs for T0, T1, T5, T6 and T7 are
 /// restricted to unmanaged types, while T2 to T4 go through object outputs.
@@ -28,9 +28,9 @@ public class AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -42,7 +42,7 @@ public class AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> asyncMethodProxy_1C = new AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> asyncMethodProxy_1C = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = asyncMethodProxy_1C;
 		return asyncMethodProxy_1C as N;
 	}
@@ -51,12 +51,12 @@ public class AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 	{
 		// Binding accepts only this exact generic instantiation; any other node type throws rather
 		// than leaving a mismatched instance.
-		if (node is AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	public override void ClearInstance()

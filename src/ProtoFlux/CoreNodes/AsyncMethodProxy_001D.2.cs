@@ -3,7 +3,7 @@ using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.CoreNodes;
 using ProtoFlux.Core;
 using System.Threading.Tasks;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.OutputStructs)]
 public class AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, Task>> where T1 : unmanaged where T5 : unmanaged
@@ -20,9 +20,9 @@ public class AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
 
 	public SyncRef<INodeValueOutput<T5>> Arg5;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5>);
 
-	public AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -33,7 +33,7 @@ public class AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5> asyncMethodProxy_1D = new AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5> asyncMethodProxy_1D = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5>();
 		TypedNodeInstance = asyncMethodProxy_1D;
 		return asyncMethodProxy_1D as N;
 	}
@@ -41,12 +41,12 @@ public class AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
 	protected override void AssociateInstanceInternal(INode node)
 	{
 		// Rejects any node that is not this exact generic type, throwing ArgumentException.
-		if (node is AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5>));
 	}
 
 	public override void ClearInstance()

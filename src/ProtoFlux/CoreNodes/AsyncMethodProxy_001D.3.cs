@@ -3,7 +3,7 @@ using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.CoreNodes;
 using ProtoFlux.Core;
 using System.Threading.Tasks;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.OutputStructs)]
 public class AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task>> where T1 : unmanaged where T5 : unmanaged where T6 : unmanaged
@@ -22,9 +22,9 @@ public class AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 
 	public SyncRef<INodeValueOutput<T6>> Arg6;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6>);
 
-	public AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -35,7 +35,7 @@ public class AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6> asyncMethodProxy_1D = new AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6> asyncMethodProxy_1D = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6>();
 		TypedNodeInstance = asyncMethodProxy_1D;
 		return asyncMethodProxy_1D as N;
 	}
@@ -43,12 +43,12 @@ public class AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 	protected override void AssociateInstanceInternal(INode node)
 	{
 		// Only this exact generic instantiation can be associated; anything else throws.
-		if (node is AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6>));
 	}
 
 	public override void ClearInstance()

@@ -3,7 +3,7 @@ using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.CoreNodes;
 using ProtoFlux.Core;
 using System.Threading.Tasks;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.OutputStructs)]
 public class AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T1 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
@@ -24,9 +24,9 @@ public class AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -38,7 +38,7 @@ public class AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> asyncMethodProxy_1D = new AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> asyncMethodProxy_1D = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = asyncMethodProxy_1D;
 		return asyncMethodProxy_1D as N;
 	}
@@ -47,12 +47,12 @@ public class AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 	{
 		// Binding to a node of any other type throws instead of silently leaving the instance
 		// unset.
-		if (node is AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	public override void ClearInstance()

@@ -3,7 +3,7 @@ using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.CoreNodes;
 using ProtoFlux.Core;
 using System.Threading.Tasks;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.OutputStructs)]
 public class AsyncMethodProxy_001D<T0, T1, T2, T3, T4> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, Task>> where T1 : unmanaged
@@ -18,9 +18,9 @@ public class AsyncMethodProxy_001D<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
 
 	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_001D<T0, T1, T2, T3, T4>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4>);
 
-	public AsyncMethodProxy_001D<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -31,19 +31,19 @@ public class AsyncMethodProxy_001D<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncMethodProxy_001D<T0, T1, T2, T3, T4> asyncMethodProxy_1D = new AsyncMethodProxy_001D<T0, T1, T2, T3, T4>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4> asyncMethodProxy_1D = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4>();
 		TypedNodeInstance = asyncMethodProxy_1D;
 		return asyncMethodProxy_1D as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncMethodProxy_001D<T0, T1, T2, T3, T4> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_001D<T0, T1, T2, T3, T4>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001D<T0, T1, T2, T3, T4>));
 	}
 
 	public override void ClearInstance()

@@ -10,7 +10,7 @@ using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Binding for an async method proxy whose delegate takes eight arguments; T1, T6 and T7 are
@@ -36,12 +36,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeObjectOutput<T5>> Arg5;
         public SyncRef<INodeValueOutput<T6>> Arg6;
         public SyncRef<INodeValueOutput<T7>> Arg7;
-        public override Type NodeType => typeof(AsyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7>);
 
         /// <summary>
         /// Gets the node instance of type <see cref="AsyncMethodProxy_003D{T0, T1, T2, T3, T4, T5, T6, T7}"/>.
         /// </summary>
-        public AsyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+        public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
         /// <summary>
         /// Gets the node instance of type <see cref="INode"/>.
@@ -62,7 +62,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
                 // Throw this because "null" is still a valid possible node instance
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            var instance = new AsyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7>();
+            var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7>();
             TypedNodeInstance = instance;
             // The "as" cast yields null rather than throwing when N cannot hold this node type,
             // and TypedNodeInstance stays set anyway.
@@ -77,12 +77,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         {
             // Any other node type is rejected, so TypedNodeInstance only ever holds this exact
             // closed generic type or null.
-            if (node is AsyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7> asyncMethodProxy)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7> asyncMethodProxy)
             {
                 TypedNodeInstance = asyncMethodProxy;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7>));
         }
 
         /// <summary>

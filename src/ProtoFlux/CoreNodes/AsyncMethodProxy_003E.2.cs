@@ -10,7 +10,7 @@ using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Seven-argument variant where T0 and T6 are unmanaged and use value outputs; the other slots
@@ -33,12 +33,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeObjectOutput<T4>> Arg4;
         public SyncRef<INodeObjectOutput<T5>> Arg5;
         public SyncRef<INodeValueOutput<T6>> Arg6;
-        public override Type NodeType => typeof(AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6>);
 
         /// <summary>
         /// Gets the node instance of type <see cref="AsyncMethodProxy_003E{T0, T1, T2, T3, T4, T5, T6}"/>.
         /// </summary>
-        public AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+        public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
         /// <summary>
         /// Gets the node instance of type <see cref="INode"/>.
@@ -59,7 +59,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
                 // Throw this because "null" is still a valid possible node instance
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            var instance = new AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6>();
+            var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6>();
             TypedNodeInstance = instance;
             // An unassignable N returns null, but TypedNodeInstance is still set to the new node.
             return instance as N;
@@ -73,12 +73,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         {
             // Any other node type throws, so the stored instance is always this exact closed type
             // or null.
-            if (node is AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6> asyncMethodProxy)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6> asyncMethodProxy)
             {
                 TypedNodeInstance = asyncMethodProxy;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6>));
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Eight-argument variant with T0, T6 and T7 unmanaged on value outputs and T1 to T5 on object
@@ -35,12 +35,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeObjectOutput<T5>> Arg5;
         public SyncRef<INodeValueOutput<T6>> Arg6;
         public SyncRef<INodeValueOutput<T7>> Arg7;
-        public override Type NodeType => typeof(AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7>);
 
         /// <summary>
         /// Gets the node instance of type <see cref="AsyncMethodProxy_003E{T0, T1, T2, T3, T4, T5, T6, T7}"/>.
         /// </summary>
-        public AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+        public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
         /// <summary>
         /// Gets the node instance of type <see cref="INode"/>.
@@ -61,7 +61,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
                 // Throw this because "null" is still a valid possible node instance
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            var instance = new AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7>();
+            var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7>();
             TypedNodeInstance = instance;
             // The cast yields null for a non-assignable N while the created node stays stored.
             return instance as N;
@@ -74,12 +74,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         protected override void AssociateInstanceInternal(INode node)
         {
             // Rejecting other types keeps TypedNodeInstance either this exact closed type or null.
-            if (node is AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7> asyncMethodProxy)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7> asyncMethodProxy)
             {
                 TypedNodeInstance = asyncMethodProxy;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7>));
         }
 
         /// <summary>

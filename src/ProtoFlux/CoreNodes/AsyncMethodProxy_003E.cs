@@ -10,7 +10,7 @@ using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Six-argument variant with only T0 unmanaged, so Arg0 is the single value output and Arg1 to
@@ -31,12 +31,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeObjectOutput<T3>> Arg3;
         public SyncRef<INodeObjectOutput<T4>> Arg4;
         public SyncRef<INodeObjectOutput<T5>> Arg5;
-        public override Type NodeType => typeof(AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5>);
 
         /// <summary>
         /// Gets the node instance of type <see cref="AsyncMethodProxy_003E{T0, T1, T2, T3, T4, T5}"/>.
         /// </summary>
-        public AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+        public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 
         /// <summary>
         /// Gets the node instance of type <see cref="INode"/>.
@@ -57,7 +57,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
                 // Throw this because "null" is still a valid possible node instance
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            var instance = new AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5>();
+            var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5>();
             TypedNodeInstance = instance;
             // A non-assignable N gives null from the cast while the instance remains stored.
             return instance as N;
@@ -71,12 +71,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         {
             // Only this exact closed generic type is accepted; anything else throws and leaves the
             // old instance in place.
-            if (node is AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5> asyncMethodProxy)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5> asyncMethodProxy)
             {
                 TypedNodeInstance = asyncMethodProxy;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_003E<T0, T1, T2, T3, T4, T5>));
         }
 
         /// <summary>

@@ -6,7 +6,7 @@ using ProtoFlux.Core;
 
 #pragma warning disable CS0169
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Binds an eight-argument async method. Arg0, Arg3 and Arg6 link to object outputs, and Arg1,
@@ -25,9 +25,9 @@ public class AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 	public SyncRef<INodeObjectOutput<T6>> Arg6;
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public new AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6, T7>? TypedNodeInstance { get; private set; }
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6, T7>? TypedNodeInstance { get; private set; }
 
 	public override INode? NodeInstance => TypedNodeInstance;
 
@@ -42,19 +42,19 @@ public class AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 
 		// The node is stored before the cast, so a mismatched N returns null while the node is
 		// still held.
-		return (TypedNodeInstance = new AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6, T7>()) as N;
+		return (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6, T7>()) as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
 		// A node of any other closed type is refused with an ArgumentException.
-		if (node is AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6, T7> instance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6, T7> instance)
 		{
 			TypedNodeInstance = instance;
 			return;
 		}
 
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
 	}
 
 	public override void ClearInstance()

@@ -6,7 +6,7 @@ using ProtoFlux.Core;
 
 #pragma warning disable CS0169
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Binds a seven-argument async method. Arg0, Arg3 and Arg6 link to object outputs, and the rest
@@ -24,9 +24,9 @@ public class AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 	public SyncRef<INodeValueOutput<T5>> Arg5;
 	public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6>);
 
-	public new AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6>? TypedNodeInstance { get; private set; }
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6>? TypedNodeInstance { get; private set; }
 
 	public override INode? NodeInstance => TypedNodeInstance;
 
@@ -39,19 +39,19 @@ public class AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 		}
 
 		// The node is recorded even when the `as N` cast yields null for an incompatible N.
-		return (TypedNodeInstance = new AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6>()) as N;
+		return (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6>()) as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
 		// Only a node with these exact type arguments can be associated.
-		if (node is AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6> instance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6> instance)
 		{
 			TypedNodeInstance = instance;
 			return;
 		}
 
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0049<T0, T1, T2, T3, T4, T5, T6>)?.ToString());
 	}
 
 	public override void ClearInstance()

@@ -6,7 +6,7 @@ using ProtoFlux.Core;
 
 #pragma warning disable CS0169
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Binds an eight-argument async method. Arg1, Arg3 and Arg6 link to object outputs, and the other
@@ -25,9 +25,9 @@ public class AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 	public SyncRef<INodeObjectOutput<T6>> Arg6;
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public new AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6, T7>? TypedNodeInstance { get; private set; }
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6, T7>? TypedNodeInstance { get; private set; }
 
 	public override INode? NodeInstance => TypedNodeInstance;
 
@@ -40,19 +40,19 @@ public class AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		}
 
 		// The node is kept even when the cast returns null for an unrelated N.
-		return (TypedNodeInstance = new AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6, T7>()) as N;
+		return (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6, T7>()) as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
 		// A node with other type arguments fails this test and throws.
-		if (node is AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6, T7> instance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6, T7> instance)
 		{
 			TypedNodeInstance = instance;
 			return;
 		}
 
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
 	}
 
 	public override void ClearInstance()

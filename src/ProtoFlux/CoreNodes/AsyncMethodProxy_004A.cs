@@ -6,7 +6,7 @@ using ProtoFlux.Core;
 
 #pragma warning disable CS0169
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Binds a seven-argument async method. Arg1, Arg3 and Arg6 link to object outputs, and Arg0, Arg2,
@@ -24,9 +24,9 @@ public class AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 	public SyncRef<INodeValueOutput<T5>> Arg5;
 	public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6>);
 
-	public new AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6>? TypedNodeInstance { get; private set; }
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6>? TypedNodeInstance { get; private set; }
 
 	public override INode? NodeInstance => TypedNodeInstance;
 
@@ -39,19 +39,19 @@ public class AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 		}
 
 		// The assignment happens regardless of whether the cast to N succeeds.
-		return (TypedNodeInstance = new AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6>()) as N;
+		return (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6>()) as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
 		// The type arguments must match exactly for the node to be accepted.
-		if (node is AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6> instance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6> instance)
 		{
 			TypedNodeInstance = instance;
 			return;
 		}
 
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_004A<T0, T1, T2, T3, T4, T5, T6>)?.ToString());
 	}
 
 	public override void ClearInstance()

@@ -7,7 +7,7 @@ using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy for an async method of eight arguments. Value-output slots take only unmanaged type
@@ -34,9 +34,9 @@ public class AsyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public AsyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -48,7 +48,7 @@ public class AsyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7> r = new AsyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7> r = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = r;
 		// If N is not compatible with this type, the node is still stored but the caller receives
 		// null.
@@ -59,13 +59,13 @@ public class AsyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 	// rejected.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7> nodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7> nodeInstance)
 		{
 			TypedNodeInstance = nodeInstance;
 			return;
 		}
 		// Throwing here leaves any previously attached node in place.
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	// Detaches the running node so that Instantiate can succeed again. The synced argument links
@@ -186,9 +186,9 @@ public class AsyncMethodProxy_0015<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
 
 	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_0015<T0, T1, T2, T3, T4>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4>);
 
-	public AsyncMethodProxy_0015<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -199,19 +199,19 @@ public class AsyncMethodProxy_0015<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncMethodProxy_0015<T0, T1, T2, T3, T4> r = new AsyncMethodProxy_0015<T0, T1, T2, T3, T4>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4> r = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4>();
 		TypedNodeInstance = r;
 		return r as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncMethodProxy_0015<T0, T1, T2, T3, T4> nodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4> nodeInstance)
 		{
 			TypedNodeInstance = nodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0015<T0, T1, T2, T3, T4>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4>));
 	}
 
 	public override void ClearInstance()
@@ -309,9 +309,9 @@ public class AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
 
 	public SyncRef<INodeValueOutput<T5>> Arg5;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5>);
 
-	public AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -322,19 +322,19 @@ public class AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5> r = new AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5> r = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5>();
 		TypedNodeInstance = r;
 		return r as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5> nodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5> nodeInstance)
 		{
 			TypedNodeInstance = nodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5>));
 	}
 
 	public override void ClearInstance()
@@ -436,9 +436,9 @@ public class AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 
 	public SyncRef<INodeValueOutput<T6>> Arg6;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6>);
 
-	public AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -449,19 +449,19 @@ public class AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6> r = new AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6> r = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6>();
 		TypedNodeInstance = r;
 		return r as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6> nodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6> nodeInstance)
 		{
 			TypedNodeInstance = nodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6>));
 	}
 
 	public override void ClearInstance()
@@ -570,9 +570,9 @@ public class AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -583,19 +583,19 @@ public class AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7> r = new AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7> r = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = r;
 		return r as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7> nodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7> nodeInstance)
 		{
 			TypedNodeInstance = nodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	public override void ClearInstance()

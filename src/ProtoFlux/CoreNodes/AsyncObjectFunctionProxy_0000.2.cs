@@ -5,7 +5,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument variant of the unmanaged proxy; layout and indexing match the seven-argument one
@@ -15,9 +15,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes(GenericTypesAttribute.Group.Object)]
 public class AsyncObjectFunctionProxy_0000<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
 {
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0000<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0000<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public AsyncObjectFunctionProxy_0000<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0000<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public SyncRef<INodeValueOutput<T0>> Arg0;
 
@@ -49,7 +49,7 @@ public class AsyncObjectFunctionProxy_0000<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncObjectFunctionProxy_0000<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new AsyncObjectFunctionProxy_0000<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0000<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0000<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		// Assigned before the cast, so TypedNodeInstance is set even if N is not compatible and
 		// null is returned.
 		TypedNodeInstance = instance;
@@ -60,12 +60,12 @@ public class AsyncObjectFunctionProxy_0000<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 	{
 		// Only an exact match on all nine type arguments is accepted; anything else throws
 		// ArgumentException.
-		if (node is AsyncObjectFunctionProxy_0000<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0000<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0000<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0000<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

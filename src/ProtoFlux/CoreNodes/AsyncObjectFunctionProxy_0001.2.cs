@@ -5,7 +5,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Two-argument variant: the first argument is an object type linked to an object output, the
@@ -15,9 +15,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes(GenericTypesAttribute.Group.Object)]
 public class AsyncObjectFunctionProxy_0001<T0, T1, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, Task<TResult>>> where T1 : unmanaged
 {
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0001<T0, T1, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0001<T0, T1, TResult>);
 
-	public AsyncObjectFunctionProxy_0001<T0, T1, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0001<T0, T1, TResult> TypedNodeInstance { get; private set; }
 
 	public SyncRef<INodeObjectOutput<T0>> Arg0;
 
@@ -36,7 +36,7 @@ public class AsyncObjectFunctionProxy_0001<T0, T1, TResult> : DataModelAsyncMeth
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncObjectFunctionProxy_0001<T0, T1, TResult> instance = new AsyncObjectFunctionProxy_0001<T0, T1, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0001<T0, T1, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0001<T0, T1, TResult>();
 		// Assigned ahead of the cast, so TypedNodeInstance is populated even when returning null
 		// for an incompatible N.
 		TypedNodeInstance = instance;
@@ -47,12 +47,12 @@ public class AsyncObjectFunctionProxy_0001<T0, T1, TResult> : DataModelAsyncMeth
 	{
 		// Both argument types and the result type must match exactly or an ArgumentException is
 		// thrown.
-		if (node is AsyncObjectFunctionProxy_0001<T0, T1, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0001<T0, T1, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0001<T0, T1, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0001<T0, T1, TResult>));
 	}
 
 	public override void ClearInstance()

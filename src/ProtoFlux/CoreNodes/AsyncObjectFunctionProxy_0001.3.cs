@@ -5,7 +5,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Three-argument variant: an object-typed first argument followed by two unmanaged value
@@ -15,9 +15,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes(GenericTypesAttribute.Group.Object)]
 public class AsyncObjectFunctionProxy_0001<T0, T1, T2, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, Task<TResult>>> where T1 : unmanaged where T2 : unmanaged
 {
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0001<T0, T1, T2, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0001<T0, T1, T2, TResult>);
 
-	public AsyncObjectFunctionProxy_0001<T0, T1, T2, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0001<T0, T1, T2, TResult> TypedNodeInstance { get; private set; }
 
 	public SyncRef<INodeObjectOutput<T0>> Arg0;
 
@@ -38,7 +38,7 @@ public class AsyncObjectFunctionProxy_0001<T0, T1, T2, TResult> : DataModelAsync
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncObjectFunctionProxy_0001<T0, T1, T2, TResult> instance = new AsyncObjectFunctionProxy_0001<T0, T1, T2, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0001<T0, T1, T2, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0001<T0, T1, T2, TResult>();
 		// Stored before the cast, so the proxy tracks the node even if the cast to N fails and
 		// null is returned.
 		TypedNodeInstance = instance;
@@ -48,12 +48,12 @@ public class AsyncObjectFunctionProxy_0001<T0, T1, T2, TResult> : DataModelAsync
 	protected override void AssociateInstanceInternal(INode node)
 	{
 		// Accepts only this exact closed type; any other node throws ArgumentException.
-		if (node is AsyncObjectFunctionProxy_0001<T0, T1, T2, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0001<T0, T1, T2, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0001<T0, T1, T2, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0001<T0, T1, T2, TResult>));
 	}
 
 	public override void ClearInstance()

@@ -5,7 +5,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy for a one-argument async function whose argument is an object type, so it links to an
@@ -14,9 +14,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncObjectFunctionProxy_0001<T0, TResult> : DataModelAsyncMethodProxy<Func<T0, Task<TResult>>>
 {
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0001<T0, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0001<T0, TResult>);
 
-	public AsyncObjectFunctionProxy_0001<T0, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0001<T0, TResult> TypedNodeInstance { get; private set; }
 
 	public SyncRef<INodeObjectOutput<T0>> Arg0;
 
@@ -33,7 +33,7 @@ public class AsyncObjectFunctionProxy_0001<T0, TResult> : DataModelAsyncMethodPr
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncObjectFunctionProxy_0001<T0, TResult> instance = new AsyncObjectFunctionProxy_0001<T0, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0001<T0, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0001<T0, TResult>();
 		// Set before the cast, so a mismatched N still leaves the proxy holding the node.
 		TypedNodeInstance = instance;
 		return instance as N;
@@ -44,12 +44,12 @@ public class AsyncObjectFunctionProxy_0001<T0, TResult> : DataModelAsyncMethodPr
 	/// </summary>
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_0001<T0, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0001<T0, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0001<T0, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0001<T0, TResult>));
 	}
 
 	public override void ClearInstance()

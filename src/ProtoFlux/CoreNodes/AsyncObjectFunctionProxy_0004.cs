@@ -7,7 +7,7 @@ using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Node proxy for an async function of four arguments returning Task&lt;TResult&gt;. Arg2 is an
@@ -23,9 +23,9 @@ public class AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, TResult> : DataModelA
 {
 	#region Properties
 
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, TResult>);
 
-	public AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -55,13 +55,13 @@ public class AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, TResult> : DataModelA
 	/// </summary>
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, TResult> instance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, TResult> instance)
 		{
 			this.TypedNodeInstance = instance;
 			return;
 		}
 
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, TResult>));
 	}
 
 	/// <summary>
@@ -215,9 +215,9 @@ public class AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, TResult> : DataMo
 {
 	#region Properties
 
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, TResult>);
 
-	public AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -237,13 +237,13 @@ public class AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, TResult> : DataMo
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, TResult> instance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, TResult> instance)
 		{
 			this.TypedNodeInstance = instance;
 			return;
 		}
 
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, TResult>));
 	}
 
 	public override void ClearInstance() => this.TypedNodeInstance = null;
@@ -366,9 +366,9 @@ public class AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, TResult> : Da
 {
 	#region Properties
 
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, TResult>);
 
-	public AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -388,13 +388,13 @@ public class AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, TResult> : Da
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, TResult> instance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, TResult> instance)
 		{
 			this.TypedNodeInstance = instance;
 			return;
 		}
 
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, TResult>));
 	}
 
 	public override void ClearInstance() => this.TypedNodeInstance = null;
@@ -521,9 +521,9 @@ public class AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, T6, TResult> 
 {
 	#region Properties
 
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -543,13 +543,13 @@ public class AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, T6, TResult> 
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, T6, TResult> instance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, T6, TResult> instance)
 		{
 			this.TypedNodeInstance = instance;
 			return;
 		}
 
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 
 	public override void ClearInstance() => this.TypedNodeInstance = null;
@@ -681,9 +681,9 @@ public class AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 {
 	#region Properties
 
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -703,13 +703,13 @@ public class AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance)
 		{
 			this.TypedNodeInstance = instance;
 			return;
 		}
 
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0004<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance() => this.TypedNodeInstance = null;

@@ -9,7 +9,7 @@ using ProtoFlux.Core;
 
 #pragma warning disable CS0109
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Seven-argument form. T0 to T2 are objects and T3 to T6 are unmanaged values. The type name
@@ -33,11 +33,11 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 
         public SyncRef<INodeValueOutput<T6>> Arg6;
 
-        public FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+        public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 
-        public override Type NodeType => typeof(AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-        public new AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+        public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
         public override INode NodeInstance => TypedNodeInstance;
 
@@ -51,7 +51,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult> val = new AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult>();
             TypedNodeInstance = val;
             return val as N;
         }
@@ -62,12 +62,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         /// </summary>
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
             {
                 TypedNodeInstance = typedNodeInstance;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult>));
         }
 
         public override void ClearInstance()
@@ -121,9 +121,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         /// Result is the single added output. A non-zero remainder is decremented for the next
         /// level.
         /// </summary>
-        protected override FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+        protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
         {
-            FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
+            global::FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
             if (outputInternal != null)
             {
                 return outputInternal;
@@ -152,7 +152,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             Arg4 = new SyncRef<INodeValueOutput<T4>>();
             Arg5 = new SyncRef<INodeValueOutput<T5>>();
             Arg6 = new SyncRef<INodeValueOutput<T6>>();
-            Result = new FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
+            Result = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ using ProtoFlux.Core;
 
 #pragma warning disable CS0109
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Eight-argument form, the widest here. T0 to T2 are objects and T3 to T7 are unmanaged
@@ -36,11 +36,11 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 
         public SyncRef<INodeValueOutput<T7>> Arg7;
 
-        public FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+        public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 
-        public override Type NodeType => typeof(AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-        public new AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+        public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
         public override INode NodeInstance => TypedNodeInstance;
 
@@ -54,7 +54,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             TypedNodeInstance = val;
             return val as N;
         }
@@ -65,12 +65,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         /// </summary>
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
             {
                 TypedNodeInstance = typedNodeInstance;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
         }
 
         public override void ClearInstance()
@@ -125,9 +125,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         /// <summary>
         /// Result occupies the single output slot after the base. Otherwise one slot is consumed.
         /// </summary>
-        protected override FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+        protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
         {
-            FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
+            global::FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
             if (outputInternal != null)
             {
                 return outputInternal;
@@ -157,7 +157,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             Arg5 = new SyncRef<INodeValueOutput<T5>>();
             Arg6 = new SyncRef<INodeValueOutput<T6>>();
             Arg7 = new SyncRef<INodeValueOutput<T7>>();
-            Result = new FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
+            Result = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
         }
 
         /// <summary>

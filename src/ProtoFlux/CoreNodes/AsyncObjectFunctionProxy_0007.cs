@@ -9,7 +9,7 @@ using ProtoFlux.Core;
 
 #pragma warning disable CS0109
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Wraps an async function whose first three arguments are object-typed and last three are
@@ -32,11 +32,11 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 
         public SyncRef<INodeValueOutput<T5>> Arg5;
 
-        public FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+        public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 
-        public override Type NodeType => typeof(AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult>);
 
-        public new AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+        public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
         public override INode NodeInstance => TypedNodeInstance;
 
@@ -51,7 +51,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult> val = new AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult>();
             TypedNodeInstance = val;
             return val as N;
         }
@@ -62,12 +62,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         /// </summary>
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance)
             {
                 TypedNodeInstance = typedNodeInstance;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult>));
         }
 
         public override void ClearInstance()
@@ -120,9 +120,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         /// Same chaining as the inputs, with one extra output. Index 0 left after the base is
         /// Result; otherwise one slot is consumed.
         /// </summary>
-        protected override FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+        protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
         {
-            FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
+            global::FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
             if (outputInternal != null)
             {
                 return outputInternal;
@@ -150,7 +150,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             Arg3 = new SyncRef<INodeValueOutput<T3>>();
             Arg4 = new SyncRef<INodeValueOutput<T4>>();
             Arg5 = new SyncRef<INodeValueOutput<T5>>();
-            Result = new FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
+            Result = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ using ProtoFlux.Core;
 
 #pragma warning disable CS0109
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Five-argument form. T0 to T2 and T4 are unmanaged values, and T3 alone is object-typed. Its
@@ -30,11 +30,11 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 
         public SyncRef<INodeValueOutput<T4>> Arg4;
 
-        public FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+        public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 
-        public override Type NodeType => typeof(AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, TResult>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, TResult>);
 
-        public new AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+        public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
 
         public override INode NodeInstance => TypedNodeInstance;
 
@@ -48,7 +48,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, TResult> val = new AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, TResult>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, TResult>();
             TypedNodeInstance = val;
             return val as N;
         }
@@ -59,12 +59,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         /// </summary>
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, TResult> typedNodeInstance)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, TResult> typedNodeInstance)
             {
                 TypedNodeInstance = typedNodeInstance;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, TResult>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, TResult>));
         }
 
         public override void ClearInstance()
@@ -113,9 +113,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         /// Adds one output, Result, at the first slot after the base. Otherwise one slot is
         /// consumed.
         /// </summary>
-        protected override FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+        protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
         {
-            FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
+            global::FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
             if (outputInternal != null)
             {
                 return outputInternal;
@@ -142,7 +142,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             Arg2 = new SyncRef<INodeValueOutput<T2>>();
             Arg3 = new SyncRef<INodeObjectOutput<T3>>();
             Arg4 = new SyncRef<INodeValueOutput<T4>>();
-            Result = new FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
+            Result = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
         }
 
         /// <summary>

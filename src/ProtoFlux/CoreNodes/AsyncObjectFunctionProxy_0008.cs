@@ -9,7 +9,7 @@ using ProtoFlux.Core;
 
 #pragma warning disable CS0109
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Wraps an async function whose first three arguments are unmanaged value types, read through
@@ -27,11 +27,11 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 
         public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-        public FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
+        public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 
-        public override Type NodeType => typeof(AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, TResult>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, TResult>);
 
-        public new AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
+        public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
 
         public override INode NodeInstance => TypedNodeInstance;
 
@@ -45,7 +45,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, TResult> val = new AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, TResult>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, TResult>();
             TypedNodeInstance = val;
             return val as N;
         }
@@ -56,12 +56,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         /// </summary>
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, TResult> typedNodeInstance)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, TResult> typedNodeInstance)
             {
                 TypedNodeInstance = typedNodeInstance;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, TResult>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, TResult>));
         }
 
         public override void ClearInstance()
@@ -109,9 +109,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         /// Result is the only output added. An index past it is decremented so chained lookups stay
         /// aligned.
         /// </summary>
-        protected override FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+        protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
         {
-            FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
+            global::FrooxEngine.ProtoFlux.INodeOutput outputInternal = base.GetOutputInternal(ref index);
             if (outputInternal != null)
             {
                 return outputInternal;
@@ -137,7 +137,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             Arg1 = new SyncRef<INodeValueOutput<T1>>();
             Arg2 = new SyncRef<INodeValueOutput<T2>>();
             Arg3 = new SyncRef<INodeObjectOutput<T3>>();
-            Result = new FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
+            Result = new global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult>();
         }
 
         /// <summary>

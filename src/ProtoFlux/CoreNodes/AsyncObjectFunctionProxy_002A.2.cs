@@ -2,7 +2,7 @@ using System;
 using ProtoFlux.Core;
 using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument form of the same node; slots 0, 2, 4, 6 and 7 take unmanaged values, and 1, 3 and
@@ -12,9 +12,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged where T2 : unmanaged where T4 : unmanaged where T6 : unmanaged where T7 : unmanaged
 {
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -45,7 +45,7 @@ public class AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncObjectFunctionProxy_2A = new AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncObjectFunctionProxy_2A = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = asyncObjectFunctionProxy_2A;
 		// When the node cannot be converted to N, null is returned but TypedNodeInstance still
 		// holds the new node.
@@ -58,12 +58,12 @@ public class AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 	/// </summary>
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node2)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node2)
 		{
 			TypedNodeInstance = node2;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)!.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)!.ToString());
 	}
 
 	public override void ClearInstance()

@@ -2,7 +2,7 @@ using System;
 using ProtoFlux.Core;
 using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Node definition for an async function with seven arguments; slots 0, 2, 4 and 6 take unmanaged
@@ -12,9 +12,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged where T2 : unmanaged where T4 : unmanaged where T6 : unmanaged
 {
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -44,7 +44,7 @@ public class AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, TResult> 
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, TResult> asyncObjectFunctionProxy_2A = new AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, TResult> asyncObjectFunctionProxy_2A = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = asyncObjectFunctionProxy_2A;
 		// N is expected to be a reference type the node converts to; any other N yields null while
 		// the instance stays recorded.
@@ -57,12 +57,12 @@ public class AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, TResult> 
 	/// </summary>
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, TResult> node2)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, TResult> node2)
 		{
 			TypedNodeInstance = node2;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, TResult>)!.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, T6, TResult>)!.ToString());
 	}
 
 	public override void ClearInstance()

@@ -2,7 +2,7 @@ using System;
 using ProtoFlux.Core;
 using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven-argument variant where slots 2, 4 and 6 take unmanaged values and slots 0, 1, 3 and 5 take
@@ -12,9 +12,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, System.Threading.Tasks.Task<TResult>>> where T2 : unmanaged where T4 : unmanaged where T6 : unmanaged
 {
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -44,7 +44,7 @@ public class AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult> 
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult> asyncObjectFunctionProxy_2B = new AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult> asyncObjectFunctionProxy_2B = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = asyncObjectFunctionProxy_2B;
 		return asyncObjectFunctionProxy_2B as N;
 	}
@@ -54,12 +54,12 @@ public class AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult> 
 	/// </summary>
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult> node2)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult> node2)
 		{
 			TypedNodeInstance = node2;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult>)!.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, T6, TResult>)!.ToString());
 	}
 
 	public override void ClearInstance()

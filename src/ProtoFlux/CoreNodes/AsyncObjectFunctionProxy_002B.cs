@@ -2,7 +2,7 @@ using System;
 using ProtoFlux.Core;
 using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Six-argument node where only slots 2 and 4 take unmanaged values; slots 0, 1, 3 and 5 take
@@ -12,9 +12,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, System.Threading.Tasks.Task<TResult>>> where T2 : unmanaged where T4 : unmanaged
 {
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, TResult>);
 
-	public AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -41,7 +41,7 @@ public class AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, TResult> : Da
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, TResult> asyncObjectFunctionProxy_2B = new AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, TResult> asyncObjectFunctionProxy_2B = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, TResult>();
 		TypedNodeInstance = asyncObjectFunctionProxy_2B;
 		return asyncObjectFunctionProxy_2B as N;
 	}
@@ -51,12 +51,12 @@ public class AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, TResult> : Da
 	/// </summary>
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, TResult> node2)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, TResult> node2)
 		{
 			TypedNodeInstance = node2;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, TResult>)!.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002B<T0, T1, T2, T3, T4, T5, TResult>)!.ToString());
 	}
 
 	public override void ClearInstance()

@@ -4,7 +4,7 @@ using Elements.Core;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.All)]
@@ -26,11 +26,11 @@ public class AsyncObjectFunctionProxy_0056<T0, T1, T2, T3, T4, T5, T6, T7, TResu
     public SyncRef<INodeValueOutput<T7>> Arg7;
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncObjectFunctionProxy_0056<T0, T1, T2, T3, T4, T5, T6, T7, TResult
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0056<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 >);
 #nullable enable
 
-    public AsyncObjectFunctionProxy_0056<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance 
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0056<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance 
     { 
         get; 
         private set;
@@ -41,19 +41,19 @@ public class AsyncObjectFunctionProxy_0056<T0, T1, T2, T3, T4, T5, T6, T7, TResu
     {
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        var node = new AsyncObjectFunctionProxy_0056<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0056<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
     {
-        if (node is AsyncObjectFunctionProxy_0056<T0, T1, T2, T3, T4, T5, T6, T7, TResult
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0056<T0, T1, T2, T3, T4, T5, T6, T7, TResult
  > typed) {
             TypedNodeInstance = typed;
             return;
         }
 
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0056<T0, T1, T2, T3, T4, T5, T6, T7, TResult
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0056<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 >)?.ToString());
     }
     public override void ClearInstance()

@@ -4,7 +4,7 @@ using Elements.Core;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.All)]
@@ -25,11 +25,11 @@ public class AsyncObjectFunctionProxy_0057<T0, T1, T2, T3, T4, T5, T6, TResult> 
     public SyncRef<INodeObjectOutput<T6>> Arg6;
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncObjectFunctionProxy_0057<T0, T1, T2, T3, T4, T5, T6, TResult
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0057<T0, T1, T2, T3, T4, T5, T6, TResult
 >);
 #nullable enable
 
-    public AsyncObjectFunctionProxy_0057<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance 
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0057<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance 
     { 
         get; 
         private set;
@@ -40,19 +40,19 @@ public class AsyncObjectFunctionProxy_0057<T0, T1, T2, T3, T4, T5, T6, TResult> 
     {
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        var node = new AsyncObjectFunctionProxy_0057<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0057<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
     {
-        if (node is AsyncObjectFunctionProxy_0057<T0, T1, T2, T3, T4, T5, T6, TResult
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0057<T0, T1, T2, T3, T4, T5, T6, TResult
  > typed) {
             TypedNodeInstance = typed;
             return;
         }
 
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0057<T0, T1, T2, T3, T4, T5, T6, TResult
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0057<T0, T1, T2, T3, T4, T5, T6, TResult
 >)?.ToString());
     }
     public override void ClearInstance()

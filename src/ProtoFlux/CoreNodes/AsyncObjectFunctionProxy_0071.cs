@@ -1,8 +1,9 @@
 using System;
 using System.Threading.Tasks;
 using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Binds an asynchronous data-model function of eight arguments. Arguments 1, 2, 3 and 7 are
@@ -35,9 +36,9 @@ public class AsyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public new AsyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -49,7 +50,7 @@ public class AsyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new AsyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = instance;
 		// The cast yields null when N is not a type this node can be seen as.
 		return instance as N;
@@ -59,12 +60,12 @@ public class AsyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 	// instance bound.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

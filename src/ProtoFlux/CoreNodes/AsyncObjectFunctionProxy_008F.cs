@@ -1,7 +1,8 @@
 using System;
 using System.Threading.Tasks;
+using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Arguments 4, 5 and 6 are unmanaged and wired as value outputs; arguments 0 to 3 and 7 and the
@@ -26,10 +27,10 @@ public class AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 	public NodeObjectOutput<TResult> Result;
 	public override Type NodeType
 	{
-		get { return typeof(AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>); }
+		get { return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>); }
 	}
 
-	public AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -41,7 +42,7 @@ public class AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 	{
 		if (TypedNodeInstance is not null)
 			throw new InvalidOperationException("Node has already been instantiated");
-		var instance = new AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = instance;
 		// Returns null when N is not a type this node can be cast to, though the instance stays
 		// recorded.
@@ -51,14 +52,14 @@ public class AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		// Rejects any other node type, including this class closed over different type arguments.
-		if (node is AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> n)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> n)
 		{
 			TypedNodeInstance = n;
 			return;
 		}
 
 		throw new ArgumentException("Node instance is not of type " +
-		                            typeof(AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		                            typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

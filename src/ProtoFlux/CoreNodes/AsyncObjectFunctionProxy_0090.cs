@@ -1,7 +1,8 @@
 using System;
 using System.Threading.Tasks;
+using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Arguments 0, 1, 2, 3, 5 and 6 are unmanaged and wired as value outputs; arguments 4 and 7 and
@@ -29,10 +30,10 @@ public class AsyncObjectFunctionProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 	public NodeObjectOutput<TResult> Result;
 	public override Type NodeType
 	{
-		get { return typeof(AsyncObjectFunctionProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7, TResult>); }
+		get { return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7, TResult>); }
 	}
 
-	public AsyncObjectFunctionProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -43,7 +44,7 @@ public class AsyncObjectFunctionProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 	{
 		if (TypedNodeInstance is not null)
 			throw new InvalidOperationException("Node has already been instantiated");
-		var instance = new AsyncObjectFunctionProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = instance;
 		// The cast yields null if N does not match, even though TypedNodeInstance has already been
 		// set.
@@ -54,14 +55,14 @@ public class AsyncObjectFunctionProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 	{
 		// Other node types, including other closed forms of this generic, throw instead of
 		// binding.
-		if (node is AsyncObjectFunctionProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7, TResult> n)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7, TResult> n)
 		{
 			TypedNodeInstance = n;
 			return;
 		}
 
 		throw new ArgumentException("Node instance is not of type " +
-		                            typeof(AsyncObjectFunctionProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		                            typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

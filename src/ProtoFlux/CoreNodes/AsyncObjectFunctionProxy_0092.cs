@@ -1,7 +1,8 @@
 using System;
 using System.Threading.Tasks;
+using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Arguments 0, 2, 3, 5 and 6 are unmanaged and wired as value outputs; arguments 1, 4 and 7 and
@@ -28,10 +29,10 @@ public class AsyncObjectFunctionProxy_0092<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 	public NodeObjectOutput<TResult> Result;
 	public override Type NodeType
 	{
-		get { return typeof(AsyncObjectFunctionProxy_0092<T0, T1, T2, T3, T4, T5, T6, T7, TResult>); }
+		get { return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0092<T0, T1, T2, T3, T4, T5, T6, T7, TResult>); }
 	}
 
-	public AsyncObjectFunctionProxy_0092<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0092<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -42,7 +43,7 @@ public class AsyncObjectFunctionProxy_0092<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 	{
 		if (TypedNodeInstance is not null)
 			throw new InvalidOperationException("Node has already been instantiated");
-		var instance = new AsyncObjectFunctionProxy_0092<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0092<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = instance;
 		// Returns null for an incompatible N, but the created node stays recorded.
 		return instance as N;
@@ -51,14 +52,14 @@ public class AsyncObjectFunctionProxy_0092<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		// Binds only a node of exactly this closed type; any other node throws.
-		if (node is AsyncObjectFunctionProxy_0092<T0, T1, T2, T3, T4, T5, T6, T7, TResult> n)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0092<T0, T1, T2, T3, T4, T5, T6, T7, TResult> n)
 		{
 			TypedNodeInstance = n;
 			return;
 		}
 
 		throw new ArgumentException("Node instance is not of type " +
-		                            typeof(AsyncObjectFunctionProxy_0092<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		                            typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0092<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

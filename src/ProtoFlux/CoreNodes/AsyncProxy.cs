@@ -3,7 +3,7 @@ using ProtoFlux.Core;
 using ProtoFlux.Nodes.FrooxEngine;
 using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Each argument is a value input where its type parameter is constrained to unmanaged and an
@@ -14,9 +14,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncValueFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, System.Threading.Tasks.Task<TResult>>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged where T7 : unmanaged where TResult : unmanaged
 {
-	public override Type NodeType => typeof(AsyncValueFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public AsyncValueFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 	// Instantiate can succeed only once per proxy, because a second call throws while
 	// TypedNodeInstance is set. ClearInstance is what allows a new instance. The instance is
@@ -28,7 +28,7 @@ public class AsyncValueFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncValueFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new AsyncValueFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = val;
 		return val as N;
 	}
@@ -36,12 +36,12 @@ public class AsyncValueFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	// In that case the previously associated instance is left unchanged.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncValueFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 	// Clearing the instance resets the guard in Instantiate, so a fresh node can then be created
 	// or associated.
@@ -170,9 +170,9 @@ public class AsyncValueFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged where TResult : unmanaged
 {
-	public override Type NodeType => typeof(AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 	public override N Instantiate<N>()
 	{
@@ -180,18 +180,18 @@ public class AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, TResult> val = new AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = val;
 		return val as N;
 	}
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 	public override void ClearInstance()
 	{
@@ -306,9 +306,9 @@ public class AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, TResult> :
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged where T7 : unmanaged where TResult : unmanaged
 {
-	public override Type NodeType => typeof(AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 	public override N Instantiate<N>()
 	{
@@ -316,18 +316,18 @@ public class AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = val;
 		return val as N;
 	}
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 	public override void ClearInstance()
 	{
@@ -444,9 +444,9 @@ public class AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncValueFunctionProxy_0053<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, System.Threading.Tasks.Task<TResult>>> where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged where TResult : unmanaged
 {
-	public override Type NodeType => typeof(AsyncValueFunctionProxy_0053<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0053<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public AsyncValueFunctionProxy_0053<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0053<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 	public override N Instantiate<N>()
 	{
@@ -454,18 +454,18 @@ public class AsyncValueFunctionProxy_0053<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncValueFunctionProxy_0053<T0, T1, T2, T3, T4, T5, T6, TResult> val = new AsyncValueFunctionProxy_0053<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0053<T0, T1, T2, T3, T4, T5, T6, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0053<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = val;
 		return val as N;
 	}
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncValueFunctionProxy_0053<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0053<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0053<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0053<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 	public override void ClearInstance()
 	{

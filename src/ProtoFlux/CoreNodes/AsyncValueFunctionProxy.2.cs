@@ -6,7 +6,7 @@ using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.Both)]
@@ -18,16 +18,16 @@ public class AsyncValueFirstFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : Dat
     /// T0 is constrained to unmanaged, so it binds a value output. The other arguments bind object
     /// outputs.
     /// </summary>
-    public readonly SyncRef<INodeValueOutput<T0>> Arg0;
-    public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
-    public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-    public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-    public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-    public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
-    public readonly NodeValueOutput<TResult> Result;
+    public SyncRef<INodeValueOutput<T0>> Arg0;
+    public SyncRef<INodeObjectOutput<T1>> Arg1;
+    public SyncRef<INodeObjectOutput<T2>> Arg2;
+    public SyncRef<INodeObjectOutput<T3>> Arg3;
+    public SyncRef<INodeObjectOutput<T4>> Arg4;
+    public SyncRef<INodeObjectOutput<T5>> Arg5;
+    public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFirstFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
-    public new AsyncValueFirstFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>? TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFirstFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
+    public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFirstFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>? TypedNodeInstance { get; private set; }
     public override INode? NodeInstance => TypedNodeInstance;
 
     /// <summary>
@@ -35,11 +35,11 @@ public class AsyncValueFirstFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : Dat
     /// The field is set even when the "as N" cast yields null for an unrelated N, so a null result
     /// still leaves the instance occupied.
     /// </summary>
-    public override N? Instantiate<N>() where N : class
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        return (TypedNodeInstance = new AsyncValueFirstFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>()) as N;
+        return (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFirstFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>()) as N;
     }
 
     /// <summary>
@@ -48,10 +48,10 @@ public class AsyncValueFirstFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : Dat
     /// </summary>
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFirstFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> f)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFirstFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> f)
             TypedNodeInstance = f;
         else
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFirstFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFirstFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;
@@ -108,8 +108,41 @@ public class AsyncValueFirstFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : Dat
     }
 
     public override string NodeName => "Async Function Proxy";
+
+    protected override void InitializeSyncMembers()
+    {
+        base.InitializeSyncMembers();
+        Arg0 = new SyncRef<INodeValueOutput<T0>>();
+        Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+        Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+        Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+        Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+        Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+        Result = new NodeValueOutput<TResult>();
+    }
+
+    public override ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+            case 0: return persistent;
+            case 1: return updateOrder;
+            case 2: return EnabledField;
+            case 3: return Next;
+            case 4: return Method;
+            case 5: return Arg0;
+            case 6: return Arg1;
+            case 7: return Arg2;
+            case 8: return Arg3;
+            case 9: return Arg4;
+            case 10: return Arg5;
+            case 11: return Result;
+            default: throw new ArgumentOutOfRangeException();
+        }
+    }
 }
 
+#if false // repeat of AsyncValueFunctionProxy`7, also declared in AsyncValueFunctionProxy.11.cs (built by part F/G)
 /// <summary>
 /// In this variant, T1 is the unmanaged argument and binds a value output. The other arguments bind
 /// object outputs.
@@ -128,26 +161,26 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
     public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
     public readonly NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
-    public new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>? TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
+    public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>? TypedNodeInstance { get; private set; }
     public override INode? NodeInstance => TypedNodeInstance;
 
     /// <summary>
     /// This throws if an instance already exists. Call ClearInstance before creating a new one.
     /// </summary>
-    public override N? Instantiate<N>() where N : class
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        return (TypedNodeInstance = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>()) as N;
+        return (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>()) as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> f)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> f)
             TypedNodeInstance = f;
         else
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;
@@ -191,7 +224,9 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
 
     public override string NodeName => "Async Function Proxy";
 }
+#endif
 
+#if false // repeat of AsyncValueFunctionProxy`8, also declared in AsyncValueFunctionProxy.11.cs (built by part F/G)
 /// <summary>
 /// This is the seven-argument form. T1 and T6 are unmanaged and bind value outputs.
 /// </summary>
@@ -211,23 +246,23 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Data
     public readonly SyncRef<INodeValueOutput<T6>> Arg6;
     public readonly NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
-    public new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>? TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>? TypedNodeInstance { get; private set; }
     public override INode? NodeInstance => TypedNodeInstance;
 
-    public override N? Instantiate<N>() where N : class
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        return (TypedNodeInstance = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>()) as N;
+        return (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>()) as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> f)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> f)
             TypedNodeInstance = f;
         else
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;
@@ -276,7 +311,9 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Data
 
     public override string NodeName => "Async Function Proxy";
 }
+#endif
 
+#if false // repeat of AsyncValueFunctionProxy`9, also declared in AsyncValueFunctionProxy.11.cs (built by part F/G)
 /// <summary>
 /// This is the eight-argument form. T1, T6 and T7 are unmanaged and bind value outputs. The other
 /// arguments bind object outputs.
@@ -299,26 +336,26 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : 
     public readonly SyncRef<INodeValueOutput<T7>> Arg7;
     public readonly NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-    public new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
     public override INode? NodeInstance => TypedNodeInstance;
 
     /// <summary>
     /// This throws if an instance already exists. Call ClearInstance first.
     /// </summary>
-    public override N? Instantiate<N>() where N : class
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        return (TypedNodeInstance = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>()) as N;
+        return (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>()) as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> f)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> f)
             TypedNodeInstance = f;
         else
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;
@@ -367,3 +404,4 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : 
 
     public override string NodeName => "Async Function Proxy";
 }
+#endif

@@ -7,7 +7,7 @@ using Elements.Data;
 
 #pragma warning disable CS1591 // Missing XML comment for publicly visible type or member
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Proxy node for an async function of seven arguments whose result is an unmanaged value.
@@ -25,16 +25,16 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeValueOutput<T5>> Arg5;
         public SyncRef<INodeObjectOutput<T6>> Arg6;
         public NodeValueOutput<TResult> Result;
-        public override Type NodeType => typeof(AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, TResult>);
-        public AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, TResult>);
+        public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
         public override N Instantiate<N>()
         {
             // A proxy owns at most one node instance. ClearInstance must run before another can be
             // created.
             if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-            AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, TResult> typedInstance;
-            TypedNodeInstance = typedInstance = new AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, TResult>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, TResult> typedInstance;
+            TypedNodeInstance = typedInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, TResult>();
             // If N is not a type this node can be cast to, the result is null, yet the instance
             // stays recorded.
             return typedInstance as N;
@@ -43,8 +43,8 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         {
             // Only a node of this exact generic type is accepted. Anything else throws and leaves
             // any earlier instance in place.
-            if (node is AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, TResult> typedInstance) { TypedNodeInstance = typedInstance; return; }
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString() + "");
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, TResult> typedInstance) { TypedNodeInstance = typedInstance; return; }
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString() + "");
         }
         public override void ClearInstance() => TypedNodeInstance = null;
         /// <summary>
@@ -147,20 +147,20 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeObjectOutput<T6>> Arg6;
         public SyncRef<INodeValueOutput<T7>> Arg7;
         public NodeValueOutput<TResult> Result;
-        public override Type NodeType => typeof(AsyncValueFunctionProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-        public AsyncValueFunctionProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+        public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
         public override N Instantiate<N>()
         {
             if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-            AsyncValueFunctionProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance;
-            TypedNodeInstance = typedInstance = new AsyncValueFunctionProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance;
+            TypedNodeInstance = typedInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             return typedInstance as N;
         }
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is AsyncValueFunctionProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance) { TypedNodeInstance = typedInstance; return; }
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString() + "");
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance) { TypedNodeInstance = typedInstance; return; }
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString() + "");
         }
         public override void ClearInstance() => TypedNodeInstance = null;
         /// <summary>
@@ -252,21 +252,21 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         /// </summary>
         public SyncRef<INodeValueOutput<T7>> Arg7;
         public NodeValueOutput<TResult> Result;
-        public override Type NodeType => typeof(AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-        public AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+        public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
         public override N Instantiate<N>()
         {
             // Instantiation is one-shot until ClearInstance resets TypedNodeInstance.
             if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-            AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance;
-            TypedNodeInstance = typedInstance = new AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance;
+            TypedNodeInstance = typedInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             return typedInstance as N;
         }
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance) { TypedNodeInstance = typedInstance; return; }
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString() + "");
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance) { TypedNodeInstance = typedInstance; return; }
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString() + "");
         }
         public override void ClearInstance() => TypedNodeInstance = null;
         public override int NodeInputCount => base.NodeInputCount + 8;
@@ -350,21 +350,21 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeValueOutput<T5>> Arg5;
         public SyncRef<INodeObjectOutput<T6>> Arg6;
         public NodeValueOutput<TResult> Result;
-        public override Type NodeType => typeof(AsyncValueFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, TResult>);
-        public AsyncValueFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, TResult>);
+        public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
         public override N Instantiate<N>()
         {
             // Throws when an instance already exists, so a second call never replaces the first.
             if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-            AsyncValueFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, TResult> typedInstance;
-            TypedNodeInstance = typedInstance = new AsyncValueFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, TResult>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, TResult> typedInstance;
+            TypedNodeInstance = typedInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, TResult>();
             return typedInstance as N;
         }
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is AsyncValueFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, TResult> typedInstance) { TypedNodeInstance = typedInstance; return; }
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString() + "");
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, TResult> typedInstance) { TypedNodeInstance = typedInstance; return; }
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString() + "");
         }
         public override void ClearInstance() => TypedNodeInstance = null;
         public override int NodeInputCount => base.NodeInputCount + 7;

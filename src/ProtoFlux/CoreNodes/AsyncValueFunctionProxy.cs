@@ -3,7 +3,7 @@ using System;
 using System.Threading.Tasks;
 using FrooxEngine;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Node wrapping an asynchronous function of six arguments with one unmanaged result. Arg0 to Arg3
@@ -13,6 +13,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes(
 	GenericTypesAttribute.Group.GroupA
 )]
+#if false // repeat of AsyncValueFunctionProxy`7, also declared in AsyncValueFunctionProxy.11.cs (built by part F/G)
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, Task<TResult>>>
 	where T0 : unmanaged
@@ -21,26 +22,26 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
 	where T3 : unmanaged
 	where TResult : unmanaged
 {
-	public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
 	public NodeValueOutput<TResult> Result;
-	public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
 	// This hides the base property with the exact generic type, so callers get the typed instance
 	// without a cast. NodeInstance returns the same reference.
-	public new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 	// Throws while an instance is already held. ClearInstance resets the reference so Instantiate
 	// can run again.
-	public override N Instantiate<N>() where N : class => TypedNodeInstance == null ? (TypedNodeInstance = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>()) as N : throw new InvalidOperationException("Node has already been instantiated");
+	public override N Instantiate<N>() => TypedNodeInstance == null ? (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>()) as N : throw new InvalidOperationException("Node has already been instantiated");
 
 	// A null node or a node of any other type throws, because the failed cast yields null and
 	// falls through to the throw.
-	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node) => TypedNodeInstance = node as AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> ?? throw new ArgumentException($"Node instance is not of type {typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>)}");
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node) => TypedNodeInstance = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> ?? throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>)}");
 
 	public override void ClearInstance() => TypedNodeInstance = null;
 
@@ -109,12 +110,12 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Arg0 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
-		Arg1 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
-		Arg2 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
-		Arg3 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
-		Arg4 = new SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
-		Arg5 = new SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
 		Result = new NodeValueOutput<TResult>();
 	}
 
@@ -141,6 +142,7 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
 	// Parameterless factory, equivalent to calling the constructor directly.
 	public static AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> __New() => new();
 }
+#endif
 
 
 /// <summary>
@@ -150,6 +152,7 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
 [GenericTypes(
 	GenericTypesAttribute.Group.GroupA
 )]
+#if false // repeat of AsyncValueFunctionProxy`8, also declared in AsyncValueFunctionProxy.11.cs (built by part F/G)
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>>
 	where T0 : unmanaged
@@ -159,21 +162,21 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Data
 	where T6 : unmanaged
 	where TResult : unmanaged
 {
-	public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
 	public NodeValueOutput<TResult> Result;
-	public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
-	public new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class => TypedNodeInstance == null ? (TypedNodeInstance = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>()) as N : throw new InvalidOperationException("Node has already been instantiated");
+	public override N Instantiate<N>() => TypedNodeInstance == null ? (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>()) as N : throw new InvalidOperationException("Node has already been instantiated");
 
-	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node) => TypedNodeInstance = node as AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> ?? throw new ArgumentException($"Node instance is not of type {typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node) => TypedNodeInstance = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> ?? throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
 
 	public override void ClearInstance() => TypedNodeInstance = null;
 
@@ -232,13 +235,13 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Data
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Arg0 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
-		Arg1 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
-		Arg2 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
-		Arg3 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
-		Arg4 = new SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
-		Arg5 = new SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
-		Arg6 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
 		Result = new NodeValueOutput<TResult>();
 	}
 
@@ -263,6 +266,7 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Data
 
 	public static AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> __New() => new();
 }
+#endif
 
 
 /// <summary>
@@ -280,22 +284,22 @@ public class AsyncMixedValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	where T7 : unmanaged
 	where TResult : unmanaged
 {
-	public SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
 	public NodeValueOutput<TResult> Result;
-	public override Type NodeType => typeof(AsyncMixedValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-	public new AsyncMixedValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMixedValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMixedValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class => TypedNodeInstance == null ? (TypedNodeInstance = new AsyncMixedValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>()) as N : throw new InvalidOperationException("Node has already been instantiated");
+	public override N Instantiate<N>() => TypedNodeInstance == null ? (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMixedValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>()) as N : throw new InvalidOperationException("Node has already been instantiated");
 
-	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node) => TypedNodeInstance = node as AsyncMixedValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> ?? throw new ArgumentException($"Node instance is not of type {typeof(AsyncMixedValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node) => TypedNodeInstance = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMixedValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> ?? throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMixedValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
 
 	public override void ClearInstance() => TypedNodeInstance = null;
 
@@ -356,14 +360,14 @@ public class AsyncMixedValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Arg0 = new SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
-		Arg1 = new SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
-		Arg2 = new SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
-		Arg3 = new SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
-		Arg4 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
-		Arg5 = new SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
-		Arg6 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
-		Arg7 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+		Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
 		Result = new NodeValueOutput<TResult>();
 	}
 
@@ -391,6 +395,7 @@ public class AsyncMixedValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 }
 
 
+#if false // repeat of AsyncValueFunctionProxy`9, also declared in AsyncValueFunctionProxy.11.cs (built by part F/G)
 /// <summary>
 /// Eight-argument variant keeping the value-first split. Arg0 to Arg3, Arg6 and Arg7 are value
 /// inputs, and Arg4 and Arg5 are object inputs.
@@ -408,22 +413,22 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : 
 	where T7 : unmanaged
 	where TResult : unmanaged
 {
-	public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
-	public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
 	public NodeValueOutput<TResult> Result;
-	public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-	public new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class => TypedNodeInstance == null ? (TypedNodeInstance = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>()) as N : throw new InvalidOperationException("Node has already been instantiated");
+	public override N Instantiate<N>() => TypedNodeInstance == null ? (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>()) as N : throw new InvalidOperationException("Node has already been instantiated");
 
-	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node) => TypedNodeInstance = node as AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> ?? throw new ArgumentException($"Node instance is not of type {typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node) => TypedNodeInstance = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> ?? throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
 
 	public override void ClearInstance() => TypedNodeInstance = null;
 
@@ -484,14 +489,14 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : 
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Arg0 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
-		Arg1 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
-		Arg2 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
-		Arg3 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
-		Arg4 = new SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
-		Arg5 = new SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
-		Arg6 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
-		Arg7 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+		Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
 		Result = new NodeValueOutput<TResult>();
 	}
 
@@ -518,3 +523,4 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : 
 
 	public static AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New() => new();
 }
+#endif

@@ -7,7 +7,7 @@ using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using Renderite.Shared;
 using SkyFrost.Base;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Six-argument variant: Arg1 is an object input and every other argument is a value input, so T1
@@ -31,16 +31,16 @@ public class AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult> : Dat
     public SyncRef<INodeValueOutput<T5>> Arg5;
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult>);
 
-    public AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => this.TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
         // Throws on a second Instantiate so an already linked instance is never silently replaced.
         if (this.TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-        AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult> fresh = new AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult> fresh = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult>();
         this.TypedNodeInstance = fresh;
         // Yields null if N is not compatible with this type.
         return fresh as N;
@@ -50,12 +50,12 @@ public class AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult> : Dat
     // ArgumentException.
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult> typedInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult> typedInstance)
         {
             this.TypedNodeInstance = typedInstance;
             return;
         }
-        throw new ArgumentException($"Node instance is not of type {typeof(AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult>)}");
     }
 
     // Clearing leaves NodeInstance null until another instance is created or linked.

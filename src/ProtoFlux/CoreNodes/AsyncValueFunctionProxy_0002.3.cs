@@ -7,7 +7,7 @@ using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using Renderite.Shared;
 using SkyFrost.Base;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven-argument variant; Arg1 alone is an object input, so T1 is the only argument without an
@@ -33,16 +33,16 @@ public class AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult> :
     public SyncRef<INodeValueOutput<T6>> Arg6;
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-    public AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => this.TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
         // Only one instance per adapter; ClearInstance must run before another Instantiate.
         if (this.TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-        AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult> fresh = new AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult> fresh = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult>();
         this.TypedNodeInstance = fresh;
         // The "as" cast returns null rather than throwing when N does not match.
         return fresh as N;
@@ -51,12 +51,12 @@ public class AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult> :
     // Rejects nodes of any other arity or type arguments with ArgumentException.
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult> typedInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult> typedInstance)
         {
             this.TypedNodeInstance = typedInstance;
             return;
         }
-        throw new ArgumentException($"Node instance is not of type {typeof(AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
     }
 
     // NodeInstance reads null after this until a new instance is created or linked.

@@ -7,7 +7,7 @@ using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using Renderite.Shared;
 using SkyFrost.Base;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument variant, the largest here; only Arg1 is an object input, so T1 alone lacks the
@@ -35,16 +35,16 @@ public class AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     public SyncRef<INodeValueOutput<T7>> Arg7;
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => this.TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
         // Creation is one-shot; a repeat call throws until ClearInstance resets the reference.
         if (this.TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-        AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult> fresh = new AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult> fresh = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         this.TypedNodeInstance = fresh;
         // Returns null when the requested N cannot hold this type.
         return fresh as N;
@@ -54,12 +54,12 @@ public class AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     // ArgumentException.
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance)
         {
             this.TypedNodeInstance = typedInstance;
             return;
         }
-        throw new ArgumentException($"Node instance is not of type {typeof(AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
     }
 
     // Drops the link so NodeInstance is null until the next Instantiate or association.

@@ -7,7 +7,7 @@ using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using Renderite.Shared;
 using SkyFrost.Base;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Adapter letting a graph call an async function of five arguments that yields an unmanaged value;
@@ -29,9 +29,9 @@ public class AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, TResult> : DataMod
     public SyncRef<INodeValueOutput<T4>> Arg4;
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, TResult>);
 
-    public AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => this.TypedNodeInstance;
 
     public override N Instantiate<N>()
@@ -39,7 +39,7 @@ public class AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, TResult> : DataMod
         // Instantiate creates the node once; a second call before ClearInstance throws instead of
         // replacing the linked instance.
         if (this.TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-        AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, TResult> fresh = new AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, TResult> fresh = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, TResult>();
         this.TypedNodeInstance = fresh;
         // Returns null when N is not a base of this type, since the cast uses "as".
         return fresh as N;
@@ -49,12 +49,12 @@ public class AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, TResult> : DataMod
     {
         // Linking rejects any node of another type or arity, so the typed reference can never hold
         // a mismatched node.
-        if (node is AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, TResult> typedInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, TResult> typedInstance)
         {
             this.TypedNodeInstance = typedInstance;
             return;
         }
-        throw new ArgumentException($"Node instance is not of type {typeof(AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, TResult>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0002<T0, T1, T2, T3, T4, TResult>)}");
     }
 
     // After this, NodeInstance is null until Instantiate or AssociateInstanceInternal runs again.

@@ -7,7 +7,7 @@ using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using Renderite.Shared;
 using SkyFrost.Base;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Two-argument variant whose arguments are both object inputs, so only TResult must be unmanaged.
@@ -21,16 +21,16 @@ public class AsyncValueFunctionProxy_0003<T0, T1, TResult> : DataModelAsyncMetho
     public SyncRef<INodeObjectOutput<T1>> Arg1;
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy_0003<T0, T1, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0003<T0, T1, TResult>);
 
-    public AsyncValueFunctionProxy_0003<T0, T1, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0003<T0, T1, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => this.TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
         // Only one instance may be created; call ClearInstance before instantiating again.
         if (this.TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-        AsyncValueFunctionProxy_0003<T0, T1, TResult> fresh = new AsyncValueFunctionProxy_0003<T0, T1, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0003<T0, T1, TResult> fresh = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0003<T0, T1, TResult>();
         this.TypedNodeInstance = fresh;
         return fresh as N;
     }
@@ -38,12 +38,12 @@ public class AsyncValueFunctionProxy_0003<T0, T1, TResult> : DataModelAsyncMetho
     // Accepts only this exact generic type and throws ArgumentException for any other node.
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy_0003<T0, T1, TResult> typedInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0003<T0, T1, TResult> typedInstance)
         {
             this.TypedNodeInstance = typedInstance;
             return;
         }
-        throw new ArgumentException($"Node instance is not of type {typeof(AsyncValueFunctionProxy_0003<T0, T1, TResult>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0003<T0, T1, TResult>)}");
     }
 
     public override void ClearInstance() => this.TypedNodeInstance = null!;

@@ -8,7 +8,7 @@ using FrooxEngine.ProtoFlux.CoreNodes;
 #pragma warning disable CS0169
 #pragma warning disable CS1591
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
 	/// <summary>
 	/// Proxy node for an async function taking four arguments and returning Task&lt;TResult&gt;.
@@ -17,7 +17,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 	[GenericTypes(GenericTypesAttribute.Group.Tuples)]
-	public class AsyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, global::System.Threading.Tasks.Task<TResult>>>
+	public class AsyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, global::System.Threading.Tasks.Task<TResult>>>
 		where T3 : unmanaged
 		where TResult : unmanaged
 	{
@@ -34,9 +34,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 		// Output holding the awaited result of the wrapped function.
 		public global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult> Result;
 
-		public override System.Type NodeType => typeof(AsyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult>);
+		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult>);
 
-		public AsyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
 
 		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -48,7 +48,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			AsyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult> instance = new AsyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult>();
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult>();
 			TypedNodeInstance = instance;
 			// Returns null if N is not compatible with this node type, even though
 			// TypedNodeInstance has already been set.
@@ -59,12 +59,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 		{
 			// Rebinding to an existing runtime node requires the exact same closed generic type;
 			// any other node type throws instead of being ignored.
-			if (node is AsyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult> typedNodeInstance)
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult> typedNodeInstance)
 			{
 				TypedNodeInstance = typedNodeInstance;
 				return;
 			}
-			throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult>));
+			throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult>));
 		}
 
 		public override void ClearInstance()
@@ -178,7 +178,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 	[GenericTypes(GenericTypesAttribute.Group.Tuples)]
-	public class AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, global::System.Threading.Tasks.Task<TResult>>>
+	public class AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, global::System.Threading.Tasks.Task<TResult>>>
 		where T3 : unmanaged
 		where T4 : unmanaged
 		where TResult : unmanaged
@@ -195,9 +195,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 
 		public global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult> Result;
 
-		public override System.Type NodeType => typeof(AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult>);
+		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult>);
 
-		public AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
 
 		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -207,19 +207,19 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult> instance = new AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult>();
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult>();
 			TypedNodeInstance = instance;
 			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 		{
-			if (node is AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult> typedNodeInstance)
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult> typedNodeInstance)
 			{
 				TypedNodeInstance = typedNodeInstance;
 				return;
 			}
-			throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult>));
+			throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult>));
 		}
 
 		public override void ClearInstance()
@@ -321,7 +321,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 	[GenericTypes(GenericTypesAttribute.Group.Tuples)]
-	public class AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task<TResult>>>
+	public class AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task<TResult>>>
 		where T3 : unmanaged
 		where T4 : unmanaged
 		where T5 : unmanaged
@@ -341,9 +341,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 
 		public global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult> Result;
 
-		public override System.Type NodeType => typeof(AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult>);
+		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult>);
 
-		public AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
 		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -353,19 +353,19 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult> instance = new AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult>();
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult>();
 			TypedNodeInstance = instance;
 			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 		{
-			if (node is AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance)
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance)
 			{
 				TypedNodeInstance = typedNodeInstance;
 				return;
 			}
-			throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult>));
+			throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, TResult>));
 		}
 
 		public override void ClearInstance()
@@ -470,7 +470,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 	[GenericTypes(GenericTypesAttribute.Group.Tuples)]
-	public class AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task<TResult>>>
+	public class AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task<TResult>>>
 		where T3 : unmanaged
 		where T4 : unmanaged
 		where T5 : unmanaged
@@ -493,9 +493,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 
 		public global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult> Result;
 
-		public override System.Type NodeType => typeof(AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult>);
+		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-		public AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -505,19 +505,19 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult>();
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult>();
 			TypedNodeInstance = instance;
 			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 		{
-			if (node is AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
 			{
 				TypedNodeInstance = typedNodeInstance;
 				return;
 			}
-			throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult>));
+			throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, TResult>));
 		}
 
 		public override void ClearInstance()
@@ -626,7 +626,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 	[GenericTypes(GenericTypesAttribute.Group.Tuples)]
-	public class AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>>
+	public class AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>>
 		where T3 : unmanaged
 		where T4 : unmanaged
 		where T5 : unmanaged
@@ -652,9 +652,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 
 		public global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult> Result;
 
-		public override System.Type NodeType => typeof(AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-		public AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -664,19 +664,19 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 			TypedNodeInstance = instance;
 			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 		{
-			if (node is AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 			{
 				TypedNodeInstance = typedNodeInstance;
 				return;
 			}
-			throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+			throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 		}
 
 		public override void ClearInstance()

@@ -5,7 +5,7 @@ using FrooxEngine.ProtoFlux;
 using Elements.Core;
 using Renderite.Shared;
 using ProtoFlux.Core;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
@@ -18,19 +18,19 @@ public partial class AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TR
     /// Only T4 lacks the unmanaged constraint, so Arg4 alone is an object output; every other
     /// argument is a value output.
     /// </summary>
-    public SyncRef<ProtoFlux.INodeValueOutput<T0>> Arg0;
-    public SyncRef<ProtoFlux.INodeValueOutput<T1>> Arg1;
-    public SyncRef<ProtoFlux.INodeValueOutput<T2>> Arg2;
-    public SyncRef<ProtoFlux.INodeValueOutput<T3>> Arg3;
-    public SyncRef<ProtoFlux.INodeObjectOutput<T4>> Arg4;
-    public SyncRef<ProtoFlux.INodeValueOutput<T5>> Arg5;
-    public SyncRef<ProtoFlux.INodeValueOutput<T6>> Arg6;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
 
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-    public AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -43,7 +43,7 @@ public partial class AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TR
     {
         if (TypedNodeInstance != null)
         throw new InvalidOperationException("Node has already been instantiated");
-        var node = new AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -54,12 +54,12 @@ public partial class AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TR
     /// </summary>
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult> casted)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult> casted)
         {
             TypedNodeInstance = casted;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TResult>));
     }
 
     /// <summary>
@@ -100,7 +100,7 @@ public partial class AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TR
     /// <summary>
     /// Result is the single added output, found at local index 0.
     /// </summary>
-    protected override ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+    protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
     {
         var element = base.GetOutputInternal(ref index);
         if (element != null) return element;
@@ -119,13 +119,13 @@ public partial class AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, TR
     protected override void InitializeSyncMembers()
     {
 		base.InitializeSyncMembers();
-        Arg0 = new SyncRef<ProtoFlux.INodeValueOutput<T0>>();
-        Arg1 = new SyncRef<ProtoFlux.INodeValueOutput<T1>>();
-        Arg2 = new SyncRef<ProtoFlux.INodeValueOutput<T2>>();
-        Arg3 = new SyncRef<ProtoFlux.INodeValueOutput<T3>>();
-        Arg4 = new SyncRef<ProtoFlux.INodeObjectOutput<T4>>();
-        Arg5 = new SyncRef<ProtoFlux.INodeValueOutput<T5>>();
-        Arg6 = new SyncRef<ProtoFlux.INodeValueOutput<T6>>();
+        Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+        Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+        Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+        Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+        Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
         Result = new NodeValueOutput<TResult>();
     }
 #pragma warning restore CS0109

@@ -5,7 +5,7 @@ using FrooxEngine.ProtoFlux;
 using Elements.Core;
 using Renderite.Shared;
 using ProtoFlux.Core;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
@@ -18,20 +18,20 @@ public partial class AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7
     /// T4 is the only argument without the unmanaged constraint, so it uses an object output;
     /// Arg0..Arg3 and Arg5..Arg7 use value outputs.
     /// </summary>
-    public SyncRef<ProtoFlux.INodeValueOutput<T0>> Arg0;
-    public SyncRef<ProtoFlux.INodeValueOutput<T1>> Arg1;
-    public SyncRef<ProtoFlux.INodeValueOutput<T2>> Arg2;
-    public SyncRef<ProtoFlux.INodeValueOutput<T3>> Arg3;
-    public SyncRef<ProtoFlux.INodeObjectOutput<T4>> Arg4;
-    public SyncRef<ProtoFlux.INodeValueOutput<T5>> Arg5;
-    public SyncRef<ProtoFlux.INodeValueOutput<T6>> Arg6;
-    public SyncRef<ProtoFlux.INodeValueOutput<T7>> Arg7;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
 
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -43,7 +43,7 @@ public partial class AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7
     {
         if (TypedNodeInstance != null)
         throw new InvalidOperationException("Node has already been instantiated");
-        var node = new AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -54,12 +54,12 @@ public partial class AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7
     /// </summary>
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult> casted)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult> casted)
         {
             TypedNodeInstance = casted;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
     }
 
     public override void ClearInstance()
@@ -98,7 +98,7 @@ public partial class AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7
     /// <summary>
     /// Result is the only added output, at local index 0 after the base outputs.
     /// </summary>
-    protected override ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+    protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
     {
         var element = base.GetOutputInternal(ref index);
         if (element != null) return element;
@@ -117,14 +117,14 @@ public partial class AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7
     protected override void InitializeSyncMembers()
     {
 		base.InitializeSyncMembers();
-        Arg0 = new SyncRef<ProtoFlux.INodeValueOutput<T0>>();
-        Arg1 = new SyncRef<ProtoFlux.INodeValueOutput<T1>>();
-        Arg2 = new SyncRef<ProtoFlux.INodeValueOutput<T2>>();
-        Arg3 = new SyncRef<ProtoFlux.INodeValueOutput<T3>>();
-        Arg4 = new SyncRef<ProtoFlux.INodeObjectOutput<T4>>();
-        Arg5 = new SyncRef<ProtoFlux.INodeValueOutput<T5>>();
-        Arg6 = new SyncRef<ProtoFlux.INodeValueOutput<T6>>();
-        Arg7 = new SyncRef<ProtoFlux.INodeValueOutput<T7>>();
+        Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+        Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+        Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
+        Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+        Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+        Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
         Result = new NodeValueOutput<TResult>();
     }
 #pragma warning restore CS0109

@@ -5,7 +5,7 @@ using FrooxEngine.ProtoFlux;
 using Elements.Core;
 using Renderite.Shared;
 using ProtoFlux.Core;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
@@ -18,15 +18,15 @@ public partial class AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, TResult> :
     /// Arg0 through Arg3 take value outputs because T0 to T3 are constrained to unmanaged; the
     /// input order here must match the order of the wrapped function's parameters.
     /// </summary>
-    public SyncRef<ProtoFlux.INodeValueOutput<T0>> Arg0;
-    public SyncRef<ProtoFlux.INodeValueOutput<T1>> Arg1;
-    public SyncRef<ProtoFlux.INodeValueOutput<T2>> Arg2;
-    public SyncRef<ProtoFlux.INodeValueOutput<T3>> Arg3;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
     /// <summary>
     /// Arg4 is an object output because T4 has no unmanaged constraint, so it cannot be bound to a
     /// value output.
     /// </summary>
-    public SyncRef<ProtoFlux.INodeObjectOutput<T4>> Arg4;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
 
     public NodeValueOutput<TResult> Result;
 
@@ -34,9 +34,9 @@ public partial class AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, TResult> :
     /// NodeType names the runtime node class in the ProtoFlux.CoreNodes namespace, which has the
     /// same generic arity as this binding.
     /// </summary>
-    public override Type NodeType => typeof(ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, TResult>);
 
-    public AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -49,7 +49,7 @@ public partial class AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, TResult> :
     {
         if (TypedNodeInstance != null)
         throw new InvalidOperationException("Node has already been instantiated");
-        var node = new AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -60,12 +60,12 @@ public partial class AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, TResult> :
     /// </summary>
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, TResult> casted)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, TResult> casted)
         {
             TypedNodeInstance = casted;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, TResult>));
     }
 
     public override void ClearInstance()
@@ -103,7 +103,7 @@ public partial class AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, TResult> :
     /// The same chained indexing applies to outputs: after the base outputs, the local index 0 is
     /// Result.
     /// </summary>
-    protected override ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+    protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
     {
         var element = base.GetOutputInternal(ref index);
         if (element != null) return element;
@@ -122,11 +122,11 @@ public partial class AsyncValueFunctionProxy_0010<T0, T1, T2, T3, T4, TResult> :
     protected override void InitializeSyncMembers()
     {
 		base.InitializeSyncMembers();
-        Arg0 = new SyncRef<ProtoFlux.INodeValueOutput<T0>>();
-        Arg1 = new SyncRef<ProtoFlux.INodeValueOutput<T1>>();
-        Arg2 = new SyncRef<ProtoFlux.INodeValueOutput<T2>>();
-        Arg3 = new SyncRef<ProtoFlux.INodeValueOutput<T3>>();
-        Arg4 = new SyncRef<ProtoFlux.INodeObjectOutput<T4>>();
+        Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+        Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+        Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
         Result = new NodeValueOutput<TResult>();
     }
 #pragma warning restore CS0109

@@ -5,7 +5,7 @@ using FrooxEngine.ProtoFlux;
 using Elements.Core;
 using Renderite.Shared;
 using ProtoFlux.Core;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
@@ -18,17 +18,17 @@ public partial class AsyncValueFunctionProxy_0011<T0, T1, T2, T3, T4, TResult> :
     /// T0 and T4 have no unmanaged constraint and so take object outputs, while T1 to T3 take value
     /// outputs.
     /// </summary>
-    public SyncRef<ProtoFlux.INodeObjectOutput<T0>> Arg0;
-    public SyncRef<ProtoFlux.INodeValueOutput<T1>> Arg1;
-    public SyncRef<ProtoFlux.INodeValueOutput<T2>> Arg2;
-    public SyncRef<ProtoFlux.INodeValueOutput<T3>> Arg3;
-    public SyncRef<ProtoFlux.INodeObjectOutput<T4>> Arg4;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+    public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
 
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0011<T0, T1, T2, T3, T4, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0011<T0, T1, T2, T3, T4, TResult>);
 
-    public AsyncValueFunctionProxy_0011<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0011<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -41,7 +41,7 @@ public partial class AsyncValueFunctionProxy_0011<T0, T1, T2, T3, T4, TResult> :
     {
         if (TypedNodeInstance != null)
         throw new InvalidOperationException("Node has already been instantiated");
-        var node = new AsyncValueFunctionProxy_0011<T0, T1, T2, T3, T4, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0011<T0, T1, T2, T3, T4, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -52,12 +52,12 @@ public partial class AsyncValueFunctionProxy_0011<T0, T1, T2, T3, T4, TResult> :
     /// </summary>
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy_0011<T0, T1, T2, T3, T4, TResult> casted)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0011<T0, T1, T2, T3, T4, TResult> casted)
         {
             TypedNodeInstance = casted;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0011<T0, T1, T2, T3, T4, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0011<T0, T1, T2, T3, T4, TResult>));
     }
 
     public override void ClearInstance()
@@ -91,7 +91,7 @@ public partial class AsyncValueFunctionProxy_0011<T0, T1, T2, T3, T4, TResult> :
         return null;
     }
 
-    protected override ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+    protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
     {
         var element = base.GetOutputInternal(ref index);
         if (element != null) return element;
@@ -109,11 +109,11 @@ public partial class AsyncValueFunctionProxy_0011<T0, T1, T2, T3, T4, TResult> :
     protected override void InitializeSyncMembers()
     {
 		base.InitializeSyncMembers();
-        Arg0 = new SyncRef<ProtoFlux.INodeObjectOutput<T0>>();
-        Arg1 = new SyncRef<ProtoFlux.INodeValueOutput<T1>>();
-        Arg2 = new SyncRef<ProtoFlux.INodeValueOutput<T2>>();
-        Arg3 = new SyncRef<ProtoFlux.INodeValueOutput<T3>>();
-        Arg4 = new SyncRef<ProtoFlux.INodeObjectOutput<T4>>();
+        Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+        Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+        Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+        Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+        Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>>();
         Result = new NodeValueOutput<TResult>();
     }
 #pragma warning restore CS0109

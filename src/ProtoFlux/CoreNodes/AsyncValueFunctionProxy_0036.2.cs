@@ -37,7 +37,7 @@ using color32 = Elements.Core.color32;
 
 #pragma warning disable CS0162
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Same proxy with eight inputs. T0, T3, T6 and T7 must be unmanaged and are wired as value
@@ -52,15 +52,15 @@ public class AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     where T7 : unmanaged
     where TResult : unmanaged
 {
-    public override Type NodeType => typeof(AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-    public AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
     public override INode? NodeInstance => TypedNodeInstance;
     public override N Instantiate<N>()
     {
         // Only one instance per proxy; ClearInstance must run before a node can be instantiated
         // again.
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        var node = new AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = node;
         // Returns null when N is not compatible with this node type.
         return node as N;
@@ -70,9 +70,9 @@ public class AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     {
         // Only this exact closed generic type is accepted, and any other node throws
         // ArgumentException.
-        if (node is AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
             TypedNodeInstance = typedNode;
-        else throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+        else throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
     }
 
     public override void ClearInstance()

@@ -37,7 +37,7 @@ using color32 = Elements.Core.color32;
 
 #pragma warning disable CS0162
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy for an async function with seven inputs returning one unmanaged value. Inputs T0, T3 and
@@ -51,15 +51,15 @@ public class AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, TResult> :
     where T6 : unmanaged
     where TResult : unmanaged
 {
-    public override Type NodeType => typeof(AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, TResult>);
-    public AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, TResult>? TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, TResult>? TypedNodeInstance { get; private set; }
     public override INode? NodeInstance => TypedNodeInstance;
     public override N Instantiate<N>()
     {
         // A proxy owns at most one node instance, so a second call throws until ClearInstance
         // resets it.
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        var node = new AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = node;
         // If N is not a base of this node type, the cast yields null rather than throwing.
         return node as N;
@@ -69,9 +69,9 @@ public class AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, TResult> :
     {
         // Associating a node of any other generic arity or type arguments throws instead of
         // leaving the proxy half bound.
-        if (node is AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
             TypedNodeInstance = typedNode;
-        else throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, TResult>));
+        else throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0036<T0, T1, T2, T3, T4, T5, T6, TResult>));
     }
 
     public override void ClearInstance()

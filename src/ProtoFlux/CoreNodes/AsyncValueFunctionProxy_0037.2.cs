@@ -37,7 +37,7 @@ using color32 = Elements.Core.color32;
 
 #pragma warning disable CS0162
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven-input variant. T3, T6 and TResult are unmanaged, so Arg3 and Arg6 are value-output
@@ -50,14 +50,14 @@ public class AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, T6, TResult> :
     where T6 : unmanaged
     where TResult : unmanaged
 {
-    public override Type NodeType => typeof(AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, T6, TResult>);
-    public AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, T6, TResult>? TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, T6, TResult>? TypedNodeInstance { get; private set; }
     public override INode? NodeInstance => TypedNodeInstance;
     public override N Instantiate<N>()
     {
         // Guards against a second instantiation while a node is still held.
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        var node = new AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = node;
         // Gives null if N does not fit this node type.
         return node as N;
@@ -66,9 +66,9 @@ public class AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, T6, TResult> :
     protected override void AssociateInstanceInternal(INode node)
     {
         // Rejects nodes of any other type or arity with ArgumentException.
-        if (node is AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
             TypedNodeInstance = typedNode;
-        else throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, T6, TResult>));
+        else throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, T6, TResult>));
     }
 
     public override void ClearInstance()

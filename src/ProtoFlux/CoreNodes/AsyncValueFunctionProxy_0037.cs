@@ -37,7 +37,7 @@ using color32 = Elements.Core.color32;
 
 #pragma warning disable CS0162
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy for an async function with six inputs. Only T3 and TResult are constrained to unmanaged,
@@ -49,14 +49,14 @@ public class AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, TResult> : Dat
     where T3 : unmanaged
     where TResult : unmanaged
 {
-    public override Type NodeType => typeof(AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, TResult>);
-    public AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, TResult>? TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, TResult>? TypedNodeInstance { get; private set; }
     public override INode? NodeInstance => TypedNodeInstance;
     public override N Instantiate<N>()
     {
         // Instantiating twice throws; the proxy keeps exactly one node until it is cleared.
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        var node = new AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, TResult>();
         TypedNodeInstance = node;
         // A cast to an incompatible N returns null instead of failing.
         return node as N;
@@ -65,9 +65,9 @@ public class AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, TResult> : Dat
     protected override void AssociateInstanceInternal(INode node)
     {
         // The node must be this exact six-input type, or ArgumentException is thrown.
-        if (node is AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, TResult> typedNode)
             TypedNodeInstance = typedNode;
-        else throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, TResult>));
+        else throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0037<T0, T1, T2, T3, T4, T5, TResult>));
     }
 
     public override void ClearInstance()

@@ -6,7 +6,7 @@ using Elements.Core;
 using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
 	/// <summary>
 	/// Binds an asynchronous function of seven arguments that returns Task&lt;TResult&gt;. It
@@ -27,9 +27,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
 		public global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult> Result;
 
-		public override Type NodeType => typeof(AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, TResult>);
+		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-		public AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -41,7 +41,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance = new AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, TResult>();
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, TResult>();
             TypedNodeInstance = typedNodeInstance;
 			return typedNodeInstance as N;
 		}
@@ -50,12 +50,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 		{
 			// Any other node type throws ArgumentException and leaves the current binding
 			// unchanged.
-			if (node is AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
 			{
 				TypedNodeInstance = typedNodeInstance;
 				return;
 			}
-			throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
+			throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
 		}
 
 		public override void ClearInstance()
@@ -194,9 +194,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
 		public global::FrooxEngine.ProtoFlux.NodeValueOutput<TResult> Result;
 
-		public override Type NodeType => typeof(AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-		public AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -208,7 +208,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance = new AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 			TypedNodeInstance = typedNodeInstance;
 			return typedNodeInstance as N;
 		}
@@ -217,12 +217,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 		{
 			// Any other node type throws ArgumentException and leaves the current binding
 			// unchanged.
-			if (node is AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 			{
 				TypedNodeInstance = typedNodeInstance;
 				return;
 			}
-			throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+			throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
 		}
 
 		public override void ClearInstance()

@@ -4,7 +4,7 @@ using Elements.Core;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument variant with arguments 2, 5 and 7 and the result unmanaged; those use value
@@ -28,9 +28,9 @@ public class AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	public SyncRef<INodeObjectOutput<T6>> Arg6;
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 	public NodeValueOutput<TResult> Result;
-	public override Type NodeType => typeof(AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -41,7 +41,7 @@ public class AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-		var typedNode = new AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		var typedNode = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 				TypedNodeInstance = typedNode;
 				return typedNode as N;
 	}
@@ -50,12 +50,12 @@ public class AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	{
 		// Binding succeeds only for this exact closed type; any other node throws and leaves the
 		// current binding unchanged.
-		if (node is AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
 		{
 			TypedNodeInstance = typedNode;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()

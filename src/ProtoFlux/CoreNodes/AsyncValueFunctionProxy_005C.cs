@@ -4,7 +4,7 @@ using Elements.Core;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Adapter for seven-argument async functions returning an unmanaged value. Each unmanaged argument
@@ -28,9 +28,9 @@ public class AsyncValueFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, TResult>
 	public SyncRef<INodeValueOutput<T5>> Arg5;
 	public SyncRef<INodeObjectOutput<T6>> Arg6;
 	public NodeValueOutput<TResult> Result;
-	public override Type NodeType => typeof(AsyncValueFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public AsyncValueFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -41,7 +41,7 @@ public class AsyncValueFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, TResult>
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-		var typedNode = new AsyncValueFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		var typedNode = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, TResult>();
 				TypedNodeInstance = typedNode;
 				return typedNode as N;
 	}
@@ -50,12 +50,12 @@ public class AsyncValueFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, TResult>
 	{
 		// Binding accepts only this exact closed generic type, so a node built with different type
 		// arguments is rejected.
-		if (node is AsyncValueFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
 		{
 			TypedNodeInstance = typedNode;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()

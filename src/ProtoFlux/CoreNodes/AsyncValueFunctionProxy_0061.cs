@@ -6,7 +6,7 @@ using FrooxEngine.CommonAvatar;
 using System.Reflection.Emit;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy for an eight-input async function; inputs 0, 5 and 6 are object outputs, the rest are
@@ -34,9 +34,9 @@ public class AsyncValueFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncValueFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public AsyncValueFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -50,7 +50,7 @@ public class AsyncValueFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncValueFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy = new AsyncValueFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = asyncValueFunctionProxy;
 		return asyncValueFunctionProxy as N;
 	}
@@ -61,13 +61,13 @@ public class AsyncValueFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	/// </summary>
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		AsyncValueFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy = node as AsyncValueFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
 		if (asyncValueFunctionProxy != null)
 		{
 			TypedNodeInstance = asyncValueFunctionProxy;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

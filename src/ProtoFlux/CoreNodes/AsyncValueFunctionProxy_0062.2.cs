@@ -6,7 +6,7 @@ using FrooxEngine.CommonAvatar;
 using System.Reflection.Emit;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven-input proxy sharing its name with the eight-input one but told apart by generic arity;
@@ -32,9 +32,9 @@ public class AsyncValueFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult> :
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncValueFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public AsyncValueFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -47,7 +47,7 @@ public class AsyncValueFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncValueFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy = new AsyncValueFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = asyncValueFunctionProxy;
 		return asyncValueFunctionProxy as N;
 	}
@@ -57,13 +57,13 @@ public class AsyncValueFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult> :
 	/// </summary>
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		AsyncValueFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy = node as AsyncValueFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult>;
 		if (asyncValueFunctionProxy != null)
 		{
 			TypedNodeInstance = asyncValueFunctionProxy;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 
 	public override void ClearInstance()

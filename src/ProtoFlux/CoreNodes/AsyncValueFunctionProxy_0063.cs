@@ -6,7 +6,7 @@ using FrooxEngine.CommonAvatar;
 using System.Reflection.Emit;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven-input proxy with object inputs at 0, 1, 5 and 6 and unmanaged values at 2, 3 and 4.
@@ -31,9 +31,9 @@ public class AsyncValueFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult> :
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncValueFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public AsyncValueFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -46,7 +46,7 @@ public class AsyncValueFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncValueFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy = new AsyncValueFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = asyncValueFunctionProxy;
 		return asyncValueFunctionProxy as N;
 	}
@@ -56,13 +56,13 @@ public class AsyncValueFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult> :
 	/// </summary>
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		AsyncValueFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy = node as AsyncValueFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult>;
 		if (asyncValueFunctionProxy != null)
 		{
 			TypedNodeInstance = asyncValueFunctionProxy;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 
 	public override void ClearInstance()

@@ -3,9 +3,10 @@ using System.Threading.Tasks;
 using Elements.Data;
 using FrooxEngine;
 using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
 
 #pragma warning disable CS1591
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Value-typed slots (T5, T6, TResult) must be unmanaged; the rest are object references, so wiring
@@ -15,19 +16,19 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T5 : unmanaged where T6 : unmanaged where TResult : unmanaged
 {
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
-	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
-	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
-	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
-	public readonly SyncRef<INodeValueOutput<T5>> Arg5;
-	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
-	public readonly SyncRef<INodeObjectOutput<T7>> Arg7;
-	public readonly NodeValueOutput<TResult> Result;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeValueOutput<T5>> Arg5;
+	public SyncRef<INodeValueOutput<T6>> Arg6;
+	public SyncRef<INodeObjectOutput<T7>> Arg7;
+	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -38,19 +39,19 @@ public class AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var result = new AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		var result = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = result;
 		return result as N;
 	}
 	// Throws instead of ignoring a mismatched node so a wrong type never gets bound silently.
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		var castNode = node as AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+		var castNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
 		if (castNode != null) {
 			TypedNodeInstance = castNode;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
 	}
 	public override void ClearInstance()
 	{
@@ -123,4 +124,18 @@ public class AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
 	public AsyncValueFunctionProxy_009F(){}
 public static AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New() => new AsyncValueFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeValueOutput<T5>>();
+		Arg6 = new SyncRef<INodeValueOutput<T6>>();
+		Arg7 = new SyncRef<INodeObjectOutput<T7>>();
+		Result = new NodeValueOutput<TResult>();
+	}
 }

@@ -4,7 +4,7 @@ using System;
 using System.Threading.Tasks;
 using Renderite.Shared;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy for an async function of eight inputs and one value result. Inputs whose type parameter is
@@ -17,13 +17,13 @@ public class AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 {
 	// Only one node instance may exist per proxy; a second call throws until ClearInstance resets
 	// it.
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance is not null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var node = new AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
@@ -31,13 +31,13 @@ public class AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	{
 		// The cast yields null for any other node type, including another variant with different
 		// input kinds, which then throws below.
-		var typedNode = node as AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+		var typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
 		if (typedNode is not null)
 		{
 			TypedNodeInstance = typedNode;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()
@@ -51,9 +51,9 @@ public class AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
 
 
-	public override Type NodeType => typeof(AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00EB<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 
 	public SyncRef<INodeObjectOutput<T0>> Arg0;

@@ -4,7 +4,7 @@ using System;
 using System.Threading.Tasks;
 using Renderite.Shared;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Variant with T0 and T4 as value inputs; the unmanaged constraints and SyncRef kinds must agree
@@ -15,13 +15,13 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 public class AsyncValueFunctionProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T0 : unmanaged where T4 : unmanaged where TResult : unmanaged
 {
 	// A proxy holds at most one node; a repeated call throws instead of overwriting it.
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance is not null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var node = new AsyncValueFunctionProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
@@ -29,13 +29,13 @@ public class AsyncValueFunctionProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	{
 		// Any node that is not exactly this generic variant yields null and triggers the exception
 		// below.
-		var typedNode = node as AsyncValueFunctionProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+		var typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
 		if (typedNode is not null)
 		{
 			TypedNodeInstance = typedNode;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()
@@ -49,9 +49,9 @@ public class AsyncValueFunctionProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
 
 
-	public override Type NodeType => typeof(AsyncValueFunctionProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public AsyncValueFunctionProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 
 	public SyncRef<INodeValueOutput<T0>> Arg0;

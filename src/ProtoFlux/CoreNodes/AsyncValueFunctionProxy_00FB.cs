@@ -6,7 +6,7 @@ using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.CoreNodes;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Exposes an async function of eight arguments to the data model; only T2 is read from a value
@@ -37,9 +37,9 @@ public class AsyncValueFunctionProxy_00FB<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy_00FB<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FB<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public AsyncValueFunctionProxy_00FB<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FB<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -52,7 +52,7 @@ public class AsyncValueFunctionProxy_00FB<T0, T1, T2, T3, T4, T5, T6, T7, TResul
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        AsyncValueFunctionProxy_00FB<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy_00FB = new();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FB<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy_00FB = new();
         TypedNodeInstance = asyncValueFunctionProxy_00FB;
         // Yields null if N is not a type this node can be cast to, while the instance stays
         // stored.
@@ -63,13 +63,13 @@ public class AsyncValueFunctionProxy_00FB<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     // current instance unchanged.
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy_00FB<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FB<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
         {
             TypedNodeInstance = typedNodeInstance;
             return;
         }
 
-        throw new ArgumentException($"Node instance is not of type {typeof(AsyncValueFunctionProxy_00FB<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FB<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
     }
 
     public override void ClearInstance()

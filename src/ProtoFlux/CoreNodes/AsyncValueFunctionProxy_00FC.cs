@@ -6,7 +6,7 @@ using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.CoreNodes;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Same binding shape as its siblings, but T0 and T1 come from value outputs and T2 to T7 from
@@ -38,9 +38,9 @@ public class AsyncValueFunctionProxy_00FC<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy_00FC<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FC<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public AsyncValueFunctionProxy_00FC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -52,7 +52,7 @@ public class AsyncValueFunctionProxy_00FC<T0, T1, T2, T3, T4, T5, T6, T7, TResul
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        AsyncValueFunctionProxy_00FC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy_00FC = new();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy_00FC = new();
         TypedNodeInstance = asyncValueFunctionProxy_00FC;
         // The stored instance stays set even when the cast to N gives null.
         return asyncValueFunctionProxy_00FC as N;
@@ -62,13 +62,13 @@ public class AsyncValueFunctionProxy_00FC<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     // current instance.
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy_00FC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
         {
             TypedNodeInstance = typedNodeInstance;
             return;
         }
 
-        throw new ArgumentException($"Node instance is not of type {typeof(AsyncValueFunctionProxy_00FC<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FC<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
     }
 
     public override void ClearInstance()

@@ -6,7 +6,7 @@ using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.CoreNodes;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Only T1 is read from a value output here; the other seven arguments use object outputs, and the
@@ -37,9 +37,9 @@ public class AsyncValueFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public AsyncValueFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -51,7 +51,7 @@ public class AsyncValueFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResul
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        AsyncValueFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy_00FD = new();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy_00FD = new();
         TypedNodeInstance = asyncValueFunctionProxy_00FD;
         // A cast failure returns null, yet the instance has already been stored.
         return asyncValueFunctionProxy_00FD as N;
@@ -60,13 +60,13 @@ public class AsyncValueFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     // Rejects nodes of any other type with an exception and keeps the previous instance.
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
         {
             TypedNodeInstance = typedNodeInstance;
             return;
         }
 
-        throw new ArgumentException($"Node instance is not of type {typeof(AsyncValueFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
     }
 
     public override void ClearInstance()

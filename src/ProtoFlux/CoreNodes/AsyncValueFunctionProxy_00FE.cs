@@ -6,7 +6,7 @@ using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.CoreNodes;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Only T0 is read from a value output; T1 to T7 come from object outputs, and the awaited result
@@ -37,9 +37,9 @@ public class AsyncValueFunctionProxy_00FE<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy_00FE<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FE<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public AsyncValueFunctionProxy_00FE<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FE<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -51,7 +51,7 @@ public class AsyncValueFunctionProxy_00FE<T0, T1, T2, T3, T4, T5, T6, T7, TResul
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        AsyncValueFunctionProxy_00FE<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy_00FE = new();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FE<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy_00FE = new();
         TypedNodeInstance = asyncValueFunctionProxy_00FE;
         // The stored instance remains set even if the cast to N yields null.
         return asyncValueFunctionProxy_00FE as N;
@@ -61,13 +61,13 @@ public class AsyncValueFunctionProxy_00FE<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     // was.
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy_00FE<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FE<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
         {
             TypedNodeInstance = typedNodeInstance;
             return;
         }
 
-        throw new ArgumentException($"Node instance is not of type {typeof(AsyncValueFunctionProxy_00FE<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FE<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
     }
 
     public override void ClearInstance()

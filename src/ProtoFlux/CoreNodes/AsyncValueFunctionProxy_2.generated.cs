@@ -7,7 +7,7 @@ using ProtoFlux.Nodes.FrooxEngine.Core;
 using FrooxEngine;
 
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.Common)]
@@ -33,8 +33,8 @@ public partial class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TRe
     public SyncRef<INodeValueOutput<T7>> Arg7;
     public NodeValueOutput<TResult> Result;
     
-    public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-    public new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
     /// <summary>
     /// A proxy owns at most one node instance; a second call throws until ClearInstance resets it.
@@ -44,7 +44,7 @@ public partial class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TRe
         if(TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");
 
-        var node = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = node;
         // The cast yields null when N is not a base of this node type, even though the instance is
         // still stored.
@@ -55,10 +55,10 @@ public partial class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TRe
     {
         // Only the exact closed generic type is accepted, so a node built with other type
         // arguments is rejected.
-        if(node is AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> nodeInstance)
+        if(node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> nodeInstance)
             TypedNodeInstance = nodeInstance;
         else
-            throw new ArgumentException($"Node instance is not of type {typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+            throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
     }
 
     public override void ClearInstance()

@@ -7,7 +7,7 @@ using ProtoFlux.Nodes.FrooxEngine.Core;
 using FrooxEngine;
 
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.Common)]
@@ -27,8 +27,8 @@ public partial class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> : Data
     public SyncRef<INodeObjectOutput<T4>> Arg4;
     public NodeValueOutput<TResult> Result;
     
-    public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>);
-    public new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>);
+    public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
     /// <summary>
     /// This throws if an instance already exists; ClearInstance must run before the proxy can
@@ -39,7 +39,7 @@ public partial class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> : Data
         if(TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");
 
-        var node = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -47,10 +47,10 @@ public partial class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> : Data
     protected override void AssociateInstanceInternal(INode node)
     {
         // Only this exact closed generic type can be associated, and any other node throws.
-        if(node is AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> nodeInstance)
+        if(node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> nodeInstance)
             TypedNodeInstance = nodeInstance;
         else
-            throw new ArgumentException($"Node instance is not of type {typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>)}");
+            throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>)}");
     }
 
     public override void ClearInstance()

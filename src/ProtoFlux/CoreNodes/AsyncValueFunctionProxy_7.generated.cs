@@ -7,7 +7,7 @@ using ProtoFlux.Nodes.FrooxEngine.Core;
 using FrooxEngine;
 
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.Common)]
@@ -28,8 +28,8 @@ public partial class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : 
     public SyncRef<INodeValueOutput<T5>> Arg5;
     public NodeValueOutput<TResult> Result;
     
-    public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
-    public new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
+    public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
     /// <summary>
     /// Only one instance is allowed per proxy; a repeat call throws instead of replacing the stored
@@ -40,7 +40,7 @@ public partial class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : 
         if(TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");
 
-        var node = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
         TypedNodeInstance = node;
         // If N does not fit the node type, this returns null while TypedNodeInstance stays set.
         return node as N;
@@ -51,10 +51,10 @@ public partial class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : 
     /// </summary>
     protected override void AssociateInstanceInternal(INode node)
     {
-        if(node is AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> nodeInstance)
+        if(node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> nodeInstance)
             TypedNodeInstance = nodeInstance;
         else
-            throw new ArgumentException($"Node instance is not of type {typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>)}");
+            throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>)}");
     }
 
     public override void ClearInstance()

@@ -7,7 +7,7 @@ using ProtoFlux.Nodes.FrooxEngine.Core;
 using FrooxEngine;
 
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [GenericTypes(GenericTypesAttribute.Group.Common)]
@@ -30,8 +30,8 @@ public partial class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult
     public SyncRef<INodeValueOutput<T6>> Arg6;
     public NodeValueOutput<TResult> Result;
     
-    public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
-    public new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
     /// <summary>
     /// A second instantiation throws until ClearInstance drops the current node.
@@ -41,7 +41,7 @@ public partial class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult
         if(TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");
 
-        var node = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -52,10 +52,10 @@ public partial class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult
     /// </summary>
     protected override void AssociateInstanceInternal(INode node)
     {
-        if(node is AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> nodeInstance)
+        if(node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> nodeInstance)
             TypedNodeInstance = nodeInstance;
         else
-            throw new ArgumentException($"Node instance is not of type {typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
+            throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
     }
 
     public override void ClearInstance()

@@ -6,7 +6,7 @@ using Elements.Core;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux.CoreNodes;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Core")]
 public partial class ElementSource<T> : ChangeableSource<T, T>, ISource, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxLegacyLoader where T : class, IChangeable
@@ -46,6 +46,18 @@ public partial class ElementSource<T> : ChangeableSource<T, T>, ISource, IProtoF
             return false;
         }
         return true;
+    }
+
+    /// <summary>
+    /// Marked as a sync method so the button built above can refer to it by reference.
+    /// </summary>
+    [SyncMethod]
+    private void OnOpenInspector(IButton button, ButtonEventData eventData, T target)
+    {
+        if (target != null)
+        {
+            InspectorHelper.OpenInspectorForTarget(target);
+        }
     }
 
     /// <summary>
@@ -106,31 +118,31 @@ public partial class ElementSource<T> : ChangeableSource<T, T>, ISource, IProtoF
         control.OnLoaded(this, FixLegacyReference);
     }
 
-    public override Type NodeType => typeof(ElementSource<T>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.ElementSource<T>);
 
-    public ElementSource<T> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.ElementSource<T> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
-    public override N Instantiate<N>() where N : class
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null)
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        ElementSource<T> newInstance = new ElementSource<T>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.ElementSource<T> newInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.ElementSource<T>();
         TypedNodeInstance = newInstance;
         return newInstance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is ElementSource<T> newInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.ElementSource<T> newInstance)
         {
             TypedNodeInstance = newInstance;
             return;
         }
-        throw new ArgumentException($"Node instance is not of type {typeof(ElementSource<T>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.ElementSource<T>)}");
     }
 
     public override void ClearInstance()

@@ -9,7 +9,7 @@ using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Runtimes.Execution.Nodes;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 [GenericTypes((GenericTypesAttribute.Group)3)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]

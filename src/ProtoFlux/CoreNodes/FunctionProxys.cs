@@ -1,8 +1,9 @@
 using System;
 using System.Threading.Tasks;
 using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Arguments that are constrained to unmanaged types connect through value outputs. The rest (T0
@@ -22,17 +23,17 @@ public class AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, TResult> : DataModelA
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, TResult>);
-	public AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, TResult>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 
 	// Only one instance may be created. A second call throws until ClearInstance resets the slot.
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
 
-		AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, TResult> instance = new();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, TResult> instance = new();
 		TypedNodeInstance = instance;
 		// The cast yields null when N is not compatible with this node type, although the instance
 		// is still recorded as TypedNodeInstance.
@@ -43,12 +44,12 @@ public class AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, TResult> : DataModelA
 	// same type arguments is accepted.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, TResult> casted)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, TResult> casted)
 		{
 			TypedNodeInstance = casted;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, TResult>));
 	}
 
 	// Clearing the instance allows Instantiate or AssociateInstanceInternal to set a new one.
@@ -156,28 +157,28 @@ public class AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, T4, TResult> : DataMo
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, T4, TResult>);
-	public AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, T4, TResult>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
 
-		AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, T4, TResult> instance = new();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, T4, TResult> instance = new();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, T4, TResult> casted)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, T4, TResult> casted)
 		{
 			TypedNodeInstance = casted;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, T4, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0009<T0, T1, T2, T3, T4, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -280,28 +281,28 @@ public class AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult> : Da
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult>);
-	public AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
 
-		AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult> instance = new();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult> instance = new();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult> casted)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult> casted)
 		{
 			TypedNodeInstance = casted;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -407,28 +408,28 @@ public class AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, TResult> 
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, TResult>);
-	public AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
 
-		AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, TResult> casted)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, TResult> casted)
 		{
 			TypedNodeInstance = casted;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -540,28 +541,28 @@ public class AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-	public AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
 
-		AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, T7, TResult> casted)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, T7, TResult> casted)
 		{
 			TypedNodeInstance = casted;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

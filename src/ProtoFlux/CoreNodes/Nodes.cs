@@ -1,8 +1,9 @@
 using System;
 using System.Threading.Tasks;
 using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
 /// <summary>
 /// Node for an async function of six arguments returning an object. Arg1, Arg2 and Arg4 are
@@ -26,9 +27,9 @@ public class AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, TResult> : Da
 
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, TResult>);
 
-    public AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -38,7 +39,7 @@ public class AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, TResult> : Da
         if (TypedNodeInstance != null) {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, TResult> asyncObjectFunctionProxy = new AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, TResult> ();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, TResult> asyncObjectFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, TResult> ();
         TypedNodeInstance = asyncObjectFunctionProxy;
         // With "as", N being a type this class cannot be converted to gives null rather than an
         // exception.
@@ -49,11 +50,11 @@ public class AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, TResult> : Da
     {
         // Accepts only this exact generic instantiation; a node with other type arguments is
         // rejected.
-        if (node is AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, TResult> asyncObjectFunctionProxy) {
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, TResult> asyncObjectFunctionProxy) {
             TypedNodeInstance = asyncObjectFunctionProxy;
             return;
         }
-        throw new ArgumentException(string.Format("Node instance is not of type {0}", typeof(AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, TResult>)));
+        throw new ArgumentException(string.Format("Node instance is not of type {0}", typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, TResult>)));
     }
 
     public override void ClearInstance ()
@@ -177,9 +178,9 @@ public class AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, TResult> 
 
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-    public AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -189,18 +190,18 @@ public class AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, TResult> 
         if (TypedNodeInstance != null) {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, TResult> asyncObjectFunctionProxy = new AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, TResult> ();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, TResult> asyncObjectFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, TResult> ();
         TypedNodeInstance = asyncObjectFunctionProxy;
         return asyncObjectFunctionProxy as N;
     }
 
     protected override void AssociateInstanceInternal (INode node)
     {
-        if (node is AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, TResult> asyncObjectFunctionProxy) {
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, TResult> asyncObjectFunctionProxy) {
             TypedNodeInstance = asyncObjectFunctionProxy;
             return;
         }
-        throw new ArgumentException(string.Format("Node instance is not of type {0}", typeof(AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, TResult>)));
+        throw new ArgumentException(string.Format("Node instance is not of type {0}", typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, TResult>)));
     }
 
     public override void ClearInstance ()
@@ -325,9 +326,9 @@ public class AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -337,18 +338,18 @@ public class AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, T7, TResu
         if (TypedNodeInstance != null) {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncObjectFunctionProxy = new AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, T7, TResult> ();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncObjectFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, T7, TResult> ();
         TypedNodeInstance = asyncObjectFunctionProxy;
         return asyncObjectFunctionProxy as N;
     }
 
     protected override void AssociateInstanceInternal (INode node)
     {
-        if (node is AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncObjectFunctionProxy) {
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncObjectFunctionProxy) {
             TypedNodeInstance = asyncObjectFunctionProxy;
             return;
         }
-        throw new ArgumentException(string.Format("Node instance is not of type {0}", typeof(AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)));
+        throw new ArgumentException(string.Format("Node instance is not of type {0}", typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0029<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)));
     }
 
     public override void ClearInstance ()
@@ -472,9 +473,9 @@ public class AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, TResult> : Da
 
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, TResult>);
 
-    public AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -484,18 +485,18 @@ public class AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, TResult> : Da
         if (TypedNodeInstance != null) {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, TResult> asyncObjectFunctionProxy = new AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, TResult> ();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, TResult> asyncObjectFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, TResult> ();
         TypedNodeInstance = asyncObjectFunctionProxy;
         return asyncObjectFunctionProxy as N;
     }
 
     protected override void AssociateInstanceInternal (INode node)
     {
-        if (node is AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, TResult> asyncObjectFunctionProxy) {
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, TResult> asyncObjectFunctionProxy) {
             TypedNodeInstance = asyncObjectFunctionProxy;
             return;
         }
-        throw new ArgumentException(string.Format("Node instance is not of type {0}", typeof(AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, TResult>)));
+        throw new ArgumentException(string.Format("Node instance is not of type {0}", typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002A<T0, T1, T2, T3, T4, T5, TResult>)));
     }
 
     public override void ClearInstance ()

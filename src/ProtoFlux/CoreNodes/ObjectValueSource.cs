@@ -5,15 +5,17 @@ using FrooxEngine.UIX;
 using ProtoFlux.Core;
 using Elements.Core;
 using FrooxEngine;
+using FrooxEngine.ProtoFlux.CoreNodes;
+using ProtoFlux.Runtimes.Execution;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Object-typed counterpart of ValueSource&lt;T&gt;, grouped under "Engine.Source".
 /// </summary>
 [GroupingAttribute("Engine.Source")]
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Core")]
-public class ObjectValueSource<T> : ObjectFunctionNode<FrooxEngineContext, T>, ISource, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxLegacyLoader, IVariable<FrooxEngineContext, T>, IProtoFluxNode<IVariable<FrooxEngineContext, T>>, INode, IProtoFluxNode<INode>
+public class ObjectValueSource<T> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ObjectFunctionNode<FrooxEngineContext, T>, ISource, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxLegacyLoader, IVariable<FrooxEngineContext, T>, IProtoFluxNode<IVariable<FrooxEngineContext, T>>, INode, IProtoFluxNode<INode>
 {
     /// <summary>
     /// Holds a global proxy, not the value itself; GetRootReference fills it with a GlobalReference
@@ -112,33 +114,33 @@ public class ObjectValueSource<T> : ObjectFunctionNode<FrooxEngineContext, T>, I
         control.OnLoaded(this, FixLegacyReference);
     }
 
-    public override Type NodeType => typeof(ObjectValueSource<T>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.ObjectValueSource<T>);
 
-    public static bool IsValidGenericType => ObjectValueSource<T>.IsValidGenericType;
+    public static bool IsValidGenericType => global::FrooxEngine.ProtoFlux.CoreNodes.ObjectValueSource<T>.IsValidGenericType;
 
-    public ObjectValueSource<T> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.ObjectValueSource<T> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
-    public override N Instantiate<N>() where N : class
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null)
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        ObjectValueSource<T> newInstance = new ObjectValueSource<T>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.ObjectValueSource<T> newInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.ObjectValueSource<T>();
         TypedNodeInstance = newInstance;
         return newInstance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is ObjectValueSource<T> newInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.ObjectValueSource<T> newInstance)
         {
             TypedNodeInstance = newInstance;
             return;
         }
-        throw new ArgumentException($"Node instance is not of type {typeof(ObjectValueSource<T>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.ObjectValueSource<T>)}");
     }
 
     public override void ClearInstance()

@@ -7,11 +7,23 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux.CoreNodes;
 using Elements.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Media")]
 public partial class PlaybackDrive : ProxyVoidNode<FrooxEngineContext, PlaybackDrive.Proxy>, IProtoFluxLegacyLoader
 {
+    // The component on the node's slot that holds the drive; its Node points back at this node.
+    public class Proxy : ProtoFluxEngineProxy
+    {
+        public ElementDrive<SyncPlayback> Drive;
+
+        protected override void InitializeSyncMembers()
+        {
+            base.InitializeSyncMembers();
+            Drive = new ElementDrive<SyncPlayback>();
+        }
+    }
+
     /// <summary>
     /// Inputs in this order occupy input indices 0 to 5 after the base inputs; GetInputInternal and
     /// GetSyncMember must keep the same order.
@@ -57,9 +69,9 @@ public partial class PlaybackDrive : ProxyVoidNode<FrooxEngineContext, PlaybackD
         }
     }
 
-    public override Type NodeType => typeof(PlaybackDrive);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.PlaybackDrive);
 
-    public PlaybackDrive TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.PlaybackDrive TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -67,25 +79,25 @@ public partial class PlaybackDrive : ProxyVoidNode<FrooxEngineContext, PlaybackD
     /// One runtime node per binding; a second call throws instead of replacing the instance already
     /// handed out.
     /// </summary>
-    public override N Instantiate<N>() where N : class
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null)
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        PlaybackDrive newInstance = new PlaybackDrive();
+        global::FrooxEngine.ProtoFlux.CoreNodes.PlaybackDrive newInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.PlaybackDrive();
         TypedNodeInstance = newInstance;
         return newInstance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is PlaybackDrive newInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.PlaybackDrive newInstance)
         {
             TypedNodeInstance = newInstance;
             return;
         }
-        throw new ArgumentException($"Node instance is not of type {typeof(PlaybackDrive)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.PlaybackDrive)}");
     }
 
     public override void ClearInstance()

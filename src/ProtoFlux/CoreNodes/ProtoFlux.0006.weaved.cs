@@ -2,9 +2,9 @@ using System;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using Elements.Core;
-using static FrooxEngine.ProtoFlux.ProtoFluxHelper;
+using static global::FrooxEngine.ProtoFlux.ProtoFluxHelper;
 using FrooxEngine.ProtoFlux.CoreNodes;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Node proxy for an engine method taking seven arguments and returning an unmanaged value.
@@ -21,12 +21,12 @@ public class SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult> : 
     where T6 : unmanaged
     where TResult : unmanaged
 {
-    public override System.Type NodeType => typeof(SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
     /// <summary>
     /// The node instance. Doesn't have to be of <see cref="T:ProtoFlux.Core.ProtoFluxNode" />.
     /// </summary>
-    public SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
     public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -42,7 +42,7 @@ public class SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult> : 
             throw new System.InvalidOperationException("Node has already been instantiated");
         }
 
-        var node = new SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -53,14 +53,14 @@ public class SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult> : 
     /// </summary>
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
     {
-        var typedNode = node as SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult>;
+        var typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult>;
         if (typedNode != null)
         {
             TypedNodeInstance = typedNode;
             return;
         }
 
-        throw new System.ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
+        throw new System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
     }
 
     /// <summary>
@@ -234,12 +234,12 @@ public class SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, T7, TResult
     where T7 : unmanaged
     where TResult : unmanaged
 {
-    public override System.Type NodeType => typeof(SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
     /// <summary>
     /// The node instance. Doesn't have to be of <see cref="T:ProtoFlux.Core.ProtoFluxNode" />.
     /// </summary>
-    public SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
     public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -254,7 +254,7 @@ public class SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, T7, TResult
             throw new System.InvalidOperationException("Node has already been instantiated");
         }
 
-        var node = new SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -264,14 +264,14 @@ public class SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, T7, TResult
     /// </summary>
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
     {
-        var typedNode = node as SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+        var typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
         if (typedNode != null)
         {
             TypedNodeInstance = typedNode;
             return;
         }
 
-        throw new System.ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+        throw new System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
     }
 
     public override void ClearInstance()

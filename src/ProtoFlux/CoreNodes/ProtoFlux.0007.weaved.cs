@@ -2,9 +2,9 @@ using System;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using Elements.Core;
-using static FrooxEngine.ProtoFlux.ProtoFluxHelper;
+using static global::FrooxEngine.ProtoFlux.ProtoFluxHelper;
 using FrooxEngine.ProtoFlux.CoreNodes;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Three-argument variant. Every argument is unconstrained and wired as an object output. Only the
@@ -15,12 +15,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 public class SyncValueFunctionProxy_0007<T0, T1, T2, TResult> : DataModelMethodProxy<Func<T0, T1, T2, TResult>>
     where TResult : unmanaged
 {
-    public override System.Type NodeType => typeof(SyncValueFunctionProxy_0007<T0, T1, T2, TResult>);
+    public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0007<T0, T1, T2, TResult>);
 
     /// <summary>
     /// The node instance. Doesn't have to be of <see cref="T:ProtoFlux.Core.ProtoFluxNode" />.
     /// </summary>
-    public SyncValueFunctionProxy_0007<T0, T1, T2, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0007<T0, T1, T2, TResult> TypedNodeInstance { get; private set; }
 
     public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -35,7 +35,7 @@ public class SyncValueFunctionProxy_0007<T0, T1, T2, TResult> : DataModelMethodP
             throw new System.InvalidOperationException("Node has already been instantiated");
         }
 
-        var node = new SyncValueFunctionProxy_0007<T0, T1, T2, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0007<T0, T1, T2, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -46,14 +46,14 @@ public class SyncValueFunctionProxy_0007<T0, T1, T2, TResult> : DataModelMethodP
     /// </summary>
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
     {
-        var typedNode = node as SyncValueFunctionProxy_0007<T0, T1, T2, TResult>;
+        var typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0007<T0, T1, T2, TResult>;
         if (typedNode != null)
         {
             TypedNodeInstance = typedNode;
             return;
         }
 
-        throw new System.ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_0007<T0, T1, T2, TResult>)?.ToString());
+        throw new System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0007<T0, T1, T2, TResult>)?.ToString());
     }
 
     public override void ClearInstance()

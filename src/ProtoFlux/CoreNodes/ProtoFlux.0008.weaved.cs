@@ -2,9 +2,9 @@ using System;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using Elements.Core;
-using static FrooxEngine.ProtoFlux.ProtoFluxHelper;
+using static global::FrooxEngine.ProtoFlux.ProtoFluxHelper;
 using FrooxEngine.ProtoFlux.CoreNodes;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Four-argument variant. Arguments 0 to 2 are object outputs, and argument 3 and the result are
@@ -16,12 +16,12 @@ public class SyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult> : DataModelMet
     where T3 : unmanaged
     where TResult : unmanaged
 {
-    public override System.Type NodeType => typeof(SyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult>);
+    public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult>);
 
     /// <summary>
     /// The node instance. Doesn't have to be of <see cref="T:ProtoFlux.Core.ProtoFluxNode" />.
     /// </summary>
-    public SyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
 
     public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -36,7 +36,7 @@ public class SyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult> : DataModelMet
             throw new System.InvalidOperationException("Node has already been instantiated");
         }
 
-        var node = new SyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -46,14 +46,14 @@ public class SyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult> : DataModelMet
     /// </summary>
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
     {
-        var typedNode = node as SyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult>;
+        var typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult>;
         if (typedNode != null)
         {
             TypedNodeInstance = typedNode;
             return;
         }
 
-        throw new System.ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult>)?.ToString());
+        throw new System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0007<T0, T1, T2, T3, TResult>)?.ToString());
     }
 
     public override void ClearInstance()

@@ -2,9 +2,9 @@ using System;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using Elements.Core;
-using static FrooxEngine.ProtoFlux.ProtoFluxHelper;
+using static global::FrooxEngine.ProtoFlux.ProtoFluxHelper;
 using FrooxEngine.ProtoFlux.CoreNodes;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Five-argument variant. Arguments 0 to 2 are object outputs, and arguments 3 and 4 and the result
@@ -17,12 +17,12 @@ public class SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult> : DataMode
     where T4 : unmanaged
     where TResult : unmanaged
 {
-    public override System.Type NodeType => typeof(SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult>);
+    public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult>);
 
     /// <summary>
     /// The node instance. Doesn't have to be of <see cref="T:ProtoFlux.Core.ProtoFluxNode" />.
     /// </summary>
-    public SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
 
     public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -37,7 +37,7 @@ public class SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult> : DataMode
             throw new System.InvalidOperationException("Node has already been instantiated");
         }
 
-        var node = new SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -47,14 +47,14 @@ public class SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult> : DataMode
     /// </summary>
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
     {
-        var typedNode = node as SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult>;
+        var typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult>;
         if (typedNode != null)
         {
             TypedNodeInstance = typedNode;
             return;
         }
 
-        throw new System.ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult>)?.ToString());
+        throw new System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, TResult>)?.ToString());
     }
 
     public override void ClearInstance()

@@ -4,8 +4,9 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
+#if false // repeat of SyncValueFunctionProxy`7, also declared in SyncValueFunctionProxy.10.cs (built by part F/G)
 [GenericTypes(GenericTypesAttribute.Group.SyncFunctions)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, TResult>> where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T5 : unmanaged where TResult : unmanaged
@@ -24,9 +25,9 @@ public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataModel
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
 
-	public SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -39,7 +40,7 @@ public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataModel
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> syncValueFunctionProxy = (TypedNodeInstance = new SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>());
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> syncValueFunctionProxy = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>());
 		return syncValueFunctionProxy as N;
 	}
 
@@ -47,12 +48,12 @@ public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataModel
 	// earlier instance in place.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
 	}
 
 	// Makes Instantiate or AssociateInstanceInternal usable again.
@@ -163,6 +164,8 @@ public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataModel
 		return new SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
 	}
 }
+#endif
+#if false // repeat of SyncValueFunctionProxy`8, also declared in SyncValueFunctionProxy.10.cs (built by part F/G)
 [GenericTypes(GenericTypesAttribute.Group.SyncFunctions)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged where TResult : unmanaged
@@ -183,9 +186,9 @@ public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : DataM
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -195,18 +198,18 @@ public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : DataM
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> syncValueFunctionProxy = (TypedNodeInstance = new SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>());
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> syncValueFunctionProxy = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>());
 		return syncValueFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()
@@ -305,6 +308,8 @@ public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : DataM
 		return new SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
 	}
 }
+#endif
+#if false // repeat of SyncValueFunctionProxy`9, also declared in SyncValueFunctionProxy.2.cs (built by part F/G)
 [GenericTypes(GenericTypesAttribute.Group.SyncFunctions)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged where TResult : unmanaged
@@ -327,9 +332,9 @@ public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : D
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -339,18 +344,18 @@ public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : D
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy = (TypedNodeInstance = new SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>());
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>());
 		return syncValueFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()
@@ -453,6 +458,7 @@ public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : D
 		return new SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 	}
 }
+#endif
 [GenericTypes(GenericTypesAttribute.Group.SyncFunctions)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, TResult>> where T1 : unmanaged where T3 : unmanaged where TResult : unmanaged
@@ -469,9 +475,9 @@ public class SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, TResult> : 
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, TResult>);
 
-	public SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -481,18 +487,18 @@ public class SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, TResult> : 
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, TResult> syncValueFunctionProxy = (TypedNodeInstance = new SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, TResult>());
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, TResult> syncValueFunctionProxy = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, TResult>());
 		return syncValueFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()
@@ -601,9 +607,9 @@ public class SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, T5, TResult
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, T5, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, T5, TResult>);
 
-	public SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -613,18 +619,18 @@ public class SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, T5, TResult
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, T5, TResult> syncValueFunctionProxy = (TypedNodeInstance = new SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, T5, TResult>());
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, T5, TResult> syncValueFunctionProxy = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, T5, TResult>());
 		return syncValueFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxyWithObjectArg<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()

@@ -3,7 +3,7 @@ using ProtoFlux.Core;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
 	/// <summary>
 	/// Proxy for a seven-argument Action. The unmanaged-constrained arguments T1 and T6 are wired
@@ -27,9 +27,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 
 		public SyncRef<INodeValueOutput<T6>> Arg6;
 
-		public override Type NodeType => typeof(SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6>);
+		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6>);
 
-		public SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
 		public override INode NodeInstance => TypedNodeInstance;
 
@@ -44,7 +44,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new System.InvalidOperationException("Node has already been instantiated");
 			}
-			SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy = new SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6>();
+			global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6>();
 			TypedNodeInstance = syncMethodProxy;
 			return syncMethodProxy as N;
 		}
@@ -55,12 +55,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 		/// </summary>
 		protected override void AssociateInstanceInternal(INode node)
 		{
-			if (node is SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy)
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy)
 			{
 				TypedNodeInstance = syncMethodProxy;
 				return;
 			}
-			throw new System.ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6>)?.ToString());
+			throw new System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6>)?.ToString());
 		}
 
 		/// <summary>
@@ -196,9 +196,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 
 		public SyncRef<INodeValueOutput<T7>> Arg7;
 
-		public override Type NodeType => typeof(SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7>);
+		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-		public SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 		public override INode NodeInstance => TypedNodeInstance;
 
@@ -212,7 +212,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new System.InvalidOperationException("Node has already been instantiated");
 			}
-			SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy = new SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7>();
+			global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7>();
 			TypedNodeInstance = syncMethodProxy;
 			return syncMethodProxy as N;
 		}
@@ -223,12 +223,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 		/// </summary>
 		protected override void AssociateInstanceInternal(INode node)
 		{
-			if (node is SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy)
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy)
 			{
 				TypedNodeInstance = syncMethodProxy;
 				return;
 			}
-			throw new System.ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
+			throw new System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003D<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
 		}
 
 		public override void ClearInstance()
@@ -355,9 +355,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 
 		public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-		public override Type NodeType => typeof(SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5>);
+		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5>);
 
-		public SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 
 		public override INode NodeInstance => TypedNodeInstance;
 
@@ -371,7 +371,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new System.InvalidOperationException("Node has already been instantiated");
 			}
-			SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5> syncMethodProxy = new SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5>();
+			global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5> syncMethodProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5>();
 			TypedNodeInstance = syncMethodProxy;
 			return syncMethodProxy as N;
 		}
@@ -382,12 +382,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 		/// </summary>
 		protected override void AssociateInstanceInternal(INode node)
 		{
-			if (node is SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5> syncMethodProxy)
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5> syncMethodProxy)
 			{
 				TypedNodeInstance = syncMethodProxy;
 				return;
 			}
-			throw new System.ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5>)?.ToString());
+			throw new System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5>)?.ToString());
 		}
 
 		public override void ClearInstance()
@@ -505,9 +505,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 
 		public SyncRef<INodeValueOutput<T6>> Arg6;
 
-		public override Type NodeType => typeof(SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6>);
+		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6>);
 
-		public SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
 		public override INode NodeInstance => TypedNodeInstance;
 
@@ -521,7 +521,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new System.InvalidOperationException("Node has already been instantiated");
 			}
-			SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy = new SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6>();
+			global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6>();
 			TypedNodeInstance = syncMethodProxy;
 			return syncMethodProxy as N;
 		}
@@ -532,12 +532,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 		/// </summary>
 		protected override void AssociateInstanceInternal(INode node)
 		{
-			if (node is SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy)
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy)
 			{
 				TypedNodeInstance = syncMethodProxy;
 				return;
 			}
-			throw new System.ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6>)?.ToString());
+			throw new System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6>)?.ToString());
 		}
 
 		public override void ClearInstance()
@@ -659,9 +659,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 
 		public SyncRef<INodeValueOutput<T7>> Arg7;
 
-		public override Type NodeType => typeof(SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7>);
+		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-		public SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+		public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 		public override INode NodeInstance => TypedNodeInstance;
 
@@ -675,7 +675,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new System.InvalidOperationException("Node has already been instantiated");
 			}
-			SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy = new SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7>();
+			global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7>();
 			TypedNodeInstance = syncMethodProxy;
 			return syncMethodProxy as N;
 		}
@@ -686,12 +686,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 		/// </summary>
 		protected override void AssociateInstanceInternal(INode node)
 		{
-			if (node is SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy)
+			if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy)
 			{
 				TypedNodeInstance = syncMethodProxy;
 				return;
 			}
-			throw new System.ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
+			throw new System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_003E<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
 		}
 
 		public override void ClearInstance()

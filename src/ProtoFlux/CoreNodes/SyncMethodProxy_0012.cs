@@ -1,17 +1,17 @@
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 using System;
-using Elements.Assets;
-using Elements.Core;
-using Elements.Data;
+using global::Elements.Assets;
+using global::Elements.Core;
+using global::Elements.Data;
 using FrooxEngine;
-using FrooxEngine.ProtoFlux;
-using FrooxEngine.ProtoFlux.Runtimes.Execution;
-using ProtoFlux.Core;
-using ProtoFlux.Nodes.FrooxEngine;
-using ProtoFlux.Runtimes.Execution;
+using global::FrooxEngine.ProtoFlux;
+using global::FrooxEngine.ProtoFlux.Runtimes.Execution;
+using global::ProtoFlux.Core;
+using global::ProtoFlux.Nodes.FrooxEngine;
+using global::ProtoFlux.Runtimes.Execution;
 using SkyFrost.Base;
-using Elements.Quantity;
+using global::Elements.Quantity;
 using Renderite.Shared;
 using System.Runtime.InteropServices;
 using System.Net.Mail;
@@ -27,8 +27,8 @@ using SharpPipe;
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 public class SyncMethodProxy_0012<T0, T1, T2, T3, T4> : DataModelMethodProxy<System.Action<T0, T1, T2, T3, T4>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged
 {
-	public override Type NodeType => typeof(SyncMethodProxy_0012<T0, T1, T2, T3, T4>);
-	public SyncMethodProxy_0012<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0012<T0, T1, T2, T3, T4>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0012<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
@@ -47,7 +47,7 @@ public class SyncMethodProxy_0012<T0, T1, T2, T3, T4> : DataModelMethodProxy<Sys
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var node = new SyncMethodProxy_0012<T0, T1, T2, T3, T4>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0012<T0, T1, T2, T3, T4>();
 		TypedNodeInstance = node;
 		// The "as" cast gives null instead of throwing when N is not a type this node can be
 		// viewed as, so callers must check the result.
@@ -61,12 +61,12 @@ public class SyncMethodProxy_0012<T0, T1, T2, T3, T4> : DataModelMethodProxy<Sys
 	/// </summary>
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is SyncMethodProxy_0012<T0, T1, T2, T3, T4> instance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0012<T0, T1, T2, T3, T4> instance)
 		{
 			TypedNodeInstance = instance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_0012<T0, T1, T2, T3, T4>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0012<T0, T1, T2, T3, T4>));
 	}
 
 	public override void ClearInstance()
@@ -161,8 +161,8 @@ public class SyncMethodProxy_0012<T0, T1, T2, T3, T4> : DataModelMethodProxy<Sys
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 public class SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy<System.Action<T0, T1, T2, T3, T4, T5>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged
 {
-	public override Type NodeType => typeof(SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5>);
-	public SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
@@ -178,19 +178,19 @@ public class SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var node = new SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5> instance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5> instance)
 		{
 			TypedNodeInstance = instance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5>));
 	}
 
 	public override void ClearInstance()
@@ -278,8 +278,8 @@ public class SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 public class SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodProxy<System.Action<T0, T1, T2, T3, T4, T5, T6>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged
 {
-	public override Type NodeType => typeof(SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6>);
-	public SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
@@ -296,19 +296,19 @@ public class SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var node = new SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6> instance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6> instance)
 		{
 			TypedNodeInstance = instance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6>));
 	}
 
 	public override void ClearInstance()
@@ -400,8 +400,8 @@ public class SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 public class SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<System.Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
 {
-	public override Type NodeType => typeof(SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7>);
-	public SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
@@ -422,19 +422,19 @@ public class SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var node = new SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7> instance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7> instance)
 		{
 			TypedNodeInstance = instance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	public override void ClearInstance()

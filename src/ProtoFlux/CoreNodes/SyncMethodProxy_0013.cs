@@ -1,17 +1,17 @@
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 using System;
-using Elements.Assets;
-using Elements.Core;
-using Elements.Data;
+using global::Elements.Assets;
+using global::Elements.Core;
+using global::Elements.Data;
 using FrooxEngine;
-using FrooxEngine.ProtoFlux;
-using FrooxEngine.ProtoFlux.Runtimes.Execution;
-using ProtoFlux.Core;
-using ProtoFlux.Nodes.FrooxEngine;
-using ProtoFlux.Runtimes.Execution;
+using global::FrooxEngine.ProtoFlux;
+using global::FrooxEngine.ProtoFlux.Runtimes.Execution;
+using global::ProtoFlux.Core;
+using global::ProtoFlux.Nodes.FrooxEngine;
+using global::ProtoFlux.Runtimes.Execution;
 using SkyFrost.Base;
-using Elements.Quantity;
+using global::Elements.Quantity;
 using Renderite.Shared;
 using System.Runtime.InteropServices;
 using System.Net.Mail;
@@ -26,8 +26,8 @@ using SharpPipe;
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 public class SyncMethodProxy_0013<T0, T1, T2, T3, T4> : DataModelMethodProxy<System.Action<T0, T1, T2, T3, T4>> where T2 : unmanaged where T3 : unmanaged
 {
-	public override Type NodeType => typeof(SyncMethodProxy_0013<T0, T1, T2, T3, T4>);
-	public SyncMethodProxy_0013<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0013<T0, T1, T2, T3, T4>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0013<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
@@ -45,7 +45,7 @@ public class SyncMethodProxy_0013<T0, T1, T2, T3, T4> : DataModelMethodProxy<Sys
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var node = new SyncMethodProxy_0013<T0, T1, T2, T3, T4>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0013<T0, T1, T2, T3, T4>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
@@ -55,12 +55,12 @@ public class SyncMethodProxy_0013<T0, T1, T2, T3, T4> : DataModelMethodProxy<Sys
 	/// </summary>
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is SyncMethodProxy_0013<T0, T1, T2, T3, T4> instance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0013<T0, T1, T2, T3, T4> instance)
 		{
 			TypedNodeInstance = instance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_0013<T0, T1, T2, T3, T4>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0013<T0, T1, T2, T3, T4>));
 	}
 
 	public override void ClearInstance()
@@ -149,8 +149,8 @@ public class SyncMethodProxy_0013<T0, T1, T2, T3, T4> : DataModelMethodProxy<Sys
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 public class SyncMethodProxy_0013<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy<System.Action<T0, T1, T2, T3, T4, T5>> where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged
 {
-	public override Type NodeType => typeof(SyncMethodProxy_0013<T0, T1, T2, T3, T4, T5>);
-	public SyncMethodProxy_0013<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0013<T0, T1, T2, T3, T4, T5>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0013<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
@@ -166,19 +166,19 @@ public class SyncMethodProxy_0013<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var node = new SyncMethodProxy_0013<T0, T1, T2, T3, T4, T5>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0013<T0, T1, T2, T3, T4, T5>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is SyncMethodProxy_0013<T0, T1, T2, T3, T4, T5> instance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0013<T0, T1, T2, T3, T4, T5> instance)
 		{
 			TypedNodeInstance = instance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_0013<T0, T1, T2, T3, T4, T5>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0013<T0, T1, T2, T3, T4, T5>));
 	}
 
 	public override void ClearInstance()

@@ -5,7 +5,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument variant; positions 2, 5, 6 and 7 take value outputs, the others object outputs.
@@ -34,9 +34,9 @@ public class SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -47,7 +47,7 @@ public class SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6, T7> instance = new SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6, T7>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = instance;
 		// Yields null if N does not fit the created instance.
 		return instance as N;
@@ -57,13 +57,13 @@ public class SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	// instance consistent.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_001B = node as SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6, T7>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_001B = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6, T7>;
 		if (syncMethodProxy_001B != null)
 		{
 			TypedNodeInstance = syncMethodProxy_001B;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
 	}
 
 	public override void ClearInstance()

@@ -5,7 +5,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy for a seven-argument action; positions 2, 5 and 6 take value outputs and the rest take
@@ -32,9 +32,9 @@ public class SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 
 	public SyncRef<INodeValueOutput<T6>> Arg6;
 
-	public override Type NodeType => typeof(SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6>);
 
-	public SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -46,7 +46,7 @@ public class SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6> instance = new SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6>();
 		TypedNodeInstance = instance;
 		// Returns null rather than throwing when N is not a type this instance can be cast to.
 		return instance as N;
@@ -56,13 +56,13 @@ public class SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 	// NodeType.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy_001B = node as SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy_001B = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6>;
 		if (syncMethodProxy_001B != null)
 		{
 			TypedNodeInstance = syncMethodProxy_001B;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6>)?.ToString());
 	}
 
 	public override void ClearInstance()

@@ -5,7 +5,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Six-argument variant; positions 0, 1 and 5 take value outputs, 2 to 4 take object outputs.
@@ -29,9 +29,9 @@ public class SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 
 	public SyncRef<INodeValueOutput<T5>> Arg5;
 
-	public override Type NodeType => typeof(SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5>);
 
-	public SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -42,7 +42,7 @@ public class SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5> instance = new SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5>();
 		TypedNodeInstance = instance;
 		// The as cast gives null when N does not match.
 		return instance as N;
@@ -52,13 +52,13 @@ public class SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 	// NodeType.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5> syncMethodProxy_001C = node as SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5> syncMethodProxy_001C = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5>;
 		if (syncMethodProxy_001C != null)
 		{
 			TypedNodeInstance = syncMethodProxy_001C;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5>)?.ToString());
 	}
 
 	public override void ClearInstance()

@@ -5,7 +5,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven-argument variant; positions 0, 1, 5 and 6 take value outputs, 2 to 4 take object outputs.
@@ -32,9 +32,9 @@ public class SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 
 	public SyncRef<INodeValueOutput<T6>> Arg6;
 
-	public override Type NodeType => typeof(SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6>);
 
-	public SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -45,7 +45,7 @@ public class SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6> instance = new SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6>();
 		TypedNodeInstance = instance;
 		// Null results if N does not fit the new node.
 		return instance as N;
@@ -54,13 +54,13 @@ public class SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 	// Only an exact-type instance is accepted, otherwise ArgumentException.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy_001C = node as SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy_001C = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6>;
 		if (syncMethodProxy_001C != null)
 		{
 			TypedNodeInstance = syncMethodProxy_001C;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6>)?.ToString());
 	}
 
 	public override void ClearInstance()

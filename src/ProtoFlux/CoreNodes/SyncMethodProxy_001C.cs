@@ -5,7 +5,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Five-argument variant; positions 0 and 1 take value outputs, 2 to 4 take object outputs.
@@ -26,9 +26,9 @@ public class SyncMethodProxy_001C<T0, T1, T2, T3, T4> : DataModelMethodProxy<Act
 
 	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public override Type NodeType => typeof(SyncMethodProxy_001C<T0, T1, T2, T3, T4>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4>);
 
-	public SyncMethodProxy_001C<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -39,7 +39,7 @@ public class SyncMethodProxy_001C<T0, T1, T2, T3, T4> : DataModelMethodProxy<Act
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncMethodProxy_001C<T0, T1, T2, T3, T4> instance = new SyncMethodProxy_001C<T0, T1, T2, T3, T4>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4>();
 		TypedNodeInstance = instance;
 		// Null is returned if N is not compatible with the created node.
 		return instance as N;
@@ -48,13 +48,13 @@ public class SyncMethodProxy_001C<T0, T1, T2, T3, T4> : DataModelMethodProxy<Act
 	// Only an instance of this exact type can be associated; any other node throws.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		SyncMethodProxy_001C<T0, T1, T2, T3, T4> syncMethodProxy_001C = node as SyncMethodProxy_001C<T0, T1, T2, T3, T4>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4> syncMethodProxy_001C = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4>;
 		if (syncMethodProxy_001C != null)
 		{
 			TypedNodeInstance = syncMethodProxy_001C;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_001C<T0, T1, T2, T3, T4>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4>)?.ToString());
 	}
 
 	public override void ClearInstance()

@@ -3,7 +3,7 @@ using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using System;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Method proxy for five-argument methods. The first argument is unmanaged and read from a
@@ -23,8 +23,8 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeObjectOutput<T3>> Arg3;
         public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-        public override Type NodeType => typeof(SyncMethodProxy_001E<T0, T1, T2, T3, T4>);
-        public SyncMethodProxy_001E<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4>);
+        public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
 
         // A proxy can create only one node instance. A second call throws until ClearInstance
@@ -34,7 +34,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         {
             if (TypedNodeInstance != null)
                 throw new InvalidOperationException("Node has already been instantiated");
-            SyncMethodProxy_001E<T0, T1, T2, T3, T4> result = new SyncMethodProxy_001E<T0, T1, T2, T3, T4>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4> result = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4>();
             TypedNodeInstance = result;
             return result as N;
         }
@@ -43,12 +43,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         // generic type; any other node throws and leaves the current instance unchanged.
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is SyncMethodProxy_001E<T0, T1, T2, T3, T4> syncMethodProxy)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4> syncMethodProxy)
             {
                 TypedNodeInstance = syncMethodProxy;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_001E<T0, T1, T2, T3, T4>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4>));
         }
 
         public override void ClearInstance()
@@ -154,27 +154,27 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeObjectOutput<T4>> Arg4;
         public SyncRef<INodeValueOutput<T5>> Arg5;
 
-        public override Type NodeType => typeof(SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5>);
-        public SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5>);
+        public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
         {
             if (TypedNodeInstance != null)
                 throw new InvalidOperationException("Node has already been instantiated");
-            SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5> result = new SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5> result = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5>();
             TypedNodeInstance = result;
             return result as N;
         }
 
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5> syncMethodProxy)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5> syncMethodProxy)
             {
                 TypedNodeInstance = syncMethodProxy;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5>));
         }
 
         public override void ClearInstance()
@@ -283,8 +283,8 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeValueOutput<T5>> Arg5;
         public SyncRef<INodeValueOutput<T6>> Arg6;
 
-        public override Type NodeType => typeof(SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6>);
-        public SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6>);
+        public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
 
         // This throws if an instance already exists. Call ClearInstance before creating another.
@@ -292,19 +292,19 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         {
             if (TypedNodeInstance != null)
                 throw new InvalidOperationException("Node has already been instantiated");
-            SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6> result = new SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6> result = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6>();
             TypedNodeInstance = result;
             return result as N;
         }
 
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy)
             {
                 TypedNodeInstance = syncMethodProxy;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6>));
         }
 
         public override void ClearInstance()
@@ -416,15 +416,15 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeValueOutput<T6>> Arg6;
         public SyncRef<INodeValueOutput<T7>> Arg7;
 
-        public override Type NodeType => typeof(SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7>);
-        public SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7>);
+        public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
         {
             if (TypedNodeInstance != null)
                 throw new InvalidOperationException("Node has already been instantiated");
-            SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7> result = new SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7> result = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7>();
             TypedNodeInstance = result;
             return result as N;
         }
@@ -432,12 +432,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         // This accepts only the exact eight-argument closed type and throws on any other node.
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy)
             {
                 TypedNodeInstance = syncMethodProxy;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001E<T0, T1, T2, T3, T4, T5, T6, T7>));
         }
 
         public override void ClearInstance()

@@ -3,7 +3,7 @@ using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using System;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Five-argument proxy where every argument comes from an object output. This is why no
@@ -18,8 +18,8 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeObjectOutput<T3>> Arg3;
         public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-        public override Type NodeType => typeof(SyncMethodProxy_001F<T0, T1, T2, T3, T4>);
-        public SyncMethodProxy_001F<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001F<T0, T1, T2, T3, T4>);
+        public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001F<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
 
         // Only one instance per proxy is allowed. A repeat call throws until ClearInstance runs.
@@ -28,7 +28,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         {
             if (TypedNodeInstance != null)
                 throw new InvalidOperationException("Node has already been instantiated");
-            SyncMethodProxy_001F<T0, T1, T2, T3, T4> result = new SyncMethodProxy_001F<T0, T1, T2, T3, T4>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001F<T0, T1, T2, T3, T4> result = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001F<T0, T1, T2, T3, T4>();
             TypedNodeInstance = result;
             return result as N;
         }
@@ -37,12 +37,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         // instance is kept.
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is SyncMethodProxy_001F<T0, T1, T2, T3, T4> syncMethodProxy)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001F<T0, T1, T2, T3, T4> syncMethodProxy)
             {
                 TypedNodeInstance = syncMethodProxy;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_001F<T0, T1, T2, T3, T4>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001F<T0, T1, T2, T3, T4>));
         }
 
         public override void ClearInstance()
@@ -143,27 +143,27 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeObjectOutput<T4>> Arg4;
         public SyncRef<INodeValueOutput<T5>> Arg5;
 
-        public override Type NodeType => typeof(SyncMethodProxy_001F<T0, T1, T2, T3, T4, T5>);
-        public SyncMethodProxy_001F<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001F<T0, T1, T2, T3, T4, T5>);
+        public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001F<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
         {
             if (TypedNodeInstance != null)
                 throw new InvalidOperationException("Node has already been instantiated");
-            SyncMethodProxy_001F<T0, T1, T2, T3, T4, T5> result = new SyncMethodProxy_001F<T0, T1, T2, T3, T4, T5>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001F<T0, T1, T2, T3, T4, T5> result = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001F<T0, T1, T2, T3, T4, T5>();
             TypedNodeInstance = result;
             return result as N;
         }
 
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is SyncMethodProxy_001F<T0, T1, T2, T3, T4, T5> syncMethodProxy)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001F<T0, T1, T2, T3, T4, T5> syncMethodProxy)
             {
                 TypedNodeInstance = syncMethodProxy;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_001F<T0, T1, T2, T3, T4, T5>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001F<T0, T1, T2, T3, T4, T5>));
         }
 
         public override void ClearInstance()

@@ -3,7 +3,7 @@ using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using System;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument variant where arguments 0, 4, 6 and 7 are unmanaged value inputs and the rest
@@ -29,9 +29,9 @@ public class SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -42,7 +42,7 @@ public class SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_002E = new SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6, T7>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_002E = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = syncMethodProxy_002E;
 		// The cast returns null for an incompatible N although the node is already stored.
 		return syncMethodProxy_002E as N;
@@ -52,12 +52,12 @@ public class SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	{
 		// Only this exact generic type is accepted; any other node throws and the instance is
 		// kept.
-		if (node is SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	public override void ClearInstance()

@@ -3,7 +3,7 @@ using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using System;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Wrapper for a seven-argument method proxy whose arguments 0, 4 and 6 are unmanaged value inputs
@@ -27,9 +27,9 @@ public class SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 
 	public SyncRef<INodeValueOutput<T6>> Arg6;
 
-	public override Type NodeType => typeof(SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6>);
 
-	public SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -41,7 +41,7 @@ public class SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy_002E = new SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy_002E = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6>();
 		TypedNodeInstance = syncMethodProxy_002E;
 		// The "as" cast yields null when N does not match this node type, even though the instance
 		// is still stored.
@@ -52,12 +52,12 @@ public class SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 	{
 		// Only an exact match on this generic type is accepted; any other node throws and leaves
 		// the current instance unchanged.
-		if (node is SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002E<T0, T1, T2, T3, T4, T5, T6>));
 	}
 
 	public override void ClearInstance()

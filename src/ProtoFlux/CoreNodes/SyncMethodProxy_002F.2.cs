@@ -3,7 +3,7 @@ using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using System;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven-argument variant where arguments 4 and 6 are unmanaged value inputs and the others object
@@ -27,9 +27,9 @@ public class SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 
 	public SyncRef<INodeValueOutput<T6>> Arg6;
 
-	public override Type NodeType => typeof(SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6>);
 
-	public SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -40,7 +40,7 @@ public class SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy_002F = new SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy_002F = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6>();
 		TypedNodeInstance = syncMethodProxy_002F;
 		// The "as" cast returns null for an incompatible N while the instance stays stored.
 		return syncMethodProxy_002F as N;
@@ -50,12 +50,12 @@ public class SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 	{
 		// Only this exact generic node type is accepted; otherwise it throws and the instance is
 		// unchanged.
-		if (node is SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6>));
 	}
 
 	public override void ClearInstance()

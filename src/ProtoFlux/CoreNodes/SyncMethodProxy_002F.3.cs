@@ -3,7 +3,7 @@ using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using System;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument variant where arguments 4, 6 and 7 are unmanaged value inputs and the others
@@ -29,9 +29,9 @@ public class SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -42,7 +42,7 @@ public class SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_002F = new SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_002F = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = syncMethodProxy_002F;
 		// Yields null when N does not match, even though the new node is already stored.
 		return syncMethodProxy_002F as N;
@@ -51,12 +51,12 @@ public class SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	protected override void AssociateInstanceInternal(INode node)
 	{
 		// Rejects any node that is not this exact generic type, leaving the instance unchanged.
-		if (node is SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	public override void ClearInstance()

@@ -3,7 +3,7 @@ using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using System;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Wrapper for a six-argument method proxy where only argument 4 is an unmanaged value input.
@@ -24,9 +24,9 @@ public class SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 
 	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public override Type NodeType => typeof(SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5>);
 
-	public SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -37,7 +37,7 @@ public class SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5> syncMethodProxy_002F = new SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5> syncMethodProxy_002F = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5>();
 		TypedNodeInstance = syncMethodProxy_002F;
 		// Returns null if N is not compatible, though the node is already stored as the instance.
 		return syncMethodProxy_002F as N;
@@ -46,12 +46,12 @@ public class SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 	protected override void AssociateInstanceInternal(INode node)
 	{
 		// Any node of another type throws and keeps the previous instance.
-		if (node is SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_002F<T0, T1, T2, T3, T4, T5>));
 	}
 
 	public override void ClearInstance()

@@ -6,7 +6,7 @@ using ProtoFlux.Nodes.FrooxEngine.Playback;
 using ProtoFlux.Runtimes.Execution;
 using Renderite.Shared;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy node for an eight-argument action. Object-output arguments (T0, T4, T5) have no
@@ -32,9 +32,9 @@ public class SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -48,7 +48,7 @@ public class SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_0031 = new SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_0031 = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = syncMethodProxy_0031;
 		// The cast yields null when N is not a base of this node type, and in that case the
 		// instance is still recorded.
@@ -59,12 +59,12 @@ public class SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	{
 		// This only accepts the exact same closed generic type, so a proxy whose type arguments
 		// differ is rejected with ArgumentException.
-		if (node is SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	public override void ClearInstance()

@@ -6,7 +6,7 @@ using ProtoFlux.Nodes.FrooxEngine.Playback;
 using ProtoFlux.Runtimes.Execution;
 using Renderite.Shared;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy node for a six-argument action. Value-output arguments T0, T2 and T3 must be unmanaged,
@@ -28,9 +28,9 @@ public class SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 
 	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public override Type NodeType => typeof(SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5>);
 
-	public SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -44,7 +44,7 @@ public class SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5> syncMethodProxy_0032 = new SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5> syncMethodProxy_0032 = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5>();
 		TypedNodeInstance = syncMethodProxy_0032;
 		// The cast returns null when N does not match this node type, although the instance has
 		// already been stored.
@@ -55,12 +55,12 @@ public class SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 	{
 		// The pattern match requires exactly these type arguments, and any other node throws
 		// ArgumentException.
-		if (node is SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5>));
 	}
 
 	public override void ClearInstance()
@@ -171,9 +171,9 @@ public class SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 
 	public SyncRef<INodeValueOutput<T6>> Arg6;
 
-	public override Type NodeType => typeof(SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6>);
 
-	public SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -186,7 +186,7 @@ public class SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy_0032 = new SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy_0032 = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6>();
 		TypedNodeInstance = syncMethodProxy_0032;
 		// The result is null if N does not match, even though TypedNodeInstance is already set.
 		return syncMethodProxy_0032 as N;
@@ -196,12 +196,12 @@ public class SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 	{
 		// Only a node with identical type arguments is accepted, and anything else throws
 		// ArgumentException.
-		if (node is SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6>));
 	}
 
 	public override void ClearInstance()
@@ -314,9 +314,9 @@ public class SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -329,7 +329,7 @@ public class SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_0032 = new SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_0032 = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = syncMethodProxy_0032;
 		// The cast gives null for an unrelated N, but the instance is still recorded.
 		return syncMethodProxy_0032 as N;
@@ -338,12 +338,12 @@ public class SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	protected override void AssociateInstanceInternal(INode node)
 	{
 		// Rejects nodes whose closed generic type differs from this proxy's type.
-		if (node is SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	public override void ClearInstance()

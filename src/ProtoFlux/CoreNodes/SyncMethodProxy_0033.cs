@@ -6,7 +6,7 @@ using ProtoFlux.Nodes.FrooxEngine.Playback;
 using ProtoFlux.Runtimes.Execution;
 using Renderite.Shared;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy node for a six-argument action. Only T2 and T3 are value outputs and must be unmanaged,
@@ -28,9 +28,9 @@ public class SyncMethodProxy_0033<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 
 	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public override Type NodeType => typeof(SyncMethodProxy_0033<T0, T1, T2, T3, T4, T5>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0033<T0, T1, T2, T3, T4, T5>);
 
-	public SyncMethodProxy_0033<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0033<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -44,7 +44,7 @@ public class SyncMethodProxy_0033<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncMethodProxy_0033<T0, T1, T2, T3, T4, T5> syncMethodProxy_0033 = new SyncMethodProxy_0033<T0, T1, T2, T3, T4, T5>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0033<T0, T1, T2, T3, T4, T5> syncMethodProxy_0033 = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0033<T0, T1, T2, T3, T4, T5>();
 		TypedNodeInstance = syncMethodProxy_0033;
 		// Returns null when N is not compatible with this node type, after the instance has
 		// already been stored.
@@ -55,12 +55,12 @@ public class SyncMethodProxy_0033<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 	{
 		// Accepts only a node with exactly these type arguments, and otherwise throws
 		// ArgumentException.
-		if (node is SyncMethodProxy_0033<T0, T1, T2, T3, T4, T5> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0033<T0, T1, T2, T3, T4, T5> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_0033<T0, T1, T2, T3, T4, T5>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0033<T0, T1, T2, T3, T4, T5>));
 	}
 
 	public override void ClearInstance()

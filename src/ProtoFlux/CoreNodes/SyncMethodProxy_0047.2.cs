@@ -6,7 +6,7 @@ using ProtoFlux.Core;
 #pragma warning disable CS8632
 #nullable disable
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument form of SyncMethodProxy_0047. T7 is unmanaged and wired from a value output,
@@ -20,9 +20,9 @@ public class SyncMethodProxy_0047<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     where T5 : unmanaged
     where T7 : unmanaged
 {
-    public override Type NodeType => typeof(SyncMethodProxy_0047<T0, T1, T2, T3, T4, T5, T6, T7>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0047<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-    public SyncMethodProxy_0047<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0047<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -36,7 +36,7 @@ public class SyncMethodProxy_0047<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        SyncMethodProxy_0047<T0, T1, T2, T3, T4, T5, T6, T7> node = new SyncMethodProxy_0047<T0, T1, T2, T3, T4, T5, T6, T7>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0047<T0, T1, T2, T3, T4, T5, T6, T7> node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0047<T0, T1, T2, T3, T4, T5, T6, T7>();
         this.TypedNodeInstance = node;
         return node as N;
     }
@@ -46,12 +46,12 @@ public class SyncMethodProxy_0047<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     /// </summary>
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncMethodProxy_0047<T0, T1, T2, T3, T4, T5, T6, T7> typed)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0047<T0, T1, T2, T3, T4, T5, T6, T7> typed)
         {
             this.TypedNodeInstance = typed;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_0047<T0, T1, T2, T3, T4, T5, T6, T7>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0047<T0, T1, T2, T3, T4, T5, T6, T7>));
     }
 
     public override void ClearInstance()

@@ -6,7 +6,7 @@ using ProtoFlux.Core;
 #pragma warning disable CS8632
 #nullable disable
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven-argument proxy where only T3 and T6 are object outputs. T0, T1, T2, T4 and T5 must be
@@ -21,9 +21,9 @@ public class SyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
     where T4 : unmanaged
     where T5 : unmanaged
 {
-    public override Type NodeType => typeof(SyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6>);
 
-    public SyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -37,7 +37,7 @@ public class SyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        SyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6> node = new SyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6> node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6>();
         this.TypedNodeInstance = node;
         return node as N;
     }
@@ -47,12 +47,12 @@ public class SyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
     /// </summary>
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6> typed)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6> typed)
         {
             this.TypedNodeInstance = typed;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0048<T0, T1, T2, T3, T4, T5, T6>));
     }
 
     public override void ClearInstance()

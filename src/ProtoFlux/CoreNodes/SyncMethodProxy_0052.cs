@@ -4,7 +4,7 @@ using ProtoFlux.Core;
 using ProtoFlux.Nodes.FrooxEngine;
 using System;
 using System.Security.Cryptography;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy for an eight-argument method; value slots (0, 2, 3, 5, 7) need unmanaged types, object
@@ -23,15 +23,15 @@ public class SyncMethodProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
 	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(SyncMethodProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7>);
-	public new SyncMethodProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 	public override N Instantiate<N>()
 	{
 		// Only one runtime node may be linked at a time; ClearInstance must run before a second
 		// Instantiate.
 		if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-		SyncMethodProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7> node = new SyncMethodProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7> node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
@@ -39,8 +39,8 @@ public class SyncMethodProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	{
 		// Linking a node of any other closed generic type throws, so the type arguments must match
 		// exactly.
-		if (node is SyncMethodProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7> valid) TypedNodeInstance = valid;
-		else throw new ArgumentException($"Node instance is not of type {typeof(SyncMethodProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7>)}");
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7> valid) TypedNodeInstance = valid;
+		else throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7>)}");
 	}
 	public override void ClearInstance()
 	{

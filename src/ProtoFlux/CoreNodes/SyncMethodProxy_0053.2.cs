@@ -2,7 +2,7 @@ using Elements.Core;
 using ProtoFlux.Nodes.FrooxEngine;
 using System;
 using System.Security.Cryptography;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument form sharing the name with the seven-argument proxy; arity tells them apart.
@@ -25,15 +25,15 @@ public class SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
 	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
 
-	public override System.Type NodeType => typeof(SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public new SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 	public override N Instantiate<N>()
 	{
 		// Guards against linking a second runtime node while one is still held.
 		if (TypedNodeInstance is not null) throw new System.InvalidOperationException("Node has already been instantiated");
-		SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7> node = new SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7> node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
@@ -41,8 +41,8 @@ public class SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	{
 		// Rejects the seven-argument sibling too, since it is a different generic type despite the
 		// shared name.
-		if (node is SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7> valid) TypedNodeInstance = valid;
-		else throw new System.ArgumentException($"Node instance is not of type {typeof(SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7>)}");
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7> valid) TypedNodeInstance = valid;
+		else throw new System.ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7>)}");
 	}
 	public override void ClearInstance()
 	{

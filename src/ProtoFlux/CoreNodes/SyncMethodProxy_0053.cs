@@ -4,7 +4,7 @@ using ProtoFlux.Core;
 using ProtoFlux.Nodes.FrooxEngine;
 using System;
 using System.Security.Cryptography;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven-argument proxy; slots 2, 3 and 5 are value outputs needing unmanaged types, the others
@@ -22,14 +22,14 @@ public class SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
 	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T6>> Arg6;
 
-	public override Type NodeType => typeof(SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6>);
-	public new SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6>);
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 	public override N Instantiate<N>()
 	{
 		// A second Instantiate without ClearInstance throws rather than replacing the linked node.
 		if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-		SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6> node = new SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6> node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
@@ -37,8 +37,8 @@ public class SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 	{
 		// Only this exact seven-argument closed type is accepted; anything else throws
 		// ArgumentException.
-		if (node is SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6> valid) TypedNodeInstance = valid;
-		else throw new ArgumentException($"Node instance is not of type {typeof(SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6>)}");
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6> valid) TypedNodeInstance = valid;
+		else throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6>)}");
 	}
 	public override void ClearInstance()
 	{

@@ -2,7 +2,7 @@ using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using System;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Each argument is wired as a value output when its type parameter is constrained to unmanaged and
@@ -20,9 +20,9 @@ public class SyncMethodProxy_0057<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	public SyncRef<INodeValueOutput<T5>> Arg5;
 	public SyncRef<INodeObjectOutput<T6>> Arg6;
 	public SyncRef<INodeValueOutput<T7>> Arg7;
-	public override Type NodeType => typeof(SyncMethodProxy_0057<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0057<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public SyncMethodProxy_0057<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0057<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -34,7 +34,7 @@ public class SyncMethodProxy_0057<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		TypedNodeInstance = new SyncMethodProxy_0057<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0057<T0, T1, T2, T3, T4, T5, T6, T7>();
 		// Returns null rather than throwing when N is not a type this instance can be cast to.
 		return TypedNodeInstance as N;
 	}
@@ -43,12 +43,12 @@ public class SyncMethodProxy_0057<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	// place of creating one.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncMethodProxy_0057<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0057<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_0057<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0057<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	public override void ClearInstance()

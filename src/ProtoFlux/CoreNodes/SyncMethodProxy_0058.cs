@@ -2,7 +2,7 @@ using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using System;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven-argument form: T0, T1, T2 and T5 are unmanaged and use value outputs, while T3, T4 and T6
@@ -19,9 +19,9 @@ public class SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 	public SyncRef<INodeObjectOutput<T4>> Arg4;
 	public SyncRef<INodeValueOutput<T5>> Arg5;
 	public SyncRef<INodeObjectOutput<T6>> Arg6;
-	public override Type NodeType => typeof(SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6>);
 
-	public SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -33,7 +33,7 @@ public class SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		TypedNodeInstance = new SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6>();
+		TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6>();
 		// The as cast yields null when N does not match, so callers must request a compatible node
 		// type.
 		return TypedNodeInstance as N;
@@ -43,12 +43,12 @@ public class SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 	// naming the expected type.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6>));
 	}
 
 	public override void ClearInstance()
@@ -148,9 +148,9 @@ public class SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	public SyncRef<INodeValueOutput<T5>> Arg5;
 	public SyncRef<INodeObjectOutput<T6>> Arg6;
 	public SyncRef<INodeValueOutput<T7>> Arg7;
-	public override Type NodeType => typeof(SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -161,18 +161,18 @@ public class SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		TypedNodeInstance = new SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7>();
 		return TypedNodeInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0058<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	public override void ClearInstance()

@@ -3,7 +3,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy for an eight-argument method whose 2nd, 4th and 8th arguments are unmanaged and come from
@@ -27,9 +27,9 @@ public class SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
   public SyncRef<INodeObjectOutput<T6>> Arg6;
   public SyncRef<INodeValueOutput<T7>> Arg7;
 
-  public override Type NodeType => typeof (SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7>);
+  public override Type NodeType => typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-  public SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+  public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
   public override INode NodeInstance => (INode) this.TypedNodeInstance;
 
@@ -39,14 +39,14 @@ public class SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     // node the graph already uses.
     if (this.TypedNodeInstance != null)
       throw new InvalidOperationException("Node has already been instantiated");
-    SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy = new SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7>();
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7>();
     this.TypedNodeInstance = syncMethodProxy;
     return (N) (syncMethodProxy as N);
   }
 
   protected override void AssociateInstanceInternal(INode node)
   {
-    SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7> nodeInstance = node as SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7>;
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7> nodeInstance = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7>;
     if (nodeInstance != null)
     {
       this.TypedNodeInstance = nodeInstance;
@@ -54,11 +54,11 @@ public class SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     else
     {
       // Throw when can't assign
-      throw new ArgumentException("Node instance is not of type " + typeof (SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
+      throw new ArgumentException("Node instance is not of type " + typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
     }
   }
 
-  public override void ClearInstance() => this.TypedNodeInstance = (SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7>) null;
+  public override void ClearInstance() => this.TypedNodeInstance = (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7>) null;
 
   // The eight argument slots follow the base inputs, so with, say, two base inputs this reports
   // ten.

@@ -3,7 +3,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// This is the eight-argument form of the class above. The 1st, 4th and 8th arguments are unmanaged
@@ -27,9 +27,9 @@ public class SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
   public SyncRef<INodeObjectOutput<T6>> Arg6;
   public SyncRef<INodeValueOutput<T7>> Arg7;
 
-  public override Type NodeType => typeof (SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>);
+  public override Type NodeType => typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-  public SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+  public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
   public override INode NodeInstance => (INode) this.TypedNodeInstance;
 
@@ -38,7 +38,7 @@ public class SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     // Creating a node twice throws, so ClearInstance has to run before a new node can be made.
     if (this.TypedNodeInstance != null)
       throw new InvalidOperationException("Node has already been instantiated");
-    SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy = new SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>();
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>();
     this.TypedNodeInstance = syncMethodProxy;
     return (N) (syncMethodProxy as N);
   }
@@ -47,7 +47,7 @@ public class SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
   {
     // This accepts only this exact closed generic type, so a seven-argument node of the same name
     // fails here.
-    SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> nodeInstance = node as SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>;
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> nodeInstance = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>;
     if (nodeInstance != null)
     {
       this.TypedNodeInstance = nodeInstance;
@@ -55,11 +55,11 @@ public class SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     else
     {
       // Throw when can't assign
-      throw new ArgumentException("Node instance is not of type " + typeof (SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
+      throw new ArgumentException("Node instance is not of type " + typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
     }
   }
 
-  public override void ClearInstance() => this.TypedNodeInstance = (SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>) null;
+  public override void ClearInstance() => this.TypedNodeInstance = (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7>) null;
 
   // There are eight argument slots after the base inputs, for example 2 + 8 = 10.
   public override int NodeInputCount => base.NodeInputCount + 8;

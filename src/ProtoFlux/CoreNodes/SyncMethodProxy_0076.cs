@@ -3,7 +3,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy for a seven-argument method whose 1st and 4th arguments are unmanaged and come from value
@@ -25,9 +25,9 @@ public class SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
   public SyncRef<INodeObjectOutput<T5>> Arg5;
   public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-  public override Type NodeType => typeof (SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6>);
+  public override Type NodeType => typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6>);
 
-  public SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+  public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
   public override INode NodeInstance => (INode) this.TypedNodeInstance;
 
@@ -36,14 +36,14 @@ public class SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
     // A second call throws, which keeps the proxy bound to the runtime node it first created.
     if (this.TypedNodeInstance != null)
       throw new InvalidOperationException("Node has already been instantiated");
-    SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy = new SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6>();
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6>();
     this.TypedNodeInstance = syncMethodProxy;
     return (N) (syncMethodProxy as N);
   }
 
   protected override void AssociateInstanceInternal(INode node)
   {
-    SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6> nodeInstance = node as SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6>;
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6> nodeInstance = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6>;
     if (nodeInstance != null)
     {
       this.TypedNodeInstance = nodeInstance;
@@ -51,11 +51,11 @@ public class SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
     else
     {
       // Throw when can't assign
-      throw new ArgumentException("Node instance is not of type " + typeof (SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6>)?.ToString());
+      throw new ArgumentException("Node instance is not of type " + typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6>)?.ToString());
     }
   }
 
-  public override void ClearInstance() => this.TypedNodeInstance = (SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6>) null;
+  public override void ClearInstance() => this.TypedNodeInstance = (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0076<T0, T1, T2, T3, T4, T5, T6>) null;
 
   // This adds seven argument slots after the base inputs, so three base inputs would give ten.
   public override int NodeInputCount => base.NodeInputCount + 7;

@@ -3,7 +3,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// This is the eight-argument form of the seven-argument class of the same name above. The 4th and
@@ -25,9 +25,9 @@ public class SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
   public SyncRef<INodeObjectOutput<T6>> Arg6;
   public SyncRef<INodeValueOutput<T7>> Arg7;
 
-  public override Type NodeType => typeof (SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7>);
+  public override Type NodeType => typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-  public SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+  public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
   public override INode NodeInstance => (INode) this.TypedNodeInstance;
 
@@ -36,7 +36,7 @@ public class SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     // A second creation is refused, so an existing runtime node is never silently replaced.
     if (this.TypedNodeInstance != null)
       throw new InvalidOperationException("Node has already been instantiated");
-    SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy = new SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7>();
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7>();
     this.TypedNodeInstance = syncMethodProxy;
     return (N) (syncMethodProxy as N);
   }
@@ -45,7 +45,7 @@ public class SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
   {
     // A node of any other closed type, including the seven-argument variant, is rejected with an
     // exception.
-    SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7> nodeInstance = node as SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7>;
+    global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7> nodeInstance = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7>;
     if (nodeInstance != null)
     {
       this.TypedNodeInstance = nodeInstance;
@@ -53,11 +53,11 @@ public class SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     else
     {
       // Throw when can't assign
-      throw new ArgumentException("Node instance is not of type " + typeof (SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
+      throw new ArgumentException("Node instance is not of type " + typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
     }
   }
 
-  public override void ClearInstance() => this.TypedNodeInstance = (SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7>) null;
+  public override void ClearInstance() => this.TypedNodeInstance = (global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7>) null;
 
   // Eight argument slots follow the base inputs, so 3 base inputs gives 11.
   public override int NodeInputCount => base.NodeInputCount + 8;

@@ -1,7 +1,8 @@
 using System;
 using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Node that forwards to an eight-argument action; arguments 2, 3, 5 and 6 are plain values, the
@@ -27,9 +28,9 @@ public class SyncMethodProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
 	public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(SyncMethodProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public SyncMethodProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -43,19 +44,19 @@ public class SyncMethodProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		}
 		// The result is cast with "as", so a type argument N that this node cannot be converted to
 		// yields null while the instance is still kept.
-		return (TypedNodeInstance = new SyncMethodProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7>()) as N;
+		return (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7>()) as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
 		// Rejects any other node type, including a proxy with different type arguments, so
 		// TypedNodeInstance is never set to a mismatched node.
-		if (node is SyncMethodProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy)
 		{
 			TypedNodeInstance = syncMethodProxy;
 			return;
 		}
-		throw new ArgumentException($"Node instance is not of type {typeof(SyncMethodProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7>)}");
+		throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7>)}");
 	}
 
 	public override void ClearInstance()

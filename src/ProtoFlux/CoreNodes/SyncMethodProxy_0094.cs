@@ -1,7 +1,8 @@
 using System;
 using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Same shape as the other proxies, but arguments 0, 1, 3, 5 and 6 carry plain values and 2, 4 and
@@ -27,9 +28,9 @@ public class SyncMethodProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
 	public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(SyncMethodProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public SyncMethodProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -42,19 +43,19 @@ public class SyncMethodProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		}
 		// Because of the "as" cast, a requested N this node does not fit gives back null, yet the
 		// instance stays recorded.
-		return (TypedNodeInstance = new SyncMethodProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7>()) as N;
+		return (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7>()) as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
 		// A proxy with different type arguments does not match, so only this exact closed type is
 		// accepted.
-		if (node is SyncMethodProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_)
 		{
 			TypedNodeInstance = syncMethodProxy_;
 			return;
 		}
-		throw new ArgumentException($"Node instance is not of type {typeof(SyncMethodProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7>)}");
+		throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7>)}");
 	}
 
 	public override void ClearInstance()

@@ -1,7 +1,8 @@
 using System;
 using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Variant where arguments 1, 3, 5 and 6 are plain values and 0, 2, 4 and 7 are object references.
@@ -26,9 +27,9 @@ public class SyncMethodProxy_0095<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
 	public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(SyncMethodProxy_0095<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0095<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public SyncMethodProxy_0095<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0095<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -42,19 +43,19 @@ public class SyncMethodProxy_0095<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		}
 		// The "as" cast returns null when N does not fit this node, while TypedNodeInstance is
 		// still assigned.
-		return (TypedNodeInstance = new SyncMethodProxy_0095<T0, T1, T2, T3, T4, T5, T6, T7>()) as N;
+		return (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0095<T0, T1, T2, T3, T4, T5, T6, T7>()) as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
 		// Accepts only this exact generic type; anything else throws instead of leaving a stale
 		// instance.
-		if (node is SyncMethodProxy_0095<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0095<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_)
 		{
 			TypedNodeInstance = syncMethodProxy_;
 			return;
 		}
-		throw new ArgumentException($"Node instance is not of type {typeof(SyncMethodProxy_0095<T0, T1, T2, T3, T4, T5, T6, T7>)}");
+		throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0095<T0, T1, T2, T3, T4, T5, T6, T7>)}");
 	}
 
 	public override void ClearInstance()

@@ -1,7 +1,8 @@
 using System;
 using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Variant where arguments 0, 3, 5 and 6 are plain values and 1, 2, 4 and 7 are object references.
@@ -26,9 +27,9 @@ public class SyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
 	public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(SyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public SyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -40,18 +41,18 @@ public class SyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 		// With the "as" cast an unsuitable N yields null, but the new instance is still stored.
-		return (TypedNodeInstance = new SyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7>()) as N;
+		return (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7>()) as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
 		// Only this exact closed generic type is taken; other nodes throw ArgumentException.
-		if (node is SyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_)
 		{
 			TypedNodeInstance = syncMethodProxy_;
 			return;
 		}
-		throw new ArgumentException($"Node instance is not of type {typeof(SyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7>)}");
+		throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7>)}");
 	}
 
 	public override void ClearInstance()

@@ -8,7 +8,7 @@ using SkyFrost.Base;
 
 #pragma warning disable CS0109 // Disable warning that the new keyword is not required
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Wraps a method-call node taking eight arguments; only T1 and T5 are unmanaged and link through
@@ -34,8 +34,8 @@ public class SyncMethodProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     public SyncRef<INodeObjectOutput<T6>> Arg6;
     public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-    public override Type NodeType => typeof(SyncMethodProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7>);
-    public SyncMethodProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
     /// <summary>
@@ -47,7 +47,7 @@ public class SyncMethodProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        var instance = new SyncMethodProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7>();
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7>();
 
         TypedNodeInstance = instance;
         // Returns null rather than throwing when N is not a type this node can be cast to.
@@ -60,12 +60,12 @@ public class SyncMethodProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     /// </summary>
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncMethodProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7> instance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7> instance)
         {
             TypedNodeInstance = instance;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7>));
     }
 
     public override void ClearInstance()

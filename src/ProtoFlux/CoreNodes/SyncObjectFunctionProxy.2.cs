@@ -1,6 +1,6 @@
 using System;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// T0 and T5 are unmanaged, so Arg0 and Arg5 use value outputs, while T1 to T4 use object outputs.
@@ -17,9 +17,9 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
     public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
     public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
 
-    public SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
     public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)TypedNodeInstance;
     // This throws if an instance is already tracked, so ClearInstance must be called before a
     // second instantiation.
@@ -29,7 +29,7 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> node = new();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> node = new();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -37,13 +37,13 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
     {
         // Any node whose type differs in even one of the seven type arguments falls through to the
         // exception, leaving the previous instance in place.
-        if (node is SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
         }
         else
         {
-            throw new ArgumentException($"Node instance is not of type {typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>)}");
+            throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>)}");
         }
     }
     public override void ClearInstance()

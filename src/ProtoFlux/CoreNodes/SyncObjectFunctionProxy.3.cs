@@ -1,6 +1,6 @@
 using System;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// T0, T5 and T6 are unmanaged and bind to value outputs. T1 to T4 bind to object outputs.
@@ -18,9 +18,9 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Data
     public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
     public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-    public SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
     public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)TypedNodeInstance;
     // This refuses a second instance while one is tracked. Callers must clear the instance first.
     public override N Instantiate<N>()
@@ -29,7 +29,7 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Data
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> node = new();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> node = new();
         TypedNodeInstance = node;
         // If N is not compatible with this type, "as" returns null while TypedNodeInstance still
         // holds the new node.
@@ -39,13 +39,13 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Data
     {
         // All eight type arguments must match exactly, otherwise an ArgumentException is thrown
         // and nothing changes.
-        if (node is SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
         }
         else
         {
-            throw new ArgumentException($"Node instance is not of type {typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
+            throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
         }
     }
     public override void ClearInstance()

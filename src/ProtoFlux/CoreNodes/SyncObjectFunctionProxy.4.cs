@@ -1,6 +1,6 @@
 using System;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Four unmanaged parameters, T0 and T5 to T7, bind to value outputs, and T1 to T4 bind to object
@@ -20,9 +20,9 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : 
     public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
     public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
     public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)TypedNodeInstance;
     // Only one instance may be tracked at a time, and calling again without ClearInstance throws.
     public override N Instantiate<N>()
@@ -31,20 +31,20 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : 
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new();
         TypedNodeInstance = node;
         return node as N;
     }
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
     {
         // A match requires all nine type arguments, including TResult, to be identical.
-        if (node is SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
         }
         else
         {
-            throw new ArgumentException($"Node instance is not of type {typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+            throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
         }
     }
     // After clearing, NodeInstance returns null until Instantiate or AssociateInstanceInternal

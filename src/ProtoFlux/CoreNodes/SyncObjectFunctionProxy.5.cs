@@ -8,7 +8,7 @@ using ProtoFlux.Core;
 
 #pragma warning disable CS0612, CS0618, CS1591
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
 	/// <summary>
 	/// Each type parameter's constraint matches its socket kind: unmanaged parameters are wired
@@ -17,7 +17,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[GenericTypes(GenericTypesAttribute.Group.ProtoFluxComplexDelegate)]
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class SyncObjectFunctionProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged
+	public class SyncObjectFunctionProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged
 	{
 		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
 
@@ -46,7 +46,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 		// Only one live node may be linked at a time. A second call throws until ClearInstance
 		// resets the link. If N is not a type the new node converts to, the cast yields null while
 		// the node stays recorded as the instance.
-		public override N Instantiate<N>() where N : class
+		public override N Instantiate<N>()
 		{
 			if (TypedNodeInstance != null)
 			{
@@ -196,7 +196,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[GenericTypes(GenericTypesAttribute.Group.ProtoFluxComplexDelegate)]
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class SyncObjectFunctionProxy_0091<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged
+	public class SyncObjectFunctionProxy_0091<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged
 	{
 		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 
@@ -223,7 +223,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 		// Throws if a node is already linked. ClearInstance must run before another instantiation.
-		public override N Instantiate<N>() where N : class
+		public override N Instantiate<N>()
 		{
 			if (TypedNodeInstance != null)
 			{
@@ -357,7 +357,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[GenericTypes(GenericTypesAttribute.Group.ProtoFluxComplexDelegate)]
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class SyncObjectFunctionProxy_0092<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged
+	public class SyncObjectFunctionProxy_0092<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged
 	{
 		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
 
@@ -383,7 +383,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 
 		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-		public override N Instantiate<N>() where N : class
+		public override N Instantiate<N>()
 		{
 			if (TypedNodeInstance != null)
 			{
@@ -517,7 +517,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[GenericTypes(GenericTypesAttribute.Group.ProtoFluxComplexDelegate)]
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class SyncObjectFunctionProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged
+	public class SyncObjectFunctionProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T2 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged
 	{
 		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 
@@ -544,7 +544,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 		// Creates and records the node in one step. A repeated call without ClearInstance throws.
-		public override N Instantiate<N>() where N : class
+		public override N Instantiate<N>()
 		{
 			if (TypedNodeInstance != null)
 			{

@@ -1,6 +1,6 @@
 using System;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Arguments whose type parameter is constrained to unmanaged bind to value outputs, and the rest
@@ -18,9 +18,9 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataModelMet
     public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
     public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>);
 
-    public SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
     public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)TypedNodeInstance;
     // Only one instance per proxy may exist. A second call throws rather than replacing the
     // instance already tracked, so ClearInstance must run before instantiating again.
@@ -30,7 +30,7 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataModelMet
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> node = new();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> node = new();
         TypedNodeInstance = node;
         // The cast with "as" yields null, not an exception, when N does not match this type, and
         // TypedNodeInstance stays set either way.
@@ -40,13 +40,13 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataModelMet
     {
         // Only an exact match of all six type arguments is accepted, so a node built with
         // different generic arguments is rejected here.
-        if (node is SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
         }
         else
         {
-            throw new ArgumentException($"Node instance is not of type {typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>)}");
+            throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>)}");
         }
     }
     public override void ClearInstance()

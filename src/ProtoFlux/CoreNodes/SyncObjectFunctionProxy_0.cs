@@ -2,9 +2,9 @@ using System;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
-[GenericTypes(GenericTypes.Group.FuncObject)]
+[GenericTypes(GenericTypesAttribute.Group.FuncObject)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged
 {
@@ -24,9 +24,9 @@ public class SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, TResult> :
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -41,7 +41,7 @@ public class SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
@@ -52,12 +52,12 @@ public class SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, TResult> :
 	/// </summary>
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -175,7 +175,7 @@ public class SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		return new SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, TResult>();
 	}
 }
-[GenericTypes(GenericTypes.Group.FuncObject)]
+[GenericTypes(GenericTypesAttribute.Group.FuncObject)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T7 : unmanaged
 {
@@ -197,9 +197,9 @@ public class SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -209,19 +209,19 @@ public class SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -332,7 +332,7 @@ public class SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		return new SyncObjectFunctionProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 	}
 }
-[GenericTypes(GenericTypes.Group.FuncObject)]
+[GenericTypes(GenericTypesAttribute.Group.FuncObject)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T2 : unmanaged where T3 : unmanaged
 {
@@ -352,9 +352,9 @@ public class SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, TResult> :
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -364,19 +364,19 @@ public class SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -476,7 +476,7 @@ public class SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		return new SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, TResult>();
 	}
 }
-[GenericTypes(GenericTypes.Group.FuncObject)]
+[GenericTypes(GenericTypesAttribute.Group.FuncObject)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T2 : unmanaged where T3 : unmanaged where T7 : unmanaged
 {
@@ -498,9 +498,9 @@ public class SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -510,19 +510,19 @@ public class SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0073<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

@@ -6,7 +6,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument proxy: Arg1 is the only object-output argument; all others, T0 and T2 to T7, are
@@ -34,9 +34,9 @@ public class SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -47,7 +47,7 @@ public class SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncObjectFunctionProxy_0002 = (TypedNodeInstance = new SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult>());
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncObjectFunctionProxy_0002 = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult>());
 		return syncObjectFunctionProxy_0002 as N;
 	}
 
@@ -55,12 +55,12 @@ public class SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	// throws ArgumentException.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

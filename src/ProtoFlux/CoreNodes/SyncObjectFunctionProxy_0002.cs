@@ -6,7 +6,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy for a seven-argument function; Arg1 is read as an object output, every other argument as a
@@ -32,9 +32,9 @@ public class SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult> :
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -46,19 +46,19 @@ public class SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult> syncObjectFunctionProxy_0002 = (TypedNodeInstance = new SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult>());
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult> syncObjectFunctionProxy_0002 = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult>());
 		return syncObjectFunctionProxy_0002 as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
 		// Rejects any node whose generic arguments differ, even with the same arity.
-		if (node is SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 
 	public override void ClearInstance()

@@ -6,7 +6,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Three-argument proxy: the first two arguments are object outputs, the third a value output,
@@ -24,9 +24,9 @@ public class SyncObjectFunctionProxy_0003<T0, T1, T2, TResult> : DataModelMethod
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_0003<T0, T1, T2, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0003<T0, T1, T2, TResult>);
 
-	public SyncObjectFunctionProxy_0003<T0, T1, T2, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0003<T0, T1, T2, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -38,18 +38,18 @@ public class SyncObjectFunctionProxy_0003<T0, T1, T2, TResult> : DataModelMethod
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncObjectFunctionProxy_0003<T0, T1, T2, TResult> syncObjectFunctionProxy_0003 = (TypedNodeInstance = new SyncObjectFunctionProxy_0003<T0, T1, T2, TResult>());
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0003<T0, T1, T2, TResult> syncObjectFunctionProxy_0003 = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0003<T0, T1, T2, TResult>());
 		return syncObjectFunctionProxy_0003 as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncObjectFunctionProxy_0003<T0, T1, T2, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0003<T0, T1, T2, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0003<T0, T1, T2, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0003<T0, T1, T2, TResult>));
 	}
 
 	public override void ClearInstance()

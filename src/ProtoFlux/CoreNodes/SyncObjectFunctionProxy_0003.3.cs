@@ -6,7 +6,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Four-argument proxy: Arg0 and Arg1 read object outputs, Arg2 and Arg3 value outputs, matching
@@ -26,9 +26,9 @@ public class SyncObjectFunctionProxy_0003<T0, T1, T2, T3, TResult> : DataModelMe
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_0003<T0, T1, T2, T3, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0003<T0, T1, T2, T3, TResult>);
 
-	public SyncObjectFunctionProxy_0003<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0003<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -38,19 +38,19 @@ public class SyncObjectFunctionProxy_0003<T0, T1, T2, T3, TResult> : DataModelMe
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncObjectFunctionProxy_0003<T0, T1, T2, T3, TResult> syncObjectFunctionProxy_0003 = (TypedNodeInstance = new SyncObjectFunctionProxy_0003<T0, T1, T2, T3, TResult>());
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0003<T0, T1, T2, T3, TResult> syncObjectFunctionProxy_0003 = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0003<T0, T1, T2, T3, TResult>());
 		return syncObjectFunctionProxy_0003 as N;
 	}
 
 	// Binding an existing node of any other type throws instead of leaving a mismatched instance.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncObjectFunctionProxy_0003<T0, T1, T2, T3, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0003<T0, T1, T2, T3, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0003<T0, T1, T2, T3, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0003<T0, T1, T2, T3, TResult>));
 	}
 
 	public override void ClearInstance()

@@ -1,7 +1,8 @@
 using System;
 using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Eight-argument overload of the 000B proxy: Arg2 and Arg4 to Arg7 are value inputs, hence
@@ -12,18 +13,18 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
     public class SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
             where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
         {
-            public SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-            public SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
-            public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-            public SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
-            public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-            public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
-            public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
-            public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
             public NodeObjectOutput<TResult> Result;
 
-            public override Type NodeType => typeof(SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-            public SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+            public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+            public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
             
             public override INode NodeInstance => TypedNodeInstance;
 
@@ -37,7 +38,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
                 if (TypedNodeInstance != null) 
                     throw new InvalidOperationException("Node has already been instantiated");
 
-                var instance = new SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+                var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
                 TypedNodeInstance = instance;
                 return instance as N;
             }
@@ -48,13 +49,13 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             /// </summary>
             protected override void AssociateInstanceInternal(INode node)
             {
-                if (node is SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
+                if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
                 {
                     TypedNodeInstance = typedNode;
                     return;
                 }
 
-                throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+                throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
             }
 
             public override void ClearInstance()
@@ -119,14 +120,14 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             protected override void InitializeSyncMembers()
             {
                 base.InitializeSyncMembers();
-                Arg0 = new SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
-                Arg1 = new SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
-                Arg2 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
-                Arg3 = new SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
-                Arg4 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
-                Arg5 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
-                Arg6 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
-                Arg7 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
+                Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+                Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+                Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+                Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+                Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+                Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+                Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+                Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
                 Result = new NodeObjectOutput<TResult>();
             }
 

@@ -1,7 +1,8 @@
 using System;
 using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Proxy for a six-argument function returning an object; Arg2, Arg4 and Arg5 are value inputs,
@@ -12,16 +13,16 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
     public class SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, TResult>>
             where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged
         {
-            public SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
-            public SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
-            public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
-            public SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
-            public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
-            public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>> Arg2;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>> Arg5;
             public NodeObjectOutput<TResult> Result;
 
-            public override Type NodeType => typeof(SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult>);
-            public SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+            public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult>);
+            public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
             
             public override INode NodeInstance => TypedNodeInstance;
 
@@ -35,7 +36,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
                 if (TypedNodeInstance != null) 
                     throw new InvalidOperationException("Node has already been instantiated");
 
-                var instance = new SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult>();
+                var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult>();
                 TypedNodeInstance = instance;
                 // If N is not compatible with this node type, the "as" cast returns null, yet the
                 // instance is still stored.
@@ -46,13 +47,13 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             {
                 // Any other node type is rejected, so TypedNodeInstance only ever holds this exact
                 // generic type or null.
-                if (node is SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult> typedNode)
+                if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult> typedNode)
                 {
                     TypedNodeInstance = typedNode;
                     return;
                 }
 
-                throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
+                throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
             }
 
             public override void ClearInstance()
@@ -116,12 +117,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             protected override void InitializeSyncMembers()
             {
                 base.InitializeSyncMembers();
-                Arg0 = new SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
-                Arg1 = new SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
-                Arg2 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
-                Arg3 = new SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
-                Arg4 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
-                Arg5 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
+                Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+                Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+                Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T2>>();
+                Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+                Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+                Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T5>>();
                 Result = new NodeObjectOutput<TResult>();
             }
 

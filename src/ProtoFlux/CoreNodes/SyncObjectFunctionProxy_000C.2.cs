@@ -1,7 +1,8 @@
 using System;
 using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Five-argument overload of the 000C proxy: Arg0, Arg1 and Arg4 are value inputs, hence
@@ -12,15 +13,15 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
     public class SyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, TResult>>
             where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged
         {
-            public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
-            public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
-            public SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
-            public SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
-            public SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>> Arg3;
+            public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
             public NodeObjectOutput<TResult> Result;
 
-            public override Type NodeType => typeof(SyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, TResult>);
-            public SyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+            public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, TResult>);
+            public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
             
             public override INode NodeInstance => TypedNodeInstance;
 
@@ -34,7 +35,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
                 if (TypedNodeInstance != null) 
                     throw new InvalidOperationException("Node has already been instantiated");
 
-                var instance = new SyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, TResult>();
+                var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, TResult>();
                 TypedNodeInstance = instance;
                 return instance as N;
             }
@@ -45,13 +46,13 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             /// </summary>
             protected override void AssociateInstanceInternal(INode node)
             {
-                if (node is SyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, TResult> typedNode)
+                if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, TResult> typedNode)
                 {
                     TypedNodeInstance = typedNode;
                     return;
                 }
 
-                throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, TResult>)?.ToString());
+                throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, TResult>)?.ToString());
             }
 
             public override void ClearInstance()
@@ -113,11 +114,11 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             protected override void InitializeSyncMembers()
             {
                 base.InitializeSyncMembers();
-                Arg0 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
-                Arg1 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
-                Arg2 = new SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
-                Arg3 = new SyncRef<FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
-                Arg4 = new SyncRef<FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+                Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+                Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+                Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+                Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T3>>();
+                Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
                 Result = new NodeObjectOutput<TResult>();
             }
 

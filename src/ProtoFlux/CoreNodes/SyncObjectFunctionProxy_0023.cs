@@ -6,7 +6,7 @@ using SkyFrost.Base;
 
 #pragma warning disable CS1591, IDE1006, IDE0051, IDE0060
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Proxy for a stored function of eight inputs and one object result; Arg0, Arg1 and Arg5 take
@@ -17,9 +17,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
     public class SyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
         where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T6 : unmanaged where T7 : unmanaged
     {
-        public override Type NodeType => typeof(SyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-        public new SyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+        public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
@@ -27,7 +27,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             // Only one node instance may be bound at a time; ClearInstance must run before a
             // second Instantiate, or this throws.
             if(TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
-            var inst = new SyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            var inst = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             TypedNodeInstance = inst;
             // Returns null rather than throwing when N is not a type this node converts to.
             return inst as N;
@@ -35,7 +35,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is SyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, T7, TResult> n)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, T7, TResult> n)
             {
                 TypedNodeInstance = n;
                 return;
@@ -43,7 +43,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 
             // Any node that is not exactly this closed generic type is rejected, so a proxy with
             // other type arguments cannot be bound here.
-            throw new System.ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+            throw new System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
         }
 
         public override void ClearInstance()

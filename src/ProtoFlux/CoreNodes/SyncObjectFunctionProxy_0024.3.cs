@@ -6,7 +6,7 @@ using SkyFrost.Base;
 
 #pragma warning disable CS1591, IDE1006, IDE0051, IDE0060
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Proxy for a stored function of eight inputs and one object result; Arg2 and Arg5 take object
@@ -17,9 +17,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
     public class SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
         where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T4 : unmanaged where T6 : unmanaged where T7 : unmanaged
     {
-        public override Type NodeType => typeof(SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-        public new SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+        public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
@@ -27,7 +27,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             // Guards against rebinding: a second Instantiate throws until ClearInstance sets the
             // instance back to null.
             if(TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
-            var inst = new SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            var inst = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             TypedNodeInstance = inst;
             // The as cast yields null, not an exception, when N does not fit this node.
             return inst as N;
@@ -35,7 +35,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, T7, TResult> n)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, T7, TResult> n)
             {
                 TypedNodeInstance = n;
                 return;
@@ -43,7 +43,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 
             // Rejects any node that is not this exact closed generic type, including proxies with
             // other type arguments.
-            throw new System.ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+            throw new System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
         }
 
         public override void ClearInstance()

@@ -6,7 +6,7 @@ using SkyFrost.Base;
 
 #pragma warning disable CS1591, IDE1006, IDE0051, IDE0060
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Proxy for a stored function of six inputs and one object result; Arg2 and Arg5 take object
@@ -17,9 +17,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
     public class SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, TResult> : DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, TResult>>
         where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T4 : unmanaged
     {
-        public override Type NodeType => typeof(SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, TResult>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, TResult>);
 
-        public new SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+        public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
@@ -27,21 +27,21 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             // A second Instantiate without ClearInstance throws, so one proxy never holds two live
             // node instances.
             if(TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
-            var inst = new SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, TResult>();
+            var inst = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, TResult>();
             TypedNodeInstance = inst;
             return inst as N;
         }
 
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, TResult> n)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, TResult> n)
             {
                 TypedNodeInstance = n;
                 return;
             }
 
             // Binding fails unless the node is this exact closed generic type.
-            throw new System.ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
+            throw new System.ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0024<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
         }
 
         public override void ClearInstance()

@@ -1,6 +1,7 @@
 using System;
+using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument form; value inputs are Arg1, Arg3, Arg4, Arg6 and Arg7, all unmanaged.
@@ -9,26 +10,26 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncObjectFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T1 : unmanaged where T3 : unmanaged where T4 : unmanaged where T6 : unmanaged where T7 : unmanaged
 {
-	public SyncRef<ProtoFlux.INodeObjectOutput<T0>> Arg0;
-	public SyncRef<ProtoFlux.INodeValueOutput<T1>> Arg1;
-	public SyncRef<ProtoFlux.INodeObjectOutput<T2>> Arg2;
-	public SyncRef<ProtoFlux.INodeValueOutput<T3>> Arg3;
-	public SyncRef<ProtoFlux.INodeValueOutput<T4>> Arg4;
-	public SyncRef<ProtoFlux.INodeObjectOutput<T5>> Arg5;
-	public SyncRef<ProtoFlux.INodeValueOutput<T6>> Arg6;
-	public SyncRef<ProtoFlux.INodeValueOutput<T7>> Arg7;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>> Arg6;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>> Arg7;
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public SyncObjectFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 	public override N Instantiate<N>()
 	{
 		// Guards against replacing a live instance; ClearInstance resets it.
 		if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-		SyncObjectFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new SyncObjectFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = node;
 		// The as-cast gives null for an incompatible N but TypedNodeInstance is already set.
 		return node as N;
@@ -37,11 +38,11 @@ public class SyncObjectFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		// Type check is exact on all nine generic parameters.
-		if (node is SyncObjectFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
 		{
 			TypedNodeInstance = typedNode;
 		}
-		else throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+		else throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()
@@ -73,9 +74,9 @@ public class SyncObjectFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		return null;
 	}
 
-	protected override ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 	{
-		if (base.GetOutputInternal(ref index) is ProtoFlux.INodeOutput input) return input;
+		if (base.GetOutputInternal(ref index) is global::FrooxEngine.ProtoFlux.INodeOutput input) return input;
 		// The single Result output sits at local index zero.
 		if (index == 0) { return Result; }
 		index -= 1;
@@ -87,14 +88,14 @@ public class SyncObjectFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Arg0 = new SyncRef<ProtoFlux.INodeObjectOutput<T0>>();
-		Arg1 = new SyncRef<ProtoFlux.INodeValueOutput<T1>>();
-		Arg2 = new SyncRef<ProtoFlux.INodeObjectOutput<T2>>();
-		Arg3 = new SyncRef<ProtoFlux.INodeValueOutput<T3>>();
-		Arg4 = new SyncRef<ProtoFlux.INodeValueOutput<T4>>();
-		Arg5 = new SyncRef<ProtoFlux.INodeObjectOutput<T5>>();
-		Arg6 = new SyncRef<ProtoFlux.INodeValueOutput<T6>>();
-		Arg7 = new SyncRef<ProtoFlux.INodeValueOutput<T7>>();
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T6>>();
+		Arg7 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T7>>();
 		Result = new NodeObjectOutput<TResult>();
 	}
 

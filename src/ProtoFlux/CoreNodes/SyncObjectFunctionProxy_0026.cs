@@ -1,6 +1,7 @@
 using System;
+using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Six-argument variant with value inputs at Arg0, Arg3 and Arg4 instead of Arg1, so it is a
@@ -10,24 +11,24 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, TResult>> where T0 : unmanaged where T3 : unmanaged where T4 : unmanaged
 {
-	public SyncRef<ProtoFlux.INodeValueOutput<T0>> Arg0;
-	public SyncRef<ProtoFlux.INodeObjectOutput<T1>> Arg1;
-	public SyncRef<ProtoFlux.INodeObjectOutput<T2>> Arg2;
-	public SyncRef<ProtoFlux.INodeValueOutput<T3>> Arg3;
-	public SyncRef<ProtoFlux.INodeValueOutput<T4>> Arg4;
-	public SyncRef<ProtoFlux.INodeObjectOutput<T5>> Arg5;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>> Arg3;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>> Arg4;
+	public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>> Arg5;
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult>);
 
-	public SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 	public override N Instantiate<N>()
 	{
 		// A second instantiation throws until ClearInstance runs.
 		if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-		SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult> node = new SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult>();
 		TypedNodeInstance = node;
 		// An incompatible N yields null after the instance is stored.
 		return node as N;
@@ -36,11 +37,11 @@ public class SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult> : Dat
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		// Nodes of the other six-argument layout do not match and throw.
-		if (node is SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult> typedNode)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult> typedNode)
 		{
 			TypedNodeInstance = typedNode;
 		}
-		else throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
+		else throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()
@@ -70,9 +71,9 @@ public class SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult> : Dat
 		return null;
 	}
 
-	protected override ProtoFlux.INodeOutput GetOutputInternal(ref int index)
+	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 	{
-		if (base.GetOutputInternal(ref index) is ProtoFlux.INodeOutput input) return input;
+		if (base.GetOutputInternal(ref index) is global::FrooxEngine.ProtoFlux.INodeOutput input) return input;
 		// Result is local output zero; other indices shift by one.
 		if (index == 0) { return Result; }
 		index -= 1;
@@ -84,12 +85,12 @@ public class SyncObjectFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult> : Dat
 	protected override void InitializeSyncMembers()
 	{
 		base.InitializeSyncMembers();
-		Arg0 = new SyncRef<ProtoFlux.INodeValueOutput<T0>>();
-		Arg1 = new SyncRef<ProtoFlux.INodeObjectOutput<T1>>();
-		Arg2 = new SyncRef<ProtoFlux.INodeObjectOutput<T2>>();
-		Arg3 = new SyncRef<ProtoFlux.INodeValueOutput<T3>>();
-		Arg4 = new SyncRef<ProtoFlux.INodeValueOutput<T4>>();
-		Arg5 = new SyncRef<ProtoFlux.INodeObjectOutput<T5>>();
+		Arg0 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T4>>();
+		Arg5 = new SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T5>>();
 		Result = new NodeObjectOutput<TResult>();
 	}
 

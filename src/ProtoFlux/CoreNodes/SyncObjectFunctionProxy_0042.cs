@@ -4,7 +4,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Binds a function proxy whose method takes seven arguments: value inputs T0 and T2–T5, object
@@ -31,9 +31,9 @@ public class SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, TResult> :
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public new SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -54,7 +54,7 @@ public class SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, TResult> val = new SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = val;
 		// Returns null rather than throwing when N is not a type this node can be viewed as,
 		// though the instance stays recorded.
@@ -63,7 +63,7 @@ public class SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, TResult> :
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, TResult> syncObjectFunctionProxy = node as SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, TResult>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, TResult> syncObjectFunctionProxy = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, TResult>;
 		if (syncObjectFunctionProxy != null)
 		{
 			TypedNodeInstance = syncObjectFunctionProxy;
@@ -71,7 +71,7 @@ public class SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		}
 		// Rejects a node of any other generic arity or argument order, since slots would not line
 		// up.
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()
@@ -197,9 +197,9 @@ public class SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public new SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -219,21 +219,21 @@ public class SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 			// A second Instantiate without ClearInstance is an error rather than a replacement.
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = val;
 		return val as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncObjectFunctionProxy = node as SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncObjectFunctionProxy = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
 		if (syncObjectFunctionProxy != null)
 		{
 			TypedNodeInstance = syncObjectFunctionProxy;
 			return;
 		}
 		// Only the exact eight-argument closed type is accepted.
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()

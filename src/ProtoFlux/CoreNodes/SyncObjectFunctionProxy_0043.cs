@@ -4,7 +4,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Variant where the first argument is an object input rather than a value, so T0 carries no
@@ -30,9 +30,9 @@ public class SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, TResult> :
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public new SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -52,7 +52,7 @@ public class SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, TResult> :
 			// Prevents replacing an existing runtime instance; ClearInstance must run first.
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, TResult> val = new SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = val;
 		// The cast yields null if N does not fit, while TypedNodeInstance is already set.
 		return val as N;
@@ -60,14 +60,14 @@ public class SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, TResult> :
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, TResult> syncObjectFunctionProxy = node as SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, TResult>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, TResult> syncObjectFunctionProxy = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, TResult>;
 		if (syncObjectFunctionProxy != null)
 		{
 			TypedNodeInstance = syncObjectFunctionProxy;
 			return;
 		}
 		// Only this exact closed type fits, because input and member positions depend on it.
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()
@@ -192,9 +192,9 @@ public class SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public new SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -214,21 +214,21 @@ public class SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 			// Instantiating twice without clearing is rejected.
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = val;
 		return val as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncObjectFunctionProxy = node as SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncObjectFunctionProxy = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
 		if (syncObjectFunctionProxy != null)
 		{
 			TypedNodeInstance = syncObjectFunctionProxy;
 			return;
 		}
 		// Rejects nodes of other arity or argument kinds, whose slots would not match.
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0043<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()

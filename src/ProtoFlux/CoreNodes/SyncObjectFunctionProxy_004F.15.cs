@@ -3,7 +3,7 @@ using FrooxEngine.ProtoFlux;
 using Elements.Core;
 using System;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument proxy where Arg4, Arg5 and Arg7 are unmanaged value inputs; Arg0 comes from an
@@ -31,9 +31,9 @@ public class SyncObjectFunctionProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public SyncObjectFunctionProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -44,7 +44,7 @@ public class SyncObjectFunctionProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncObjectFunctionProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncObjectFunctionProxy_004F = new SyncObjectFunctionProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncObjectFunctionProxy_004F = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = syncObjectFunctionProxy_004F;
 		// Returns null when N is not a type this node converts to, though TypedNodeInstance is
 		// still set.
@@ -53,13 +53,13 @@ public class SyncObjectFunctionProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is SyncObjectFunctionProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
 		// A mismatched node leaves the current TypedNodeInstance unchanged.
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()

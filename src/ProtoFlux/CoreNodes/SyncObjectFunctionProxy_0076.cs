@@ -8,7 +8,7 @@ using ProtoFlux.Core;
 using ProtoFlux.Nodes.FrooxEngine;
 using FrooxEngine.ProtoFlux.CoreNodes;
 using FrooxEngine.ProtoFlux;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy node for a seven-argument data-model function. Arg0 and Arg3 are unmanaged and wired as
@@ -18,16 +18,16 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes(GenericTypesAttribute.Group.Extended)]
 public class SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T0 : unmanaged where T3 : unmanaged
 {
-    public override Type NodeType => typeof(SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, TResult>);
-    public SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, TResult>? TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, TResult>? TypedNodeInstance { get; private set; }
     public override global::ProtoFlux.Core.INode? NodeInstance => TypedNodeInstance;
 
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         // Each proxy holds at most one runtime instance. A second call without ClearInstance in
         // between throws instead of replacing the first.
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, TResult>? node = new SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, TResult>? node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = node;
         // If N is not a supertype of this class, "as" gives null, but the instance stays stored in
         // TypedNodeInstance anyway.
@@ -38,8 +38,8 @@ public class SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, TResult> :
     {
         // Only this exact closed generic type is accepted. A node with other type arguments throws
         // rather than binding.
-        if (node is SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode) TypedNodeInstance = typedNode;
-        else throw new ArgumentException($"Node instance is not of type {typeof(SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode) TypedNodeInstance = typedNode;
+        else throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
     }
 
     public override void ClearInstance()
@@ -143,23 +143,23 @@ public class SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, TResult> :
 [GenericTypes(GenericTypesAttribute.Group.Extended)]
 public class SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T3 : unmanaged where T7 : unmanaged
 {
-    public override Type NodeType => typeof(SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-    public SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
     public override global::ProtoFlux.Core.INode? NodeInstance => TypedNodeInstance;
 
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         // The same single-instance rule applies: a repeat call before ClearInstance throws.
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? node = new SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
     {
-        if (node is SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode) TypedNodeInstance = typedNode;
-        else throw new ArgumentException($"Node instance is not of type {typeof(SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode) TypedNodeInstance = typedNode;
+        else throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0076<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
     }
 
     public override void ClearInstance()

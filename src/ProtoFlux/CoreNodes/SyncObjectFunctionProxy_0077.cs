@@ -8,7 +8,7 @@ using ProtoFlux.Core;
 using ProtoFlux.Nodes.FrooxEngine;
 using FrooxEngine.ProtoFlux.CoreNodes;
 using FrooxEngine.ProtoFlux;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven-argument proxy where only Arg3 is unmanaged and a value output. Arg0 is an object output
@@ -18,15 +18,15 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes(GenericTypesAttribute.Group.Extended)]
 public class SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T3 : unmanaged
 {
-    public override Type NodeType => typeof(SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, TResult>);
-    public SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, TResult>? TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, TResult>? TypedNodeInstance { get; private set; }
     public override global::ProtoFlux.Core.INode? NodeInstance => TypedNodeInstance;
 
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         // At most one runtime instance can exist. Call ClearInstance before instantiating again.
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, TResult>? node = new SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, TResult>? node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -34,8 +34,8 @@ public class SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, TResult> :
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
     {
         // Binding requires this exact closed generic type. Any other node throws.
-        if (node is SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode) TypedNodeInstance = typedNode;
-        else throw new ArgumentException($"Node instance is not of type {typeof(SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode) TypedNodeInstance = typedNode;
+        else throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
     }
 
     public override void ClearInstance()
@@ -137,23 +137,23 @@ public class SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, TResult> :
 [GenericTypes(GenericTypesAttribute.Group.Extended)]
 public class SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T3 : unmanaged where T7 : unmanaged
 {
-    public override Type NodeType => typeof(SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-    public SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
     public override global::ProtoFlux.Core.INode? NodeInstance => TypedNodeInstance;
 
-    public override N? Instantiate<N>()
+    public override N Instantiate<N>()
     {
         // A second instantiation without ClearInstance throws.
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? node = new SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
     {
-        if (node is SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode) TypedNodeInstance = typedNode;
-        else throw new ArgumentException($"Node instance is not of type {typeof(SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode) TypedNodeInstance = typedNode;
+        else throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0077<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
     }
 
     public override void ClearInstance()

@@ -4,7 +4,7 @@ using ProtoFlux.Core;
 using System;
 using System.Runtime.CompilerServices;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Same layout as the other variants, but both T0 and T1 are object inputs here. Only T2, T5 and T6
@@ -32,9 +32,9 @@ public class SyncObjectFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
     public NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(SyncObjectFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public SyncObjectFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -46,7 +46,7 @@ public class SyncObjectFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResul
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        SyncObjectFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance = new SyncObjectFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = typedNodeInstance;
         // If N is not a type this node converts to, the result is null, but TypedNodeInstance
         // stays set anyway.
@@ -57,13 +57,13 @@ public class SyncObjectFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     {
         // Linking only accepts this exact closed generic type. Any other node, including null,
         // throws and leaves the current instance untouched.
-        if (node is SyncObjectFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncObjectFunctionProxy)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncObjectFunctionProxy)
         {
             TypedNodeInstance = syncObjectFunctionProxy;
             return;
         }
 
-        throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
     }
 
     public override void ClearInstance()

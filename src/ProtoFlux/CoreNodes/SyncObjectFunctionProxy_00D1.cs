@@ -3,7 +3,7 @@ using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 using System;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Arguments 1-3 and 5 are plain values, constrained to unmanaged. Arguments 0, 4, 6 and 7 are
@@ -31,9 +31,9 @@ public class SyncObjectFunctionProxy_00D1<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_00D1<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00D1<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public SyncObjectFunctionProxy_00D1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00D1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -45,7 +45,7 @@ public class SyncObjectFunctionProxy_00D1<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncObjectFunctionProxy_00D1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncObjectFunctionProxy_00D = new SyncObjectFunctionProxy_00D1<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00D1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncObjectFunctionProxy_00D = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00D1<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = syncObjectFunctionProxy_00D;
 		return syncObjectFunctionProxy_00D as N;
 	}
@@ -54,12 +54,12 @@ public class SyncObjectFunctionProxy_00D1<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	{
 		// Any other node type is rejected, so TypedNodeInstance is never left holding a mismatched
 		// node.
-		if (node is SyncObjectFunctionProxy_00D1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncObjectFunctionProxy_00D)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00D1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncObjectFunctionProxy_00D)
 		{
 			TypedNodeInstance = syncObjectFunctionProxy_00D;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_00D1<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00D1<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()

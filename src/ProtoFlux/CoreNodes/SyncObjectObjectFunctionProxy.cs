@@ -1,6 +1,6 @@
 using System;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Unlike SyncObjectFunctionProxy, no argument is constrained to unmanaged, so all five arguments
@@ -16,9 +16,9 @@ public class SyncObjectObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataMo
     public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T4>> Arg4;
     public global::FrooxEngine.ProtoFlux.NodeObjectOutput<TResult> Result;
 
-    public override Type NodeType => typeof(SyncObjectObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>);
 
-    public SyncObjectObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
     public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)TypedNodeInstance;
     // This throws when an instance is already tracked, so a proxy never swaps its node silently.
     // ClearInstance must come first.
@@ -28,7 +28,7 @@ public class SyncObjectObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataMo
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        SyncObjectObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> node = new();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> node = new();
         TypedNodeInstance = node;
         // The cast with "as" gives null for an incompatible N, although TypedNodeInstance has
         // already been set.
@@ -38,13 +38,13 @@ public class SyncObjectObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataMo
     {
         // The node must be exactly this generic instantiation. The value-input variant with the
         // same arity is a different type and is rejected.
-        if (node is SyncObjectObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
         }
         else
         {
-            throw new ArgumentException($"Node instance is not of type {typeof(SyncObjectObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>)}");
+            throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>)}");
         }
     }
     public override void ClearInstance()

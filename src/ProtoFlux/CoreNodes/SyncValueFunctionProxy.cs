@@ -4,7 +4,7 @@ using FrooxEngine;
 using ProtoFlux.Core;
 using FrooxEngine.ProtoFlux;
 using Elements.Data;
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Binding for a six-argument method whose arguments 2 and 5 are object-typed; the others and
@@ -14,21 +14,21 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
     [GenericTypes(GenericTypesAttribute.Group.ValuesOnly)]
     public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, TResult>> where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T4 : unmanaged where TResult : unmanaged
     {
-        public override Type NodeType => typeof(SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
 
-        public SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+        public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
         public override INode NodeInstance => TypedNodeInstance;
 
         // Throws on a second call so one binding never holds two nodes; ClearInstance must run
         // before creating another.
-        public override N Instantiate<N>() where N : class
+        public override N Instantiate<N>()
         {
             if (TypedNodeInstance != null)
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> val = new SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
             TypedNodeInstance = val;
             return val as N;
         }
@@ -37,12 +37,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         // ArgumentException.
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance)
             {
                 TypedNodeInstance = typedNodeInstance;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>));
         }
 
         public override void ClearInstance()

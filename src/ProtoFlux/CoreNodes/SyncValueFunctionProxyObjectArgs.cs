@@ -4,7 +4,7 @@ using FrooxEngine;
 using ProtoFlux.Core;
 using FrooxEngine.ProtoFlux;
 using Elements.Data;
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// Binding for an eight-argument method whose arguments 0, 1 and 5 are object-typed and the
@@ -14,21 +14,21 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
     [GenericTypes(GenericTypesAttribute.Group.ValuesOnly)]
     public class SyncValueFunctionProxyObjectArgs<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T6 : unmanaged where T7 : unmanaged where TResult : unmanaged
     {
-        public override Type NodeType => typeof(SyncValueFunctionProxyObjectArgs<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxyObjectArgs<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-        public SyncValueFunctionProxyObjectArgs<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+        public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxyObjectArgs<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
         public override INode NodeInstance => TypedNodeInstance;
 
         // Each binding owns at most one node; asking again without ClearInstance throws rather
         // than silently replacing the existing node.
-        public override N Instantiate<N>() where N : class
+        public override N Instantiate<N>()
         {
             if (TypedNodeInstance != null)
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            SyncValueFunctionProxyObjectArgs<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new SyncValueFunctionProxyObjectArgs<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxyObjectArgs<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxyObjectArgs<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             TypedNodeInstance = val;
             return val as N;
         }
@@ -37,12 +37,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         // type is rejected, so type arguments must match exactly.
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is SyncValueFunctionProxyObjectArgs<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxyObjectArgs<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
             {
                 TypedNodeInstance = typedNodeInstance;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxyObjectArgs<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxyObjectArgs<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
         }
 
         public override void ClearInstance()

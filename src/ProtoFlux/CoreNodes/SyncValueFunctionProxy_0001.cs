@@ -2,7 +2,7 @@ using System;
 using ProtoFlux.Core;
 using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 
 /// <summary>
@@ -15,9 +15,9 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 public class SyncValueFunctionProxy_0001<T0, T1, T2, T3, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, TResult>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where TResult : unmanaged
 {
     // The runtime node type is this same generic class with the same type arguments.
-    public override Type NodeType => typeof(SyncValueFunctionProxy_0001<T0, T1, T2, T3, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, TResult>);
 
-    public SyncValueFunctionProxy_0001<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -26,7 +26,7 @@ public class SyncValueFunctionProxy_0001<T0, T1, T2, T3, TResult> : DataModelMet
         // A proxy holds at most one runtime node. ClearInstance must run before a second
         // Instantiate call.
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        SyncValueFunctionProxy_0001<T0, T1, T2, T3, TResult> proxy = new SyncValueFunctionProxy_0001<T0, T1, T2, T3, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, TResult> proxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, TResult>();
         TypedNodeInstance = proxy;
         // If N is not compatible with this type, the caller gets null, but TypedNodeInstance has
         // already been set.
@@ -37,12 +37,12 @@ public class SyncValueFunctionProxy_0001<T0, T1, T2, T3, TResult> : DataModelMet
     {
         // Only an exact match for this generic arity and these type arguments is accepted. On a
         // mismatch, the method throws and the previous instance stays in place.
-        if (node is SyncValueFunctionProxy_0001<T0, T1, T2, T3, TResult> proxy)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, TResult> proxy)
         {
             TypedNodeInstance = proxy;
             return;
         }
-        throw new ArgumentException($"Node instance is not of type {typeof(SyncValueFunctionProxy_0001<T0, T1, T2, T3, TResult>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, TResult>)}");
     }
 
     public override void ClearInstance()
@@ -150,9 +150,9 @@ public class SyncValueFunctionProxy_0001<T0, T1, T2, T3, TResult> : DataModelMet
 [GenericTypes(GenericTypesAttribute.Group.Unsafe)]
 public class SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, TResult>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where TResult : unmanaged
 {
-    public override Type NodeType => typeof(SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, TResult>);
 
-    public SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -161,7 +161,7 @@ public class SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, TResult> : DataMode
         // Instantiating twice without clearing throws. The as N cast yields null for an
         // incompatible N.
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, TResult> proxy = new SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, TResult> proxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, TResult>();
         TypedNodeInstance = proxy;
         return proxy as N;
     }
@@ -170,12 +170,12 @@ public class SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, TResult> : DataMode
     {
         // The instance must have exactly this arity and these type arguments, otherwise the method
         // throws.
-        if (node is SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, TResult> proxy)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, TResult> proxy)
         {
             TypedNodeInstance = proxy;
             return;
         }
-        throw new ArgumentException($"Node instance is not of type {typeof(SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, TResult>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, TResult>)}");
     }
 
     public override void ClearInstance()
@@ -276,9 +276,9 @@ public class SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, TResult> : DataMode
 [GenericTypes(GenericTypesAttribute.Group.Unsafe)]
 public class SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, TResult>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where TResult : unmanaged
 {
-    public override Type NodeType => typeof(SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, TResult>);
 
-    public SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -287,7 +287,7 @@ public class SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, TResult> : Data
         // Instantiating twice without clearing throws. The as N cast yields null for an
         // incompatible N.
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, TResult> proxy = new SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, TResult> proxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, TResult>();
         TypedNodeInstance = proxy;
         return proxy as N;
     }
@@ -296,12 +296,12 @@ public class SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, TResult> : Data
     {
         // The instance must have exactly this arity and these type arguments, otherwise the method
         // throws.
-        if (node is SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, TResult> proxy)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, TResult> proxy)
         {
             TypedNodeInstance = proxy;
             return;
         }
-        throw new ArgumentException($"Node instance is not of type {typeof(SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, TResult>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, TResult>)}");
     }
 
     public override void ClearInstance()
@@ -408,9 +408,9 @@ public class SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, TResult> : Data
 [GenericTypes(GenericTypesAttribute.Group.Unsafe)]
 public class SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged where TResult : unmanaged
 {
-    public override Type NodeType => typeof(SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-    public SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -419,7 +419,7 @@ public class SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, TResult> : 
         // Instantiating twice without clearing throws. The as N cast yields null for an
         // incompatible N.
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, TResult> proxy = new SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, TResult> proxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = proxy;
         return proxy as N;
     }
@@ -428,12 +428,12 @@ public class SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, TResult> : 
     {
         // The instance must have exactly this arity and these type arguments, otherwise the method
         // throws.
-        if (node is SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, TResult> proxy)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, TResult> proxy)
         {
             TypedNodeInstance = proxy;
             return;
         }
-        throw new ArgumentException($"Node instance is not of type {typeof(SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
     }
 
     public override void ClearInstance()
@@ -545,9 +545,9 @@ public class SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, TResult> : 
 [GenericTypes(GenericTypesAttribute.Group.Unsafe)]
 public class SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T1 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged where TResult : unmanaged
 {
-    public override Type NodeType => typeof(SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -556,7 +556,7 @@ public class SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, T7, TResult
         // Instantiating twice without clearing throws. The as N cast yields null for an
         // incompatible N.
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, T7, TResult> proxy = new SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, T7, TResult> proxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = proxy;
         return proxy as N;
     }
@@ -565,12 +565,12 @@ public class SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, T7, TResult
     {
         // The instance must have exactly this arity and these type arguments, otherwise the method
         // throws.
-        if (node is SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, T7, TResult> proxy)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, T7, TResult> proxy)
         {
             TypedNodeInstance = proxy;
             return;
         }
-        throw new ArgumentException($"Node instance is not of type {typeof(SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0001<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
     }
 
     public override void ClearInstance()

@@ -13,7 +13,7 @@ using System.Runtime.Intrinsics;
 using System.Runtime.Intrinsics.X86;
 using Elements.Data;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven-argument variant with the same pattern: object inputs at T0, T1 and T3, value inputs at T2
@@ -36,10 +36,10 @@ public class SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, TResult> : 
     public NodeValueOutput<TResult> Result;
 
     // Регистрация типа экземпляра
-    public override Type NodeType => typeof(SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
     // Инициализация экземпляра
-    public SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, TResult>? TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, TResult>? TypedNodeInstance { get; private set; }
     public override INode? NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
@@ -49,7 +49,7 @@ public class SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, TResult> : 
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, TResult> syncValueFunctionProxy = new();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, TResult> syncValueFunctionProxy = new();
         TypedNodeInstance = syncValueFunctionProxy;
         return syncValueFunctionProxy as N;
     }
@@ -57,12 +57,12 @@ public class SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, TResult> : 
     // Only an instance with exactly these type arguments can be associated; anything else throws.
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
         {
             TypedNodeInstance = typedNodeInstance;
             return;
         }
-        throw new ArgumentException($"Node instance is not of type {typeof(SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
     }
 
     public override void ClearInstance()

@@ -13,7 +13,7 @@ using System.Runtime.Intrinsics;
 using System.Runtime.Intrinsics.X86;
 using Elements.Data;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument variant: T0, T1 and T3 use object outputs and the other five use value outputs,
@@ -32,8 +32,8 @@ public class SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult
     public SyncRef<INodeValueOutput<T6>> Arg6;
     public SyncRef<INodeValueOutput<T7>> Arg7;
     public NodeValueOutput<TResult> Result;
-    public override Type NodeType => typeof(SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-    public SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
     public override INode? NodeInstance => TypedNodeInstance;
     // Throws if an instance already exists, so the proxy never holds two nodes at once.
     public override N Instantiate<N>()
@@ -42,18 +42,18 @@ public class SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy = new();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy = new();
         TypedNodeInstance = syncValueFunctionProxy;
         return syncValueFunctionProxy as N;
     }
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
         {
             TypedNodeInstance = typedNodeInstance;
             return;
         }
-        throw new ArgumentException($"Node instance is not of type {typeof(SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
     }
     public override void ClearInstance() => TypedNodeInstance = null;
     // Eight inputs are added to the base count, matching Arg0 to Arg7 in GetInputInternal.

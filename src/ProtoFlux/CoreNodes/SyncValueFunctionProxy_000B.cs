@@ -12,7 +12,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.Intrinsics;
 using System.Runtime.Intrinsics.X86;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Six-argument variant: T0, T1 and T3 are object inputs, T2, T4 and T5 value inputs, which is why
@@ -34,10 +34,10 @@ public class SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult> : Data
     public NodeValueOutput<TResult> Result;
 
     // Регистрация типа экземпляра
-    public override Type NodeType => typeof(SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult>);
 
     // Инициализация экземпляра
-    public SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult>? TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult>? TypedNodeInstance { get; private set; }
     public override INode? NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
@@ -47,19 +47,19 @@ public class SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult> : Data
             // Instantiating twice without ClearInstance throws instead of replacing the live node.
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult> syncValueFunctionProxy = new();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult> syncValueFunctionProxy = new();
         TypedNodeInstance = syncValueFunctionProxy;
         return syncValueFunctionProxy as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance)
         {
             TypedNodeInstance = typedNodeInstance;
             return;
         }
-        throw new ArgumentException($"Node instance is not of type {typeof(SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, TResult>)}");
     }
 
     public override void ClearInstance()

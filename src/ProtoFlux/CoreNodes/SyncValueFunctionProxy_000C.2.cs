@@ -13,7 +13,7 @@ using System.Runtime.Intrinsics;
 using System.Runtime.Intrinsics.X86;
 using Elements.Data;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Five-argument variant: value inputs at T0, T1 and T4, object inputs at T2 and T3, and a value
@@ -29,8 +29,8 @@ public class SyncValueFunctionProxy_000C<T0, T1, T2, T3, T4, TResult> : DataMode
     public SyncRef<INodeObjectOutput<T3>> Arg3;
     public SyncRef<INodeValueOutput<T4>> Arg4;
     public NodeValueOutput<TResult> Result;
-    public override Type NodeType => typeof(SyncValueFunctionProxy_000C<T0, T1, T2, T3, T4, TResult>);
-    public SyncValueFunctionProxy_000C<T0, T1, T2, T3, T4, TResult>? TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000C<T0, T1, T2, T3, T4, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000C<T0, T1, T2, T3, T4, TResult>? TypedNodeInstance { get; private set; }
     public override INode? NodeInstance => TypedNodeInstance;
     // Only one instance is allowed until ClearInstance is called.
     public override N Instantiate<N>()
@@ -39,19 +39,19 @@ public class SyncValueFunctionProxy_000C<T0, T1, T2, T3, T4, TResult> : DataMode
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        SyncValueFunctionProxy_000C<T0, T1, T2, T3, T4, TResult> syncValueFunctionProxy = new();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000C<T0, T1, T2, T3, T4, TResult> syncValueFunctionProxy = new();
         TypedNodeInstance = syncValueFunctionProxy;
         return syncValueFunctionProxy as N;
     }
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncValueFunctionProxy_000C<T0, T1, T2, T3, T4, TResult> typedNodeInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000C<T0, T1, T2, T3, T4, TResult> typedNodeInstance)
         {
             TypedNodeInstance = typedNodeInstance;
             return;
         }
         // A mismatched node type throws instead of binding slots of the wrong kinds.
-        throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_000C<T0, T1, T2, T3, T4, TResult>)?.ToString());
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000C<T0, T1, T2, T3, T4, TResult>)?.ToString());
     }
     public override void ClearInstance()
     {

@@ -12,7 +12,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.Intrinsics;
 using System.Runtime.Intrinsics.X86;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy node for a method taking two value arguments, then two object arguments, and returning a
@@ -29,8 +29,8 @@ public class SyncValueFunctionProxy_000C<T0, T1, T2, T3, TResult> : DataModelMet
 
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(SyncValueFunctionProxy_000C<T0, T1, T2, T3, TResult>);
-    public SyncValueFunctionProxy_000C<T0, T1, T2, T3, TResult>? TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000C<T0, T1, T2, T3, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000C<T0, T1, T2, T3, TResult>? TypedNodeInstance { get; private set; }
     public override INode? NodeInstance => TypedNodeInstance;
 
     // Only one node instance is allowed per proxy; ClearInstance must be called before
@@ -41,20 +41,20 @@ public class SyncValueFunctionProxy_000C<T0, T1, T2, T3, TResult> : DataModelMet
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        var instance = new SyncValueFunctionProxy_000C<T0, T1, T2, T3, TResult>();
+        var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000C<T0, T1, T2, T3, TResult>();
         TypedNodeInstance = instance;
         return instance as N;
     }
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncValueFunctionProxy_000C<T0, T1, T2, T3, TResult> instance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000C<T0, T1, T2, T3, TResult> instance)
         {
             TypedNodeInstance = instance;
             return;
         }
         // Rejects a node of any other generic arity or type order, since the slots would not line
         // up.
-        throw new ArgumentException($"Node instance is not of type {typeof(SyncValueFunctionProxy_000C<T0, T1, T2, T3, TResult>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_000C<T0, T1, T2, T3, TResult>)}");
     }
     public override void ClearInstance() => TypedNodeInstance = null;
 

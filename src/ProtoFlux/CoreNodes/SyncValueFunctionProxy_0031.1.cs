@@ -1,9 +1,10 @@
 using System;
 using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
 
 #nullable enable
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven-argument version of the object-first layout. T6 joins the unmanaged value inputs, which
@@ -21,8 +22,8 @@ public class SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult> : 
 	public SyncRef<INodeObjectOutput<T5>> Arg5;
 	public SyncRef<INodeValueOutput<T6>> Arg6;
 	public NodeValueOutput<TResult> Result;
-	public override Type NodeType => typeof(SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult>);
-	public SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 	// Only one instance is allowed; a repeat call throws InvalidOperationException.
 	public override N Instantiate<N>()
@@ -31,21 +32,21 @@ public class SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult> : 
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var node = new SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
 	// A node of any other generic arity or argument types is rejected with ArgumentException.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		var typedNodeInstance = node as SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult>;
+		var typedNodeInstance = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult>;
 		if (typedNodeInstance != null)
 		{
 			TypedNodeInstance = typedNodeInstance;
 		}
 		else
 		{
-			throw new ArgumentException($"Node instance is not of type {typeof(SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
+			throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult>)}");
 		}
 	}
 	public override void ClearInstance()

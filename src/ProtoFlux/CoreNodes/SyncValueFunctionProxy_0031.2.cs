@@ -1,9 +1,10 @@
 using System;
 using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
 
 #nullable enable
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument version of the object-first layout. T6 and T7 are unmanaged value inputs as well,
@@ -22,8 +23,8 @@ public class SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	public SyncRef<INodeValueOutput<T6>> Arg6;
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 	public NodeValueOutput<TResult> Result;
-	public override Type NodeType => typeof(SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-	public SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 	// Throws if a node already exists, so an existing instance is never silently replaced.
 	public override N Instantiate<N>()
@@ -32,7 +33,7 @@ public class SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var node = new SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
@@ -40,14 +41,14 @@ public class SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	// throws.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		var typedNodeInstance = node as SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+		var typedNodeInstance = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
 		if (typedNodeInstance != null)
 		{
 			TypedNodeInstance = typedNodeInstance;
 		}
 		else
 		{
-			throw new ArgumentException($"Node instance is not of type {typeof(SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
+			throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)}");
 		}
 	}
 	public override void ClearInstance()

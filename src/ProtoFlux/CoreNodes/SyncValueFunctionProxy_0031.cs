@@ -1,9 +1,10 @@
 using System;
 using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
 
 #nullable enable
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy whose six graph inputs pair object-typed and value-typed arguments as the where-clauses
@@ -21,8 +22,8 @@ public class SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, TResult> : Data
 	public SyncRef<INodeObjectOutput<T4>> Arg4;
 	public SyncRef<INodeObjectOutput<T5>> Arg5;
 	public NodeValueOutput<TResult> Result;
-	public override Type NodeType => typeof(SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, TResult>);
-	public SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, TResult>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 	// Only one node instance per proxy is allowed; a second call throws until ClearInstance resets
 	// the slot.
@@ -32,7 +33,7 @@ public class SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, TResult> : Data
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var node = new SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
@@ -40,14 +41,14 @@ public class SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, TResult> : Data
 	// holds a mismatched type.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		var typedNodeInstance = node as SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, TResult>;
+		var typedNodeInstance = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, TResult>;
 		if (typedNodeInstance != null)
 		{
 			TypedNodeInstance = typedNodeInstance;
 		}
 		else
 		{
-			throw new ArgumentException($"Node instance is not of type {typeof(SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, TResult>)}");
+			throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0031<T0, T1, T2, T3, T4, T5, TResult>)}");
 		}
 	}
 	public override void ClearInstance()

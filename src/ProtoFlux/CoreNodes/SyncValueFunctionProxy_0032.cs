@@ -1,9 +1,10 @@
 using System;
 using ProtoFlux.Core;
+using FrooxEngine.ProtoFlux;
 
 #nullable enable
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Mirror of the other six-argument proxy with the first two kinds swapped: T0, T2, T3 and TResult
@@ -20,8 +21,8 @@ public class SyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult> : Data
 	public SyncRef<INodeObjectOutput<T4>> Arg4;
 	public SyncRef<INodeObjectOutput<T5>> Arg5;
 	public NodeValueOutput<TResult> Result;
-	public override Type NodeType => typeof(SyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult>);
-	public SyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 	// Throws if an instance already exists; ClearInstance must be called before instantiating
 	// again.
@@ -31,21 +32,21 @@ public class SyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult> : Data
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var node = new SyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
 	// Accepts only this exact closed generic type and throws ArgumentException for any other node.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		var typedNodeInstance = node as SyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult>;
+		var typedNodeInstance = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult>;
 		if (typedNodeInstance != null)
 		{
 			TypedNodeInstance = typedNodeInstance;
 		}
 		else
 		{
-			throw new ArgumentException($"Node instance is not of type {typeof(SyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult>)}");
+			throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult>)}");
 		}
 	}
 	public override void ClearInstance()

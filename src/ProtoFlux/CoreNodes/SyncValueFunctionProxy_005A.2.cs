@@ -6,7 +6,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 
 #pragma warning disable CS1591
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes((GenericTypesAttribute.Group)3)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
@@ -29,9 +29,9 @@ where TResult : unmanaged
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -43,7 +43,7 @@ where TResult : unmanaged
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var node = new SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
@@ -52,12 +52,12 @@ where TResult : unmanaged
 	{
 		// Only this exact generic shape is accepted, so a mismatched node throws here rather than
 		// failing later.
-		if (node is SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typed)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typed)
 		{
 			TypedNodeInstance = typed;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

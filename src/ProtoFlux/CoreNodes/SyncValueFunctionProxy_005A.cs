@@ -6,7 +6,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 
 #pragma warning disable CS1591
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes((GenericTypesAttribute.Group)3)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>>
@@ -27,9 +27,9 @@ where TResult : unmanaged
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -41,7 +41,7 @@ where TResult : unmanaged
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var node = new SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
@@ -49,12 +49,12 @@ where TResult : unmanaged
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		// A node of another generic shape throws rather than being stored.
-		if (node is SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult> typed)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult> typed)
 		{
 			TypedNodeInstance = typed;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 
 	public override void ClearInstance()

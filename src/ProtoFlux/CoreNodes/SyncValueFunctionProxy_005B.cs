@@ -6,7 +6,7 @@ using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 
 #pragma warning disable CS1591
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// <summary>
 /// Each Arg slot mirrors one parameter of the wrapped Func. Parameters constrained to unmanaged use
 /// value outputs, the rest use object outputs, so a constraint and its SyncRef kind must change
@@ -29,9 +29,9 @@ where TResult : unmanaged
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public SyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -43,7 +43,7 @@ where TResult : unmanaged
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var node = new SyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
@@ -52,12 +52,12 @@ where TResult : unmanaged
 	{
 		// A node of any other generic shape is rejected, so TypedNodeInstance never holds a
 		// mismatched type.
-		if (node is SyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult> typed)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult> typed)
 		{
 			TypedNodeInstance = typed;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 
 	public override void ClearInstance()

@@ -8,7 +8,7 @@ using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 
 #pragma warning disable CS1591
 #pragma warning disable CS0693
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument form; the class name matches the seven-argument one and differs only in its
@@ -44,13 +44,13 @@ public class SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{
@@ -58,19 +58,19 @@ public class SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 		}
 		// The runtime instance is created only once; a further call throws until the instance is
 		// cleared.
-		SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy = new SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = syncValueFunctionProxy;
 		return syncValueFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

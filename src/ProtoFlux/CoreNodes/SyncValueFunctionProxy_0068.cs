@@ -8,7 +8,7 @@ using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 
 #pragma warning disable CS1591
 #pragma warning disable CS0693
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy node for a seven-argument value-returning function; each argument is linked as a value
@@ -40,13 +40,13 @@ public class SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult> : 
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{
@@ -54,7 +54,7 @@ public class SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult> : 
 		}
 		// The node builds another instance of its own type as the runtime node, so this proxy and
 		// the runtime node share one class.
-		SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult> syncValueFunctionProxy = new SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult> syncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		// Stored before returning so a second call hits the already-instantiated check above.
 		TypedNodeInstance = syncValueFunctionProxy;
 		return syncValueFunctionProxy as N;
@@ -64,12 +64,12 @@ public class SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult> : 
 	{
 		// Only an exact type match is accepted; any other node leaves the current instance
 		// unchanged and throws.
-		if (node is SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0068<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 
 	public override void ClearInstance()

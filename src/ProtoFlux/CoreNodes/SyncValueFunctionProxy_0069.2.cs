@@ -8,7 +8,7 @@ using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 
 #pragma warning disable CS1591
 #pragma warning disable CS0693
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument form in which T0 is not constrained to unmanaged, so Arg0 links to an object
@@ -41,20 +41,20 @@ public class SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 		// A second call without clearing throws, because the stored instance is checked first.
-		SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy = new SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = syncValueFunctionProxy;
 		return syncValueFunctionProxy as N;
 	}
@@ -63,12 +63,12 @@ public class SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	{
 		// Rejects any node that is not exactly this generic type, including the seven-argument
 		// class of the same name.
-		if (node is SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

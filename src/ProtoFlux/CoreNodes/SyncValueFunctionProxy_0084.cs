@@ -5,7 +5,7 @@ using ProtoFlux.Nodes.Core;
 using ProtoFlux.Nodes.FrooxEngine.Proxied.DataModel;
 using ProtoFlux.Runtimes.Execution;
 using Elements.Core;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy node for an eight-argument function returning an unmanaged value. Arguments 0, 2 and 7 are
@@ -29,11 +29,11 @@ public class SyncValueFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	{
 		get
 		{
-			return typeof(SyncValueFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+			return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 		}
 	}
 
-	public SyncValueFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance
 	{
 		get;
 		private set;
@@ -57,7 +57,7 @@ public class SyncValueFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncValueFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy = new SyncValueFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = syncValueFunctionProxy;
 		return syncValueFunctionProxy as N;
 	}
@@ -66,12 +66,12 @@ public class SyncValueFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	{
 		// Only the exact closed generic type is accepted, so a node built with different type
 		// arguments is rejected here.
-		if (node is SyncValueFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

@@ -5,7 +5,7 @@ using ProtoFlux.Nodes.Core;
 using ProtoFlux.Nodes.FrooxEngine.Proxied.DataModel;
 using ProtoFlux.Runtimes.Execution;
 using Elements.Core;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Variant where arguments 1, 2 and 7 are object inputs. T1 is left unconstrained to match, while
@@ -28,11 +28,11 @@ public class SyncValueFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	{
 		get
 		{
-			return typeof(SyncValueFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+			return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 		}
 	}
 
-	public SyncValueFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance
 	{
 		get;
 		private set;
@@ -56,7 +56,7 @@ public class SyncValueFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncValueFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy = new SyncValueFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = syncValueFunctionProxy;
 		return syncValueFunctionProxy as N;
 	}
@@ -65,12 +65,12 @@ public class SyncValueFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	{
 		// Only this exact generic instantiation can be associated. Any other node type raises
 		// ArgumentException.
-		if (node is SyncValueFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

@@ -5,7 +5,7 @@ using ProtoFlux.Nodes.Core;
 using ProtoFlux.Nodes.FrooxEngine.Proxied.DataModel;
 using ProtoFlux.Runtimes.Execution;
 using Elements.Core;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Variant where the first three arguments and argument 7 are object inputs, so only T3 to T6 and
@@ -28,11 +28,11 @@ public class SyncValueFunctionProxy_0087<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	{
 		get
 		{
-			return typeof(SyncValueFunctionProxy_0087<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+			return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0087<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 		}
 	}
 
-	public SyncValueFunctionProxy_0087<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0087<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance
 	{
 		get;
 		private set;
@@ -56,7 +56,7 @@ public class SyncValueFunctionProxy_0087<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncValueFunctionProxy_0087<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy = new SyncValueFunctionProxy_0087<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0087<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0087<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = syncValueFunctionProxy;
 		return syncValueFunctionProxy as N;
 	}
@@ -64,12 +64,12 @@ public class SyncValueFunctionProxy_0087<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	protected override void AssociateInstanceInternal(INode node)
 	{
 		// Accepts only this exact closed generic type and throws for anything else.
-		if (node is SyncValueFunctionProxy_0087<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0087<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_0087<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0087<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

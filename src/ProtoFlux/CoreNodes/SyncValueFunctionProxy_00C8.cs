@@ -4,7 +4,7 @@ using Elements.Core;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Wraps an eight-argument function as a node. Arguments 0, 1, 2, 4 and 5 are unmanaged and read
@@ -33,9 +33,9 @@ public class SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -47,7 +47,7 @@ public class SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
@@ -56,12 +56,12 @@ public class SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	{
 		// A node of any other type is rejected, so TypedNodeInstance is always null or this exact
 		// generic type.
-		if (node is SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
 		{
 			TypedNodeInstance = typedNode;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

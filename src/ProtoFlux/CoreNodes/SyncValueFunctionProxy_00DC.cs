@@ -4,7 +4,7 @@ using Elements.Core;
 using ProtoFlux.Core;
 using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Binds an eight-argument function whose arguments 0, 1 and 5 and whose result are unmanaged value
@@ -32,13 +32,13 @@ public class SyncValueFunctionProxy_00DC<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncValueFunctionProxy_00DC<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00DC<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public new SyncValueFunctionProxy_00DC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00DC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		// Only one node instance may exist per binding; ClearInstance must run before
 		// instantiating again.
@@ -46,7 +46,7 @@ public class SyncValueFunctionProxy_00DC<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncValueFunctionProxy_00DC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> obj = new SyncValueFunctionProxy_00DC<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00DC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00DC<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = obj;
 		return obj as N;
 	}
@@ -55,12 +55,12 @@ public class SyncValueFunctionProxy_00DC<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	{
 		// A node of any other generic shape is rejected, so the typed instance always matches the
 		// slot types.
-		if (node is SyncValueFunctionProxy_00DC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00DC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_00DC<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00DC<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

@@ -4,7 +4,7 @@ using Elements.Core;
 using ProtoFlux.Core;
 using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Same layout as the other proxies, but argument 0 is an object slot here; only arguments 1 and 5
@@ -32,20 +32,20 @@ public class SyncValueFunctionProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncValueFunctionProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public new SyncValueFunctionProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		// A second instantiation throws; the existing instance must be cleared first.
 		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncValueFunctionProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7, TResult> obj = new SyncValueFunctionProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = obj;
 		return obj as N;
 	}
@@ -54,12 +54,12 @@ public class SyncValueFunctionProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	{
 		// Associating a node of a different closed type throws instead of leaving the typed
 		// instance null.
-		if (node is SyncValueFunctionProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncValueFunctionProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

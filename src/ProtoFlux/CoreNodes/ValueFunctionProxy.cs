@@ -4,8 +4,9 @@ using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Core;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
 using ProtoFlux.Runtimes.Execution;
+using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy for an async function taking eight arguments (T0, T1, T3 and T6 as object references; T2,
@@ -33,9 +34,9 @@ public class AsyncValueFunctionProxy_004B<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncValueFunctionProxy_004B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public AsyncValueFunctionProxy_004B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -47,7 +48,7 @@ public class AsyncValueFunctionProxy_004B<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncValueFunctionProxy_004B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy = new AsyncValueFunctionProxy_004B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = asyncValueFunctionProxy;
 		// The as cast gives null when N is not compatible with this node type, though the instance
 		// is still stored.
@@ -58,13 +59,13 @@ public class AsyncValueFunctionProxy_004B<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	// rather than left unbound.
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		AsyncValueFunctionProxy_004B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy = node as AsyncValueFunctionProxy_004B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
 		if (asyncValueFunctionProxy != null)
 		{
 			TypedNodeInstance = asyncValueFunctionProxy;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_004B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	// After this, NodeInstance is null and Instantiate may run again.
@@ -224,9 +225,9 @@ public class AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, TResult> :
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -236,20 +237,20 @@ public class AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy = new AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = asyncValueFunctionProxy;
 		return asyncValueFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy = node as AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, TResult>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, TResult>;
 		if (asyncValueFunctionProxy != null)
 		{
 			TypedNodeInstance = asyncValueFunctionProxy;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -390,9 +391,9 @@ public class AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -402,20 +403,20 @@ public class AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy = new AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = asyncValueFunctionProxy;
 		return asyncValueFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy = node as AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
 		if (asyncValueFunctionProxy != null)
 		{
 			TypedNodeInstance = asyncValueFunctionProxy;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -556,9 +557,9 @@ public class AsyncValueFunctionProxy_004D<T0, T1, T2, T3, T4, T5, T6, TResult> :
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncValueFunctionProxy_004D<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004D<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public AsyncValueFunctionProxy_004D<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004D<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -568,20 +569,20 @@ public class AsyncValueFunctionProxy_004D<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncValueFunctionProxy_004D<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy = new AsyncValueFunctionProxy_004D<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004D<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004D<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = asyncValueFunctionProxy;
 		return asyncValueFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		AsyncValueFunctionProxy_004D<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy = node as AsyncValueFunctionProxy_004D<T0, T1, T2, T3, T4, T5, T6, TResult>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004D<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004D<T0, T1, T2, T3, T4, T5, T6, TResult>;
 		if (asyncValueFunctionProxy != null)
 		{
 			TypedNodeInstance = asyncValueFunctionProxy;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_004D<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_004D<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 
 	public override void ClearInstance()

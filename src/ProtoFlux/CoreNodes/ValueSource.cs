@@ -6,8 +6,9 @@ using ProtoFlux.Core;
 using Elements.Core;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux.CoreNodes;
+using ProtoFlux.Runtimes.Execution;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// The generic type is limited to the link-value group, and this node appears under the
@@ -16,7 +17,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes(GenericTypesAttribute.Group.LinkValue)]
 [GroupingAttribute("Engine.Source")]
 [Category("ProtoFlux/Runtimes/Execution/Nodes/Core")]
-public class ValueSource<T> : ValueFunctionNode<FrooxEngineContext, T>, ISource, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxLegacyLoader, IVariable<FrooxEngineContext, T>, IProtoFluxNode<IVariable<FrooxEngineContext, T>>, INode, IProtoFluxNode<INode> where T : unmanaged
+public class ValueSource<T> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFunctionNode<FrooxEngineContext, T>, ISource, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxLegacyLoader, IVariable<FrooxEngineContext, T>, IProtoFluxNode<IVariable<FrooxEngineContext, T>>, INode, IProtoFluxNode<INode> where T : unmanaged
 {
     /// <summary>
     /// Source points at a global proxy and not at the value directly; GetRootReference fills it
@@ -117,31 +118,31 @@ public class ValueSource<T> : ValueFunctionNode<FrooxEngineContext, T>, ISource,
         control.OnLoaded(this, FixLegacyReference);
     }
 
-    public override Type NodeType => typeof(ValueSource<T>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.ValueSource<T>);
 
-    public ValueSource<T> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.ValueSource<T> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
-    public override N Instantiate<N>() where N : class
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null)
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        ValueSource<T> newInstance = new ValueSource<T>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.ValueSource<T> newInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.ValueSource<T>();
         TypedNodeInstance = newInstance;
         return newInstance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is ValueSource<T> newInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.ValueSource<T> newInstance)
         {
             TypedNodeInstance = newInstance;
             return;
         }
-        throw new ArgumentException($"Node instance is not of type {typeof(ValueSource<T>)}");
+        throw new ArgumentException($"Node instance is not of type {typeof(global::FrooxEngine.ProtoFlux.CoreNodes.ValueSource<T>)}");
     }
 
     public override void ClearInstance()

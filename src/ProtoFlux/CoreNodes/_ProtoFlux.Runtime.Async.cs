@@ -7,7 +7,7 @@ using FrooxEngine.ProtoFlux.CoreNodes;
 using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
     /// This proxy exposes an asynchronous eight-argument method as a node. Arguments 0, 2 and 3 are
@@ -33,12 +33,12 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeObjectOutput<T6>> Arg6;
         public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-        public override Type NodeType => typeof(AsyncMethodProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7>);
         /// <summary>
         /// This stays null until Instantiate or AssociateInstanceInternal runs, and again after
         /// ClearInstance. NodeInstance returns null during those times.
         /// </summary>
-        public AsyncMethodProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+        public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
@@ -46,7 +46,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             // Only one runtime node may be bound at a time. ClearInstance must be called before
             // instantiating again, or this throws.
             if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-            var node = new AsyncMethodProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7>();
+            var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7>();
             TypedNodeInstance = node;
             // The cast yields null when N is not a type this node can be viewed as. The instance
             // is still stored in TypedNodeInstance in that case.
@@ -59,7 +59,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         /// </summary>
         protected override void AssociateInstanceInternal(INode node)
         {
-            var typed = node as AsyncMethodProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7>;
+            var typed = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7>;
             if (typed != null)
             {
                 TypedNodeInstance = typed;
@@ -67,7 +67,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
             }
 
             // A null node also reaches this line, because the "as" cast yields null for it.
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7>));
         }
 
         /// <summary>
@@ -203,28 +203,28 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeObjectOutput<T6>> Arg6;
         public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-        public override Type NodeType => typeof(AsyncMethodProxy_00F3<T0, T1, T2, T3, T4, T5, T6, T7>);
-        public AsyncMethodProxy_00F3<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F3<T0, T1, T2, T3, T4, T5, T6, T7>);
+        public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F3<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
         {
             if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-            var node = new AsyncMethodProxy_00F3<T0, T1, T2, T3, T4, T5, T6, T7>();
+            var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F3<T0, T1, T2, T3, T4, T5, T6, T7>();
             TypedNodeInstance = node;
             return node as N;
         }
 
         protected override void AssociateInstanceInternal(INode node)
         {
-            var typed = node as AsyncMethodProxy_00F3<T0, T1, T2, T3, T4, T5, T6, T7>;
+            var typed = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F3<T0, T1, T2, T3, T4, T5, T6, T7>;
             if (typed != null)
             {
                 TypedNodeInstance = typed;
                 return;
             }
 
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_00F3<T0, T1, T2, T3, T4, T5, T6, T7>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F3<T0, T1, T2, T3, T4, T5, T6, T7>));
         }
 
         public override void ClearInstance()
@@ -321,28 +321,28 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeObjectOutput<T6>> Arg6;
         public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-        public override Type NodeType => typeof(AsyncMethodProxy_00F4<T0, T1, T2, T3, T4, T5, T6, T7>);
-        public AsyncMethodProxy_00F4<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F4<T0, T1, T2, T3, T4, T5, T6, T7>);
+        public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F4<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
         {
             if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-            var node = new AsyncMethodProxy_00F4<T0, T1, T2, T3, T4, T5, T6, T7>();
+            var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F4<T0, T1, T2, T3, T4, T5, T6, T7>();
             TypedNodeInstance = node;
             return node as N;
         }
 
         protected override void AssociateInstanceInternal(INode node)
         {
-            var typed = node as AsyncMethodProxy_00F4<T0, T1, T2, T3, T4, T5, T6, T7>;
+            var typed = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F4<T0, T1, T2, T3, T4, T5, T6, T7>;
             if (typed != null)
             {
                 TypedNodeInstance = typed;
                 return;
             }
 
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_00F4<T0, T1, T2, T3, T4, T5, T6, T7>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F4<T0, T1, T2, T3, T4, T5, T6, T7>));
         }
 
         public override void ClearInstance()
@@ -435,28 +435,28 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeObjectOutput<T6>> Arg6;
         public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-        public override Type NodeType => typeof(AsyncMethodProxy_00F5<T0, T1, T2, T3, T4, T5, T6, T7>);
-        public AsyncMethodProxy_00F5<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F5<T0, T1, T2, T3, T4, T5, T6, T7>);
+        public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F5<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
         {
             if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-            var node = new AsyncMethodProxy_00F5<T0, T1, T2, T3, T4, T5, T6, T7>();
+            var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F5<T0, T1, T2, T3, T4, T5, T6, T7>();
             TypedNodeInstance = node;
             return node as N;
         }
 
         protected override void AssociateInstanceInternal(INode node)
         {
-            var typed = node as AsyncMethodProxy_00F5<T0, T1, T2, T3, T4, T5, T6, T7>;
+            var typed = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F5<T0, T1, T2, T3, T4, T5, T6, T7>;
             if (typed != null)
             {
                 TypedNodeInstance = typed;
                 return;
             }
 
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_00F5<T0, T1, T2, T3, T4, T5, T6, T7>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F5<T0, T1, T2, T3, T4, T5, T6, T7>));
         }
 
         public override void ClearInstance()
@@ -549,28 +549,28 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
         public SyncRef<INodeObjectOutput<T6>> Arg6;
         public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-        public override Type NodeType => typeof(AsyncMethodProxy_00F6<T0, T1, T2, T3, T4, T5, T6, T7>);
-        public AsyncMethodProxy_00F6<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F6<T0, T1, T2, T3, T4, T5, T6, T7>);
+        public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F6<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
         {
             if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-            var node = new AsyncMethodProxy_00F6<T0, T1, T2, T3, T4, T5, T6, T7>();
+            var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F6<T0, T1, T2, T3, T4, T5, T6, T7>();
             TypedNodeInstance = node;
             return node as N;
         }
 
         protected override void AssociateInstanceInternal(INode node)
         {
-            var typed = node as AsyncMethodProxy_00F6<T0, T1, T2, T3, T4, T5, T6, T7>;
+            var typed = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F6<T0, T1, T2, T3, T4, T5, T6, T7>;
             if (typed != null)
             {
                 TypedNodeInstance = typed;
                 return;
             }
 
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_00F6<T0, T1, T2, T3, T4, T5, T6, T7>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00F6<T0, T1, T2, T3, T4, T5, T6, T7>));
         }
 
         public override void ClearInstance()

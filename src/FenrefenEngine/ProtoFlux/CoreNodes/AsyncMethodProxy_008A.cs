@@ -5,7 +5,7 @@ using FrooxEngine.ProtoFlux;
 
 #pragma warning disable 1591
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Arguments 0, 2, 4, 5 and 6 are value outputs because their types are unmanaged; arguments 1, 3
@@ -31,9 +31,9 @@ public class AsyncMethodProxy_008A<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 
 	public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_008A<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_008A<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public AsyncMethodProxy_008A<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_008A<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -44,20 +44,20 @@ public class AsyncMethodProxy_008A<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncMethodProxy_008A<T0, T1, T2, T3, T4, T5, T6, T7> obj = new AsyncMethodProxy_008A<T0, T1, T2, T3, T4, T5, T6, T7>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_008A<T0, T1, T2, T3, T4, T5, T6, T7> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_008A<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = obj;
 		return obj as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is AsyncMethodProxy_008A<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_008A<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
 		// Only this exact closed generic type is accepted as the bound node.
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_008A<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_008A<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
 	}
 
 	public override void ClearInstance()

@@ -5,7 +5,7 @@ using FrooxEngine.ProtoFlux;
 
 #pragma warning disable 1591
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Arguments 1, 4, 5 and 6 are unmanaged value outputs; arguments 0, 2, 3 and 7 are object outputs.
@@ -30,9 +30,9 @@ public class AsyncMethodProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 
 	public SyncRef<INodeObjectOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(AsyncMethodProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public AsyncMethodProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -43,20 +43,20 @@ public class AsyncMethodProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncMethodProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7> obj = new AsyncMethodProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = obj;
 		return obj as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is AsyncMethodProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
 		// Only a node of this exact generic type may be bound.
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7>)?.ToString());
 	}
 
 	public override void ClearInstance()

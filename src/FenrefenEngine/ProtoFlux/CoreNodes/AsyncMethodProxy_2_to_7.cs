@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 using System.Runtime.CompilerServices;
 using FrooxEngine.ProtoFlux.CoreNodes;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 #region Method 4-2-6
 
@@ -42,20 +42,20 @@ public class AsyncMethodProxyA<
 	public SyncRef<INodeObjectOutput<T4>> Arg4;
 	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public override Type NodeType => typeof(AsyncMethodProxyA<T0,T1,T2,T3,T4,T5>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyA<T0,T1,T2,T3,T4,T5>);
 
-	public AsyncMethodProxyA<T0,T1,T2,T3,T4,T5> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyA<T0,T1,T2,T3,T4,T5> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		// A proxy owns one runtime node; a second call throws instead of replacing the tracked
 		// instance. ClearInstance must run before creating another.
 		if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-		var instance = new AsyncMethodProxyA<T0,T1,T2,T3,T4,T5>();
+		var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyA<T0,T1,T2,T3,T4,T5>();
 		// The cast cannot fail, since instance already has this exact type.
-		TypedNodeInstance = instance as AsyncMethodProxyA<T0,T1,T2,T3,T4,T5>;
+		TypedNodeInstance = instance as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyA<T0,T1,T2,T3,T4,T5>;
 		// Returns null when N is not a type this node can be viewed as, but the instance is still
 		// recorded as created.
 		return instance as N;
@@ -66,11 +66,11 @@ public class AsyncMethodProxyA<
 	/// generic type is rejected, leaving the previous instance untouched.
 	/// </summary>
 	protected override void AssociateInstanceInternal(INode node) {
-		if(node is AsyncMethodProxyA<T0,T1,T2,T3,T4,T5> instance) {
+		if(node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyA<T0,T1,T2,T3,T4,T5> instance) {
 			TypedNodeInstance = instance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxyA<T0,T1,T2,T3,T4,T5>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyA<T0,T1,T2,T3,T4,T5>));
 	}
 
 	public override void ClearInstance() {
@@ -181,26 +181,26 @@ public class AsyncMethodProxyA<
 	public SyncRef<INodeObjectOutput<T5>> Arg5;
 	public SyncRef<INodeValueOutput<T6>> Arg6;
 
-	public override Type NodeType => typeof(AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6>);
 
-	public AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-		var instance = new AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6>();
-		TypedNodeInstance = instance as AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6>;
+		var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6>();
+		TypedNodeInstance = instance as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6>;
 		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node) {
-		if(node is AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6> instance) {
+		if(node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6> instance) {
 			TypedNodeInstance = instance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6>));
 	}
 
 	public override void ClearInstance() {
@@ -300,26 +300,26 @@ public class AsyncMethodProxyA<
 	public SyncRef<INodeValueOutput<T6>> Arg6;
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6,T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6,T7>);
 
-	public AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6,T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6,T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-		var instance = new AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6,T7>();
-		TypedNodeInstance = instance as AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6,T7>;
+		var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6,T7>();
+		TypedNodeInstance = instance as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6,T7>;
 		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node) {
-		if(node is AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6,T7> instance) {
+		if(node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6,T7> instance) {
 			TypedNodeInstance = instance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6,T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyA<T0,T1,T2,T3,T4,T5,T6,T7>));
 	}
 
 	public override void ClearInstance() {
@@ -415,26 +415,26 @@ public class AsyncMethodProxyB<
 	public SyncRef<INodeObjectOutput<T4>> Arg4;
 	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public override Type NodeType => typeof(AsyncMethodProxyB<T0,T1,T2,T3,T4,T5>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyB<T0,T1,T2,T3,T4,T5>);
 
-	public AsyncMethodProxyB<T0,T1,T2,T3,T4,T5> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyB<T0,T1,T2,T3,T4,T5> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-		var instance = new AsyncMethodProxyB<T0,T1,T2,T3,T4,T5>();
-		TypedNodeInstance = instance as AsyncMethodProxyB<T0,T1,T2,T3,T4,T5>;
+		var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyB<T0,T1,T2,T3,T4,T5>();
+		TypedNodeInstance = instance as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyB<T0,T1,T2,T3,T4,T5>;
 		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node) {
-		if(node is AsyncMethodProxyB<T0,T1,T2,T3,T4,T5> instance) {
+		if(node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyB<T0,T1,T2,T3,T4,T5> instance) {
 			TypedNodeInstance = instance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxyB<T0,T1,T2,T3,T4,T5>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyB<T0,T1,T2,T3,T4,T5>));
 	}
 
 	public override void ClearInstance() {
@@ -520,26 +520,26 @@ public class AsyncMethodProxyB<
 	public SyncRef<INodeObjectOutput<T5>> Arg5;
 	public SyncRef<INodeValueOutput<T6>> Arg6;
 
-	public override Type NodeType => typeof(AsyncMethodProxyB<T0,T1,T2,T3,T4,T5,T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyB<T0,T1,T2,T3,T4,T5,T6>);
 
-	public AsyncMethodProxyB<T0,T1,T2,T3,T4,T5,T6> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyB<T0,T1,T2,T3,T4,T5,T6> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
-		var instance = new AsyncMethodProxyB<T0,T1,T2,T3,T4,T5,T6>();
-		TypedNodeInstance = instance as AsyncMethodProxyB<T0,T1,T2,T3,T4,T5,T6>;
+		var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyB<T0,T1,T2,T3,T4,T5,T6>();
+		TypedNodeInstance = instance as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyB<T0,T1,T2,T3,T4,T5,T6>;
 		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node) {
-		if(node is AsyncMethodProxyB<T0,T1,T2,T3,T4,T5,T6> instance) {
+		if(node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyB<T0,T1,T2,T3,T4,T5,T6> instance) {
 			TypedNodeInstance = instance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncMethodProxyB<T0,T1,T2,T3,T4,T5,T6>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxyB<T0,T1,T2,T3,T4,T5,T6>));
 	}
 
 	public override void ClearInstance() {

@@ -4,7 +4,7 @@ using Elements.Core;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven-argument variant that adds T6 as a value input, so T6 must be unmanaged as well.
@@ -29,9 +29,9 @@ public class AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult> 
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -41,19 +41,19 @@ public class AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult> 
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance = new AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = typedNodeInstance;
 		return typedNodeInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()

@@ -4,7 +4,7 @@ using Elements.Core;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-argument variant where T6 and T7 are both value inputs, so both need unmanaged type
@@ -32,9 +32,9 @@ public class AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -44,19 +44,19 @@ public class AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance = new AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = typedNodeInstance;
 		return typedNodeInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0031<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()

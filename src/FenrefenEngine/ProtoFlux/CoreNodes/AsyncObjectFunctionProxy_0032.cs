@@ -4,7 +4,7 @@ using Elements.Core;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Six-argument variant with an input layout that differs from AsyncObjectFunctionProxy_0031: T0,
@@ -28,9 +28,9 @@ public class AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult> : Da
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult>);
 
-	public AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -42,20 +42,20 @@ public class AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult> : Da
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance = new AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult>();
 		TypedNodeInstance = typedNodeInstance;
 		return typedNodeInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
 		// Only this exact closed generic type is accepted.
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()

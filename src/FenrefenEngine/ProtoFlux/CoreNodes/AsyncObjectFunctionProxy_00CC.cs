@@ -5,7 +5,7 @@ using ProtoFlux.Runtimes.Execution;
 using System;
 using System.Threading.Tasks;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy for an async function of eight arguments with an object result. Arguments 0, 1, 4 and 5
@@ -34,9 +34,9 @@ public class AsyncObjectFunctionProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public AsyncObjectFunctionProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -49,7 +49,7 @@ public class AsyncObjectFunctionProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncObjectFunctionProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncObjectFunctionProxy_00CC = new AsyncObjectFunctionProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncObjectFunctionProxy_00CC = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		this.TypedNodeInstance = asyncObjectFunctionProxy_00CC;
 		// If N does not match this node type, the result is null instead of an exception.
 		return asyncObjectFunctionProxy_00CC as N;
@@ -61,12 +61,12 @@ public class AsyncObjectFunctionProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 	/// </summary>
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			this.TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
 	}
 
 	public override void ClearInstance()

@@ -2,7 +2,7 @@ using System;
 using System.Threading.Tasks;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
@@ -21,8 +21,8 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : 
 
 	// Captured once per closed generic type, so each combination of type arguments reports its own
 	// node type.
-	public override Type NodeType { get; } = typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-	public AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType { get; } = typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 
 	// A proxy owns at most one runtime instance. A second call throws until ClearInstance resets
@@ -31,7 +31,7 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : 
 		if (TypedNodeInstance is not null) {
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var node = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
@@ -39,11 +39,11 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : 
 	// Links an instance created elsewhere. Only this exact closed generic type is accepted, and
 	// any other node throws without changing the current link.
 	protected override void AssociateInstanceInternal(INode node) {
-		if (node is AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance) {
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance) {
 			TypedNodeInstance = instance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance() {
@@ -155,25 +155,25 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataModelAsy
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType { get; } = typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>);
-	public AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType { get; } = typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 
 	public override N Instantiate<N>() {
 		if (TypedNodeInstance is not null) {
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var node = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node) {
-		if (node is AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> instance) {
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> instance) {
 			TypedNodeInstance = instance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>));
 	}
 
 	public override void ClearInstance() {
@@ -262,25 +262,25 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType { get; } = typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
-	public AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType { get; } = typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 
 	public override N Instantiate<N>() {
 		if (TypedNodeInstance is not null) {
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var node = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node) {
-		if (node is AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> instance) {
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> instance) {
 			TypedNodeInstance = instance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>));
 	}
 
 	public override void ClearInstance() {
@@ -372,25 +372,25 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Data
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType { get; } = typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
-	public AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public override Type NodeType { get; } = typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
 
 	public override N Instantiate<N>() {
 		if (TypedNodeInstance is not null) {
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		var node = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = node;
 		return node as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node) {
-		if (node is AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> instance) {
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> instance) {
 			TypedNodeInstance = instance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 
 	public override void ClearInstance() {

@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using Elements.Core;
 using FrooxEngine.ProtoFlux.CoreNodes;
 using ProtoFlux.Core;
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes(GenericTypesAttribute.Group.AllNonEnums)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncValueFunctionProxy<T0, T1, T2, T3, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, Task<TResult>>>
@@ -23,9 +23,9 @@ where TResult : unmanaged
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, TResult>);
 
-	public AsyncValueFunctionProxy<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -40,7 +40,7 @@ where TResult : unmanaged
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncValueFunctionProxy<T0, T1, T2, T3, TResult> asyncValueFunctionProxy = new AsyncValueFunctionProxy<T0, T1, T2, T3, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, TResult> asyncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, TResult>();
 		TypedNodeInstance = asyncValueFunctionProxy;
 		return asyncValueFunctionProxy as N;
 	}
@@ -52,13 +52,13 @@ where TResult : unmanaged
 	/// </summary>
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		AsyncValueFunctionProxy<T0, T1, T2, T3, TResult> asyncValueFunctionProxy = node as AsyncValueFunctionProxy<T0, T1, T2, T3, TResult>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, TResult> asyncValueFunctionProxy = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, TResult>;
 		if (asyncValueFunctionProxy != null)
 		{
 			TypedNodeInstance = asyncValueFunctionProxy;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, TResult>));
 	}
 
 	/// <summary>
@@ -207,9 +207,9 @@ where TResult : unmanaged
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>);
 
-	public AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -223,20 +223,20 @@ where TResult : unmanaged
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> asyncValueFunctionProxy = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> asyncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>();
 		TypedNodeInstance = asyncValueFunctionProxy;
 		return asyncValueFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> asyncValueFunctionProxy = node as AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> asyncValueFunctionProxy = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>;
 		if (asyncValueFunctionProxy != null)
 		{
 			TypedNodeInstance = asyncValueFunctionProxy;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -361,9 +361,9 @@ where TResult : unmanaged
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
 
-	public AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -373,20 +373,20 @@ where TResult : unmanaged
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> asyncValueFunctionProxy = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> asyncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
 		TypedNodeInstance = asyncValueFunctionProxy;
 		return asyncValueFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> asyncValueFunctionProxy = node as AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> asyncValueFunctionProxy = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>;
 		if (asyncValueFunctionProxy != null)
 		{
 			TypedNodeInstance = asyncValueFunctionProxy;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -516,9 +516,9 @@ where TResult : unmanaged
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -528,20 +528,20 @@ where TResult : unmanaged
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = asyncValueFunctionProxy;
 		return asyncValueFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy = node as AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>;
 		if (asyncValueFunctionProxy != null)
 		{
 			TypedNodeInstance = asyncValueFunctionProxy;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -678,9 +678,9 @@ where TResult : unmanaged
 
 	public NodeValueOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -690,20 +690,20 @@ where TResult : unmanaged
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = asyncValueFunctionProxy;
 		return asyncValueFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy = node as AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
 		if (asyncValueFunctionProxy != null)
 		{
 			TypedNodeInstance = asyncValueFunctionProxy;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

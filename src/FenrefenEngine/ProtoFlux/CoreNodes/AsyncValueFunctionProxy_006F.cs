@@ -5,7 +5,7 @@ using Elements.Data;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy for an async function of eight inputs returning one unmanaged value; unmanaged parameters
@@ -24,19 +24,19 @@ public class AsyncValueFunctionProxy_006F<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     public SyncRef<INodeObjectOutput<T6>> Arg6;
     public SyncRef<INodeValueOutput<T7>> Arg7;
     public NodeValueOutput<TResult> Result;
-    public override Type NodeType => typeof(AsyncValueFunctionProxy_006F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-    public AsyncValueFunctionProxy_006F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
     // Only one live instance is allowed per proxy; call ClearInstance before instantiating again.
     // Returns null when N is not a type this node converts to, though the instance is still
     // stored.
-    public override N Instantiate<N>() where N : class
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null)
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        AsyncValueFunctionProxy_006F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode = new AsyncValueFunctionProxy_006F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = typedNode;
         return typedNode as N;
     }
@@ -44,13 +44,13 @@ public class AsyncValueFunctionProxy_006F<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     // type arguments cannot be linked.
     protected override void AssociateInstanceInternal(INode node)
     {
-        AsyncValueFunctionProxy_006F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode = node as AsyncValueFunctionProxy_006F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
         if (typedNode != null)
         {
             TypedNodeInstance = typedNode;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_006F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
     }
     public override void ClearInstance()
     {

@@ -5,7 +5,7 @@ using Elements.Data;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Eight-input variant with unmanaged inputs at positions 0 to 3 and 7, object inputs at 4 to 6,
@@ -24,18 +24,18 @@ public class AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     public SyncRef<INodeObjectOutput<T6>> Arg6;
     public SyncRef<INodeValueOutput<T7>> Arg7;
     public NodeValueOutput<TResult> Result;
-    public override Type NodeType => typeof(AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-    public AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
     // One instance per proxy; a second call throws until ClearInstance resets it. A cast to an
     // unrelated N returns null but keeps the stored node.
-    public override N Instantiate<N>() where N : class
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null)
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode = new AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = typedNode;
         return typedNode as N;
     }
@@ -43,13 +43,13 @@ public class AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     // same name is a different type and is rejected.
     protected override void AssociateInstanceInternal(INode node)
     {
-        AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode = node as AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
         if (typedNode != null)
         {
             TypedNodeInstance = typedNode;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, T7, TResult>)?.ToString());
     }
     public override void ClearInstance()
     {

@@ -5,7 +5,7 @@ using Elements.Data;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Proxy for an async function of seven inputs where the first four are unmanaged values and the
@@ -23,18 +23,18 @@ public class AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, TResult> :
     public SyncRef<INodeObjectOutput<T5>> Arg5;
     public SyncRef<INodeObjectOutput<T6>> Arg6;
     public NodeValueOutput<TResult> Result;
-    public override Type NodeType => typeof(AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, TResult>);
-    public AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
     // Throws if an instance already exists; ClearInstance must run first. A failed cast to N still
     // leaves the new node stored.
-    public override N Instantiate<N>() where N : class
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null)
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode = new AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = typedNode;
         return typedNode as N;
     }
@@ -42,13 +42,13 @@ public class AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, TResult> :
     // untouched.
     protected override void AssociateInstanceInternal(INode node)
     {
-        AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode = node as AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, TResult>;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, TResult>;
         if (typedNode != null)
         {
             TypedNodeInstance = typedNode;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0070<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
     }
     public override void ClearInstance()
     {

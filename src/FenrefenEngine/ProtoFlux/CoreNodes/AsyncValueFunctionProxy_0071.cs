@@ -5,7 +5,7 @@ using Elements.Data;
 using FrooxEngine.ProtoFlux;
 using ProtoFlux.Core;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 /// <summary>
 /// Seven-input proxy whose first input is an object, inputs 1 to 3 are unmanaged values, and inputs
@@ -23,31 +23,31 @@ public class AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult> :
     public SyncRef<INodeObjectOutput<T5>> Arg5;
     public SyncRef<INodeObjectOutput<T6>> Arg6;
     public NodeValueOutput<TResult> Result;
-    public override Type NodeType => typeof(AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult>);
-    public AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
     // Instantiation is allowed only while no instance is held; a cast miss returns null but the
     // node stays stored.
-    public override N Instantiate<N>() where N : class
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null)
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode = new AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = typedNode;
         return typedNode as N;
     }
     // Links only a node of this exact generic instantiation and throws for anything else.
     protected override void AssociateInstanceInternal(INode node)
     {
-        AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode = node as AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult>;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult>;
         if (typedNode != null)
         {
             TypedNodeInstance = typedNode;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0071<T0, T1, T2, T3, T4, T5, T6, TResult>)?.ToString());
     }
     public override void ClearInstance()
     {

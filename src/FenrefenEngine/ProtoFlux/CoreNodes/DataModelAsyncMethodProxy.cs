@@ -4,7 +4,7 @@ using ProtoFlux.Core;
 using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.Runtimes.Execution;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 #pragma warning disable
 
@@ -13,7 +13,7 @@ namespace FrooxEngine.ProtoFlux.CoreNodes;
 /// wired through value outputs; T1, T4 and T5 go through object outputs. Result is always an object
 /// output.
 /// </summary>
-[GenericTypes(GenericTypes.Group.Object)]
+[GenericTypes(GenericTypesAttribute.Group.Object)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, System.Threading.Tasks.Task<TResult>>>
     where T0 : unmanaged
@@ -30,8 +30,8 @@ public class AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult> 
     public SyncRef<INodeValueOutput<T6>> Arg6;
     public NodeObjectOutput<TResult> Result;
 
-    public override System.Type NodeType => typeof(AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult>);
-    public AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+    public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
     /// <summary>
@@ -43,7 +43,7 @@ public class AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult> 
         if (TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");
 
-        var node = new AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -54,13 +54,13 @@ public class AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult> 
     /// </summary>
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
 
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult>));
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;
@@ -157,7 +157,7 @@ public class AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, TResult> 
 /// Eight-argument overload of the same proxy; T7 is unmanaged and adds one value input, so inputs
 /// grow to base plus 8 and sync members run to 13.
 /// </summary>
-[GenericTypes(GenericTypes.Group.Object)]
+[GenericTypes(GenericTypesAttribute.Group.Object)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, System.Threading.Tasks.Task<TResult>>>
     where T0 : unmanaged
@@ -176,8 +176,8 @@ public class AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResu
     public SyncRef<INodeValueOutput<T7>> Arg7;
     public NodeObjectOutput<TResult> Result;
 
-    public override System.Type NodeType => typeof(AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-    public AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
@@ -185,20 +185,20 @@ public class AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResu
         if (TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");
 
-        var node = new AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
 
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;
@@ -284,7 +284,7 @@ public class AsyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 /// Six-argument proxy in which T0 and T1 are both object inputs; only T2 and T3 are unmanaged value
 /// inputs.
 /// </summary>
-[GenericTypes(GenericTypes.Group.Object)]
+[GenericTypes(GenericTypesAttribute.Group.Object)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult> : DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, System.Threading.Tasks.Task<TResult>>>
     where T2 : unmanaged
@@ -298,8 +298,8 @@ public class AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult> : Da
     public SyncRef<INodeObjectOutput<T5>> Arg5;
     public NodeObjectOutput<TResult> Result;
 
-    public override System.Type NodeType => typeof(AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult>);
-    public AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+    public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
@@ -307,20 +307,20 @@ public class AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult> : Da
         if (TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");
 
-        var node = new AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
 
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult>));
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;
@@ -399,7 +399,7 @@ public class AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult> : Da
 /// Seven-argument form that differs from the _0032 seven-argument class only in Arg0, which is an
 /// object input here and a value input there.
 /// </summary>
-[GenericTypes(GenericTypes.Group.Object)]
+[GenericTypes(GenericTypesAttribute.Group.Object)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, System.Threading.Tasks.Task<TResult>>>
     where T2 : unmanaged
@@ -415,8 +415,8 @@ public class AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult> 
     public SyncRef<INodeValueOutput<T6>> Arg6;
     public NodeObjectOutput<TResult> Result;
 
-    public override System.Type NodeType => typeof(AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult>);
-    public AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+    public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
@@ -424,20 +424,20 @@ public class AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult> 
         if (TypedNodeInstance is not null)
             throw new InvalidOperationException("Node has already been instantiated");
 
-        var node = new AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
 
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult>));
     }
 
     public override void ClearInstance() => TypedNodeInstance = null;

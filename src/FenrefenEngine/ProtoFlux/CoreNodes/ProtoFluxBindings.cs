@@ -1,14 +1,15 @@
 using System;
+using FrooxEngine.ProtoFlux;
 
-namespace FrooxEngine.ProtoFlux.CoreNodes;
+namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 [GenericTypes(GenericTypesAttribute.Group.Core)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T0 : unmanaged where T1 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
 {
-	public override Type NodeType => typeof(SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -32,18 +33,18 @@ public class SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	/// </summary>
 	public override N Instantiate<N>() => TypedNodeInstance is not null 
 		? throw new InvalidOperationException("Node has already been instantiated") 
-		: ((TypedNodeInstance = new SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7>()) as N);
+		: ((TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7>()) as N);
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		// A null node or a node of any other closed generic type fails this test and reaches the
 		// throw below. TypedNodeInstance is then left unchanged.
-		if (node is SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> typed)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> typed)
 		{
 			TypedNodeInstance = typed;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	public override void ClearInstance() => TypedNodeInstance = null;
@@ -126,9 +127,9 @@ public class SyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_001D<T0, T1, T2, T3, T4> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4>> where T1 : unmanaged
 {
-	public override Type NodeType => typeof(SyncMethodProxy_001D<T0, T1, T2, T3, T4>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001D<T0, T1, T2, T3, T4>);
 
-	public SyncMethodProxy_001D<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001D<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -144,16 +145,16 @@ public class SyncMethodProxy_001D<T0, T1, T2, T3, T4> : DataModelMethodProxy<Act
 	/// </summary>
 	public override N Instantiate<N>() => TypedNodeInstance is not null 
 		? throw new InvalidOperationException("Node has already been instantiated") 
-		: ((TypedNodeInstance = new SyncMethodProxy_001D<T0, T1, T2, T3, T4>()) as N);
+		: ((TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001D<T0, T1, T2, T3, T4>()) as N);
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is SyncMethodProxy_001D<T0, T1, T2, T3, T4> typed)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001D<T0, T1, T2, T3, T4> typed)
 		{
 			TypedNodeInstance = typed;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_001D<T0, T1, T2, T3, T4>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001D<T0, T1, T2, T3, T4>));
 	}
 
 	public override void ClearInstance() => TypedNodeInstance = null;
@@ -217,9 +218,9 @@ public class SyncMethodProxy_001D<T0, T1, T2, T3, T4> : DataModelMethodProxy<Act
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5>> where T1 : unmanaged where T5 : unmanaged
 {
-	public override Type NodeType => typeof(SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5>);
 
-	public SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -232,16 +233,16 @@ public class SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 
 	public override N Instantiate<N>() => TypedNodeInstance is not null 
 		? throw new InvalidOperationException("Node has already been instantiated") 
-		: ((TypedNodeInstance = new SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5>()) as N);
+		: ((TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5>()) as N);
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5> typed)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5> typed)
 		{
 			TypedNodeInstance = typed;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5>));
 	}
 
 	public override void ClearInstance() => TypedNodeInstance = null;
@@ -307,9 +308,9 @@ public class SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6>> where T1 : unmanaged where T5 : unmanaged where T6 : unmanaged
 {
-	public override Type NodeType => typeof(SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6>);
 
-	public SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -323,16 +324,16 @@ public class SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 
 	public override N Instantiate<N>() => TypedNodeInstance is not null 
 		? throw new InvalidOperationException("Node has already been instantiated") 
-		: ((TypedNodeInstance = new SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6>()) as N);
+		: ((TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6>()) as N);
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6> typed)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6> typed)
 		{
 			TypedNodeInstance = typed;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6>));
 	}
 
 	public override void ClearInstance() => TypedNodeInstance = null;
@@ -401,9 +402,9 @@ public class SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T1 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
 {
-	public override Type NodeType => typeof(SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
@@ -422,16 +423,16 @@ public class SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
 	public override N Instantiate<N>() => TypedNodeInstance is not null 
 		? throw new InvalidOperationException("Node has already been instantiated") 
-		: ((TypedNodeInstance = new SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7>()) as N);
+		: ((TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7>()) as N);
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
-		if (node is SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> typed)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7> typed)
 		{
 			TypedNodeInstance = typed;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_001D<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	public override void ClearInstance() => TypedNodeInstance = null;

@@ -238,6 +238,6 @@ public class AsyncValueFunctionProxy_00A7<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
     public static AsyncValueFunctionProxy_00A7<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
     {
-        return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00A7<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        return new AsyncValueFunctionProxy_00A7<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
     }
 }

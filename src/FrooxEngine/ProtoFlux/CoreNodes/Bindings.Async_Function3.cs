@@ -237,6 +237,6 @@ public class AsyncValueFunctionProxy_00AA<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
     public static AsyncValueFunctionProxy_00AA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
     {
-        return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00AA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        return new AsyncValueFunctionProxy_00AA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
     }
 }

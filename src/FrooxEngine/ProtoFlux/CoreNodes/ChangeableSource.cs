@@ -14,7 +14,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core" })]
 [Grouping("Engine.ChangeableSource")]
-public abstract class ChangeableSource<E, T> : ObjectFunctionNode<FrooxEngineContext, T> where E : class, IChangeable
+public abstract class ChangeableSource<E, T> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ObjectFunctionNode<FrooxEngineContext, T> where E : class, IChangeable
 {
     public SyncRef<IGlobalValueProxy<E>> Source;
 
@@ -51,5 +51,23 @@ public abstract class ChangeableSource<E, T> : ObjectFunctionNode<FrooxEngineCon
     {
         base.InitializeSyncMembers();
         Source = new SyncRef<IGlobalValueProxy<E>>();
+    }
+
+    // Source follows the three common members at index 3.
+    public override ISyncMember GetSyncMember(int index)
+    {
+        switch (index)
+        {
+            case 0:
+                return persistent;
+            case 1:
+                return updateOrder;
+            case 2:
+                return EnabledField;
+            case 3:
+                return Source;
+            default:
+                throw new ArgumentOutOfRangeException();
+        }
     }
 }

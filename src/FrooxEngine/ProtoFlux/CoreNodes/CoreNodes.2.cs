@@ -6,9 +6,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// The type parameters are the argument types of the wrapped Func, which returns a Task, in
 	/// order. This variant takes eight arguments.
 	/// </summary>
-	[global::FrooxEngine.ProtoFlux.CoreNodes.GenericTypesAttribute((global::FrooxEngine.ProtoFlux.CoreNodes.GenericTypesAttribute.Group)3)]
+	[global::FrooxEngine.GenericTypesAttribute((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class AsyncMethodProxy_0070<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>> where T2 : unmanaged where T1 : unmanaged where T0 : unmanaged where T3 : unmanaged where T7 : unmanaged
+	public class AsyncMethodProxy_0070<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>> where T2 : unmanaged where T1 : unmanaged where T0 : unmanaged where T3 : unmanaged where T7 : unmanaged
 	{
 		// A value output is used wherever the type parameter is constrained to unmanaged (T0 to T3
 		// and T7 here). The unconstrained T4 to T6 use object outputs. The wrapper kind has to
@@ -27,7 +27,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 		// Only one node may exist per component. A second call throws until ClearInstance has run.
 		// The result is cast with "as", so a type N that the node cannot be cast to yields null
 		// while the node stays stored.
-		public override N Instantiate<N>() where N : class
+		public override N Instantiate<N>()
 		{
 			if (this.TypedNodeInstance != null)
 			{
@@ -161,9 +161,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// This seven-argument form shares its name with the eight-argument class below and differs
 	/// from it only in arity. Its T0 is unconstrained, so Arg0 is an object output.
 	/// </summary>
-	[global::FrooxEngine.ProtoFlux.CoreNodes.GenericTypesAttribute((global::FrooxEngine.ProtoFlux.CoreNodes.GenericTypesAttribute.Group)3)]
+	[global::FrooxEngine.GenericTypesAttribute((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class AsyncMethodProxy_0071<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>> where T2 : unmanaged where T1 : unmanaged where T3 : unmanaged
+	public class AsyncMethodProxy_0071<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>> where T2 : unmanaged where T1 : unmanaged where T3 : unmanaged
 	{
 		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
@@ -175,7 +175,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0071<T0, T1, T2, T3, T4, T5, T6>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0071<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
-		public override N Instantiate<N>() where N : class
+		public override N Instantiate<N>()
 		{
 			if (this.TypedNodeInstance != null)
 			{
@@ -287,9 +287,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// This eight-argument form adds a value output, Arg7, for the unmanaged T7 after the object
 	/// outputs. Its sync index is 12 and its input position is base plus 7.
 	/// </summary>
-	[global::FrooxEngine.ProtoFlux.CoreNodes.GenericTypesAttribute((global::FrooxEngine.ProtoFlux.CoreNodes.GenericTypesAttribute.Group)3)]
+	[global::FrooxEngine.GenericTypesAttribute((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class AsyncMethodProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>> where T2 : unmanaged where T1 : unmanaged where T3 : unmanaged where T7 : unmanaged
+	public class AsyncMethodProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>> where T2 : unmanaged where T1 : unmanaged where T3 : unmanaged where T7 : unmanaged
 	{
 		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
@@ -302,7 +302,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0071<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
-		public override N Instantiate<N>() where N : class
+		public override N Instantiate<N>()
 		{
 			if (this.TypedNodeInstance != null)
 			{
@@ -415,9 +415,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// Here T0 is unmanaged and T1 is not, the reverse of the 0071 forms. That is why Arg0 is a
 	/// value output and Arg1 is an object output.
 	/// </summary>
-	[global::FrooxEngine.ProtoFlux.CoreNodes.GenericTypesAttribute((global::FrooxEngine.ProtoFlux.CoreNodes.GenericTypesAttribute.Group)3)]
+	[global::FrooxEngine.GenericTypesAttribute((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class AsyncMethodProxy_0072<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>> where T2 : unmanaged where T0 : unmanaged where T3 : unmanaged
+	public class AsyncMethodProxy_0072<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>> where T2 : unmanaged where T0 : unmanaged where T3 : unmanaged
 	{
 		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
 		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
@@ -429,7 +429,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0072<T0, T1, T2, T3, T4, T5, T6>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0072<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
-		public override N Instantiate<N>() where N : class
+		public override N Instantiate<N>()
 		{
 			if (this.TypedNodeInstance != null)
 			{
@@ -540,9 +540,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// This has the same argument layout as the seven-argument 0072 form, plus a value output for
 	/// the unmanaged T7 as the last argument.
 	/// </summary>
-	[global::FrooxEngine.ProtoFlux.CoreNodes.GenericTypesAttribute((global::FrooxEngine.ProtoFlux.CoreNodes.GenericTypesAttribute.Group)3)]
+	[global::FrooxEngine.GenericTypesAttribute((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 	[global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class AsyncMethodProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T2 : unmanaged where T7 : unmanaged where T3 : unmanaged
+	public class AsyncMethodProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T2 : unmanaged where T7 : unmanaged where T3 : unmanaged
 	{
 		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
 		public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
@@ -555,7 +555,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 		public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0072<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
-		public override N Instantiate<N>() where N : class
+		public override N Instantiate<N>()
 		{
 			if (this.TypedNodeInstance != null)
 			{

@@ -25,7 +25,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
 
         public override INode NodeInstance => TypedNodeInstance;
 
-        public override N Instantiate<N>() where N : class {
+        public override N Instantiate<N>() {
             // Only one node instance may be created per binding. A second call throws instead of
             // replacing the instance that is already bound.
             if (TypedNodeInstance is not null) {
@@ -184,7 +184,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
 
         public override INode NodeInstance => TypedNodeInstance;
 
-        public override N Instantiate<N>() where N : class {
+        public override N Instantiate<N>() {
             if (TypedNodeInstance is not null) {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
@@ -326,7 +326,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
 
         public override INode NodeInstance => TypedNodeInstance;
 
-        public override N Instantiate<N>() where N : class {
+        public override N Instantiate<N>() {
             if (TypedNodeInstance is not null) {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
@@ -456,7 +456,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
 
         public override INode NodeInstance => TypedNodeInstance;
 
-        public override N Instantiate<N>() where N : class {
+        public override N Instantiate<N>() {
             if (TypedNodeInstance is not null) {
                 throw new InvalidOperationException("Node has already been instantiated");
             }

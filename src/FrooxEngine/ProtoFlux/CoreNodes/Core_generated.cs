@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 using Elements.Core;
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
-[global::ProtoFlux.Core.GenericTypes(global::ProtoFlux.Core.GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>>
 	where T0 : unmanaged
@@ -187,7 +187,7 @@ public class SyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, TResult> : 
 	}
 }
 
-[global::ProtoFlux.Core.GenericTypes(global::ProtoFlux.Core.GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
 	where T0 : unmanaged
@@ -348,7 +348,7 @@ public class SyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	}
 }
 
-[global::ProtoFlux.Core.GenericTypes(global::ProtoFlux.Core.GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncValueFunctionProxy_0075<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>>
 	where T1 : unmanaged
@@ -499,7 +499,7 @@ public class SyncValueFunctionProxy_0075<T0, T1, T2, T3, T4, T5, T6, TResult> : 
 	}
 }
 
-[global::ProtoFlux.Core.GenericTypes(global::ProtoFlux.Core.GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 [global::FrooxEngine.CategoryAttribute(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncValueFunctionProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
 	where T1 : unmanaged

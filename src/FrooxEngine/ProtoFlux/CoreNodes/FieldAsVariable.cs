@@ -13,13 +13,13 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// IVariable it outputs, and the wrapped field comes in through the Field input.
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core" })]
-public class FieldAsVariable<T> : ObjectFunctionNode<FrooxEngineContext, IVariable<FrooxEngineContext, T>>, IVariable<FrooxEngineContext, T>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<IVariable<FrooxEngineContext, T>>, INode, IProtoFluxNode<INode>
+public class FieldAsVariable<T> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ObjectFunctionNode<FrooxEngineContext, IVariable<FrooxEngineContext, T>>, IVariable<FrooxEngineContext, T>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<IVariable<FrooxEngineContext, T>>, INode, IProtoFluxNode<INode>
 {
     public SyncRef<INodeObjectOutput<IValue<T>>> Field;
 
-    public override Type NodeType => typeof(FieldAsVariable<T>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.FieldAsVariable<T>);
 
-    public FieldAsVariable<T> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.FieldAsVariable<T> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -32,21 +32,21 @@ public class FieldAsVariable<T> : ObjectFunctionNode<FrooxEngineContext, IVariab
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        FieldAsVariable<T> associatedNode = new FieldAsVariable<T>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.FieldAsVariable<T> associatedNode = new global::FrooxEngine.ProtoFlux.CoreNodes.FieldAsVariable<T>();
         TypedNodeInstance = associatedNode;
         return associatedNode as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        FieldAsVariable<T> associatedNode = node as FieldAsVariable<T>;
+        global::FrooxEngine.ProtoFlux.CoreNodes.FieldAsVariable<T> associatedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.FieldAsVariable<T>;
         if ((object)associatedNode != null)
         {
             TypedNodeInstance = associatedNode;
             return;
         }
 
-        throw new ArgumentException("Node instance is not of type " + typeof(FieldAsVariable<T>)?.ToString());
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.FieldAsVariable<T>)?.ToString());
     }
 
     public override void ClearInstance()

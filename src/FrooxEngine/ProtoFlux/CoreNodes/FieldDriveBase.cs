@@ -11,6 +11,18 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core" })]
 public abstract partial class FieldDriveBase<T> : ProxyVoidNode<FrooxEngineContext, FieldDriveBase<T>.Proxy>, IDrive, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxLegacyLoader
 {
+	// The component on the node's slot that holds the drive; its Node points back at this node.
+	public class Proxy : ProtoFluxEngineProxy
+	{
+		public FieldDrive<T> Drive;
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			Drive = new FieldDrive<T>();
+		}
+	}
+
 	[SyncMethod(typeof(Delegate), null)]
 	private void OnOpenInspector(IButton button, ButtonEventData eventData, IField<T> target)
 	{

@@ -11,19 +11,31 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Grouping("Engine.FieldHook")]
 public abstract partial class FieldHookBase<T> : ProxyVoidNode<FrooxEngineContext, FieldHookBase<T>.Proxy>, IProtoFluxLegacyLoader
 {
-	public readonly SyncRef<INodeObjectOutput<IField<T>>> Target;
+	// The component on the node's slot that holds the drive; its Node points back at this node.
+	public class Proxy : ProtoFluxEngineProxy
+	{
+		public FieldDrive<T> Drive;
 
-	public readonly NodeValueOutput<bool> IsDriving;
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			Drive = new FieldDrive<T>();
+		}
+	}
 
-	public readonly SyncNodeOperation StartDrive;
+	public SyncRef<INodeObjectOutput<IField<T>>> Target;
 
-	public readonly SyncNodeOperation StopDrive;
+	public NodeValueOutput<bool> IsDriving;
 
-	public readonly SyncRef<INodeOperation> OnStartDrive;
+	public SyncNodeOperation StartDrive;
 
-	public readonly SyncRef<INodeOperation> OnStopDrive;
+	public SyncNodeOperation StopDrive;
 
-	public readonly SyncRef<ISyncNodeOperation> OnHook;
+	public SyncRef<INodeOperation> OnStartDrive;
+
+	public SyncRef<INodeOperation> OnStopDrive;
+
+	public SyncRef<ISyncNodeOperation> OnHook;
 
 	// Old saves stored the target under DriveTarget; onRemapped records the rename to Target
 	// before the value is loaded.
@@ -137,4 +149,16 @@ public abstract partial class FieldHookBase<T> : ProxyVoidNode<FrooxEngineContex
 	}
 
 	public override string NodeName => "FieldHook";
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Target = new SyncRef<INodeObjectOutput<IField<T>>>();
+		IsDriving = new NodeValueOutput<bool>();
+		StartDrive = new SyncNodeOperation();
+		StopDrive = new SyncNodeOperation();
+		OnStartDrive = new SyncRef<INodeOperation>();
+		OnStopDrive = new SyncRef<INodeOperation>();
+		OnHook = new SyncRef<ISyncNodeOperation>();
+	}
 }

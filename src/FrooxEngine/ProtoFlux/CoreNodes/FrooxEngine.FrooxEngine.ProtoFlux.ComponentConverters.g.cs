@@ -15,9 +15,9 @@ using FrooxEngine.Store;
 using Elements.Assets;
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
-[global::ProtoFlux.Core.GenericTypes(global::ProtoFlux.Core.GenericTypesAttribute.Group.ProtoFluxSignalParameters3)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.ProtoFluxSignalParameters3)]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-public class AsyncMethodProxy_000C<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, System.Threading.Tasks.Task>>
+public class AsyncMethodProxy_000C<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, System.Threading.Tasks.Task>>
 where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged
 
 {
@@ -206,9 +206,9 @@ where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged where T5 : unmana
     }
 }
 
-[global::ProtoFlux.Core.GenericTypes(global::ProtoFlux.Core.GenericTypesAttribute.Group.ProtoFluxSignalParameters3)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.ProtoFluxSignalParameters3)]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-public class AsyncMethodProxy_000C<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, System.Threading.Tasks.Task>>
+public class AsyncMethodProxy_000C<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, System.Threading.Tasks.Task>>
 where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
 
 {
@@ -407,9 +407,9 @@ where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged where T5 : unmana
     }
 }
 
-[global::ProtoFlux.Core.GenericTypes(global::ProtoFlux.Core.GenericTypesAttribute.Group.ProtoFluxSignalParameters3)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.ProtoFluxSignalParameters3)]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-public class AsyncMethodProxy_000D<T0, T1, T2, T3> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, System.Threading.Tasks.Task>>
+public class AsyncMethodProxy_000D<T0, T1, T2, T3> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, System.Threading.Tasks.Task>>
 where T1 : unmanaged
 
 {
@@ -568,9 +568,9 @@ where T1 : unmanaged
     }
 }
 
-[global::ProtoFlux.Core.GenericTypes(global::ProtoFlux.Core.GenericTypesAttribute.Group.ProtoFluxSignalParameters3)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.ProtoFluxSignalParameters3)]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-public class AsyncMethodProxy_000D<T0, T1, T2, T3, T4> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, System.Threading.Tasks.Task>>
+public class AsyncMethodProxy_000D<T0, T1, T2, T3, T4> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, System.Threading.Tasks.Task>>
 where T1 : unmanaged where T4 : unmanaged
 
 {
@@ -739,9 +739,9 @@ where T1 : unmanaged where T4 : unmanaged
     }
 }
 
-[global::ProtoFlux.Core.GenericTypes(global::ProtoFlux.Core.GenericTypesAttribute.Group.ProtoFluxSignalParameters3)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.ProtoFluxSignalParameters3)]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-public class AsyncMethodProxy_000D<T0, T1, T2, T3, T4, T5> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, System.Threading.Tasks.Task>>
+public class AsyncMethodProxy_000D<T0, T1, T2, T3, T4, T5> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, System.Threading.Tasks.Task>>
 where T1 : unmanaged where T4 : unmanaged where T5 : unmanaged
 
 {

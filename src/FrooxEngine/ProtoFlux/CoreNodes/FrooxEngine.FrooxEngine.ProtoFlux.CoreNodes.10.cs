@@ -8,7 +8,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-public class SyncObjectFunctionProxy_00AC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged where T6 : unmanaged
+public class SyncObjectFunctionProxy_00AC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged where T6 : unmanaged
 {
     // The declared type of each Arg field must agree with its type parameter's constraint. An
     // unmanaged parameter takes INodeValueOutput and any other parameter takes INodeObjectOutput,
@@ -189,7 +189,7 @@ public class SyncObjectFunctionProxy_00AC<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-public class SyncObjectFunctionProxy_00AD<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T1 : unmanaged where T4 : unmanaged where T6 : unmanaged
+public class SyncObjectFunctionProxy_00AD<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T1 : unmanaged where T4 : unmanaged where T6 : unmanaged
 {
     // Arg0 is wired from an object output here, unlike in 00AC, because T0 has no unmanaged
     // constraint.
@@ -347,7 +347,7 @@ public class SyncObjectFunctionProxy_00AD<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-public class SyncObjectFunctionProxy_00AE<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T4 : unmanaged where T6 : unmanaged
+public class SyncObjectFunctionProxy_00AE<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T4 : unmanaged where T6 : unmanaged
 {
     public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
 
@@ -504,7 +504,7 @@ public class SyncObjectFunctionProxy_00AE<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 /// </summary>
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitives)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-public class SyncObjectFunctionProxy_00AF<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T4 : unmanaged where T6 : unmanaged
+public class SyncObjectFunctionProxy_00AF<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T4 : unmanaged where T6 : unmanaged
 {
     // Arguments 0 to 3 are all object inputs in this variant.
     public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;

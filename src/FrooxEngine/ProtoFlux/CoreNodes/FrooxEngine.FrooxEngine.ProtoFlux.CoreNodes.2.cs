@@ -6,7 +6,6 @@ using global::ProtoFlux.Core;
 using global::ProtoFlux.Nodes.Core;
 using global::FrooxEngine;
 using global::FrooxEngine.ProtoFlux;
-using global::FrooxEngine.ProtoFlux.Bindings;
 using global::System.Collections.Generic;
 using global::System.Threading.Tasks;
 using global::Elements.Core;
@@ -18,7 +17,7 @@ using global::Elements.Core;
 /// </summary>
 [GenericTypesAttribute((GenericTypesAttribute.Group)3)]
 [CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class AsyncMethodProxy_0029<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>>
+public class AsyncMethodProxy_0029<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>>
     where T1 : unmanaged
     where T2 : unmanaged
     where T4 : unmanaged
@@ -155,7 +154,7 @@ public class AsyncMethodProxy_0029<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEn
 /// </summary>
 [GenericTypesAttribute((GenericTypesAttribute.Group)3)]
 [CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class AsyncMethodProxy_0029<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>>
+public class AsyncMethodProxy_0029<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>>
     where T1 : unmanaged
     where T2 : unmanaged
     where T4 : unmanaged
@@ -288,7 +287,7 @@ public class AsyncMethodProxy_0029<T0, T1, T2, T3, T4, T5, T6, T7> : global::Fro
 /// </summary>
 [GenericTypesAttribute((GenericTypesAttribute.Group)3)]
 [CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class AsyncMethodProxy_002A<T0, T1, T2, T3, T4, T5> : global::FrooxEngine.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task>>
+public class AsyncMethodProxy_002A<T0, T1, T2, T3, T4, T5> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task>>
     where T0 : unmanaged
     where T2 : unmanaged
     where T4 : unmanaged
@@ -407,7 +406,7 @@ public class AsyncMethodProxy_002A<T0, T1, T2, T3, T4, T5> : global::FrooxEngine
 /// </summary>
 [GenericTypesAttribute((GenericTypesAttribute.Group)3)]
 [CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class AsyncMethodProxy_002A<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>>
+public class AsyncMethodProxy_002A<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>>
     where T0 : unmanaged
     where T2 : unmanaged
     where T4 : unmanaged
@@ -533,7 +532,7 @@ public class AsyncMethodProxy_002A<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEn
 /// </summary>
 [GenericTypesAttribute((GenericTypesAttribute.Group)3)]
 [CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class AsyncMethodProxy_002A<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>>
+public class AsyncMethodProxy_002A<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>>
     where T0 : unmanaged
     where T2 : unmanaged
     where T4 : unmanaged

@@ -6,9 +6,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// outputs. Arguments 1 and 2 have no constraint and are wired as object outputs. Result is always
 /// an object output.
 /// </summary>
-[global::ProtoFlux.Runtimes.Execution.Nodes.GenericTypes((
-    global::ProtoFlux.Runtimes.Execution.Nodes.GenericTypesAttribute.Group.MissingTrivial))]
-[global::ProtoFlux.Runtimes.Execution.Nodes.Category([
+[global::FrooxEngine.GenericTypes((
+    global::FrooxEngine.GenericTypesAttribute.Group.MissingTrivial))]
+[global::FrooxEngine.Category([
 @"ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"])]
 public class AsyncObjectFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult> : FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0,T1,T2,T3,T4,T5,T6,global::System.Threading.Tasks.Task<TResult>>>
     where T0 : unmanaged
@@ -180,9 +180,9 @@ public class AsyncObjectFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, TResult> 
 /// Binding for the eight-argument variant. Arguments 0 and 3 to 7 are unmanaged value outputs,
 /// arguments 1 and 2 are object outputs, and Result is an object output.
 /// </summary>
-[global::ProtoFlux.Runtimes.Execution.Nodes.GenericTypes((
-    global::ProtoFlux.Runtimes.Execution.Nodes.GenericTypesAttribute.Group.MissingTrivial))]
-[global::ProtoFlux.Runtimes.Execution.Nodes.Category([
+[global::FrooxEngine.GenericTypes((
+    global::FrooxEngine.GenericTypesAttribute.Group.MissingTrivial))]
+[global::FrooxEngine.Category([
 @"ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"])]
 public class AsyncObjectFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0,T1,T2,T3,T4,T5,T6,T7,global::System.Threading.Tasks.Task<TResult>>>
     where T0 : unmanaged
@@ -348,7 +348,7 @@ public class AsyncObjectFunctionProxy_0006<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 /// Binding for the three-argument variant. All three arguments and the result are object outputs,
 /// so no type parameter is constrained, and the class has no GenericTypes attribute.
 /// </summary>
-[global::ProtoFlux.Runtimes.Execution.Nodes.Category([
+[global::FrooxEngine.Category([
 @"ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"])]
 public class AsyncObjectFunctionProxy_0007<T0, T1, T2, TResult> : FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0,T1,T2,global::System.Threading.Tasks.Task<TResult>>>
 {
@@ -481,9 +481,9 @@ public class AsyncObjectFunctionProxy_0007<T0, T1, T2, TResult> : FrooxEngine.Pr
 /// Binding for the four-argument variant. Arguments 0 to 2 are object outputs. Argument 3 is
 /// constrained to unmanaged and wired as a value output.
 /// </summary>
-[global::ProtoFlux.Runtimes.Execution.Nodes.GenericTypes((
-    global::ProtoFlux.Runtimes.Execution.Nodes.GenericTypesAttribute.Group.MissingTrivial))]
-[global::ProtoFlux.Runtimes.Execution.Nodes.Category([
+[global::FrooxEngine.GenericTypes((
+    global::FrooxEngine.GenericTypesAttribute.Group.MissingTrivial))]
+[global::FrooxEngine.Category([
 @"ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"])]
 public class AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, TResult> : FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0,T1,T2,T3,global::System.Threading.Tasks.Task<TResult>>>
     where T3 : unmanaged
@@ -623,9 +623,9 @@ public class AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, TResult> : FrooxEngin
 /// Binding for the five-argument variant. Arguments 0 to 2 are object outputs, and arguments 3 and
 /// 4 are unmanaged value outputs.
 /// </summary>
-[global::ProtoFlux.Runtimes.Execution.Nodes.GenericTypes((
-    global::ProtoFlux.Runtimes.Execution.Nodes.GenericTypesAttribute.Group.MissingTrivial))]
-[global::ProtoFlux.Runtimes.Execution.Nodes.Category([
+[global::FrooxEngine.GenericTypes((
+    global::FrooxEngine.GenericTypesAttribute.Group.MissingTrivial))]
+[global::FrooxEngine.Category([
 @"ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"])]
 public class AsyncObjectFunctionProxy_0007<T0, T1, T2, T3, T4, TResult> : FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0,T1,T2,T3,T4,global::System.Threading.Tasks.Task<TResult>>>
     where T3 : unmanaged

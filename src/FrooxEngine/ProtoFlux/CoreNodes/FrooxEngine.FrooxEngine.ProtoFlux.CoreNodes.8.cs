@@ -12,9 +12,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// which is why T0 to T2 must be unmanaged. Arg3 to Arg6 are object inputs. Changing an input's
 /// kind means changing its field, its constraint and its InitializeSyncMembers line together.
 /// </summary>
-[global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.GenericTypes(global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.GenericTypesAttribute.Group.All)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.All)]
 [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class SyncObjectFunctionProxy_0078<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>>
+public class SyncObjectFunctionProxy_0078<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>>
 	where T0 : unmanaged
 	where T1 : unmanaged
 	where T2 : unmanaged
@@ -169,9 +169,9 @@ public class SyncObjectFunctionProxy_0078<T0, T1, T2, T3, T4, T5, T6, TResult> :
 /// Eight-argument variant of the 0078 layout. The extra Arg7 is a value input, hence the unmanaged
 /// constraint on T7. Result moves to sync index 13.
 /// </summary>
-[global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.GenericTypes(global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.GenericTypesAttribute.Group.All)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.All)]
 [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class SyncObjectFunctionProxy_0078<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
+public class SyncObjectFunctionProxy_0078<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
 	where T0 : unmanaged
 	where T1 : unmanaged
 	where T2 : unmanaged
@@ -308,9 +308,9 @@ public class SyncObjectFunctionProxy_0078<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 /// Seven-argument variant whose value inputs are Arg1 and Arg2 only. Arg0 is an object input here,
 /// so T0 carries no unmanaged constraint, unlike 0078.
 /// </summary>
-[global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.GenericTypes(global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.GenericTypesAttribute.Group.All)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.All)]
 [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class SyncObjectFunctionProxy_0079<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>>
+public class SyncObjectFunctionProxy_0079<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>>
 	where T1 : unmanaged
 	where T2 : unmanaged
 {
@@ -436,9 +436,9 @@ public class SyncObjectFunctionProxy_0079<T0, T1, T2, T3, T4, T5, T6, TResult> :
 /// Eight-argument form of 0079. Arg1, Arg2 and Arg7 are value inputs, and the rest are object
 /// inputs.
 /// </summary>
-[global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.GenericTypes(global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.GenericTypesAttribute.Group.All)]
+[global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.All)]
 [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class SyncObjectFunctionProxy_0079<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
+public class SyncObjectFunctionProxy_0079<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
 	where T1 : unmanaged
 	where T2 : unmanaged
 	where T7 : unmanaged

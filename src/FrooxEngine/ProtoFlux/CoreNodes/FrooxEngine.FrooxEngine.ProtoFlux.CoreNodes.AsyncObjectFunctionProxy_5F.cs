@@ -29,9 +29,9 @@ public class AsyncObjectFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public AsyncObjectFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -42,7 +42,7 @@ public class AsyncObjectFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
 
-		var instance = new AsyncObjectFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = instance;
 		// The result is null when N is not a type this node can be cast to, even though
 		// TypedNodeInstance has already been set.
@@ -53,12 +53,12 @@ public class AsyncObjectFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 	{
 		// Only the exact closed generic type is accepted. Any other node throws, and the previous
 		// instance is left unchanged.
-		if (node is AsyncObjectFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance)
 		{
 			TypedNodeInstance = instance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -172,9 +172,9 @@ public class AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult> 
 	public SyncRef<INodeObjectOutput<T6>> Arg6;
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -184,19 +184,19 @@ public class AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult> 
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
 
-		var instance = new AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult> instance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult> instance)
 		{
 			TypedNodeInstance = instance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -297,9 +297,9 @@ public class AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -309,19 +309,19 @@ public class AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
 
-		var instance = new AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance)
 		{
 			TypedNodeInstance = instance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -422,9 +422,9 @@ public class AsyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, TResult> 
 	public SyncRef<INodeObjectOutput<T6>> Arg6;
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(AsyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public AsyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -434,19 +434,19 @@ public class AsyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, TResult> 
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
 
-		var instance = new AsyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = instance;
 		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is AsyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, TResult> instance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, TResult> instance)
 		{
 			TypedNodeInstance = instance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 
 	public override void ClearInstance()

@@ -16,7 +16,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// Six-argument binding with no constraint on the arguments. Every argument is therefore read
 	/// through an object output, and only TResult must be unmanaged.
 	/// </summary>
-	[GenericTypes(FrooxEngineGenericTypes.Group3)]
+	[GenericTypes(GenericTypesAttribute.Group.Group3)]
 	[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 	public class AsyncValueFunctionProxy_1<T0, T1, T2, T3, T4, T5, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, Task<TResult>>> where TResult : unmanaged
 	{
@@ -190,7 +190,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// <summary>
 	/// Seven-argument variant. Only the trailing T6 is unmanaged, so only Arg6 is a value output.
 	/// </summary>
-	[GenericTypes(FrooxEngineGenericTypes.Group3)]
+	[GenericTypes(GenericTypesAttribute.Group.Group3)]
 	[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 	public class AsyncValueFunctionProxy_1<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>> where T6 : unmanaged where TResult : unmanaged
 	{

@@ -17,7 +17,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// outputs, Arg1 to Arg5 as object outputs, and the Task result is exposed through the single
 	/// Result output.
 	/// </summary>
-	[GenericTypes(FrooxEngineGenericTypes.Group3)]
+	[GenericTypes(GenericTypesAttribute.Group.Group3)]
 	[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 	public class AsyncValueFunctionProxy_2<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>> where T0 : unmanaged where T6 : unmanaged where TResult : unmanaged
 	{
@@ -209,7 +209,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// Eight-argument overload. It matches the seven-argument form but adds an unmanaged Arg7 as a
 	/// second trailing value output.
 	/// </summary>
-	[GenericTypes(FrooxEngineGenericTypes.Group3)]
+	[GenericTypes(GenericTypesAttribute.Group.Group3)]
 	[Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 	public class AsyncValueFunctionProxy_2<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T0 : unmanaged where T6 : unmanaged where T7 : unmanaged where TResult : unmanaged
 	{

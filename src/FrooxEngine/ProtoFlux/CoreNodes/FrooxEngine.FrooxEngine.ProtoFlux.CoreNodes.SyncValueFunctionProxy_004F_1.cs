@@ -28,7 +28,7 @@ public class SyncValueFunctionProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	/// Only one live node instance per wrapper; ClearInstance must run before another Instantiate,
 	/// or this throws.
 	/// </summary>
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{

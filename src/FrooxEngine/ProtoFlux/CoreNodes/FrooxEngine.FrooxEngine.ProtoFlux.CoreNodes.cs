@@ -4,7 +4,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// Each argument's output kind must match its constraint. Type parameters constrained to unmanaged
 /// (T3, T4, T6, T7) are wired to value outputs, and the rest to object outputs.
 /// </summary>
-[global::ProtoFlux.Core.GenericTypesAttribute((global::ProtoFlux.Core.GenericTypesAttribute.Group)3)]
+[global::FrooxEngine.GenericTypesAttribute((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 [global::FrooxEngine.CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncMethodProxy_0027<T0, T1, T2, T3, T4, T5, T6, T7> : FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>> where T3 : unmanaged where T4 : unmanaged where T6 : unmanaged where T7 : unmanaged
 {
@@ -137,7 +137,7 @@ public class AsyncMethodProxy_0027<T0, T1, T2, T3, T4, T5, T6, T7> : FrooxEngine
 /// Here T0, T1, T2 and T4 are unmanaged and use value outputs, while T3 and T5 use object outputs.
 /// The class name matches the seven- and eight-argument classes below and differs only in arity.
 /// </summary>
-[global::ProtoFlux.Core.GenericTypesAttribute((global::ProtoFlux.Core.GenericTypesAttribute.Group)3)]
+[global::FrooxEngine.GenericTypesAttribute((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 [global::FrooxEngine.CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5> : FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T4 : unmanaged
 {
@@ -239,7 +239,7 @@ public class AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5> : FrooxEngine.ProtoFl
 /// <summary>
 /// The same name as the six-argument class above, with T6 added as another value output.
 /// </summary>
-[global::ProtoFlux.Core.GenericTypesAttribute((global::ProtoFlux.Core.GenericTypesAttribute.Group)3)]
+[global::FrooxEngine.GenericTypesAttribute((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 [global::FrooxEngine.CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5, T6> : FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T4 : unmanaged where T6 : unmanaged
 {
@@ -347,7 +347,7 @@ public class AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5, T6> : FrooxEngine.Pro
 /// The eight-argument variant: T3 and T5 use object outputs, and all other parameters are unmanaged
 /// value outputs.
 /// </summary>
-[global::ProtoFlux.Core.GenericTypesAttribute((global::ProtoFlux.Core.GenericTypesAttribute.Group)3)]
+[global::FrooxEngine.GenericTypesAttribute((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 [global::FrooxEngine.CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5, T6, T7> : FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T4 : unmanaged where T6 : unmanaged where T7 : unmanaged
 {
@@ -459,7 +459,7 @@ public class AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5, T6, T7> : FrooxEngine
 /// Only T1, T2 and T4 are unmanaged value outputs here. T0, T3 and T5 are object outputs, so unlike
 /// the other six-argument class, Arg0 takes an object output.
 /// </summary>
-[global::ProtoFlux.Core.GenericTypesAttribute((global::ProtoFlux.Core.GenericTypesAttribute.Group)3)]
+[global::FrooxEngine.GenericTypesAttribute((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 [global::FrooxEngine.CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncMethodProxy_0029<T0, T1, T2, T3, T4, T5> : FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task>> where T1 : unmanaged where T2 : unmanaged where T4 : unmanaged
 {

@@ -34,9 +34,9 @@ public class SyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public new SyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -50,7 +50,7 @@ public class SyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		}
 		// The new node is stored before it is returned. Because the cast uses as, a type argument
 		// N that this node does not satisfy yields null, but the instance stays recorded.
-		SyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncObjectFunctionProxy = (TypedNodeInstance = new SyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>());
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncObjectFunctionProxy = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>());
 		return syncObjectFunctionProxy as N;
 	}
 
@@ -58,12 +58,12 @@ public class SyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	{
 		// Any other node type is rejected with an exception, and TypedNodeInstance is left
 		// unchanged.
-		if (node is SyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -218,9 +218,9 @@ public class SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, TResult> : Dat
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, TResult>);
 
-	public new SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -231,18 +231,18 @@ public class SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, TResult> : Dat
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, TResult> syncObjectFunctionProxy = (TypedNodeInstance = new SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, TResult>());
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, TResult> syncObjectFunctionProxy = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, TResult>());
 		return syncObjectFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -373,9 +373,9 @@ public class SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, TResult> :
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-	public new SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -386,18 +386,18 @@ public class SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, TResult> syncObjectFunctionProxy = (TypedNodeInstance = new SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, TResult>());
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, TResult> syncObjectFunctionProxy = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, TResult>());
 		return syncObjectFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, TResult>));
 	}
 
 	public override void ClearInstance()
@@ -534,9 +534,9 @@ public class SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
 	public NodeObjectOutput<TResult> Result;
 
-	public override Type NodeType => typeof(SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-	public new SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+	public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -547,18 +547,18 @@ public class SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncObjectFunctionProxy = (TypedNodeInstance = new SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>());
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> syncObjectFunctionProxy = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>());
 		return syncObjectFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
 	}
 
 	public override void ClearInstance()

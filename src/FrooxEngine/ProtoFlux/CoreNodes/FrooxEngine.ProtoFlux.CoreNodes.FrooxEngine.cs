@@ -6,7 +6,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[global::FrooxEngine.GenericTypesAttribute(global::FrooxEngine.GenericTypesAttribute.Group.Value3)]
 	[global::FrooxEngine.Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class SyncMethodProxy_004E<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action <T0, T1, T2, T3, T4, T5, T6>> where T0 : unmanaged where T4 : unmanaged where T5 : unmanaged
+	public class SyncMethodProxy_004E<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action <T0, T1, T2, T3, T4, T5, T6>> where T0 : unmanaged where T4 : unmanaged where T5 : unmanaged
 	{
 		public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_004E<T0, T1, T2, T3, T4, T5, T6>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_004E<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
@@ -117,7 +117,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[global::FrooxEngine.GenericTypesAttribute(global::FrooxEngine.GenericTypesAttribute.Group.Value3)]
 	[global::FrooxEngine.Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class SyncMethodProxy_004E<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action <T0, T1, T2, T3, T4, T5, T6, T7>> where T0 : unmanaged where T4 : unmanaged where T5 : unmanaged where T7 : unmanaged
+	public class SyncMethodProxy_004E<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action <T0, T1, T2, T3, T4, T5, T6, T7>> where T0 : unmanaged where T4 : unmanaged where T5 : unmanaged where T7 : unmanaged
 	{
 		public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_004E<T0, T1, T2, T3, T4, T5, T6, T7>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_004E<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
@@ -231,7 +231,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[global::FrooxEngine.GenericTypesAttribute(global::FrooxEngine.GenericTypesAttribute.Group.Value3)]
 	[global::FrooxEngine.Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class SyncMethodProxy_004F<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action <T0, T1, T2, T3, T4, T5, T6>> where T4 : unmanaged where T5 : unmanaged
+	public class SyncMethodProxy_004F<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action <T0, T1, T2, T3, T4, T5, T6>> where T4 : unmanaged where T5 : unmanaged
 	{
 		public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_004F<T0, T1, T2, T3, T4, T5, T6>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_004F<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
@@ -339,7 +339,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[global::FrooxEngine.GenericTypesAttribute(global::FrooxEngine.GenericTypesAttribute.Group.Value3)]
 	[global::FrooxEngine.Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class SyncMethodProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action <T0, T1, T2, T3, T4, T5, T6, T7>> where T4 : unmanaged where T5 : unmanaged where T7 : unmanaged
+	public class SyncMethodProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action <T0, T1, T2, T3, T4, T5, T6, T7>> where T4 : unmanaged where T5 : unmanaged where T7 : unmanaged
 	{
 		public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_004F<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }

@@ -13,7 +13,6 @@ using FrooxEngine.ProtoFlux.CoreNodes;
 using FrooxEngine.ProtoFlux.Runtimes.Execution;
 using ProtoFlux.Core;
 using ProtoFlux.Runtimes.Execution;
-using NodeLibraryAttribute = ProtoFlux.Bindings.Attributes.NodeLibraryAttribute;
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 

@@ -20,7 +20,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	// FrooxEngine.ProtoFlux.CoreNodes.ReferenceSource`1
 	[Grouping("Engine.RefSource")]
 	[Category("ProtoFlux/Runtimes/Execution/Nodes/Core")]
-	public class ReferenceSource<T> : global::FrooxEngine.ProtoFlux.CoreNodes.ChangeableSource<SyncRef<T>, T>, global::FrooxEngine.ProtoFlux.CoreNodes.ISource, IProtoFluxLegacyLoader where T : class, IWorldElement
+	public class ReferenceSource<T> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.ChangeableSource<SyncRef<T>, T>, global::FrooxEngine.ProtoFlux.CoreNodes.ISource, IProtoFluxLegacyLoader where T : class, IWorldElement
 	{
 		public override float? OverrideWidth => 256;
 
@@ -138,7 +138,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 
 	// FrooxEngine.ProtoFlux.CoreNodes.SlotSource
 	[Category("ProtoFlux/Runtimes/Execution/Nodes/Core")]
-	public class SlotSource : global::FrooxEngine.ProtoFlux.CoreNodes.ChangeableSource<Slot, Slot>, global::FrooxEngine.ProtoFlux.CoreNodes.ISource, IProtoFluxLegacyLoader
+	public class SlotSource : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.ChangeableSource<Slot, Slot>, global::FrooxEngine.ProtoFlux.CoreNodes.ISource, IProtoFluxLegacyLoader
 	{
 		public override float? OverrideWidth => 256;
 
@@ -227,7 +227,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 
 	// FrooxEngine.ProtoFlux.CoreNodes.SlotRefSource
 	[Category("ProtoFlux/Runtimes/Execution/Nodes/Core")]
-	public class SlotRefSource : global::FrooxEngine.ProtoFlux.CoreNodes.ChangeableSource<SyncRef<Slot>, SyncRef<Slot>>, global::FrooxEngine.ProtoFlux.CoreNodes.ISource, IProtoFluxLegacyLoader
+	public class SlotRefSource : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.ChangeableSource<SyncRef<Slot>, SyncRef<Slot>>, global::FrooxEngine.ProtoFlux.CoreNodes.ISource, IProtoFluxLegacyLoader
 	{
 		public override float? OverrideWidth => 256;
 
@@ -313,7 +313,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 
 	// FrooxEngine.ProtoFlux.CoreNodes.UserRefSource
 	[Category("ProtoFlux/Runtimes/Execution/Nodes/Core")]
-	public class UserRefSource : global::FrooxEngine.ProtoFlux.CoreNodes.ChangeableSource<UserRef, UserRef>, global::FrooxEngine.ProtoFlux.CoreNodes.ISource, IProtoFluxLegacyLoader
+	public class UserRefSource : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.ChangeableSource<UserRef, UserRef>, global::FrooxEngine.ProtoFlux.CoreNodes.ISource, IProtoFluxLegacyLoader
 	{
 		public override float? OverrideWidth => 256;
 		public override bool SupressLabels => true;
@@ -480,5 +480,17 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 
 		public override void ClearInstance() => TypedNodeInstance = default;
 		public override string NodeName => "Async Method Proxy";
+		public override ISyncMember GetSyncMember(int index)
+		{
+			switch (index)
+			{
+				case 0: return persistent;
+				case 1: return updateOrder;
+				case 2: return EnabledField;
+				case 3: return Next;
+				case 4: return Method;
+				default: throw new ArgumentOutOfRangeException();
+			}
+		}
 	}
 }

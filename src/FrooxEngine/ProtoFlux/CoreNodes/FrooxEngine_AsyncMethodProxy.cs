@@ -29,7 +29,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			private set;
 		}
 		public override INode? NodeInstance => TypedNodeInstance;
-		public override N? Instantiate<N>()
+		public override N Instantiate<N>()
 		{
 			// A binding owns at most one runtime node; call ClearInstance before creating another.
 			if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
@@ -147,7 +147,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			private set;
 		}
 		public override INode? NodeInstance => TypedNodeInstance;
-		public override N? Instantiate<N>()
+		public override N Instantiate<N>()
 		{
 			// At most one runtime node per binding until ClearInstance is called.
 			if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
@@ -252,7 +252,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			private set;
 		}
 		public override INode? NodeInstance => TypedNodeInstance;
-		public override N? Instantiate<N>()
+		public override N Instantiate<N>()
 		{
 			// At most one runtime node per binding until ClearInstance is called.
 			if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
@@ -362,7 +362,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			private set;
 		}
 		public override INode? NodeInstance => TypedNodeInstance;
-		public override N? Instantiate<N>()
+		public override N Instantiate<N>()
 		{
 			// At most one runtime node per binding until ClearInstance is called.
 			if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
@@ -464,7 +464,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			private set;
 		}
 		public override INode? NodeInstance => TypedNodeInstance;
-		public override N? Instantiate<N>()
+		public override N Instantiate<N>()
 		{
 			// At most one runtime node per binding until ClearInstance is called.
 			if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
@@ -554,7 +554,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			private set;
 		}
 		public override INode? NodeInstance => TypedNodeInstance;
-		public override N? Instantiate<N>()
+		public override N Instantiate<N>()
 		{
 			// At most one runtime node per binding until ClearInstance is called.
 			if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");

@@ -31,7 +31,7 @@ public class AsyncMethodProxy_0078<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
     /// TypedNodeInstance. The result is cast with "as", so a type argument N the node does not fit
     /// gives null, while the instance is still stored.
     /// </summary>
-    public override N Instantiate<N>() where N : class
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null)
         {
@@ -197,7 +197,7 @@ public class AsyncMethodProxy_0078<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
     public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0078<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
-    public override N Instantiate<N>() where N : class
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null)
         {
@@ -344,7 +344,7 @@ public class AsyncMethodProxy_0079<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
     public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0079<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
-    public override N Instantiate<N>() where N : class
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null)
         {
@@ -483,7 +483,7 @@ public class AsyncMethodProxy_0079<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
     public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0079<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
-    public override N Instantiate<N>() where N : class
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null)
         {
@@ -626,7 +626,7 @@ public class AsyncMethodProxy_007A<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
     public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_007A<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
-    public override N Instantiate<N>() where N : class
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null)
         {

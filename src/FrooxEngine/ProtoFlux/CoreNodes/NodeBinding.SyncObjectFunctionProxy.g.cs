@@ -1,8 +1,8 @@
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     [global::FrooxEngine.CategoryAttribute(new string[] {"ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"})]
-    [global::ProtoFlux.Core.GenericTypesAttribute(global::ProtoFlux.Core.GenericTypesAttribute.Group.Raw)]
-    public class SyncObjectFunctionProxy_00A4<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>   where T0 : unmanaged  where T1 : unmanaged              where T3 : unmanaged  where T4 : unmanaged              where T6 : unmanaged 
+    [global::FrooxEngine.GenericTypesAttribute(global::FrooxEngine.GenericTypesAttribute.Group.Raw)]
+    public class SyncObjectFunctionProxy_00A4<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>   where T0 : unmanaged  where T1 : unmanaged              where T3 : unmanaged  where T4 : unmanaged              where T6 : unmanaged 
     {
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
@@ -120,8 +120,8 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         }
     }
     [global::FrooxEngine.CategoryAttribute(new string[] {"ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"})]
-    [global::ProtoFlux.Core.GenericTypesAttribute(global::ProtoFlux.Core.GenericTypesAttribute.Group.Raw)]
-    public class SyncObjectFunctionProxy_00A5<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>                 where T1 : unmanaged              where T3 : unmanaged  where T4 : unmanaged              where T6 : unmanaged 
+    [global::FrooxEngine.GenericTypesAttribute(global::FrooxEngine.GenericTypesAttribute.Group.Raw)]
+    public class SyncObjectFunctionProxy_00A5<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>                 where T1 : unmanaged              where T3 : unmanaged  where T4 : unmanaged              where T6 : unmanaged 
     {
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T1>> Arg1;
@@ -239,8 +239,8 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         }
     }
     [global::FrooxEngine.CategoryAttribute(new string[] {"ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"})]
-    [global::ProtoFlux.Core.GenericTypesAttribute(global::ProtoFlux.Core.GenericTypesAttribute.Group.Raw)]
-    public class SyncObjectFunctionProxy_00A6<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>   where T0 : unmanaged                            where T3 : unmanaged  where T4 : unmanaged              where T6 : unmanaged 
+    [global::FrooxEngine.GenericTypesAttribute(global::FrooxEngine.GenericTypesAttribute.Group.Raw)]
+    public class SyncObjectFunctionProxy_00A6<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>   where T0 : unmanaged                            where T3 : unmanaged  where T4 : unmanaged              where T6 : unmanaged 
     {
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
@@ -358,8 +358,8 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         }
     }
     [global::FrooxEngine.CategoryAttribute(new string[] {"ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"})]
-    [global::ProtoFlux.Core.GenericTypesAttribute(global::ProtoFlux.Core.GenericTypesAttribute.Group.Raw)]
-    public class SyncObjectFunctionProxy_00A7<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>                            where T3 : unmanaged  where T4 : unmanaged              where T6 : unmanaged 
+    [global::FrooxEngine.GenericTypesAttribute(global::FrooxEngine.GenericTypesAttribute.Group.Raw)]
+    public class SyncObjectFunctionProxy_00A7<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>                            where T3 : unmanaged  where T4 : unmanaged              where T6 : unmanaged 
     {
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;

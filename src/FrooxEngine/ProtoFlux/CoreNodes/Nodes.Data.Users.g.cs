@@ -1,18 +1,17 @@
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
-#line 1 "AsyncObjectFunctionProxy.cs"
 using System;
-using Elements.Core;
+using global::Elements.Core;
 using FrooxEngine;
-using FrooxEngine.ProtoFlux;
-using ProtoFlux.Core;
+using global::FrooxEngine.ProtoFlux;
+using global::ProtoFlux.Core;
 using System.Threading.Tasks;
 
 #nullable disable
 
 [global::FrooxEngine.GenericTypesAttribute( global::FrooxEngine.GenericTypesAttribute.Group.Actionable )]
 [global::FrooxEngine.CategoryAttribute( new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" } )]
-public class AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, TResult> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task<TResult>>>
+public class AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task<TResult>>>
 	where T1 : unmanaged
 	where T3 : unmanaged
 {
@@ -145,7 +144,7 @@ public class AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, TResult> : gl
 }
 [global::FrooxEngine.GenericTypesAttribute( global::FrooxEngine.GenericTypesAttribute.Group.Actionable )]
 [global::FrooxEngine.CategoryAttribute( new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" } )]
-public class AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task<TResult>>>
+public class AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task<TResult>>>
 	where T1 : unmanaged
 	where T3 : unmanaged
 	where T6 : unmanaged
@@ -284,7 +283,7 @@ public class AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, T6, TResult> 
 }
 [global::FrooxEngine.GenericTypesAttribute( global::FrooxEngine.GenericTypesAttribute.Group.Actionable )]
 [global::FrooxEngine.CategoryAttribute( new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" } )]
-public class AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>>
+public class AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>>
 	where T1 : unmanaged
 	where T3 : unmanaged
 	where T6 : unmanaged
@@ -429,7 +428,7 @@ public class AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 }
 [global::FrooxEngine.GenericTypesAttribute( global::FrooxEngine.GenericTypesAttribute.Group.Actionable )]
 [global::FrooxEngine.CategoryAttribute( new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" } )]
-public class AsyncObjectFunctionProxy_0036<T0, T1, T2, T3, T4, T5, TResult> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task<TResult>>>
+public class AsyncObjectFunctionProxy_0036<T0, T1, T2, T3, T4, T5, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task<TResult>>>
 	where T0 : unmanaged
 	where T3 : unmanaged
 {

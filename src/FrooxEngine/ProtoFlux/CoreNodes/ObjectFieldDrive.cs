@@ -12,7 +12,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 public class ObjectFieldDrive<T> : FieldDriveBase<T>
 {
 	// Source of the object value written into the driven field.
-	public readonly SyncRef<INodeObjectOutput<T>> Value;
+	public SyncRef<INodeObjectOutput<T>> Value;
 
 	protected override void LoadSource(DataTreeNode node, LoadControl loadControl)
 	{
@@ -23,12 +23,12 @@ public class ObjectFieldDrive<T> : FieldDriveBase<T>
 	{
 		get
 		{
-			return typeof(ObjectFieldDrive<T>);
+			return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.ObjectFieldDrive<T>);
 		}
 	}
 
 	// Null until instantiated or associated, and again after ClearInstance.
-	public ObjectFieldDrive<T> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.ObjectFieldDrive<T> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -39,19 +39,19 @@ public class ObjectFieldDrive<T> : FieldDriveBase<T>
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		ObjectFieldDrive<T> objectFieldDrive = new ObjectFieldDrive<T>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.ObjectFieldDrive<T> objectFieldDrive = new global::FrooxEngine.ProtoFlux.CoreNodes.ObjectFieldDrive<T>();
 		TypedNodeInstance = objectFieldDrive;
 		return objectFieldDrive as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is ObjectFieldDrive<T> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.ObjectFieldDrive<T> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(ObjectFieldDrive<T>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.ObjectFieldDrive<T>));
 	}
 
 	public override void ClearInstance()
@@ -77,5 +77,29 @@ public class ObjectFieldDrive<T> : FieldDriveBase<T>
 		}
 		index--;
 		return null;
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Value = new SyncRef<INodeObjectOutput<T>>();
+	}
+
+	// Value follows the three common members at index 3.
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0:
+			return persistent;
+		case 1:
+			return updateOrder;
+		case 2:
+			return EnabledField;
+		case 3:
+			return Value;
+		default:
+			throw new ArgumentOutOfRangeException();
+		}
 	}
 }

@@ -18,9 +18,9 @@ public class ObjectFieldHook<T> : FieldHookBase<T>
 
     public NodeObjectOutput<T> HookedValue;
 
-    public override Type NodeType => typeof(ObjectFieldHook<T>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.ObjectFieldHook<T>);
 
-    public ObjectFieldHook<T> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.ObjectFieldHook<T> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -32,21 +32,21 @@ public class ObjectFieldHook<T> : FieldHookBase<T>
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        ObjectFieldHook<T> associatedNode = new ObjectFieldHook<T>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.ObjectFieldHook<T> associatedNode = new global::FrooxEngine.ProtoFlux.CoreNodes.ObjectFieldHook<T>();
         TypedNodeInstance = associatedNode;
         return associatedNode as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        ObjectFieldHook<T> associatedNode = node as ObjectFieldHook<T>;
+        global::FrooxEngine.ProtoFlux.CoreNodes.ObjectFieldHook<T> associatedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.ObjectFieldHook<T>;
         if ((object)associatedNode != null)
         {
             TypedNodeInstance = associatedNode;
             return;
         }
 
-        throw new ArgumentException("Node instance is not of type " + typeof(ObjectFieldHook<T>)?.ToString());
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.ObjectFieldHook<T>)?.ToString());
     }
 
     public override void ClearInstance()

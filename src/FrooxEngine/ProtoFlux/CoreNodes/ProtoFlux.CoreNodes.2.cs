@@ -4,7 +4,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 [GenericTypes(GenericTypesAttribute.Group.Other)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class AsyncObjectFunctionProxyObjectArgs<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0,T1,T2,T3,T4,T5,T6,T7,global::System.Threading.Tasks.Task<TResult>>> where T4 : unmanaged
+public class AsyncObjectFunctionProxyObjectArgs<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0,T1,T2,T3,T4,T5,T6,T7,global::System.Threading.Tasks.Task<TResult>>> where T4 : unmanaged
  where T6 : unmanaged
  where T7 : unmanaged
 {
@@ -197,9 +197,10 @@ public class AsyncObjectFunctionProxyObjectArgs<T0, T1, T2, T3, T4, T5, T6, T7, 
 	}
 }
 
+#if false // repeat of AsyncObjectFunctionProxy`7, also declared in Async_Proxies.cs (built by part F/G)
 [GenericTypes(GenericTypesAttribute.Group.Other)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0,T1,T2,T3,T4,T5,global::System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged
+public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0,T1,T2,T3,T4,T5,global::System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged
  where T1 : unmanaged
  where T2 : unmanaged
  where T3 : unmanaged
@@ -342,10 +343,12 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : global:
 		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
 	}
 }
+#endif
 
+#if false // repeat of AsyncObjectFunctionProxy`8, also declared in Async_Proxies.cs (built by part F/G)
 [GenericTypes(GenericTypesAttribute.Group.Other)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0,T1,T2,T3,T4,T5,T6,global::System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged
+public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0,T1,T2,T3,T4,T5,T6,global::System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged
  where T1 : unmanaged
  where T2 : unmanaged
  where T3 : unmanaged
@@ -494,10 +497,12 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : glo
 		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
 	}
 }
+#endif
 
+#if false // repeat of AsyncObjectFunctionProxy`9, also declared in Async_Proxies.cs (built by part F/G)
 [GenericTypes(GenericTypesAttribute.Group.Other)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0,T1,T2,T3,T4,T5,T6,T7,global::System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged
+public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0,T1,T2,T3,T4,T5,T6,T7,global::System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged
  where T1 : unmanaged
  where T2 : unmanaged
  where T3 : unmanaged
@@ -652,3 +657,4 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> :
 		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 	}
 }
+#endif

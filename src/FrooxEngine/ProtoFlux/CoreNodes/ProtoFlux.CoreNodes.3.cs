@@ -7,7 +7,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// </summary>
 [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.Wave3)]
 [global::FrooxEngine.Category(new global::System.String[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-public class AsyncObjectFunctionProxy_00F7<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>> where T3 : unmanaged
+public class AsyncObjectFunctionProxy_00F7<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>> where T3 : unmanaged
 {
 	// Each argument is a reference to another node's output, not a stored value. Arg0 to Arg7 map
 	// in order onto the delegate's T0 to T7.
@@ -205,7 +205,7 @@ public class AsyncObjectFunctionProxy_00F7<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 /// </summary>
 [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.Wave3)]
 [global::FrooxEngine.Category(new global::System.String[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-public class AsyncObjectFunctionProxy_00F8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged
+public class AsyncObjectFunctionProxy_00F8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged
 {
 	// Arg0 to Arg2 need unmanaged types because they are wired as value outputs. Arg3 to Arg7
 	// accept any type.
@@ -379,7 +379,7 @@ public class AsyncObjectFunctionProxy_00F8<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 /// </summary>
 [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.Wave3)]
 [global::FrooxEngine.Category(new global::System.String[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-public class AsyncObjectFunctionProxy_00F9<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>> where T1 : unmanaged where T2 : unmanaged
+public class AsyncObjectFunctionProxy_00F9<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>> where T1 : unmanaged where T2 : unmanaged
 {
 	// Arg0 is an object reference even though Arg1 and Arg2 next to it are value references. The
 	// split follows the constraints, not the position.
@@ -552,7 +552,7 @@ public class AsyncObjectFunctionProxy_00F9<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 /// </summary>
 [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.Wave3)]
 [global::FrooxEngine.Category(new global::System.String[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-public class AsyncObjectFunctionProxy_00FA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged where T2 : unmanaged
+public class AsyncObjectFunctionProxy_00FA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged where T2 : unmanaged
 {
 	// The value and object wiring alternates at the start (value, object, value). A maintainer
 	// copying between these proxies must keep each argument's wrapper tied to its own constraint.

@@ -32,7 +32,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 
 		public override global::ProtoFlux.Core.INode? NodeInstance => this.TypedNodeInstance;
 
-		public override N? Instantiate<N>() where N : class
+		public override N Instantiate<N>()
 		{
 			// Only one runtime node is allowed per component. ClearInstance must run before a
 			// second Instantiate, or that call throws.
@@ -170,7 +170,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 
 		public override global::ProtoFlux.Core.INode? NodeInstance => this.TypedNodeInstance;
 
-		public override N? Instantiate<N>() where N : class
+		public override N Instantiate<N>()
 		{
 			if (this.TypedNodeInstance != null)
 			{
@@ -296,7 +296,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 
 		public override global::ProtoFlux.Core.INode? NodeInstance => this.TypedNodeInstance;
 
-		public override N? Instantiate<N>() where N : class
+		public override N Instantiate<N>()
 		{
 			if (this.TypedNodeInstance != null)
 			{
@@ -427,7 +427,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 
 		public override global::ProtoFlux.Core.INode? NodeInstance => this.TypedNodeInstance;
 
-		public override N? Instantiate<N>() where N : class
+		public override N Instantiate<N>()
 		{
 			if (this.TypedNodeInstance != null)
 			{
@@ -556,7 +556,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 
 		public override global::ProtoFlux.Core.INode? NodeInstance => this.TypedNodeInstance;
 
-		public override N? Instantiate<N>() where N : class
+		public override N Instantiate<N>()
 		{
 			if (this.TypedNodeInstance != null)
 			{
@@ -675,7 +675,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 
 		public override global::ProtoFlux.Core.INode? NodeInstance => this.TypedNodeInstance;
 
-		public override N? Instantiate<N>() where N : class
+		public override N Instantiate<N>()
 		{
 			if (this.TypedNodeInstance != null)
 			{

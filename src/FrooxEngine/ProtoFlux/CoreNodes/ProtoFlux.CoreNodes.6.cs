@@ -30,7 +30,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 
 		public override INode? NodeInstance => TypedNodeInstance;
 
-		public override N? Instantiate<N>() where N : class
+		public override N Instantiate<N>()
 		{
 			// Only one node may be created per component. A second call throws instead of silently
 			// replacing the node that is already bound.
@@ -204,7 +204,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 
 		public override INode? NodeInstance => TypedNodeInstance;
 
-		public override N? Instantiate<N>() where N : class
+		public override N Instantiate<N>()
 		{
 			if (TypedNodeInstance != null)
 			{
@@ -361,7 +361,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 
 		public override INode? NodeInstance => TypedNodeInstance;
 
-		public override N? Instantiate<N>() where N : class
+		public override N Instantiate<N>()
 		{
 			if (TypedNodeInstance != null)
 			{
@@ -521,7 +521,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 
 		public override INode? NodeInstance => TypedNodeInstance;
 
-		public override N? Instantiate<N>() where N : class
+		public override N Instantiate<N>()
 		{
 			if (TypedNodeInstance != null)
 			{
@@ -671,7 +671,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 
 		public override INode? NodeInstance => TypedNodeInstance;
 
-		public override N? Instantiate<N>() where N : class
+		public override N Instantiate<N>()
 		{
 			if (TypedNodeInstance != null)
 			{

@@ -13,7 +13,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// </summary>
 [global::FrooxEngine.GenericTypes((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged
+public class AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged
 {
 	/// <summary>
 	/// Arg0 is a value output because T0 is constrained to unmanaged; this differs from the two- to
@@ -37,7 +37,7 @@ public class AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5> : global::FrooxEngine
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		// Only one runtime node may be bound at a time; ClearInstance must run before this can be
 		// called again.
@@ -152,7 +152,7 @@ public class AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5> : global::FrooxEngine
 /// </summary>
 [global::FrooxEngine.GenericTypes((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged
+public class AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged
 {
 	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
 
@@ -174,7 +174,7 @@ public class AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEn
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		// A second call throws until ClearInstance has released the current node.
 		if (TypedNodeInstance != null)
@@ -288,7 +288,7 @@ public class AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEn
 /// </summary>
 [global::FrooxEngine.GenericTypes((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
+public class AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
 {
 	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
 
@@ -312,7 +312,7 @@ public class AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7> : global::Fro
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		// A second call throws until ClearInstance has released the current node.
 		if (TypedNodeInstance != null)

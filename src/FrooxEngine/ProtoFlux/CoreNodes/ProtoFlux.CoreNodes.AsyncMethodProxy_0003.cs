@@ -12,7 +12,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// T1 carry no unmanaged constraint.
 /// </summary>
 [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class AsyncMethodProxy_0003<T0, T1> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, global::System.Threading.Tasks.Task>>
+public class AsyncMethodProxy_0003<T0, T1> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, global::System.Threading.Tasks.Task>>
 {
 	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 
@@ -24,7 +24,7 @@ public class AsyncMethodProxy_0003<T0, T1> : global::FrooxEngine.ProtoFlux.CoreN
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		// Only one runtime node may be bound at a time, so ClearInstance must run before this can
 		// be called again.
@@ -124,7 +124,7 @@ public class AsyncMethodProxy_0003<T0, T1> : global::FrooxEngine.ProtoFlux.CoreN
 /// </summary>
 [global::FrooxEngine.GenericTypes((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class AsyncMethodProxy_0003<T0, T1, T2> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, global::System.Threading.Tasks.Task>> where T2 : unmanaged
+public class AsyncMethodProxy_0003<T0, T1, T2> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, global::System.Threading.Tasks.Task>> where T2 : unmanaged
 {
 	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 
@@ -138,7 +138,7 @@ public class AsyncMethodProxy_0003<T0, T1, T2> : global::FrooxEngine.ProtoFlux.C
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 		{
@@ -233,7 +233,7 @@ public class AsyncMethodProxy_0003<T0, T1, T2> : global::FrooxEngine.ProtoFlux.C
 /// </summary>
 [global::FrooxEngine.GenericTypes((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class AsyncMethodProxy_0003<T0, T1, T2, T3> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, global::System.Threading.Tasks.Task>> where T2 : unmanaged where T3 : unmanaged
+public class AsyncMethodProxy_0003<T0, T1, T2, T3> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, global::System.Threading.Tasks.Task>> where T2 : unmanaged where T3 : unmanaged
 {
 	public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 
@@ -249,7 +249,7 @@ public class AsyncMethodProxy_0003<T0, T1, T2, T3> : global::FrooxEngine.ProtoFl
 
 	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		// A second call throws until ClearInstance has released the current node.
 		if (TypedNodeInstance != null)

@@ -147,6 +147,7 @@ public class SyncMethodProxy<T0, T1, T2, T3, T4> : DataModelMethodProxy<Action<T
 		return new SyncMethodProxy<T0, T1, T2, T3, T4>();
 	}
 }
+#if false // repeat of SyncMethodProxy`6, also declared in SyncMethodProxy.7.cs (built by part F/G)
 /// <summary>
 /// Six-argument binding. T2 is again the only argument linked through an object output, since it
 /// alone lacks the unmanaged constraint.
@@ -272,6 +273,8 @@ public class SyncMethodProxy<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy<Acti
 		return new SyncMethodProxy<T0, T1, T2, T3, T4, T5>();
 	}
 }
+#endif
+#if false // repeat of SyncMethodProxy`7, also declared in SyncMethodProxy.2.2.cs (built by part F/G)
 /// <summary>
 /// Seven-argument binding. Apart from the object-linked T2, each argument needs an unmanaged type
 /// and uses a value output.
@@ -403,6 +406,8 @@ public class SyncMethodProxy<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodProxy<
 		return new SyncMethodProxy<T0, T1, T2, T3, T4, T5, T6>();
 	}
 }
+#endif
+#if false // repeat of SyncMethodProxy`8, also declared in SyncMethodProxy.3.2.cs (built by part F/G)
 /// <summary>
 /// Eight-argument binding, the largest arity here. T2 is still the only object-linked argument.
 /// </summary>
@@ -539,3 +544,4 @@ public class SyncMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodPr
 		return new SyncMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7>();
 	}
 }
+#endif

@@ -10,7 +10,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     [GenericTypes(GenericTypesAttribute.Group.ValueObject)]
     [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-    public class AsyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0 , T1 , T2 , T3 , T4 , T5 , T6 , T7 , Task<TResult>>> where T1 : unmanaged where T7 : unmanaged where TResult : unmanaged { 
+    public class AsyncValueFunctionProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0 , T1 , T2 , T3 , T4 , T5 , T6 , T7 , Task<TResult>>> where T1 : unmanaged where T7 : unmanaged where TResult : unmanaged { 
         public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
         // Value output because T1 is constrained to unmanaged. Changing the constraint means
         // changing the output kind here, in InitializeSyncMembers and in any linked graph.
@@ -165,7 +165,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     }
     [GenericTypes(GenericTypesAttribute.Group.ValueObject)]
     [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-    public class AsyncValueFunctionProxy_007E<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0 , T1 , T2 , T3 , T4 , T5 , T6 , Task<TResult>>> where T0 : unmanaged where TResult : unmanaged { 
+    public class AsyncValueFunctionProxy_007E<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0 , T1 , T2 , T3 , T4 , T5 , T6 , Task<TResult>>> where T0 : unmanaged where TResult : unmanaged { 
         public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
         public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
         public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
@@ -295,7 +295,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     }
     [GenericTypes(GenericTypesAttribute.Group.ValueObject)]
     [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-    public class AsyncValueFunctionProxy_007E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0 , T1 , T2 , T3 , T4 , T5 , T6 , T7 , Task<TResult>>> where T0 : unmanaged where T7 : unmanaged where TResult : unmanaged { 
+    public class AsyncValueFunctionProxy_007E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0 , T1 , T2 , T3 , T4 , T5 , T6 , T7 , Task<TResult>>> where T0 : unmanaged where T7 : unmanaged where TResult : unmanaged { 
         public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
         public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
         public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;
@@ -431,7 +431,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     }
     [GenericTypes(GenericTypesAttribute.Group.ValueObject)]
     [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-    public class AsyncValueFunctionProxy_007F<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0 , T1 , T2 , T3 , T4 , T5 , T6 , Task<TResult>>> where TResult : unmanaged { 
+    public class AsyncValueFunctionProxy_007F<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0 , T1 , T2 , T3 , T4 , T5 , T6 , Task<TResult>>> where TResult : unmanaged { 
         public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
         public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
         public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T2>> Arg2;

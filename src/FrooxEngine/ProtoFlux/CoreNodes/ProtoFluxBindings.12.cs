@@ -25,9 +25,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     [GenericTypes(GenericTypesAttribute.Group.BindingTypes0)]
     public class SyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T6 : unmanaged where T7 : unmanaged
     {
-        public override Type NodeType => typeof(SyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-        public new SyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+        public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
@@ -35,7 +35,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             // A proxy owns at most one node instance; ClearInstance must run before a second
             // Instantiate, or this throws.
             if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-            var instance = new SyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             TypedNodeInstance = instance;
             return instance as N;
         }
@@ -44,12 +44,12 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         {
             // Only an exact match of all nine type arguments is accepted, so a node built with a
             // different generic combination throws instead of binding.
-            if (node is SyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance)
             {
                 TypedNodeInstance = instance;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0032<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
         }
 
         public override void ClearInstance()
@@ -171,16 +171,16 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     [GenericTypes(GenericTypesAttribute.Group.BindingTypes0)]
     public class SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, TResult>> where T2 : unmanaged where T3 : unmanaged
     {
-        public override Type NodeType => typeof(SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult>);
 
-        public new SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+        public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
         {
             // Throws if an instance is already bound; clear it first.
             if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-            var instance = new SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult>();
+            var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult>();
             TypedNodeInstance = instance;
             return instance as N;
         }
@@ -188,12 +188,12 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         protected override void AssociateInstanceInternal(INode node)
         {
             // Binds only a node of exactly this generic type; anything else throws.
-            if (node is SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult> instance)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult> instance)
             {
                 TypedNodeInstance = instance;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult>));
         }
 
         public override void ClearInstance()
@@ -292,16 +292,16 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     [GenericTypes(GenericTypesAttribute.Group.BindingTypes0)]
     public class SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T2 : unmanaged where T3 : unmanaged where T6 : unmanaged
     {
-        public override Type NodeType => typeof(SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-        public new SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+        public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
         {
             // Throws if an instance is already bound; clear it first.
             if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-            var instance = new SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult>();
+            var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult>();
             TypedNodeInstance = instance;
             return instance as N;
         }
@@ -309,12 +309,12 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         protected override void AssociateInstanceInternal(INode node)
         {
             // Binds only a node of exactly this generic type; anything else throws.
-            if (node is SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult> instance)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult> instance)
             {
                 TypedNodeInstance = instance;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult>));
         }
 
         public override void ClearInstance()
@@ -417,16 +417,16 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     [GenericTypes(GenericTypesAttribute.Group.BindingTypes0)]
     public class SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T2 : unmanaged where T3 : unmanaged where T6 : unmanaged where T7 : unmanaged
     {
-        public override Type NodeType => typeof(SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-        public new SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+        public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
         public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
         {
             // Throws if an instance is already bound; clear it first.
             if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-            var instance = new SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             TypedNodeInstance = instance;
             return instance as N;
         }
@@ -434,12 +434,12 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         protected override void AssociateInstanceInternal(INode node)
         {
             // Binds only a node of exactly this generic type; anything else throws.
-            if (node is SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance)
             {
                 TypedNodeInstance = instance;
                 return;
             }
-            throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
         }
 
         public override void ClearInstance()

@@ -1,8 +1,8 @@
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
-  [global::FrooxEngine.ProtoFlux.GenericTypes(global::FrooxEngine.ProtoFlux.GenericTypesAttribute.Group.UnmanagedWithEnum)]
+  [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.UnmanagedWithEnum)]
   [global::FrooxEngine.Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-  public class AsyncValueFunctionProxy_0083<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>>
+  public class AsyncValueFunctionProxy_0083<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>>
     where T2 : unmanaged
     where T3 : unmanaged
     where T4 : unmanaged
@@ -205,9 +205,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 }
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
-  [global::FrooxEngine.ProtoFlux.GenericTypes(global::FrooxEngine.ProtoFlux.GenericTypesAttribute.Group.UnmanagedWithEnum)]
+  [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.UnmanagedWithEnum)]
   [global::FrooxEngine.Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-  public class AsyncValueFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>>
+  public class AsyncValueFunctionProxy_0084<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>>
     where T0 : unmanaged
     where T1 : unmanaged
     where T3 : unmanaged
@@ -402,9 +402,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 }
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
-  [global::FrooxEngine.ProtoFlux.GenericTypes(global::FrooxEngine.ProtoFlux.GenericTypesAttribute.Group.UnmanagedWithEnum)]
+  [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.UnmanagedWithEnum)]
   [global::FrooxEngine.Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-  public class AsyncValueFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>>
+  public class AsyncValueFunctionProxy_0085<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>>
     where T1 : unmanaged
     where T3 : unmanaged
     where T4 : unmanaged
@@ -597,9 +597,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 }
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
-  [global::FrooxEngine.ProtoFlux.GenericTypes(global::FrooxEngine.ProtoFlux.GenericTypesAttribute.Group.UnmanagedWithEnum)]
+  [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.UnmanagedWithEnum)]
   [global::FrooxEngine.Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-  public class AsyncValueFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>>
+  public class AsyncValueFunctionProxy_0086<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task<TResult>>>
     where T0 : unmanaged
     where T3 : unmanaged
     where T4 : unmanaged

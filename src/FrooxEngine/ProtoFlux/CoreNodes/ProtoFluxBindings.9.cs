@@ -18,7 +18,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// Six-input Method Proxy; inputs 2 and 4 carry unmanaged values, the rest carry objects.
 /// </summary>
 [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.Len3)]
-[global::FrooxEngine.ProtoFlux.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+[global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_002B<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5>>
 where T2 : unmanaged
 where T4 : unmanaged
@@ -143,7 +143,7 @@ default: index -= 6; return null;
 /// Seven-input Method Proxy; inputs 2, 4 and 6 carry unmanaged values.
 /// </summary>
 [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.Len3)]
-[global::FrooxEngine.ProtoFlux.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+[global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_002B<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6>>
 where T2 : unmanaged
 where T4 : unmanaged
@@ -240,7 +240,7 @@ default: index -= 7; return null;
 /// Eight-input Method Proxy; inputs 2, 4, 6 and 7 carry unmanaged values.
 /// </summary>
 [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.Len3)]
-[global::FrooxEngine.ProtoFlux.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+[global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_002B<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>>
 where T2 : unmanaged
 where T4 : unmanaged
@@ -341,7 +341,7 @@ default: index -= 8; return null;
 /// unmanaged values, the rest carry objects.
 /// </summary>
 [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.Len3)]
-[global::FrooxEngine.ProtoFlux.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+[global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_002C<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5>>
 where T0 : unmanaged
 where T1 : unmanaged
@@ -433,7 +433,7 @@ default: index -= 6; return null;
 /// Seven-input C form; inputs 0, 1, 4 and 6 carry unmanaged values.
 /// </summary>
 [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.Len3)]
-[global::FrooxEngine.ProtoFlux.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
+[global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_002C<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6>>
 where T0 : unmanaged
 where T1 : unmanaged

@@ -11,7 +11,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
 	[GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class AsyncMethodProxy_000B<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>> where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged
+	public class AsyncMethodProxy_000B<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, global::System.Threading.Tasks.Task>> where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged
 	{
 		public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000B<T0, T1, T2, T3, T4, T5, T6>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000B<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
@@ -136,7 +136,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	}
 	[GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class AsyncMethodProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>> where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
+	public class AsyncMethodProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>> where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
 	{
 		public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
@@ -246,7 +246,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	}
 	[GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class AsyncMethodProxy_000C<T0, T1, T2, T3> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T1 : unmanaged
+	public class AsyncMethodProxy_000C<T0, T1, T2, T3> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T1 : unmanaged
 	{
 		public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000C<T0, T1, T2, T3>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000C<T0, T1, T2, T3> TypedNodeInstance { get; private set; }
@@ -337,7 +337,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	}
 	[GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class AsyncMethodProxy_000C<T0, T1, T2, T3, T4> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged
+	public class AsyncMethodProxy_000C<T0, T1, T2, T3, T4> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged
 	{
 		public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000C<T0, T1, T2, T3, T4>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000C<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
@@ -431,7 +431,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	}
 	[GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class AsyncMethodProxy_000C<T0, T1, T2, T3, T4, T5> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged where T5 : unmanaged
+	public class AsyncMethodProxy_000C<T0, T1, T2, T3, T4, T5> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged where T5 : unmanaged
 	{
 		public override global::System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000C<T0, T1, T2, T3, T4, T5>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000C<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }

@@ -10,7 +10,7 @@ using static System.Linq.Enumerable;
 using System.Runtime.CompilerServices;
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
-    [GenericTypes((GenericTypes.Group) 3)]
+    [GenericTypes((GenericTypesAttribute.Group) 3)]
     [Category(new string[] {"ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"})]
     public class AsyncValueFunctionProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T2 : unmanaged where T4 : unmanaged where T7 : unmanaged where TResult : unmanaged
     {
@@ -24,7 +24,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
         // A binding holds at most one node: a second call throws until ClearInstance drops the
         // current one. The node is recorded before the cast, so if N is not a type the node
         // converts to, the caller gets null while the binding still keeps the node.
-        public override N Instantiate<N>() where N : class
+        public override N Instantiate<N>()
         {
             if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
             global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
@@ -165,7 +165,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
 
-    [GenericTypes((GenericTypes.Group) 3)]
+    [GenericTypes((GenericTypesAttribute.Group) 3)]
     [Category(new string[] {"ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"})]
     public class AsyncValueFunctionProxy_006C<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged where TResult : unmanaged
     {
@@ -175,7 +175,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
 
         public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-        public override N Instantiate<N>() where N : class
+        public override N Instantiate<N>()
         {
             if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
             global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006C<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006C<T0, T1, T2, T3, T4, T5, T6, TResult>();
@@ -293,7 +293,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
 
-    [GenericTypes((GenericTypes.Group) 3)]
+    [GenericTypes((GenericTypesAttribute.Group) 3)]
     [Category(new string[] {"ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"})]
     public class AsyncValueFunctionProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task<TResult>>> where T0 : unmanaged where T1 : unmanaged where T4 : unmanaged where T7 : unmanaged where TResult : unmanaged
     {
@@ -303,7 +303,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
 
         public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-        public override N Instantiate<N>() where N : class
+        public override N Instantiate<N>()
         {
             if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
             global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
@@ -427,7 +427,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
 
-    [GenericTypes((GenericTypes.Group) 3)]
+    [GenericTypes((GenericTypesAttribute.Group) 3)]
     [Category(new string[] {"ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes"})]
     public class AsyncValueFunctionProxy_006D<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>> where T1 : unmanaged where T4 : unmanaged where TResult : unmanaged
     {
@@ -437,7 +437,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
 
         public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
-        public override N Instantiate<N>() where N : class
+        public override N Instantiate<N>()
         {
             if (TypedNodeInstance is not null) throw new InvalidOperationException("Node has already been instantiated");
             global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006D<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006D<T0, T1, T2, T3, T4, T5, T6, TResult>();

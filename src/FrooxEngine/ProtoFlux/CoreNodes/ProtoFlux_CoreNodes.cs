@@ -2,7 +2,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 [GenericTypesAttribute(GenericTypesAttribute.Group.B)]
 [CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class SyncValueFunctionProxy_0048<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ExportedNodeMethods.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>>
+public class SyncValueFunctionProxy_0048<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>>
 where T0 : unmanaged
 where T1 : unmanaged
 where T2 : unmanaged
@@ -200,7 +200,7 @@ where TResult : unmanaged
 /// </summary>
 [GenericTypesAttribute(GenericTypesAttribute.Group.B)]
 [CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class SyncValueFunctionProxy_0048<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ExportedNodeMethods.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
+public class SyncValueFunctionProxy_0048<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
 where T0 : unmanaged
 where T1 : unmanaged
 where T2 : unmanaged
@@ -372,7 +372,7 @@ where TResult : unmanaged
 /// </summary>
 [GenericTypesAttribute(GenericTypesAttribute.Group.B)]
 [CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class SyncValueFunctionProxy_0049<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ExportedNodeMethods.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>>
+public class SyncValueFunctionProxy_0049<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>>
 where T1 : unmanaged
 where T2 : unmanaged
 where T4 : unmanaged
@@ -530,7 +530,7 @@ where TResult : unmanaged
 /// </summary>
 [GenericTypesAttribute(GenericTypesAttribute.Group.B)]
 [CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-public class SyncValueFunctionProxy_0049<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ExportedNodeMethods.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
+public class SyncValueFunctionProxy_0049<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
 where T1 : unmanaged
 where T2 : unmanaged
 where T4 : unmanaged

@@ -46,7 +46,7 @@ public class AsyncValueFunctionProxy_0032<T0,T1,T2,T3,T4,T5,T6,TResult> : DataMo
     
     public override INode NodeInstance  => TypedNodeInstance;
 
-    public override N Instantiate<N>() where N: class
+    public override N Instantiate<N>()
     {
         // A wrapper owns at most one node; call ClearInstance before instantiating again.
         if (TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
@@ -210,7 +210,7 @@ public class AsyncValueFunctionProxy_0032<T0,T1,T2,T3,T4,T5,T6,T7,TResult> : Dat
     
     public override INode NodeInstance  => TypedNodeInstance;
 
-    public override N Instantiate<N>() where N: class
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
         TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0032<T0,T1,T2,T3,T4,T5,T6,T7,TResult>();
@@ -350,7 +350,7 @@ public class AsyncValueFunctionProxy_0033<T0,T1,T2,T3,T4,T5,TResult> : DataModel
     
     public override INode NodeInstance  => TypedNodeInstance;
 
-    public override N Instantiate<N>() where N: class
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
         TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0033<T0,T1,T2,T3,T4,T5,TResult>();
@@ -485,7 +485,7 @@ public class AsyncValueFunctionProxy_0033<T0,T1,T2,T3,T4,T5,T6,TResult> : DataMo
     
     public override INode NodeInstance  => TypedNodeInstance;
 
-    public override N Instantiate<N>() where N: class
+    public override N Instantiate<N>()
     {
         if (TypedNodeInstance != null) throw new System.InvalidOperationException("Node has already been instantiated");
         TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0033<T0,T1,T2,T3,T4,T5,T6,TResult>();

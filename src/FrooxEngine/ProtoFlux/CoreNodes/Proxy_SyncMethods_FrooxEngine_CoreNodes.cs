@@ -10,7 +10,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.Fixed16)]
-public class SyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, TResult>>
+public class SyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, TResult>>
 	where T0 : unmanaged
 	where T1 : unmanaged
 	where T2 : unmanaged
@@ -207,7 +207,7 @@ public class SyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, T5, TResult> : glob
 }
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.Fixed16)]
-public class SyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>>
+public class SyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>>
 	where T0 : unmanaged
 	where T1 : unmanaged
 	where T2 : unmanaged
@@ -378,7 +378,7 @@ public class SyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, TResult> : 
 }
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.Fixed16)]
-public class SyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
+public class SyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>>
 	where T0 : unmanaged
 	where T1 : unmanaged
 	where T2 : unmanaged
@@ -552,7 +552,7 @@ public class SyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 }
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.Fixed16)]
-public class SyncValueFunctionProxy_0009<T0, T1, T2, T3, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<Func<T0, T1, T2, T3, TResult>>
+public class SyncValueFunctionProxy_0009<T0, T1, T2, T3, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<Func<T0, T1, T2, T3, TResult>>
 	where T1 : unmanaged
 	where T2 : unmanaged
 	where TResult : unmanaged
@@ -701,7 +701,7 @@ public class SyncValueFunctionProxy_0009<T0, T1, T2, T3, TResult> : global::Froo
 }
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 [global::FrooxEngine.GenericTypes(global::FrooxEngine.GenericTypesAttribute.Group.Fixed16)]
-public class SyncValueFunctionProxy_0009<T0, T1, T2, T3, T4, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<Func<T0, T1, T2, T3, T4, TResult>>
+public class SyncValueFunctionProxy_0009<T0, T1, T2, T3, T4, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<Func<T0, T1, T2, T3, T4, TResult>>
 	where T1 : unmanaged
 	where T2 : unmanaged
 	where T4 : unmanaged

@@ -14,9 +14,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core" })]
 public class ReferenceAsVariable<T> : ReferenceAsVariable<T, SyncRef<T>> where T : class, IWorldElement
 {
-    public override Type NodeType => typeof(ReferenceAsVariable<T>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceAsVariable<T>);
 
-    public ReferenceAsVariable<T> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceAsVariable<T> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -28,21 +28,21 @@ public class ReferenceAsVariable<T> : ReferenceAsVariable<T, SyncRef<T>> where T
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        ReferenceAsVariable<T> associatedNode = new ReferenceAsVariable<T>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceAsVariable<T> associatedNode = new global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceAsVariable<T>();
         TypedNodeInstance = associatedNode;
         return associatedNode as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        ReferenceAsVariable<T> associatedNode = node as ReferenceAsVariable<T>;
+        global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceAsVariable<T> associatedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceAsVariable<T>;
         if ((object)associatedNode != null)
         {
             TypedNodeInstance = associatedNode;
             return;
         }
 
-        throw new ArgumentException("Node instance is not of type " + typeof(ReferenceAsVariable<T>)?.ToString());
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceAsVariable<T>)?.ToString());
     }
 
     public override void ClearInstance()

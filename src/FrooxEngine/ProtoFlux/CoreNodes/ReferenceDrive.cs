@@ -12,8 +12,20 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core" })]
 public partial class ReferenceDrive<T> : ProxyVoidNode<FrooxEngineContext, ReferenceDrive<T>.Proxy>, IDrive, IProtoFluxNode, IWorker, IWorldElement where T : class, IWorldElement
 {
+	// The component on the node's slot that holds the drive; its Node points back at this node.
+	public class Proxy : ProtoFluxEngineProxy
+	{
+		public ElementDrive<SyncRef<T>> Drive;
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			Drive = new ElementDrive<SyncRef<T>>();
+		}
+	}
+
 	// Source of the reference that the proxy's drive writes into the target SyncRef<T>.
-	public readonly SyncRef<INodeObjectOutput<T>> Target;
+	public SyncRef<INodeObjectOutput<T>> Target;
 
 	[SyncMethod(typeof(Delegate), null)]
 	private void OnOpenInspector(IButton button, ButtonEventData eventData, SyncRef<T> target)
@@ -70,12 +82,12 @@ public partial class ReferenceDrive<T> : ProxyVoidNode<FrooxEngineContext, Refer
 	{
 		get
 		{
-			return typeof(ReferenceDrive<T>);
+			return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceDrive<T>);
 		}
 	}
 
 	// Set by Instantiate or AssociateInstanceInternal; cleared by ClearInstance.
-	public ReferenceDrive<T> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceDrive<T> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -87,19 +99,19 @@ public partial class ReferenceDrive<T> : ProxyVoidNode<FrooxEngineContext, Refer
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		ReferenceDrive<T> referenceDrive = new ReferenceDrive<T>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceDrive<T> referenceDrive = new global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceDrive<T>();
 		TypedNodeInstance = referenceDrive;
 		return referenceDrive as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is ReferenceDrive<T> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceDrive<T> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(ReferenceDrive<T>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceDrive<T>));
 	}
 
 	public override void ClearInstance()
@@ -125,5 +137,29 @@ public partial class ReferenceDrive<T> : ProxyVoidNode<FrooxEngineContext, Refer
 		}
 		index--;
 		return null;
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Target = new SyncRef<INodeObjectOutput<T>>();
+	}
+
+	// Target follows the three common members at index 3.
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0:
+			return persistent;
+		case 1:
+			return updateOrder;
+		case 2:
+			return EnabledField;
+		case 3:
+			return Target;
+		default:
+			throw new ArgumentOutOfRangeException();
+		}
 	}
 }

@@ -13,9 +13,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core" })]
 public class ReferenceInterfaceAsVariable<T> : ReferenceAsVariable<T, ISyncRef<T>> where T : class, IWorldElement
 {
-    public override Type NodeType => typeof(ReferenceInterfaceAsVariable<T>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceInterfaceAsVariable<T>);
 
-    public ReferenceInterfaceAsVariable<T> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceInterfaceAsVariable<T> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -27,21 +27,21 @@ public class ReferenceInterfaceAsVariable<T> : ReferenceAsVariable<T, ISyncRef<T
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        ReferenceInterfaceAsVariable<T> associatedNode = new ReferenceInterfaceAsVariable<T>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceInterfaceAsVariable<T> associatedNode = new global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceInterfaceAsVariable<T>();
         TypedNodeInstance = associatedNode;
         return associatedNode as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        ReferenceInterfaceAsVariable<T> associatedNode = node as ReferenceInterfaceAsVariable<T>;
+        global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceInterfaceAsVariable<T> associatedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceInterfaceAsVariable<T>;
         if ((object)associatedNode != null)
         {
             TypedNodeInstance = associatedNode;
             return;
         }
 
-        throw new ArgumentException("Node instance is not of type " + typeof(ReferenceInterfaceAsVariable<T>)?.ToString());
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceInterfaceAsVariable<T>)?.ToString());
     }
 
     public override void ClearInstance()

@@ -12,7 +12,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[GenericTypes(GenericTypesAttribute.Group.None)]
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class SyncMethodProxy_003A<T0, T1, T2, T3, T4, T5> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5>> where T0 : unmanaged where T2 : unmanaged
+	public class SyncMethodProxy_003A<T0, T1, T2, T3, T4, T5> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5>> where T0 : unmanaged where T2 : unmanaged
 	{
 		// An unlinked reference leaves this argument without a source. What the proxy passes in
 		// that case is decided by the runtime node, not by this binding.
@@ -158,7 +158,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[GenericTypes(GenericTypesAttribute.Group.None)]
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class SyncMethodProxy_003A<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6>> where T0 : unmanaged where T2 : unmanaged where T6 : unmanaged
+	public class SyncMethodProxy_003A<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6>> where T0 : unmanaged where T2 : unmanaged where T6 : unmanaged
 	{
 		public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
 
@@ -298,7 +298,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	}
 	[GenericTypes(GenericTypesAttribute.Group.None)]
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class SyncMethodProxy_003A<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T0 : unmanaged where T2 : unmanaged where T6 : unmanaged where T7 : unmanaged
+	public class SyncMethodProxy_003A<T0, T1, T2, T3, T4, T5, T6, T7> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T0 : unmanaged where T2 : unmanaged where T6 : unmanaged where T7 : unmanaged
 	{
 		// Generic parameters under the unmanaged constraint (T0, T2, T6, T7) take value outputs,
 		// and the rest take object outputs. A constraint and its output kind must change together,
@@ -463,7 +463,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[GenericTypes(GenericTypesAttribute.Group.None)]
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class SyncMethodProxy_003B<T0, T1, T2, T3, T4, T5> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5>> where T2 : unmanaged
+	public class SyncMethodProxy_003B<T0, T1, T2, T3, T4, T5> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5>> where T2 : unmanaged
 	{
 		// Arg0 takes an object output because T0 is unconstrained. Switching it to a value output
 		// would need T0 to be unmanaged as well.
@@ -603,7 +603,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	/// </summary>
 	[GenericTypes(GenericTypesAttribute.Group.None)]
 	[Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
-	public class SyncMethodProxy_003B<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6>> where T2 : unmanaged where T6 : unmanaged
+	public class SyncMethodProxy_003B<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Action<T0, T1, T2, T3, T4, T5, T6>> where T2 : unmanaged where T6 : unmanaged
 	{
 		public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 

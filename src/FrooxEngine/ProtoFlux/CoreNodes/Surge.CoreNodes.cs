@@ -12,7 +12,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
-public class SyncObjectFunctionProxy_0016<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T0 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged
+public class SyncObjectFunctionProxy_0016<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T0 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged
 {
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0016<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
@@ -180,7 +180,7 @@ public class SyncObjectFunctionProxy_0016<T0, T1, T2, T3, T4, T5, T6, TResult> :
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
-public class SyncObjectFunctionProxy_0016<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
+public class SyncObjectFunctionProxy_0016<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
 {
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0016<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
@@ -331,7 +331,7 @@ public class SyncObjectFunctionProxy_0016<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
-public class SyncObjectFunctionProxy_0017<T0, T1, T2, T3, T4, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, TResult>> where T3 : unmanaged
+public class SyncObjectFunctionProxy_0017<T0, T1, T2, T3, T4, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, TResult>> where T3 : unmanaged
 {
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0017<T0, T1, T2, T3, T4, TResult>);
 
@@ -462,7 +462,7 @@ public class SyncObjectFunctionProxy_0017<T0, T1, T2, T3, T4, TResult> : global:
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
-public class SyncObjectFunctionProxy_0017<T0, T1, T2, T3, T4, T5, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, TResult>> where T3 : unmanaged where T5 : unmanaged
+public class SyncObjectFunctionProxy_0017<T0, T1, T2, T3, T4, T5, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, TResult>> where T3 : unmanaged where T5 : unmanaged
 {
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0017<T0, T1, T2, T3, T4, T5, TResult>);
 
@@ -600,7 +600,7 @@ public class SyncObjectFunctionProxy_0017<T0, T1, T2, T3, T4, T5, TResult> : glo
 /// </summary>
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
-public class SyncObjectFunctionProxy_0017<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged
+public class SyncObjectFunctionProxy_0017<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged
 {
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0017<T0, T1, T2, T3, T4, T5, T6, TResult>);
 

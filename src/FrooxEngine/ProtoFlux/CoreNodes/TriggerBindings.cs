@@ -13,7 +13,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// </summary>
     [CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
     [GenericTypes(GenericTypesAttribute.Group.Integers)]
-    public class SyncObjectFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.ProtoFlux.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T0 : unmanaged where T5 : unmanaged
+    public class SyncObjectFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T0 : unmanaged where T5 : unmanaged
     {
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
@@ -35,7 +35,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         /// ClearInstance runs. If N is not a type the node converts to, the node is still stored
         /// but null is returned.
         /// </summary>
-        public override N Instantiate<N>() where N : class
+        public override N Instantiate<N>()
         {
             if (this.TypedNodeInstance != null)
             {
@@ -169,7 +169,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// </summary>
     [CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
     [GenericTypes(GenericTypesAttribute.Group.Integers)]
-    public class SyncObjectFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T5 : unmanaged where T7 : unmanaged
+    public class SyncObjectFunctionProxy_005E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T5 : unmanaged where T7 : unmanaged
     {
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
@@ -186,7 +186,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         /// <summary>
         /// Single-use until ClearInstance. Returns null if the node does not convert to N.
         /// </summary>
-        public override N Instantiate<N>() where N : class
+        public override N Instantiate<N>()
         {
             if (this.TypedNodeInstance != null)
             {
@@ -302,7 +302,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// </summary>
     [CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
     [GenericTypes(GenericTypesAttribute.Group.Integers)]
-    public class SyncObjectFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.ProtoFlux.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T5 : unmanaged
+    public class SyncObjectFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T5 : unmanaged
     {
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
@@ -319,7 +319,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         /// Creation is one-shot until ClearInstance. A failed cast to N returns null after storing
         /// the node.
         /// </summary>
-        public override N Instantiate<N>() where N : class
+        public override N Instantiate<N>()
         {
             if (this.TypedNodeInstance != null)
             {
@@ -431,7 +431,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     /// </summary>
     [CategoryAttribute("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
     [GenericTypes(GenericTypesAttribute.Group.Integers)]
-    public class SyncObjectFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.ProtoFlux.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T5 : unmanaged where T7 : unmanaged
+    public class SyncObjectFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T5 : unmanaged where T7 : unmanaged
     {
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
         public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T1>> Arg1;
@@ -448,7 +448,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         /// <summary>
         /// Throws on a second creation until ClearInstance. Returns null if the cast to N fails.
         /// </summary>
-        public override N Instantiate<N>() where N : class
+        public override N Instantiate<N>()
         {
             if (this.TypedNodeInstance != null)
             {

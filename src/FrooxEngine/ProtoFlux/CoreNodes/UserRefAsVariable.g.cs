@@ -2,7 +2,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core" })]
 public class UserRefAsVariable : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ObjectFunctionNode<global::FrooxEngine.ProtoFlux.FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.IVariable<global::FrooxEngine.ProtoFlux.FrooxEngineContext, global::FrooxEngine.User>>,
-    global::FrooxEngine.ProtoFlux.Runtimes.Execution.IVariable<global::FrooxEngine.ProtoFlux.FrooxEngineContext, global::FrooxEngine.User>
+    global::ProtoFlux.Runtimes.Execution.IVariable<global::FrooxEngine.ProtoFlux.FrooxEngineContext, global::FrooxEngine.User>
 {
     public global::FrooxEngine.SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<global::FrooxEngine.UserRef>> UserRef;
     public override System.Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.UserRefAsVariable);

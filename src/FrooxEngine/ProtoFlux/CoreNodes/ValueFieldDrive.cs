@@ -12,7 +12,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 public class ValueFieldDrive<T> : FieldDriveBase<T> where T : unmanaged
 {
-	public readonly SyncRef<INodeValueOutput<T>> Value;
+	public SyncRef<INodeValueOutput<T>> Value;
 
 	protected override void LoadSource(DataTreeNode node, LoadControl loadControl)
 	{
@@ -23,13 +23,13 @@ public class ValueFieldDrive<T> : FieldDriveBase<T> where T : unmanaged
 	{
 		get
 		{
-			return typeof(ValueFieldDrive<T>);
+			return typeof(global::FrooxEngine.ProtoFlux.CoreNodes.ValueFieldDrive<T>);
 		}
 	}
 
 	// Holds the runtime node made by Instantiate or bound by AssociateInstanceInternal; it is null
 	// until then and after ClearInstance.
-	public ValueFieldDrive<T> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.ValueFieldDrive<T> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => TypedNodeInstance;
 
@@ -41,19 +41,19 @@ public class ValueFieldDrive<T> : FieldDriveBase<T> where T : unmanaged
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		ValueFieldDrive<T> valueFieldDrive = new ValueFieldDrive<T>();
+		global::FrooxEngine.ProtoFlux.CoreNodes.ValueFieldDrive<T> valueFieldDrive = new global::FrooxEngine.ProtoFlux.CoreNodes.ValueFieldDrive<T>();
 		TypedNodeInstance = valueFieldDrive;
 		return valueFieldDrive as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		if (node is ValueFieldDrive<T> typedNodeInstance)
+		if (node is global::FrooxEngine.ProtoFlux.CoreNodes.ValueFieldDrive<T> typedNodeInstance)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(ValueFieldDrive<T>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.ValueFieldDrive<T>));
 	}
 
 	public override void ClearInstance()
@@ -80,5 +80,29 @@ public class ValueFieldDrive<T> : FieldDriveBase<T> where T : unmanaged
 		// Subtracts this class's input so a derived class sees its own inputs from zero.
 		index--;
 		return null;
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Value = new SyncRef<INodeValueOutput<T>>();
+	}
+
+	// Value follows the three common members at index 3.
+	public override ISyncMember GetSyncMember(int index)
+	{
+		switch (index)
+		{
+		case 0:
+			return persistent;
+		case 1:
+			return updateOrder;
+		case 2:
+			return EnabledField;
+		case 3:
+			return Value;
+		default:
+			throw new ArgumentOutOfRangeException();
+		}
 	}
 }

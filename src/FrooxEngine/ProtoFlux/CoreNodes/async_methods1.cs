@@ -3,7 +3,7 @@ using FrooxEngine.ProtoFlux;
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
-[global::ProtoFlux.Core.GenericTypes((global::ProtoFlux.Core.GenericTypesAttribute.Group)3)]
+[global::FrooxEngine.GenericTypes((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncMethodProxy_00D4<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T5 : unmanaged
 {
@@ -154,7 +154,7 @@ public class AsyncMethodProxy_00D4<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		return new AsyncMethodProxy_00D4<T0, T1, T2, T3, T4, T5, T6, T7>();
 	}
 }
-[global::ProtoFlux.Core.GenericTypes((global::ProtoFlux.Core.GenericTypesAttribute.Group)3)]
+[global::FrooxEngine.GenericTypes((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncMethodProxy_00D5<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>> where T1 : unmanaged where T3 : unmanaged where T5 : unmanaged
 {
@@ -281,7 +281,7 @@ public class AsyncMethodProxy_00D5<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		return new AsyncMethodProxy_00D5<T0, T1, T2, T3, T4, T5, T6, T7>();
 	}
 }
-[global::ProtoFlux.Core.GenericTypes((global::ProtoFlux.Core.GenericTypesAttribute.Group)3)]
+[global::FrooxEngine.GenericTypes((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncMethodProxy_00D6<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T3 : unmanaged where T5 : unmanaged
 {
@@ -409,7 +409,7 @@ public class AsyncMethodProxy_00D6<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		return new AsyncMethodProxy_00D6<T0, T1, T2, T3, T4, T5, T6, T7>();
 	}
 }
-[global::ProtoFlux.Core.GenericTypes((global::ProtoFlux.Core.GenericTypesAttribute.Group)3)]
+[global::FrooxEngine.GenericTypes((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncMethodProxy_00D7<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>> where T3 : unmanaged where T5 : unmanaged
 {
@@ -536,7 +536,7 @@ public class AsyncMethodProxy_00D7<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		return new AsyncMethodProxy_00D7<T0, T1, T2, T3, T4, T5, T6, T7>();
 	}
 }
-[global::ProtoFlux.Core.GenericTypes((global::ProtoFlux.Core.GenericTypesAttribute.Group)3)]
+[global::FrooxEngine.GenericTypes((global::FrooxEngine.GenericTypesAttribute.Group)3)]
 [global::FrooxEngine.Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncMethodProxy_00D8<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<global::System.Func<T0, T1, T2, T3, T4, T5, T6, T7, global::System.Threading.Tasks.Task>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T5 : unmanaged
 {

@@ -14,21 +14,21 @@ using System;
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T0: unmanaged where T3: unmanaged where T6: unmanaged where T7: unmanaged
 {
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+	public SyncRef<INodeValueOutput<T6>> Arg6;
 
-	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+	public SyncRef<INodeValueOutput<T7>> Arg7;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7>);
 
@@ -144,6 +144,19 @@ public class SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	{
 		return new SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7>();
 	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<INodeValueOutput<T6>>();
+		Arg7 = new SyncRef<INodeValueOutput<T7>>();
+	}
 }
 /// <summary>
 /// Six-argument proxy in which only T3 binds to a value output. Arguments 0, 1, 2, 4 and 5 are
@@ -153,17 +166,17 @@ public class SyncMethodProxy_0036<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5>> where T3: unmanaged
 {
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5>);
 
@@ -257,6 +270,17 @@ public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 	{
 		return new SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5>();
 	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+	}
 }
 /// <summary>
 /// Seven-argument overload of the same proxy, in which T3 and T6 are value outputs.
@@ -265,19 +289,19 @@ public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6>> where T3: unmanaged where T6: unmanaged
 {
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+	public SyncRef<INodeValueOutput<T6>> Arg6;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6>);
 
@@ -372,6 +396,18 @@ public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 	{
 		return new SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6>();
 	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<INodeValueOutput<T6>>();
+	}
 }
 /// <summary>
 /// Eight-argument overload that differs from the first proxy in treating T0 as an object output.
@@ -381,21 +417,21 @@ public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>> where T3: unmanaged where T6: unmanaged where T7: unmanaged
 {
-	public readonly SyncRef<INodeObjectOutput<T0>> Arg0;
+	public SyncRef<INodeObjectOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeObjectOutput<T1>> Arg1;
+	public SyncRef<INodeObjectOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeObjectOutput<T2>> Arg2;
+	public SyncRef<INodeObjectOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeValueOutput<T3>> Arg3;
+	public SyncRef<INodeValueOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
-	public readonly SyncRef<INodeValueOutput<T6>> Arg6;
+	public SyncRef<INodeValueOutput<T6>> Arg6;
 
-	public readonly SyncRef<INodeValueOutput<T7>> Arg7;
+	public SyncRef<INodeValueOutput<T7>> Arg7;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7>);
 
@@ -493,6 +529,19 @@ public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	{
 		return new SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7>();
 	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeObjectOutput<T0>>();
+		Arg1 = new SyncRef<INodeObjectOutput<T1>>();
+		Arg2 = new SyncRef<INodeObjectOutput<T2>>();
+		Arg3 = new SyncRef<INodeValueOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
+		Arg6 = new SyncRef<INodeValueOutput<T6>>();
+		Arg7 = new SyncRef<INodeValueOutput<T7>>();
+	}
 }
 /// <summary>
 /// In this proxy the first three arguments (T0, T1, T2) are value outputs and the last three are
@@ -502,17 +551,17 @@ public class SyncMethodProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncMethodProxy_0038<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5>> where T0: unmanaged where T1: unmanaged where T2: unmanaged
 {
-	public readonly SyncRef<INodeValueOutput<T0>> Arg0;
+	public SyncRef<INodeValueOutput<T0>> Arg0;
 
-	public readonly SyncRef<INodeValueOutput<T1>> Arg1;
+	public SyncRef<INodeValueOutput<T1>> Arg1;
 
-	public readonly SyncRef<INodeValueOutput<T2>> Arg2;
+	public SyncRef<INodeValueOutput<T2>> Arg2;
 
-	public readonly SyncRef<INodeObjectOutput<T3>> Arg3;
+	public SyncRef<INodeObjectOutput<T3>> Arg3;
 
-	public readonly SyncRef<INodeObjectOutput<T4>> Arg4;
+	public SyncRef<INodeObjectOutput<T4>> Arg4;
 
-	public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
+	public SyncRef<INodeObjectOutput<T5>> Arg5;
 
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0038<T0, T1, T2, T3, T4, T5>);
 
@@ -604,5 +653,16 @@ public class SyncMethodProxy_0038<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 	public static SyncMethodProxy_0038<T0, T1, T2, T3, T4, T5> __New()
 	{
 		return new SyncMethodProxy_0038<T0, T1, T2, T3, T4, T5>();
+	}
+
+	protected override void InitializeSyncMembers()
+	{
+		base.InitializeSyncMembers();
+		Arg0 = new SyncRef<INodeValueOutput<T0>>();
+		Arg1 = new SyncRef<INodeValueOutput<T1>>();
+		Arg2 = new SyncRef<INodeValueOutput<T2>>();
+		Arg3 = new SyncRef<INodeObjectOutput<T3>>();
+		Arg4 = new SyncRef<INodeObjectOutput<T4>>();
+		Arg5 = new SyncRef<INodeObjectOutput<T5>>();
 	}
 }

@@ -5,6 +5,7 @@ using ProtoFlux.Core;
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
+#if false // repeat of AsyncObjectFunctionProxy`9, also declared in Async_Proxies.cs (built by part F/G)
 /// <summary>
 /// Binds the 8-argument form to its runtime node. Value inputs (T1, T3..T7) must be unmanaged; T0
 /// and T2 are object inputs, so they carry no such constraint.
@@ -19,7 +20,7 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> :
 	// Only one runtime node can exist per binding. A second call throws until ClearInstance resets
 	// the instance. The result is cast with `as`, so a type N that the node cannot become yields
 	// null, even though the node stays stored.
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
@@ -154,6 +155,8 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> :
 		return new AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 	}
 }
+#endif
+#if false // repeat of AsyncObjectFunctionProxy`4, also declared in AsyncObjectFunctionProxy.cs (built by part F/G)
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncObjectFunctionProxy<T0, T1, T2, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, Task<TResult>>> where T0 : unmanaged
@@ -163,7 +166,7 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, TResult> : DataModelAsyncMetho
 	public override INode NodeInstance => TypedNodeInstance;
 	// A repeat call throws while an instance is attached. ClearInstance allows a fresh node to be
 	// made.
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
@@ -249,6 +252,7 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, TResult> : DataModelAsyncMetho
 		return new AsyncObjectFunctionProxy<T0, T1, T2, TResult>();
 	}
 }
+#endif
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncObjectFunctionProxy<T0, T1, T2, T3, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, Task<TResult>>> where T0 : unmanaged where T3 : unmanaged
@@ -256,7 +260,7 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, TResult> : DataModelAsyncM
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, TResult>);
 	public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
@@ -346,6 +350,7 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, TResult> : DataModelAsyncM
 		return new AsyncObjectFunctionProxy<T0, T1, T2, T3, TResult>();
 	}
 }
+#if false // repeat of AsyncObjectFunctionProxy`6, also declared in AsyncObjectFunctionProxy.cs (built by part F/G)
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, Task<TResult>>> where T0 : unmanaged where T3 : unmanaged where T4 : unmanaged
@@ -353,7 +358,7 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataModelAs
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>);
 	public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
@@ -450,6 +455,8 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataModelAs
 		return new AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>();
 	}
 }
+#endif
+#if false // repeat of AsyncObjectFunctionProxy`7, also declared in Async_Proxies.cs (built by part F/G)
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, Task<TResult>>> where T0 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged
@@ -457,7 +464,7 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMod
 	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
 	public new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 	public override INode NodeInstance => TypedNodeInstance;
-	public override N Instantiate<N>() where N : class
+	public override N Instantiate<N>()
 	{
 		if (TypedNodeInstance != null)
 			throw new InvalidOperationException("Node has already been instantiated");
@@ -562,3 +569,4 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMod
 		return new AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
 	}
 }
+#endif

@@ -31,9 +31,9 @@ public class SyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(SyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public SyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => this.TypedNodeInstance;
 
@@ -47,7 +47,7 @@ public class SyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		}
 		// The instance is stored before it is returned, so NodeInstance already sees it when the
 		// caller gets it.
-		SyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7> result = (this.TypedNodeInstance = new SyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7>());
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7> result = (this.TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7>());
 		// If N does not fit this proxy type, the cast gives null, yet the instance stays stored.
 		return result as N;
 	}
@@ -56,13 +56,13 @@ public class SyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	{
 		// Any node of another closed generic type, including the same name with a different arity,
 		// fails this cast and throws below. A null node throws as well.
-		SyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_ = node as SyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_ = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7>;
 		if (syncMethodProxy_ != null)
 		{
 			this.TypedNodeInstance = syncMethodProxy_;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006B<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	public override void ClearInstance()
@@ -184,9 +184,9 @@ public class SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 
 	public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-	public override Type NodeType => typeof(SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6>);
 
-	public SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => this.TypedNodeInstance;
 
@@ -196,19 +196,19 @@ public class SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6> result = (this.TypedNodeInstance = new SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6>());
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6> result = (this.TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6>());
 		return result as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy_ = node as SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy_ = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6>;
 		if (syncMethodProxy_ != null)
 		{
 			this.TypedNodeInstance = syncMethodProxy_;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6>));
 	}
 
 	public override void ClearInstance()
@@ -319,9 +319,9 @@ public class SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => this.TypedNodeInstance;
 
@@ -331,19 +331,19 @@ public class SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7> result = (this.TypedNodeInstance = new SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7>());
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7> result = (this.TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7>());
 		return result as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_ = node as SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_ = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7>;
 		if (syncMethodProxy_ != null)
 		{
 			this.TypedNodeInstance = syncMethodProxy_;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006C<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	public override void ClearInstance()
@@ -454,9 +454,9 @@ public class SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 
 	public SyncRef<INodeObjectOutput<T6>> Arg6;
 
-	public override Type NodeType => typeof(SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6>);
 
-	public SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => this.TypedNodeInstance;
 
@@ -466,19 +466,19 @@ public class SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6> result = (this.TypedNodeInstance = new SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6>());
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6> result = (this.TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6>());
 		return result as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy_ = node as SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6> syncMethodProxy_ = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6>;
 		if (syncMethodProxy_ != null)
 		{
 			this.TypedNodeInstance = syncMethodProxy_;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6>));
 	}
 
 	public override void ClearInstance()
@@ -585,9 +585,9 @@ public class SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
 	public SyncRef<INodeValueOutput<T7>> Arg7;
 
-	public override Type NodeType => typeof(SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7>);
+	public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7>);
 
-	public SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
+	public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
 	public override INode NodeInstance => this.TypedNodeInstance;
 
@@ -597,19 +597,19 @@ public class SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7> result = (this.TypedNodeInstance = new SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7>());
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7> result = (this.TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7>());
 		return result as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
 	{
-		SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_ = node as SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7>;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7> syncMethodProxy_ = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7>;
 		if (syncMethodProxy_ != null)
 		{
 			this.TypedNodeInstance = syncMethodProxy_;
 			return;
 		}
-		throw new ArgumentException("Node instance is not of type " + typeof(SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7>));
+		throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_006D<T0, T1, T2, T3, T4, T5, T6, T7>));
 	}
 
 	public override void ClearInstance()

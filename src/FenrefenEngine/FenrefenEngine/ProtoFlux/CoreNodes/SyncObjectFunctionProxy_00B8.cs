@@ -17,9 +17,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T1 : unmanaged where T2 : unmanaged where T6 : unmanaged
 {
-    public override Type NodeType => typeof(SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public new SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
+    public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
 
     public override INode? NodeInstance => TypedNodeInstance;
 
@@ -29,7 +29,7 @@ public class SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResul
         // the one already tracked.
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        var node = new SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = node;
         // The cast yields null, not an exception, when N is not a base of this node type.
         return node as N;
@@ -37,14 +37,14 @@ public class SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance)
         {
             TypedNodeInstance = instance;
             return;
         }
         // A node of any other closed generic type is rejected, even one with the same name and
         // different type arguments.
-        throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00B8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
     }
 
     public override void ClearInstance()

@@ -17,9 +17,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class SyncObjectFunctionProxy_00BA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T2 : unmanaged where T6 : unmanaged
 {
-    public override Type NodeType => typeof(SyncObjectFunctionProxy_00BA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00BA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-    public new SyncObjectFunctionProxy_00BA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
+    public new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00BA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>? TypedNodeInstance { get; private set; }
 
     public override INode? NodeInstance => TypedNodeInstance;
 
@@ -28,21 +28,21 @@ public class SyncObjectFunctionProxy_00BA<T0, T1, T2, T3, T4, T5, T6, T7, TResul
         // The guard stops a second node from silently replacing the one the proxy already tracks.
         if (TypedNodeInstance != null)
             throw new InvalidOperationException("Node has already been instantiated");
-        var node = new SyncObjectFunctionProxy_00BA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00BA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncObjectFunctionProxy_00BA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00BA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance)
         {
             TypedNodeInstance = instance;
             return;
         }
         // The check requires the exact generic instantiation, so a sibling variant with a
         // different value or object split is rejected.
-        throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy_00BA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00BA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
     }
 
     public override void ClearInstance()

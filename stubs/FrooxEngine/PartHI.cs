@@ -1,0 +1,352 @@
+// Stand-in for engine types that the core-node bindings (drives, hooks, sources, variables) use
+// (FrooxEngine core, not in this repository): drive links, global references, variable and source
+// interfaces, and the proxy component a drive node keeps on its slot.
+using System;
+using System.Collections.Generic;
+using Elements.Core;
+using FrooxEngine.UIX;
+
+namespace FrooxEngine
+{
+	/// <summary>Marks a node or component that drives a target.</summary>
+	public partial interface IDrive
+	{
+	}
+
+	/// <summary>An element whose changes can be listened to.</summary>
+	public partial interface IChangeable : IWorldElement
+	{
+	}
+
+	public partial interface IWorldElement
+	{
+		/// <summary>The element this one belongs to; null where there is none.</summary>
+		IWorldElement Parent => null;
+	}
+
+	public abstract partial class SyncElement
+	{
+		IWorldElement IWorldElement.Parent => Worker;
+	}
+
+	public partial interface ISyncRef
+	{
+		/// <summary>The saved id of the target.</summary>
+		RefID Value => Target == null ? RefID.Null : new RefID(Target);
+
+		void Load(DataTreeNode node, LoadControl control)
+		{
+		}
+	}
+
+	/// <summary>The id of an element in a world; here the element itself stands for its id.</summary>
+	public readonly partial struct RefID : IEquatable<RefID>
+	{
+		public static readonly RefID Null = default;
+
+		public readonly object Element;
+
+		public RefID(object element) { Element = element; }
+
+		public bool Equals(RefID other) => ReferenceEquals(Element, other.Element);
+		public override bool Equals(object obj) => obj is RefID other && Equals(other);
+		public override int GetHashCode() => Element == null ? 0 : System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(Element);
+		public static bool operator ==(RefID a, RefID b) => a.Equals(b);
+		public static bool operator !=(RefID a, RefID b) => !a.Equals(b);
+	}
+
+	public abstract partial class Worker
+	{
+		public RefID ReferenceID => new RefID(this);
+
+		/// <summary>Loads from a saved node; only a dictionary holds member values.</summary>
+		public void Load(DataTreeNode node, LoadControl control)
+		{
+			if (node is DataTreeDictionary dictionary) Load(dictionary, control);
+		}
+	}
+
+	public partial class World
+	{
+		public ReferenceController ReferenceController { get; } = new ReferenceController();
+	}
+
+	/// <summary>Resolves ids to elements.</summary>
+	public partial class ReferenceController
+	{
+		public IWorldElement GetObjectOrNull(ref RefID id) => id.Element as IWorldElement;
+	}
+
+	/// <summary>A store whose root element is a data model element.</summary>
+	public partial interface IDataModelStore : IWorldElement
+	{
+		IWorldElement RootDataModelElement { get; }
+	}
+
+	public partial class LoadControl
+	{
+		/// <summary>Records that a saved id stands for an element that already exists.</summary>
+		public void AssociateReference(RefID id, DataTreeNode saved)
+		{
+			if (saved is DataTreeValue value && value.Value != null && id.Element is IWorldElement element) RegisterElement(value.Value, element);
+		}
+
+		/// <summary>Runs the action once loading ends; the owner is only for bookkeeping.</summary>
+		public void OnLoaded(IWorldElement owner, Action action) => OnLoaded(action);
+	}
+
+	public static partial class LegacyProtoFluxLoader
+	{
+		/// <summary>Old saves can leave a reference unresolved; nothing is left to fix here.</summary>
+		public static void FixReference(ISyncRef reference)
+		{
+		}
+	}
+
+	public static partial class UniLog
+	{
+		public static void Log(string message) => Console.WriteLine(message);
+	}
+
+	public static partial class WorldElementExtensions
+	{
+		/// <summary>Walks the parents up to the first element of type T.</summary>
+		public static T FindNearestParent<T>(this IWorldElement element) where T : class, IWorldElement
+		{
+			for (IWorldElement e = element is Slot slot ? slot.Parent : ParentOf(element); e != null; e = ParentOf(e))
+				if (e is T found) return found;
+			return null;
+		}
+
+		private static IWorldElement ParentOf(IWorldElement element)
+		{
+			switch (element)
+			{
+				case Slot slot: return slot.Parent;
+				case Component component: return component.Slot;
+				default: return element.Parent;
+			}
+		}
+	}
+
+	public partial class Slot
+	{
+		public T GetComponent<T>(Predicate<T> filter) where T : class
+		{
+			foreach (Component component in Components)
+				if (component is T typed && filter(typed)) return typed;
+			return null;
+		}
+
+		public T GetComponentOrAttach<T>(Predicate<T> filter) where T : Component, new()
+			=> GetComponent(filter) ?? AttachComponent<T>();
+	}
+
+	/// <summary>Lets a UserRef field point at a user held by a SyncRef&lt;User&gt;.</summary>
+	public partial class UserRefToSyncRefAdapter : Component
+	{
+		public UserRef User;
+		public SyncRef<SyncRef<User>> TargetReference;
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			User = new UserRef();
+			TargetReference = new SyncRef<SyncRef<User>>();
+		}
+	}
+
+	public partial interface IValue<T> : IWorldElement
+	{
+		T Value { get; set; }
+	}
+
+	public partial interface IField<T> : IValue<T>
+	{
+	}
+
+	public partial interface ISyncRef<T> : ISyncRef where T : class, IWorldElement
+	{
+	}
+
+	public partial class SyncRef<T> : ISyncRef<T>, IChangeable
+	{
+	}
+
+	/// <summary>A link that drives an element: while linked, the element's value comes from the owner.</summary>
+	public partial class ElementDrive<E> : SyncElement where E : class, IWorldElement
+	{
+		private E _target;
+
+		public E Target
+		{
+			get => _target;
+			set
+			{
+				if (ReferenceEquals(_target, value)) return;
+				_target = value;
+				MarkChanged();
+			}
+		}
+
+		public bool IsLinkValid => _target != null;
+
+		public bool TryLink(E target)
+		{
+			if (target == null) return false;
+			Target = target;
+			return true;
+		}
+
+		/// <summary>The saved value is the id of the driven element, linked when loading ends.</summary>
+		public override void Load(DataTreeNode node, LoadControl control)
+		{
+			if (node is DataTreeValue value) control.AssociateReference(new LinkReference(this), value.Value);
+		}
+
+		private sealed class LinkReference : SyncElement, ISyncRef
+		{
+			private readonly ElementDrive<E> _drive;
+
+			public LinkReference(ElementDrive<E> drive) { _drive = drive; }
+
+			public IWorldElement Target
+			{
+				get => _drive.Target;
+				set => TrySet(value);
+			}
+
+			public Type TargetType => typeof(E);
+
+			public bool TrySet(IWorldElement target)
+			{
+				if (target != null && !(target is E)) return false;
+				_drive.Target = (E)target;
+				return true;
+			}
+		}
+	}
+
+	/// <summary>A link that drives a field.</summary>
+	public partial class FieldDrive<T> : ElementDrive<IField<T>>
+	{
+	}
+
+	public partial class Slot : IChangeable
+	{
+	}
+
+	/// <summary>A synced reference to a user.</summary>
+	public partial class UserRef : SyncElement, IChangeable
+	{
+		private User _target;
+
+		public User Target
+		{
+			get => _target;
+			set
+			{
+				if (ReferenceEquals(_target, value)) return;
+				_target = value;
+				MarkChanged();
+			}
+		}
+	}
+
+	/// <summary>The synced playback state of a playable (position, speed, playing, looping).</summary>
+	public partial class SyncPlayback : SyncElement
+	{
+	}
+
+	public static partial class InspectorHelper
+	{
+		/// <summary>Records the last element an inspector was asked for; there is no UI to open here.</summary>
+		public static IWorldElement LastOpened { get; private set; }
+
+		public static void OpenInspectorForTarget(IWorldElement target, Slot source = null, bool preferNative = false)
+		{
+			LastOpened = target;
+		}
+	}
+}
+
+namespace FrooxEngine.UIX
+{
+	public partial class HorizontalLayout
+	{
+		public readonly Sync<float> PaddingLeft = new Sync<float>();
+		public readonly Sync<float> PaddingRight = new Sync<float>();
+	}
+
+	public partial class UIBuilder
+	{
+		public Text Text(string content, Alignment alignment) => Text(content);
+
+		/// <summary>A button that passes an argument to its handler when pressed.</summary>
+		public Button ButtonRef<T>(string label, Action<IButton, ButtonEventData, T> onPressed, T argument)
+		{
+			Button button = Button(label);
+			button.Pressed += (b, data) => onPressed(b, data, argument);
+			return button;
+		}
+	}
+}
+
+namespace FrooxEngine.ProtoFlux
+{
+	/// <summary>A global value that nodes refer to through a global reference slot.</summary>
+	public partial interface IGlobalValueProxy<T> : IWorldElement
+	{
+		T Value { get; }
+	}
+
+	/// <summary>A component holding one reference that nodes use as a global value.</summary>
+	public partial class GlobalReference<T> : Component, IGlobalValueProxy<T> where T : class, IWorldElement
+	{
+		public SyncRef<T> Reference;
+
+		public T Value => Reference.Target;
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			Reference = new SyncRef<T>();
+		}
+	}
+
+	public static partial class ProtoFluxHelper
+	{
+	}
+
+	public partial class ProtoFluxEngineProxy
+	{
+		/// <summary>The node this proxy belongs to.</summary>
+		public SyncRef<IProtoFluxEngineProxyNode> Node;
+
+		protected override void InitializeSyncMembers()
+		{
+			base.InitializeSyncMembers();
+			Node = new SyncRef<IProtoFluxEngineProxyNode>();
+		}
+	}
+}
+
+namespace FrooxEngine.ProtoFlux.CoreNodes
+{
+	/// <summary>A node whose value comes from a root source element.</summary>
+	public partial interface ISource
+	{
+	}
+}
+
+namespace ProtoFlux.Runtimes.Execution
+{
+	/// <summary>A value that nodes can read and write in a context.</summary>
+	public partial interface IVariable<C, T>
+	{
+	}
+}
+
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Enums { internal static class NamespaceMarkerPartHI { } }
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math { internal static class NamespaceMarkerPartHI { } }
+namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Utility { internal static class NamespaceMarkerPartHI { } }

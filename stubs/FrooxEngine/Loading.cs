@@ -6,7 +6,7 @@ using Elements.Core;
 
 namespace FrooxEngine
 {
-	public delegate void ElementMappingHandler(string oldName, string newName);
+	public delegate void ElementMappingHandler(string newName, string oldName);
 
 	public partial interface IProtoFluxLegacyLoader
 	{

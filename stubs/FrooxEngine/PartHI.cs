@@ -32,38 +32,25 @@ namespace FrooxEngine
 	public partial interface ISyncRef
 	{
 		/// <summary>The saved id of the target.</summary>
-		RefID Value => Target == null ? RefID.Null : new RefID(Target);
+		RefID Value => RefID.Of(Target);
 
 		void Load(DataTreeNode node, LoadControl control)
 		{
 		}
 	}
 
-	/// <summary>The id of an element in a world; here the element itself stands for its id.</summary>
-	public readonly partial struct RefID : IEquatable<RefID>
+	public partial struct RefID : IEquatable<RefID>
 	{
 		public static readonly RefID Null = default;
 
-		public readonly object Element;
+		/// <summary>The id of an element: a worker keeps its own, any other element gets a new one.</summary>
+		internal static RefID Of(IWorldElement element) => element is Worker worker ? worker.ReferenceID : element == null ? Null : Next(element);
 
-		public RefID(object element) { Element = element; }
-
-		public bool Equals(RefID other) => ReferenceEquals(Element, other.Element);
+		public bool Equals(RefID other) => Value == other.Value;
 		public override bool Equals(object obj) => obj is RefID other && Equals(other);
-		public override int GetHashCode() => Element == null ? 0 : System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(Element);
+		public override int GetHashCode() => Value.GetHashCode();
 		public static bool operator ==(RefID a, RefID b) => a.Equals(b);
 		public static bool operator !=(RefID a, RefID b) => !a.Equals(b);
-	}
-
-	public abstract partial class Worker
-	{
-		public RefID ReferenceID => new RefID(this);
-
-		/// <summary>Loads from a saved node; only a dictionary holds member values.</summary>
-		public void Load(DataTreeNode node, LoadControl control)
-		{
-			if (node is DataTreeDictionary dictionary) Load(dictionary, control);
-		}
 	}
 
 	public partial class World
@@ -74,7 +61,7 @@ namespace FrooxEngine
 	/// <summary>Resolves ids to elements.</summary>
 	public partial class ReferenceController
 	{
-		public IWorldElement GetObjectOrNull(ref RefID id) => id.Element as IWorldElement;
+		public IWorldElement GetObjectOrNull(ref RefID id) => id.Element;
 	}
 
 	/// <summary>A store whose root element is a data model element.</summary>
@@ -85,12 +72,6 @@ namespace FrooxEngine
 
 	public partial class LoadControl
 	{
-		/// <summary>Records that a saved id stands for an element that already exists.</summary>
-		public void AssociateReference(RefID id, DataTreeNode saved)
-		{
-			if (saved is DataTreeValue value && value.Value != null && id.Element is IWorldElement element) RegisterElement(value.Value, element);
-		}
-
 		/// <summary>Runs the action once loading ends; the owner is only for bookkeeping.</summary>
 		public void OnLoaded(IWorldElement owner, Action action) => OnLoaded(action);
 	}
@@ -173,23 +154,10 @@ namespace FrooxEngine
 	{
 	}
 
-	/// <summary>A link that drives an element: while linked, the element's value comes from the owner.</summary>
-	public partial class ElementDrive<E> : SyncElement where E : class, IWorldElement
+	/// <summary>A drive of an element: while linked, the element's value comes from the owner.</summary>
+	public partial class ElementDrive<E> : SyncRef<E> where E : class, IWorldElement
 	{
-		private E _target;
-
-		public E Target
-		{
-			get => _target;
-			set
-			{
-				if (ReferenceEquals(_target, value)) return;
-				_target = value;
-				MarkChanged();
-			}
-		}
-
-		public bool IsLinkValid => _target != null;
+		public bool IsLinkValid => Target != null;
 
 		public bool TryLink(E target)
 		{
@@ -197,39 +165,16 @@ namespace FrooxEngine
 			Target = target;
 			return true;
 		}
-
-		/// <summary>The saved value is the id of the driven element, linked when loading ends.</summary>
-		public override void Load(DataTreeNode node, LoadControl control)
-		{
-			if (node is DataTreeValue value) control.AssociateReference(new LinkReference(this), value.Value);
-		}
-
-		private sealed class LinkReference : SyncElement, ISyncRef
-		{
-			private readonly ElementDrive<E> _drive;
-
-			public LinkReference(ElementDrive<E> drive) { _drive = drive; }
-
-			public IWorldElement Target
-			{
-				get => _drive.Target;
-				set => TrySet(value);
-			}
-
-			public Type TargetType => typeof(E);
-
-			public bool TrySet(IWorldElement target)
-			{
-				if (target != null && !(target is E)) return false;
-				_drive.Target = (E)target;
-				return true;
-			}
-		}
 	}
 
-	/// <summary>A link that drives a field.</summary>
-	public partial class FieldDrive<T> : ElementDrive<IField<T>>
+	public partial class FieldDrive<T>
 	{
+		public bool TryLink(IField<T> target)
+		{
+			if (target == null) return false;
+			Target = target;
+			return true;
+		}
 	}
 
 	public partial class Slot : IChangeable
@@ -297,7 +242,6 @@ namespace FrooxEngine.ProtoFlux
 	/// <summary>A global value that nodes refer to through a global reference slot.</summary>
 	public partial interface IGlobalValueProxy<T> : IWorldElement
 	{
-		T Value { get; }
 	}
 
 	/// <summary>A component holding one reference that nodes use as a global value.</summary>
@@ -306,6 +250,8 @@ namespace FrooxEngine.ProtoFlux
 		public SyncRef<T> Reference;
 
 		public T Value => Reference.Target;
+
+		public Type ValueType => typeof(T);
 
 		protected override void InitializeSyncMembers()
 		{
@@ -317,32 +263,12 @@ namespace FrooxEngine.ProtoFlux
 	public static partial class ProtoFluxHelper
 	{
 	}
-
-	public partial class ProtoFluxEngineProxy
-	{
-		/// <summary>The node this proxy belongs to.</summary>
-		public SyncRef<IProtoFluxEngineProxyNode> Node;
-
-		protected override void InitializeSyncMembers()
-		{
-			base.InitializeSyncMembers();
-			Node = new SyncRef<IProtoFluxEngineProxyNode>();
-		}
-	}
 }
 
 namespace FrooxEngine.ProtoFlux.CoreNodes
 {
 	/// <summary>A node whose value comes from a root source element.</summary>
 	public partial interface ISource
-	{
-	}
-}
-
-namespace ProtoFlux.Runtimes.Execution
-{
-	/// <summary>A value that nodes can read and write in a context.</summary>
-	public partial interface IVariable<C, T>
 	{
 	}
 }

@@ -6,7 +6,6 @@ using ProtoFlux.Core;
 using Elements.Core;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux.CoreNodes;
-using ProtoFlux.Runtimes.Execution;
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 

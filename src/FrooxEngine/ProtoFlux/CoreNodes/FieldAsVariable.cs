@@ -13,7 +13,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// IVariable it outputs, and the wrapped field comes in through the Field input.
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core" })]
-public class FieldAsVariable<T> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ObjectFunctionNode<FrooxEngineContext, IVariable<FrooxEngineContext, T>>, IVariable<FrooxEngineContext, T>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<IVariable<FrooxEngineContext, T>>, INode, IProtoFluxNode<INode>
+public class FieldAsVariable<T> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ObjectFunctionNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.IVariable<FrooxEngineContext, T>>, global::ProtoFlux.Runtimes.Execution.IVariable<FrooxEngineContext, T>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IVariable<FrooxEngineContext, T>>, INode, IProtoFluxNode<INode>
 {
     public SyncRef<INodeObjectOutput<IValue<T>>> Field;
 

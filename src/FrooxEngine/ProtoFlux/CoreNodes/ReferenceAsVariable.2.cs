@@ -14,7 +14,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// </summary>
 [Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Core" })]
 [Grouping("Engine.RefAsVariable")]
-public abstract class ReferenceAsVariable<T, R> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ObjectFunctionNode<FrooxEngineContext, IVariable<FrooxEngineContext, T>>, IVariable<FrooxEngineContext, T>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<IVariable<FrooxEngineContext, T>>, INode, IProtoFluxNode<INode> where T : class, IWorldElement where R : ISyncRef<T>
+public abstract class ReferenceAsVariable<T, R> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ObjectFunctionNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.IVariable<FrooxEngineContext, T>>, global::ProtoFlux.Runtimes.Execution.IVariable<FrooxEngineContext, T>, IProtoFluxNode, IWorker, IWorldElement, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IVariable<FrooxEngineContext, T>>, INode, IProtoFluxNode<INode> where T : class, IWorldElement where R : ISyncRef<T>
 {
     public SyncRef<INodeObjectOutput<R>> Reference;
 

@@ -73,7 +73,7 @@ namespace FrooxEngine
 	public partial class LoadControl
 	{
 		/// <summary>Runs the action once loading ends; the owner is only for bookkeeping.</summary>
-		public void OnLoaded(IWorldElement owner, Action action) => OnLoaded(action);
+		public void OnLoaded(IWorldElement element, Action action, int priority = 0) => OnLoaded(action);
 	}
 
 	public static partial class LegacyProtoFluxLoader

@@ -139,11 +139,6 @@ namespace FrooxEngine
 			=> slot.FindComponent(filter, excludeDisabled);
 	}
 
-	public partial class UserRef : Worker
-	{
-		public User Target { get; set; }
-	}
-
 	public static partial class UniLog
 	{
 		public static readonly System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();

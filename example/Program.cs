@@ -112,17 +112,19 @@ public static class Program
 		return parts;
 	}
 
+	private static string FullName(Type type) => type.Namespace + "." + type.GetNiceName();
+
 	private static string Describe(object element)
 	{
 		if (element == null) return "(none)";
 		if (element is Component component) return component.Slot.Name + " (" + component.GetType().GetNiceName() + ")";
-		return element.GetType().GetNiceName();
+		return FullName(element.GetType());
 	}
 
 	private static void Print(ProtoFluxNode node)
 	{
-		Console.WriteLine("binding  " + node.GetType().GetNiceName() + " on slot " + node.Slot.Name);
-		Console.WriteLine("  NodeType " + node.NodeType.GetNiceName());
+		Console.WriteLine("binding  " + FullName(node.GetType()) + " on slot " + node.Slot.Name);
+		Console.WriteLine("  NodeType " + FullName(node.NodeType));
 		Console.WriteLine("  instance " + Describe(node.NodeInstance));
 		if (node is IInput input) Console.WriteLine("  value " + input.BoxedValue);
 		for (int i = 0; i < node.NodeInputCount; i++)

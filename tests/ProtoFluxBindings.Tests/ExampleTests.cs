@@ -15,10 +15,10 @@ namespace ProtoFluxBindings.Tests
 			try { Assert.Equal(0, Program.Main(new string[0])); }
 			finally { Console.SetOut(original); }
 			string text = output.ToString();
-			Assert.Contains("binding  ValueAdd<Single> on slot Add", text);
+			Assert.Contains("binding  FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueAdd<Single> on slot Add", text);
 			Assert.Contains("input[0] A -> A (ValueInput<Single>)", text);
 			Assert.Contains("input[1] B -> B (ValueInput<Single>)", text);
-			Assert.Contains("instance ValueAdd<Single>", text);
+			Assert.Contains("instance ProtoFlux.Runtimes.Execution.Nodes.Operators.ValueAdd<Single>", text);
 		}
 
 		[Fact]
@@ -31,7 +31,7 @@ namespace ProtoFluxBindings.Tests
 			finally { Console.SetOut(original); }
 			string text = output.ToString();
 			Assert.Contains("error: not a binding type: No.Such.Type", text);
-			Assert.Contains("binding  ValueInput<Int32>", text);
+			Assert.Contains("binding  FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ValueInput<Int32>", text);
 		}
 	}
 }

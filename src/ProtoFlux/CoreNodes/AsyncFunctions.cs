@@ -6,7 +6,7 @@ using ProtoFlux.Core;
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
-#if false // repeat of AsyncValueFunctionProxy`7, also declared in AsyncValueFunctionProxy.11.cs (built by part F/G)
+#if false // repeat of AsyncValueFunctionProxy`7, the copy in AsyncValueFunctionProxy.13.cs is built
 /// <summary>
 /// Wraps an asynchronous function of six arguments whose awaited value is published through Result.
 /// The arguments alternate between object references (T0, T3, T5) and unmanaged values (T1, T2,
@@ -169,7 +169,7 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
 }
 #endif
 
-#if false // repeat of AsyncValueFunctionProxy`8, also declared in AsyncValueFunctionProxy.11.cs (built by part F/G)
+#if false // repeat of AsyncValueFunctionProxy`8, the copy in AsyncProxies.cs is built
 /// <summary>
 /// The seven-argument form. It matches the six-argument layout and adds Arg6 as an unmanaged value
 /// input.
@@ -302,7 +302,7 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Data
 }
 #endif
 
-#if false // repeat of AsyncValueFunctionProxy`9, also declared in AsyncValueFunctionProxy.11.cs (built by part F/G)
+#if false // repeat of AsyncValueFunctionProxy`9, the copy in AsyncProxies.cs is built
 /// <summary>
 /// The eight-argument form, where the last two arguments, T6 and T7, are both unmanaged values.
 /// </summary>

@@ -142,7 +142,7 @@ public class AsyncValueFirstFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : Dat
     }
 }
 
-#if false // repeat of AsyncValueFunctionProxy`7, also declared in AsyncValueFunctionProxy.11.cs (built by part F/G)
+#if false // repeat of AsyncValueFunctionProxy`7, the copy in AsyncValueFunctionProxy.13.cs is built
 /// <summary>
 /// In this variant, T1 is the unmanaged argument and binds a value output. The other arguments bind
 /// object outputs.
@@ -226,7 +226,7 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
 }
 #endif
 
-#if false // repeat of AsyncValueFunctionProxy`8, also declared in AsyncValueFunctionProxy.11.cs (built by part F/G)
+#if false // repeat of AsyncValueFunctionProxy`8, the copy in AsyncProxies.cs is built
 /// <summary>
 /// This is the seven-argument form. T1 and T6 are unmanaged and bind value outputs.
 /// </summary>
@@ -313,7 +313,7 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Data
 }
 #endif
 
-#if false // repeat of AsyncValueFunctionProxy`9, also declared in AsyncValueFunctionProxy.11.cs (built by part F/G)
+#if false // repeat of AsyncValueFunctionProxy`9, the copy in AsyncProxies.cs is built
 /// <summary>
 /// This is the eight-argument form. T1, T6 and T7 are unmanaged and bind value outputs. The other
 /// arguments bind object outputs.

@@ -13,7 +13,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 [GenericTypes(
 	GenericTypesAttribute.Group.GroupA
 )]
-#if false // repeat of AsyncValueFunctionProxy`7, also declared in AsyncValueFunctionProxy.11.cs (built by part F/G)
+#if false // repeat of AsyncValueFunctionProxy`7, the copy in AsyncValueFunctionProxy.13.cs is built
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, Task<TResult>>>
 	where T0 : unmanaged
@@ -152,7 +152,7 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
 [GenericTypes(
 	GenericTypesAttribute.Group.GroupA
 )]
-#if false // repeat of AsyncValueFunctionProxy`8, also declared in AsyncValueFunctionProxy.11.cs (built by part F/G)
+#if false // repeat of AsyncValueFunctionProxy`8, the copy in AsyncProxies.cs is built
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task<TResult>>>
 	where T0 : unmanaged
@@ -395,7 +395,7 @@ public class AsyncMixedValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 }
 
 
-#if false // repeat of AsyncValueFunctionProxy`9, also declared in AsyncValueFunctionProxy.11.cs (built by part F/G)
+#if false // repeat of AsyncValueFunctionProxy`9, the copy in AsyncProxies.cs is built
 /// <summary>
 /// Eight-argument variant keeping the value-first split. Arg0 to Arg3, Arg6 and Arg7 are value
 /// inputs, and Arg4 and Arg5 are object inputs.

@@ -6,7 +6,7 @@ using ProtoFlux.Core;
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
-#if false // repeat of SyncValueFunctionProxy`7, also declared in SyncValueFunctionProxy.10.cs (built by part F/G)
+#if false // repeat of SyncValueFunctionProxy`7, the copy in SyncValueFunctionProxy.10.cs is built
 [GenericTypes(GenericTypesAttribute.Group.SyncFunctions)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, TResult>> where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T5 : unmanaged where TResult : unmanaged
@@ -165,7 +165,7 @@ public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataModel
 	}
 }
 #endif
-#if false // repeat of SyncValueFunctionProxy`8, also declared in SyncValueFunctionProxy.10.cs (built by part F/G)
+#if false // repeat of SyncValueFunctionProxy`8, the copy in SyncValueFunctionProxy.10.cs is built
 [GenericTypes(GenericTypesAttribute.Group.SyncFunctions)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, TResult>> where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged where TResult : unmanaged
@@ -309,7 +309,7 @@ public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : DataM
 	}
 }
 #endif
-#if false // repeat of SyncValueFunctionProxy`9, also declared in SyncValueFunctionProxy.2.cs (built by part F/G)
+#if false // repeat of SyncValueFunctionProxy`9, the copy in SyncValueFunctionProxy.10.cs is built
 [GenericTypes(GenericTypesAttribute.Group.SyncFunctions)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : DataModelMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, TResult>> where T0 : unmanaged where T1 : unmanaged where T3 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged where TResult : unmanaged

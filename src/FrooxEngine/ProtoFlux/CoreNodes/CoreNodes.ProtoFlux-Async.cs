@@ -6,7 +6,7 @@ using ProtoFlux.Core;
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
-#if false // repeat of AsyncMethodProxy`7, also declared in AsyncMethodProxies.cs (built by part F/G)
+#if false // repeat of AsyncMethodProxy`7, the copy in AsyncMethodProxies.cs is built
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 public class AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, Task>> where T0 : unmanaged where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged
@@ -137,7 +137,7 @@ public class AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncMethod
 	}
 }
 #endif
-#if false // repeat of AsyncMethodProxy`8, also declared in AsyncMethodProxies.cs (built by part F/G)
+#if false // repeat of AsyncMethodProxy`8, the copy in AsyncMethodProxies.cs is built
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 public class AsyncMethodProxy<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, T6, T7, Task>> where T0 : unmanaged where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged where T6 : unmanaged where T7 : unmanaged
@@ -468,7 +468,7 @@ public class AsyncMethodProxy<T0, T1, T2, T3, T4> : DataModelAsyncMethodProxy<Fu
 		return new AsyncMethodProxy<T0, T1, T2, T3, T4>();
 	}
 }
-#if false // repeat of AsyncMethodProxy`6, also declared in AsyncMethodProxies.cs (built by part F/G)
+#if false // repeat of AsyncMethodProxy`6, the copy in AsyncMethodProxies.cs is built
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 public class AsyncMethodProxy<T0, T1, T2, T3, T4, T5> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, Task>> where T2 : unmanaged where T4 : unmanaged where T5 : unmanaged

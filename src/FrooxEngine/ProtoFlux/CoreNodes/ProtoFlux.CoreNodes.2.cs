@@ -197,7 +197,7 @@ public class AsyncObjectFunctionProxyObjectArgs<T0, T1, T2, T3, T4, T5, T6, T7, 
 	}
 }
 
-#if false // repeat of AsyncObjectFunctionProxy`7, also declared in Async_Proxies.cs (built by part F/G)
+#if false // repeat of AsyncObjectFunctionProxy`7, the copy in AsyncObjectFunctionProxy.cs is built
 [GenericTypes(GenericTypesAttribute.Group.Other)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0,T1,T2,T3,T4,T5,global::System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged
@@ -345,7 +345,7 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : global:
 }
 #endif
 
-#if false // repeat of AsyncObjectFunctionProxy`8, also declared in Async_Proxies.cs (built by part F/G)
+#if false // repeat of AsyncObjectFunctionProxy`8, the copy in AsyncObjectFunctionProxy.cs is built
 [GenericTypes(GenericTypesAttribute.Group.Other)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0,T1,T2,T3,T4,T5,T6,global::System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged
@@ -499,7 +499,7 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : glo
 }
 #endif
 
-#if false // repeat of AsyncObjectFunctionProxy`9, also declared in Async_Proxies.cs (built by part F/G)
+#if false // repeat of AsyncObjectFunctionProxy`9, the copy in AsyncObjectFunctionProxy.cs is built
 [GenericTypes(GenericTypesAttribute.Group.Other)]
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
 public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.DataModelAsyncMethodProxy<global::System.Func<T0,T1,T2,T3,T4,T5,T6,T7,global::System.Threading.Tasks.Task<TResult>>> where T0 : unmanaged

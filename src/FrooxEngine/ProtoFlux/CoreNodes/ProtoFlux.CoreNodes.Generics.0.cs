@@ -147,7 +147,7 @@ public class SyncMethodProxy<T0, T1, T2, T3, T4> : DataModelMethodProxy<Action<T
 		return new SyncMethodProxy<T0, T1, T2, T3, T4>();
 	}
 }
-#if false // repeat of SyncMethodProxy`6, also declared in SyncMethodProxy.7.cs (built by part F/G)
+#if false // repeat of SyncMethodProxy`6, the copy in SyncMethodProxy.7.cs is built
 /// <summary>
 /// Six-argument binding. T2 is again the only argument linked through an object output, since it
 /// alone lacks the unmanaged constraint.
@@ -274,7 +274,7 @@ public class SyncMethodProxy<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy<Acti
 	}
 }
 #endif
-#if false // repeat of SyncMethodProxy`7, also declared in SyncMethodProxy.2.2.cs (built by part F/G)
+#if false // repeat of SyncMethodProxy`7, the copy in SyncMethodProxy.2.2.cs is built
 /// <summary>
 /// Seven-argument binding. Apart from the object-linked T2, each argument needs an unmanaged type
 /// and uses a value output.
@@ -407,7 +407,7 @@ public class SyncMethodProxy<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodProxy<
 	}
 }
 #endif
-#if false // repeat of SyncMethodProxy`8, also declared in SyncMethodProxy.3.2.cs (built by part F/G)
+#if false // repeat of SyncMethodProxy`8, the copy in SyncMethodProxy.3.2.cs is built
 /// <summary>
 /// Eight-argument binding, the largest arity here. T2 is still the only object-linked argument.
 /// </summary>

@@ -5,7 +5,7 @@ using ProtoFlux.Core;
 
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 
-#if false // repeat of AsyncObjectFunctionProxy`9, also declared in Async_Proxies.cs (built by part F/G)
+#if false // repeat of AsyncObjectFunctionProxy`9, the copy in AsyncObjectFunctionProxy.cs is built
 /// <summary>
 /// Binds the 8-argument form to its runtime node. Value inputs (T1, T3..T7) must be unmanaged; T0
 /// and T2 are object inputs, so they carry no such constraint.
@@ -156,7 +156,7 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> :
 	}
 }
 #endif
-#if false // repeat of AsyncObjectFunctionProxy`4, also declared in AsyncObjectFunctionProxy.cs (built by part F/G)
+#if false // repeat of AsyncObjectFunctionProxy`4, the copy in AsyncObjectFunctionProxy.cs is built
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncObjectFunctionProxy<T0, T1, T2, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, Task<TResult>>> where T0 : unmanaged
@@ -350,7 +350,7 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, TResult> : DataModelAsyncM
 		return new AsyncObjectFunctionProxy<T0, T1, T2, T3, TResult>();
 	}
 }
-#if false // repeat of AsyncObjectFunctionProxy`6, also declared in AsyncObjectFunctionProxy.cs (built by part F/G)
+#if false // repeat of AsyncObjectFunctionProxy`6, the copy in AsyncObjectFunctionProxy.cs is built
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, Task<TResult>>> where T0 : unmanaged where T3 : unmanaged where T4 : unmanaged
@@ -456,7 +456,7 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataModelAs
 	}
 }
 #endif
-#if false // repeat of AsyncObjectFunctionProxy`7, also declared in Async_Proxies.cs (built by part F/G)
+#if false // repeat of AsyncObjectFunctionProxy`7, the copy in AsyncObjectFunctionProxy.cs is built
 [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
 public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataModelAsyncMethodProxy<Func<T0, T1, T2, T3, T4, T5, Task<TResult>>> where T0 : unmanaged where T3 : unmanaged where T4 : unmanaged where T5 : unmanaged

@@ -152,13 +152,9 @@ namespace FrooxEngine
 	/// </summary>
 	public static partial class SlotComponentExtensions
 	{
-		/// <summary>Attaches the component, then hands it to beforeAttach.</summary>
+		/// <summary>Attaches the component, handing it to beforeAttach before it is added.</summary>
 		public static T AttachComponent<T>(this Slot slot, bool runOnAttachBehavior, Action<T> beforeAttach = null) where T : Component, new()
-		{
-			T component = slot.AttachComponent<T>();
-			beforeAttach?.Invoke(component);
-			return component;
-		}
+			=> slot.AttachNewComponent(beforeAttach);
 	}
 
 	public partial class World

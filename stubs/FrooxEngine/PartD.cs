@@ -40,23 +40,6 @@ namespace FrooxEngine
 	public partial class SyncField<T> : Sync<T>
 	{
 	}
-
-	public partial class Slot
-	{
-		/// <summary>Attaches a new component and hands it to beforeAttach before its OnAttach runs.</summary>
-		internal T AttachComponentWith<T>(Action<T> beforeAttach) where T : Component, new()
-		{
-			T component = new T();
-			component.World = World;
-			component.Slot = this;
-			component.InitializeWorker();
-			beforeAttach?.Invoke(component);
-			_components.Add(component);
-			component.OnAttached();
-			return component;
-		}
-	}
-
 }
 
 namespace FrooxEngine.ProtoFlux

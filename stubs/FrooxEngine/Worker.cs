@@ -196,16 +196,7 @@ namespace FrooxEngine
 			return child;
 		}
 
-		public T AttachComponent<T>() where T : Component, new()
-		{
-			T component = new T();
-			component.World = World;
-			component.Slot = this;
-			component.InitializeWorker();
-			_components.Add(component);
-			component.OnAttached();
-			return component;
-		}
+		public T AttachComponent<T>() where T : Component, new() => AttachNewComponent<T>(null);
 
 		public T GetComponent<T>() where T : class
 		{

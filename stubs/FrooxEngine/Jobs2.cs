@@ -1,8 +1,30 @@
 // Stand-in for the engine's node visual (FrooxEngine core, not in this repository), as far as jobs
 // helper 2's items (node UI, root proxies) need it. The visual builds its node's UI with a UIBuilder
-// on its own slot; nothing is laid out or rendered.
+// on its own slot; nothing is laid out or rendered. A reference keeps a loaded id that names an
+// element of another kind, as the engine's references keep their ids, so legacy fixes can read it.
 using System.Collections.Generic;
 using FrooxEngine.UIX;
+
+namespace FrooxEngine
+{
+	public partial interface ISyncRef
+	{
+		/// <summary>Keeps an id loaded for this reference whose element is of a kind it does not take.</summary>
+		void KeepUnresolved(RefID id)
+		{
+		}
+	}
+
+	public partial class SyncRef<T>
+	{
+		private RefID _unresolved;
+
+		/// <summary>The id of the target; while no target is set, the loaded id it could not take.</summary>
+		public RefID Value => Target != null ? RefID.Of(Target) : _unresolved;
+
+		public void KeepUnresolved(RefID id) => _unresolved = id;
+	}
+}
 
 namespace FrooxEngine.ProtoFlux
 {

@@ -46,7 +46,7 @@ namespace FrooxEngine
 		public void FinishLoad()
 		{
 			foreach ((ISyncRef reference, object id) in _pending)
-				if (id != null && _elements.TryGetValue(id, out IWorldElement element)) reference.TrySet(element);
+				if (id != null && _elements.TryGetValue(id, out IWorldElement element) && !reference.TrySet(element)) reference.KeepUnresolved(RefID.Of(element));
 			_pending.Clear();
 			Finished = true;
 			foreach (Action action in _onLoaded) action();

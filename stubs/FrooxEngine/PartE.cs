@@ -92,7 +92,6 @@ namespace FrooxEngine.CommonAvatar
 namespace FrooxEngine.ProtoFlux
 {
 	public partial interface IGlobalValueProxy<T> : IWorldElement { }
-	public partial interface IDataModelStore { }
 }
 
 

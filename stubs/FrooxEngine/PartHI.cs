@@ -69,9 +69,16 @@ namespace FrooxEngine
 
 	public static partial class LegacyProtoFluxLoader
 	{
-		/// <summary>Old saves can leave a reference unresolved; nothing is left to fix here.</summary>
+		/// <summary>
+		/// An old save can point a reference at the data model store node whose value it meant, a kind
+		/// the reference does not take; the reference is then set to the store's root element.
+		/// </summary>
 		public static void FixReference(ISyncRef reference)
 		{
+			RefID id = reference.Value;
+			if (reference.Target != null || id == RefID.Null) return;
+			if ((reference as SyncElement)?.Worker?.World?.ReferenceController.GetObjectOrNull(ref id) is IDataModelStore store)
+				reference.TrySet(store.RootDataModelElement);
 		}
 	}
 

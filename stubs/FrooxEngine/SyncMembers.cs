@@ -112,6 +112,7 @@ namespace FrooxEngine
 			{
 				if (ReferenceEquals(_target, value)) return;
 				_target = value;
+				_unresolved = default;
 				MarkChanged();
 			}
 		}

@@ -1,4 +1,5 @@
 using System.Linq;
+using Elements.Core;
 using FrooxEngine;
 using FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 using FrooxEngine.ProtoFlux;
@@ -117,6 +118,25 @@ namespace ProtoFluxBindings.Tests
 
 			ReferenceDrive<Slot> referenceDrive = slot.AttachComponent<ReferenceDrive<Slot>>();
 			Assert.False(referenceDrive.TrySetRootTarget(slot));
+		}
+
+		[Fact]
+		public void LegacySourceOnAStoreNodeIsFixedToTheStoresValue()
+		{
+			World world = new World();
+			DataModelValueFieldStore<float> store = world.AddSlot("Store").AttachComponent<DataModelValueFieldStore<float>>();
+			ValueSource<float> source = world.AddSlot("Source").AttachComponent<ValueSource<float>>();
+			LoadControl control = new LoadControl();
+			control.RegisterElement("old store", store);
+			DataTreeDictionary saved = new DataTreeDictionary();
+			saved.Add("RefTarget", "old store");
+
+			source.Load(saved, control, null);
+			control.FinishLoad();
+
+			GlobalReference<IValue<float>> reference = source.Slot.GetComponent<GlobalReference<IValue<float>>>();
+			Assert.Same(reference, source.Source.Target);
+			Assert.Same(store.RootDataModelElement, reference.Reference.Target);
 		}
 	}
 }

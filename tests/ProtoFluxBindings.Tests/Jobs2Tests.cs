@@ -98,7 +98,9 @@ namespace ProtoFluxBindings.Tests
 			Assert.Same(store, own.Node.Target);
 			Assert.Same(own.Value, root);
 			Assert.Same(root, store.RootDataModelElement);
-			Assert.Single(slot.Components.OfType<StoreProxy>());
+			DataModelValueFieldStore<float> second = slot.AttachComponent<DataModelValueFieldStore<float>>();
+			Assert.NotSame(root, second.RootDataModelElement);
+			Assert.Equal(2, slot.Components.OfType<StoreProxy>().Count());
 		}
 
 		[Fact]

@@ -159,20 +159,6 @@ namespace FrooxEngine
 	}
 }
 
-namespace FrooxEngine.ProtoFlux
-{
-}
-
-namespace FrooxEngine.ProtoFlux
-{
-
-	public static partial class StorageNodeHelper
-	{
-		/// <summary>Shows the storage node's name in its inspector.</summary>
-		public static void GenerateUIForStorageNode(ProtoFluxNode node, UIX.UIBuilder ui) => ui.Text(node.NodeName);
-	}
-}
-
 namespace FrooxEngine
 {
 	public partial class LoadControl

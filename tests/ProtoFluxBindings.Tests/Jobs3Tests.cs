@@ -2,6 +2,7 @@ using System;
 using FrooxEngine;
 using FrooxEngine.ProtoFlux;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes;
+using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Actions;
 using FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators;
 using FrooxEngine.UIX;
 using ProtoFlux.Core;
@@ -112,6 +113,26 @@ namespace ProtoFluxBindings.Tests
 			call.Destroy();
 			call.Trigger();
 			Assert.Equal(1, call.TypedNodeInstance.Executions);
+		}
+
+		[Fact]
+		public void EventBindingsTakeTheRuntimeNodeTheEngineHandsThem()
+		{
+			World world = new World();
+			Associates<DynamicImpulseTrigger>(world);
+			Associates<DynamicImpulseTriggerWithValue<int>>(world);
+			Associates<FireOnLocalTrue>(world);
+			Associates<FireOnLocalFalse<FrooxEngineContext>>(world);
+			Associates<FireOnLocalValueChange<int>>(world);
+			Associates<FireOnLocalObjectChange<string>>(world);
+		}
+
+		private static void Associates<T>(World world) where T : ProtoFluxNode, new()
+		{
+			T binding = world.AddSlot(typeof(T).Name).AttachComponent<T>();
+			INode node = (INode)Activator.CreateInstance(binding.NodeType);
+			binding.AssociateInstance(node);
+			Assert.Same(node, binding.NodeInstance);
 		}
 	}
 }

@@ -1,4 +1,5 @@
-// Stand-in members for jobs 4 (inputs and displays) and 5 (relays, triggers and events), added by jobs helper 3.
+// Stand-in runtime node (ProtoFlux.Runtimes.Execution, not in this repository) that the binding base
+// DelayTimeWithValue<T> reports as its NodeType, added by jobs helper 3.
 
 namespace ProtoFlux.Runtimes.Execution.Nodes
 {

@@ -96,4 +96,5 @@ namespace ProtoFlux.Runtimes.Execution.Nodes
 	public partial class While : global::ProtoFlux.Core.INode { }
 	public partial class WriteObjectToGlobal<T0, T1> : global::ProtoFlux.Core.INode { }
 	public partial class WriteValueToGlobal<T0, T1> : global::ProtoFlux.Core.INode { }
+	public partial class DelayTimeWithValue<T0> : global::ProtoFlux.Core.INode { }
 }

@@ -516,7 +516,7 @@ namespace Elements.Core
 	{
 		public float r, g, b, a;
 		public colorX(float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
-		public bool Equals(colorX other) => r.Equals(other.r) && g.Equals(other.g) && b.Equals(other.b) && a.Equals(other.a);
+		public bool Equals(colorX other) => r.Equals(other.r) && g.Equals(other.g) && b.Equals(other.b) && a.Equals(other.a) && Profile == other.Profile;
 		public override bool Equals(object obj) => obj is colorX other && Equals(other);
 		public override int GetHashCode() => HashCode.Combine(r, g, b, a);
 		public static bool operator ==(colorX a, colorX b) => a.Equals(b);

@@ -56,10 +56,13 @@ namespace FrooxEngine
 
 		public RefID ReferenceID => _referenceID ??= new RefID(this);
 
-		/// <summary>Loads from any saved node; a dictionary loads the sync members it names.</summary>
+		/// <summary>Loads from any saved node: runs OnLoading, maps a saved ID to this worker, then loads the sync members a dictionary names.</summary>
 		public virtual void Load(DataTreeNode node, LoadControl control)
 		{
-			if (node is DataTreeDictionary dictionary) Load(dictionary, control);
+			OnLoading(node, control);
+			if (!(node is DataTreeDictionary dictionary)) return;
+			if (dictionary.ContainsKey("ID")) control.AssociateReference(ReferenceID, dictionary["ID"]);
+			Load(dictionary, control);
 		}
 
 		/// <summary>Loads the saved sync members whose names the filter accepts.</summary>

@@ -93,7 +93,7 @@ namespace FrooxEngine
 		/// <summary>Records that the saved id in the node stands for the element of the given id.</summary>
 		public void AssociateReference(RefID id, DataTreeNode node, bool evenOnOverride = false)
 		{
-			if (node is DataTreeValue value && value.Value != null && id.Element != null) RegisterElement(value.Value, id.Element);
+			if (AssociateReferences && node is DataTreeValue value && value.Value != null && id.Element != null) RegisterElement(value.Value, id.Element);
 		}
 
 		/// <summary>Runs the action when loading ends; actions run in the order they were added.</summary>

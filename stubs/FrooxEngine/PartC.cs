@@ -1,7 +1,5 @@
-// Stand-in for the engine (FrooxEngine, not in this repository): namespaces that part C's files
-// import. The outside ones (engine and engine-node libraries) hold nothing the files take yet; the
-// FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.* ones are the project's own namespaces of other
-// parts' folders, marked here so part C builds whether or not those folders are built.
+// Stand-in for the engine (FrooxEngine, not in this repository): outside namespaces that the value
+// bindings import but take nothing from, and the ordering of the actions run when loading ends.
 namespace FrooxEngine.Slides { internal static class NamespaceMarkerPartC { } }
 namespace ProtoFlux.Nodes.FrooxEngine.Video._2DCamera { internal static class NamespaceMarkerPartC { } }
 namespace ProtoFlux.Nodes.FrooxEngine.WebRequests._2DCamera { internal static class NamespaceMarkerPartC { } }

@@ -260,6 +260,3 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 	}
 }
 
-namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Enums { internal static class NamespaceMarkerPartHI { } }
-namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math { internal static class NamespaceMarkerPartHI { } }
-namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Utility { internal static class NamespaceMarkerPartHI { } }

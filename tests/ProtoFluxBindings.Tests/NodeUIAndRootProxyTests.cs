@@ -11,7 +11,7 @@ using StoreProxy = ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.Data
 
 namespace ProtoFluxBindings.Tests
 {
-	public class Jobs2Tests
+	public class NodeUIAndRootProxyTests
 	{
 		/// <summary>Makes the node's visual build its UI; checks the builder ended where it began and gives the node's content slot.</summary>
 		private static Slot BuildVisual(ProtoFluxNode node)

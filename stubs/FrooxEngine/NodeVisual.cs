@@ -1,5 +1,5 @@
-// Stand-in for the engine's node visual (FrooxEngine core, not in this repository), as far as jobs
-// helper 2's items (node UI, root proxies) need it. The visual builds its node's UI with a UIBuilder
+// Stand-in for the engine's node visual (FrooxEngine core, not in this repository), as far as the node UI
+// and root proxy jobs need it. The visual builds its node's UI with a UIBuilder
 // on its own slot; nothing is laid out or rendered. A reference keeps a loaded id that names an
 // element of another kind, as the engine's references keep their ids, so legacy fixes can read it.
 using System.Collections.Generic;

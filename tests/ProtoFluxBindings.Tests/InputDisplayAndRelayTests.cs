@@ -11,7 +11,7 @@ using Xunit;
 namespace ProtoFluxBindings.Tests
 {
 	/// <summary>Jobs 4 (inputs and displays) and 5 (relays, triggers and events), driven as the engine drives them.</summary>
-	public class Jobs3Tests
+	public class InputDisplayAndRelayTests
 	{
 		[Fact]
 		public void InputsPushTheirValueIntoTheRuntimeNodeOnInstantiateAndOnChange()

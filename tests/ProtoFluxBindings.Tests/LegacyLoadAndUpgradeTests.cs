@@ -11,7 +11,7 @@ using Xunit;
 namespace ProtoFluxBindings.Tests
 {
 	/// <summary>Legacy loading and the upgrades of old saves, driven as the engine loads a graph.</summary>
-	public class Jobs1Tests
+	public class LegacyLoadAndUpgradeTests
 	{
 		private static DataTreeDictionary Saved(params (string key, object value)[] entries)
 		{

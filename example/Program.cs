@@ -118,6 +118,7 @@ public static class Program
 	{
 		if (element == null) return "(none)";
 		if (element is Component component) return component.Slot.Name + " (" + component.GetType().GetNiceName() + ")";
+		if (element is ISyncMember member) return member.Name + " (" + member.GetType().GetNiceName() + ")";
 		return FullName(element.GetType());
 	}
 

@@ -246,10 +246,6 @@ namespace FrooxEngine.ProtoFlux
 			Reference = new SyncRef<T>();
 		}
 	}
-
-	public static partial class ProtoFluxHelper
-	{
-	}
 }
 
 namespace FrooxEngine.ProtoFlux.CoreNodes

@@ -288,7 +288,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 {
     /// <summary>
-    /// Unlike the 0040 variant, T0 is unconstrained and read through an object output, as global::FrooxEngine.ProtoFlux.CoreNodes.is T6.
+    /// Unlike the 0040 variant, T0 is unconstrained and read through an object output, as is T6.
     /// T1–T5 stay unmanaged value inputs.
     /// </summary>
     [GenericTypes(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]

@@ -234,7 +234,7 @@ where T2 : unmanaged
             case 3: return Arg3;
             case 4: return Arg4;
             default:
-                // Past Arg4 the index is lowered by 5 and null is global::FrooxEngine.ProtoFlux.CoreNodes.returned. Example: entered at 7,
+                // Past Arg4 the index is lowered by 5 and null is returned. Example: entered at 7,
                 // index becomes 2.
                 index -= 5;
                 return null;
@@ -344,7 +344,7 @@ where T5 : unmanaged
             case 4: return Arg4;
             case 5: return Arg5;
             default:
-                // Past Arg5 the index is lowered by 6 and null is global::FrooxEngine.ProtoFlux.CoreNodes.returned. Example: entered at 9,
+                // Past Arg5 the index is lowered by 6 and null is returned. Example: entered at 9,
                 // index becomes 3.
                 index -= 6;
                 return null;
@@ -459,7 +459,7 @@ where T6 : unmanaged
             case 5: return Arg5;
             case 6: return Arg6;
             default:
-                // Past Arg6 the index is lowered by 7 and null is global::FrooxEngine.ProtoFlux.CoreNodes.returned. Example: entered at 8,
+                // Past Arg6 the index is lowered by 7 and null is returned. Example: entered at 8,
                 // index becomes 1.
                 index -= 7;
                 return null;
@@ -580,7 +580,7 @@ where T7 : unmanaged
             case 6: return Arg6;
             case 7: return Arg7;
             default:
-                // Past Arg7 the index is lowered by 8 and null is global::FrooxEngine.ProtoFlux.CoreNodes.returned. Example: entered at
+                // Past Arg7 the index is lowered by 8 and null is returned. Example: entered at
                 // 12, index becomes 4.
                 index -= 8;
                 return null;

@@ -155,7 +155,7 @@ where TResult : unmanaged
 
 	/// <summary>
 	/// The base members are created first so that they hold the lower sync-member indices. Each
-	/// field here is global::FrooxEngine.ProtoFlux.CoreNodes.then created in the order GetSyncMember numbers it.
+	/// field here is then created in the order GetSyncMember numbers it.
 	/// </summary>
 	protected override void InitializeSyncMembers()
 	{

@@ -268,7 +268,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         }
 
         /// <summary>
-        /// The base members are created first; the fields after it follow the same order as global::FrooxEngine.ProtoFlux.CoreNodes.in
+        /// The base members are created first; the fields after it follow the same order as in
         /// GetSyncMember.
         /// </summary>
         protected override void InitializeSyncMembers()

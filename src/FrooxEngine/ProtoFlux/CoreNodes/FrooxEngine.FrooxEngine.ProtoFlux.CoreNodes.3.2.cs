@@ -250,8 +250,8 @@ public class AsyncValueFunctionProxy_00D5<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	};
 
 	// Hides the base static factory so this returns this concrete wrapper.
-	public new static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D5<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	public new static AsyncValueFunctionProxy_00D5<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D5<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		return new AsyncValueFunctionProxy_00D5<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 	}
 }

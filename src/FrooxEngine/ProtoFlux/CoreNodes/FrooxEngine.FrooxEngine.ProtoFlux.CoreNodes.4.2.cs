@@ -246,8 +246,8 @@ public class AsyncValueFunctionProxy_00D6<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	};
 
 	// The new modifier hides the base factory, so this returns the concrete generic wrapper.
-	public new static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D6<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	public new static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D6<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D6<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D6<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 	}
 }

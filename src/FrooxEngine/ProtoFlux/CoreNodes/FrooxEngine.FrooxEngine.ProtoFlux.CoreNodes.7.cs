@@ -255,8 +255,8 @@ public class AsyncValueFunctionProxy_00D3<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 
 	// Hides the base factory so that callers of this type get an instance of this exact generic
 	// class.
-	public new static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D3<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	public new static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D3<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D3<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D3<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 	}
 }

@@ -31,6 +31,7 @@ namespace FrooxEngine
 		Actionable,
 		Actions,
 		Actions_7,
+		Actions_8,
 		Added,
 		AdditionalTypes,
 		All,

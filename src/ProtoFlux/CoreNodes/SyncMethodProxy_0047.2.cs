@@ -13,7 +13,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// while T0 to T2 and T6 use object outputs.
 /// </summary>
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-[GenericTypes(GenericTypesAttribute.Group.Actions_7)]
+[GenericTypes(GenericTypesAttribute.Group.Actions_8)]
 public class SyncMethodProxy_0047<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>>
     where T3 : unmanaged
     where T4 : unmanaged

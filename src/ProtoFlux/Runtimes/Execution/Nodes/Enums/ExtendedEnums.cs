@@ -6,7 +6,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Enums;
 /// TryUlongToEnum as this node's replacement under the "NetCore" feature.
 /// </summary>
 [Elements.Data.FeatureUpgradeReplacement("NetCore", 0, typeof(TryUlongToEnum<>))]
-[GenericTypes(GenericTypesAttribute.Group.Numbers)]
+[GenericTypes(GenericTypesAttribute.Group.EnumTypes)]
 [Grouping("Core.NumberToEnum")]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Enums" })]
 public class UlongToEnum<E> : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, E> where E : unmanaged, global::System.Enum
@@ -116,7 +116,7 @@ public class UlongToEnum<E> : ValueFunctionNode<global::ProtoFlux.Runtimes.Execu
 /// replacement.
 /// </summary>
 [Elements.Data.FeatureUpgradeReplacement("NetCore", 0, typeof(TryUshortToEnum<>))]
-[GenericTypes(GenericTypesAttribute.Group.Numbers)]
+[GenericTypes(GenericTypesAttribute.Group.EnumTypes)]
 [Grouping("Core.NumberToEnum")]
 [global::FrooxEngine.Category(new string[] { "ProtoFlux/Runtimes/Execution/Nodes/Enums" })]
 public class UshortToEnum<E> : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution.ExecutionContext, E> where E : unmanaged, global::System.Enum

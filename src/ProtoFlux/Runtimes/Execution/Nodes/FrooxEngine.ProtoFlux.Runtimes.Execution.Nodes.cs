@@ -320,11 +320,12 @@ public class ObjectIndirectWrite<C, T> : WriteBase<C, T>, IProtoFluxLegacyLoader
 		}
 		else
 		{
-			// Without "Reference", the saved "Target" is the variable itself. It is loaded into
-			// Variable without reporting a remap.
+			// Without "Reference", the saved "Target" is the variable itself. It is remapped and
+			// loaded into Variable.
 			Load(node, control);
 			if (node.ContainsKey("Target"))
 			{
+				onRemapped("Variable", "Target");
 				Variable.Load(node["Target"], control);
 			}
 		}

@@ -13,7 +13,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
 /// value output.
 /// </summary>
 [Category("ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes")]
-[GenericTypes(GenericTypesAttribute.Group.Actions_7)]
+[GenericTypes(GenericTypesAttribute.Group.Actions_8)]
 public class SyncMethodProxy_0046<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMethodProxy<Action<T0, T1, T2, T3, T4, T5, T6, T7>>
     where T0 : unmanaged
     where T3 : unmanaged

@@ -185,9 +185,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 
 		// Hides the inherited factory so that callers going through this type get this exact
 		// generic closure.
-		public new static global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+		public new static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
 		{
-			return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+			return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		}
 	}
 	/// <summary>
@@ -346,9 +346,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			};
 		}
 
-		public new static global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0091<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+		public new static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0091<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
 		{
-			return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0091<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+			return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0091<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		}
 	}
 	/// <summary>
@@ -506,9 +506,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			};
 		}
 
-		public new static global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0092<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+		public new static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0092<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
 		{
-			return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0092<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+			return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0092<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		}
 	}
 	/// <summary>
@@ -668,9 +668,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			};
 		}
 
-		public new static global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+		public new static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
 		{
-			return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+			return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		}
 	}
 }

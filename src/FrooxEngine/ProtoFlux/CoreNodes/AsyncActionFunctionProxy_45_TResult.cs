@@ -181,9 +181,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 
         // Parameterless factory that always returns a new, unregistered instance. It does not
         // touch any existing binding's TypedNodeInstance.
-        public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+        public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
         {
-            return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         }
     }
     [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
@@ -322,9 +322,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         }
 
 
-        public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+        public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
         {
-            return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, TResult>();
+            return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, TResult>();
         }
     }
     [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
@@ -464,9 +464,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         }
 
 
-        public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+        public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
         {
-            return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         }
     }
     [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
@@ -601,9 +601,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         }
 
 
-        public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0047<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+        public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0047<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
         {
-            return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0047<T0, T1, T2, T3, T4, T5, T6, TResult>();
+            return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0047<T0, T1, T2, T3, T4, T5, T6, TResult>();
         }
     }
 }

@@ -147,8 +147,8 @@ public class AsyncMethodProxy_005F<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEn
         }
     }
 
-    public static new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005F<T0, T1, T2, T3, T4, T5, T6> __New()
+    public static new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005F<T0, T1, T2, T3, T4, T5, T6> __New()
     {
-        return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005F<T0, T1, T2, T3, T4, T5, T6>();
+        return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_005F<T0, T1, T2, T3, T4, T5, T6>();
     }
 }

@@ -150,8 +150,8 @@ public class AsyncMethodProxy_0060<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEn
         }
     }
 
-    public static new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0060<T0, T1, T2, T3, T4, T5, T6> __New()
+    public static new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0060<T0, T1, T2, T3, T4, T5, T6> __New()
     {
-        return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0060<T0, T1, T2, T3, T4, T5, T6>();
+        return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0060<T0, T1, T2, T3, T4, T5, T6>();
     }
 }

@@ -154,8 +154,8 @@ public class AsyncMethodProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7> : global::Fro
         }
     }
 
-    public static new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+    public static new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7> __New()
     {
-        return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7>();
+        return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7>();
     }
 }

@@ -105,10 +105,10 @@ where T2 : unmanaged
 			default: throw new System.ArgumentOutOfRangeException();
 		}
 	}
-	// Creates a bare instance without going through the data model.
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001A<T0, T1, T2, T3, T4> __New()
+	// Creates a bare binding without going through the data model.
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001A<T0, T1, T2, T3, T4> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001A<T0, T1, T2, T3, T4>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001A<T0, T1, T2, T3, T4>();
 	}
 }
 
@@ -208,9 +208,9 @@ where T5 : unmanaged
 			default: throw new System.ArgumentOutOfRangeException();
 		}
 	}
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001A<T0, T1, T2, T3, T4, T5> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001A<T0, T1, T2, T3, T4, T5> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001A<T0, T1, T2, T3, T4, T5>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001A<T0, T1, T2, T3, T4, T5>();
 	}
 }
 
@@ -315,9 +315,9 @@ where T6 : unmanaged
 			default: throw new System.ArgumentOutOfRangeException();
 		}
 	}
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001A<T0, T1, T2, T3, T4, T5, T6> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001A<T0, T1, T2, T3, T4, T5, T6> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001A<T0, T1, T2, T3, T4, T5, T6>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001A<T0, T1, T2, T3, T4, T5, T6>();
 	}
 }
 
@@ -427,9 +427,9 @@ where T7 : unmanaged
 			default: throw new System.ArgumentOutOfRangeException();
 		}
 	}
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001A<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001A<T0, T1, T2, T3, T4, T5, T6, T7> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001A<T0, T1, T2, T3, T4, T5, T6, T7>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001A<T0, T1, T2, T3, T4, T5, T6, T7>();
 	}
 }
 
@@ -523,9 +523,9 @@ where T2 : unmanaged
 			default: throw new System.ArgumentOutOfRangeException();
 		}
 	}
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001B<T0, T1, T2, T3, T4> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001B<T0, T1, T2, T3, T4> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001B<T0, T1, T2, T3, T4>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001B<T0, T1, T2, T3, T4>();
 	}
 }
 
@@ -624,8 +624,8 @@ where T5 : unmanaged
 			default: throw new System.ArgumentOutOfRangeException();
 		}
 	}
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001B<T0, T1, T2, T3, T4, T5> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001B<T0, T1, T2, T3, T4, T5> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001B<T0, T1, T2, T3, T4, T5>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001B<T0, T1, T2, T3, T4, T5>();
 	}
 }

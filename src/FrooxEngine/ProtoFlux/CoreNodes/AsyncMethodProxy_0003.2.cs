@@ -127,8 +127,8 @@ public class AsyncMethodProxy_0003<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
 		_ => throw new global::System.ArgumentOutOfRangeException(), 
 	};
 
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2, T3, T4, T5> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2, T3, T4, T5> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2, T3, T4, T5>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2, T3, T4, T5>();
 	}
 }

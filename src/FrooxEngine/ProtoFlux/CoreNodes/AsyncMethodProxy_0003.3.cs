@@ -132,8 +132,8 @@ public class AsyncMethodProxy_0003<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 		_ => throw new global::System.ArgumentOutOfRangeException(), 
 	};
 
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2, T3, T4, T5, T6> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2, T3, T4, T5, T6> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2, T3, T4, T5, T6>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2, T3, T4, T5, T6>();
 	}
 }

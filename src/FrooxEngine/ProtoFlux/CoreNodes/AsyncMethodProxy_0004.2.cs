@@ -111,8 +111,8 @@ public class AsyncMethodProxy_0004<T0, T1, T2, T3> : DataModelAsyncMethodProxy<F
 		_ => throw new global::System.ArgumentOutOfRangeException(), 
 	};
 
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0004<T0, T1, T2, T3> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0004<T0, T1, T2, T3> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0004<T0, T1, T2, T3>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0004<T0, T1, T2, T3>();
 	}
 }

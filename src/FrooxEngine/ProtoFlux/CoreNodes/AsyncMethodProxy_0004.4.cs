@@ -135,5 +135,5 @@ public class AsyncMethodProxy_0004<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         };
     }
 
-    public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0004<T0, T1, T2, T3, T4, T5, T6, T7> __New() => new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0004<T0, T1, T2, T3, T4, T5, T6, T7>();
+    public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0004<T0, T1, T2, T3, T4, T5, T6, T7> __New() => new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0004<T0, T1, T2, T3, T4, T5, T6, T7>();
 }

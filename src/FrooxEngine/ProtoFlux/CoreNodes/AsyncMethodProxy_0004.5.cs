@@ -120,5 +120,5 @@ public class AsyncMethodProxy_0004<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
         };
     }
 
-    public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0004<T0, T1, T2, T3, T4> __New() => new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0004<T0, T1, T2, T3, T4>();
+    public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0004<T0, T1, T2, T3, T4> __New() => new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0004<T0, T1, T2, T3, T4>();
 }

@@ -109,5 +109,5 @@ public class AsyncMethodProxy_0005<T0, T1, T2, T3> : DataModelAsyncMethodProxy<F
         };
     }
 
-    public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0005<T0, T1, T2, T3> __New() => new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0005<T0, T1, T2, T3>();
+    public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0005<T0, T1, T2, T3> __New() => new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0005<T0, T1, T2, T3>();
 }

@@ -103,5 +103,5 @@ public class AsyncMethodProxy_0005<T0, T1, T2> : DataModelAsyncMethodProxy<Func<
         };
     }
 
-    public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0005<T0, T1, T2> __New() => new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0005<T0, T1, T2>();
+    public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0005<T0, T1, T2> __New() => new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0005<T0, T1, T2>();
 }

@@ -152,7 +152,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 				_ => throw new ArgumentOutOfRangeException()
 			};
 
-		public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7> __New()
-			=> new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7>();
+		public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+			=> new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7>();
 				}
 }

@@ -111,7 +111,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
             13 => Result, 
             _ => throw new global::System.ArgumentOutOfRangeException()
         };
-        public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New() => new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New() => new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
     }
 }
 #pragma warning restore

@@ -91,7 +91,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
             11 => Result, 
             _ => throw new global::System.ArgumentOutOfRangeException()
         };
-        public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0014<T0, T1, T2, T3, T4, T5, TResult> __New() => new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0014<T0, T1, T2, T3, T4, T5, TResult>();
+        public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0014<T0, T1, T2, T3, T4, T5, TResult> __New() => new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0014<T0, T1, T2, T3, T4, T5, TResult>();
     }
 }
 #pragma warning restore

@@ -179,8 +179,8 @@ public class AsyncObjectFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 		};
 	}
 
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 	}
 }

@@ -141,9 +141,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             }
         }
 
-        public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, TResult> __New()
+        public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, TResult> __New()
         {
-            return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, TResult>();
+            return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, TResult>();
         }
     }
 }

@@ -155,9 +155,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             }
         }
 
-        public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+        public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
         {
-            return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_000B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         }
     }
 }

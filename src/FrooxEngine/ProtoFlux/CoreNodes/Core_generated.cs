@@ -181,9 +181,9 @@ public class SyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, TResult> : 
 
 	// Returns a new binding without creating a node instance. The node is created only by
 	// Instantiate or attached by AssociateInstanceInternal.
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, TResult>();
 	}
 }
 
@@ -342,9 +342,9 @@ public class SyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 		};
 	}
 
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0074<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 	}
 }
 
@@ -493,9 +493,9 @@ public class SyncValueFunctionProxy_0075<T0, T1, T2, T3, T4, T5, T6, TResult> : 
 		};
 	}
 
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0075<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0075<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0075<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0075<T0, T1, T2, T3, T4, T5, T6, TResult>();
 	}
 }
 
@@ -652,8 +652,8 @@ public class SyncValueFunctionProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 		};
 	}
 
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0075<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 	}
 }

@@ -127,10 +127,10 @@ public class AsyncMethodProxy_0027<T0, T1, T2, T3, T4, T5, T6, T7> : FrooxEngine
 		_ => throw new global::System.ArgumentOutOfRangeException()
 	};
 	/// <summary>
-	/// "new static" hides the base factory and returns the concrete node type, not the binding
+	/// "new static" hides the base factory and returns the concrete binding type, not the node
 	/// type.
 	/// </summary>
-	public new static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0027<T0, T1, T2, T3, T4, T5, T6, T7> __New() => new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0027<T0, T1, T2, T3, T4, T5, T6, T7>();
+	public new static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0027<T0, T1, T2, T3, T4, T5, T6, T7> __New() => new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0027<T0, T1, T2, T3, T4, T5, T6, T7>();
 }
 
 /// <summary>
@@ -233,7 +233,7 @@ public class AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5> : FrooxEngine.ProtoFl
 		10 => this.Arg5,
 		_ => throw new global::System.ArgumentOutOfRangeException()
 	};
-	public new static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5> __New() => new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5>();
+	public new static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5> __New() => new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5>();
 }
 
 /// <summary>
@@ -340,7 +340,7 @@ public class AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5, T6> : FrooxEngine.Pro
 		11 => this.Arg6,
 		_ => throw new global::System.ArgumentOutOfRangeException()
 	};
-	public new static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5, T6> __New() => new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5, T6>();
+	public new static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5, T6> __New() => new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5, T6>();
 }
 
 /// <summary>
@@ -452,7 +452,7 @@ public class AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5, T6, T7> : FrooxEngine
 		12 => this.Arg7,
 		_ => throw new global::System.ArgumentOutOfRangeException()
 	};
-	public new static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5, T6, T7> __New() => new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5, T6, T7>();
+	public new static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5, T6, T7> __New() => new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0028<T0, T1, T2, T3, T4, T5, T6, T7>();
 }
 
 /// <summary>
@@ -555,7 +555,7 @@ public class AsyncMethodProxy_0029<T0, T1, T2, T3, T4, T5> : FrooxEngine.ProtoFl
 		_ => throw new global::System.ArgumentOutOfRangeException()
 	};
 	/// <summary>
-	/// Hides the base factory and returns the concrete node type.
+	/// Hides the base factory and returns the concrete binding type.
 	/// </summary>
-	public new static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0029<T0, T1, T2, T3, T4, T5> __New() => new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0029<T0, T1, T2, T3, T4, T5>();
+	public new static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0029<T0, T1, T2, T3, T4, T5> __New() => new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0029<T0, T1, T2, T3, T4, T5>();
 }

@@ -269,11 +269,11 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 		}
 
 		/// <summary>
-		/// This is a parameterless factory for the runtime node type.
+		/// This is a parameterless factory for the binding type.
 		/// </summary>
-		public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+		public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
 		{
-			return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+			return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		}
 	}
 	/// <summary>
@@ -431,9 +431,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			};
 		}
 
-		public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+		public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
 		{
-			return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult>();
+			return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		}
 	}
 	/// <summary>
@@ -591,9 +591,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			};
 		}
 
-		public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+		public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
 		{
-			return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+			return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0062<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		}
 	}
 	/// <summary>
@@ -746,9 +746,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			};
 		}
 
-		public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+		public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
 		{
-			return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult>();
+			return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0063<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		}
 	}
 }

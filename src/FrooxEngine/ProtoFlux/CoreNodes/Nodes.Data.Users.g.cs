@@ -137,9 +137,9 @@ public class AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, TResult> : gl
 		    throw new global::System.ArgumentOutOfRangeException();
 		}
 	}
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, TResult> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, TResult> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, TResult>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, TResult>();
 	}
 }
 [global::FrooxEngine.GenericTypesAttribute( global::FrooxEngine.GenericTypesAttribute.Group.Actionable )]
@@ -276,9 +276,9 @@ public class AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, T6, TResult> 
 		    throw new global::System.ArgumentOutOfRangeException();
 		}
 	}
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, T6, TResult>();
 	}
 }
 [global::FrooxEngine.GenericTypesAttribute( global::FrooxEngine.GenericTypesAttribute.Group.Actionable )]
@@ -421,9 +421,9 @@ public class AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 		    throw new global::System.ArgumentOutOfRangeException();
 		}
 	}
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0035<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 	}
 }
 [global::FrooxEngine.GenericTypesAttribute( global::FrooxEngine.GenericTypesAttribute.Group.Actionable )]

@@ -141,9 +141,9 @@ public class AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5> : global::FrooxEngine
 		};
 	}
 
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5>();
 	}
 }
 /// <summary>
@@ -277,9 +277,9 @@ public class AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5, T6> : global::FrooxEn
 		};
 	}
 
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5, T6> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5, T6> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5, T6>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5, T6>();
 	}
 }
 /// <summary>
@@ -420,8 +420,8 @@ public class AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7> : global::Fro
 		};
 	}
 
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0002<T0, T1, T2, T3, T4, T5, T6, T7>();
 	}
 }

@@ -114,9 +114,9 @@ public class AsyncMethodProxy_0003<T0, T1> : global::FrooxEngine.FrooxEngine.Pro
 		};
 	}
 
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1>();
 	}
 }
 /// <summary>
@@ -223,9 +223,9 @@ public class AsyncMethodProxy_0003<T0, T1, T2> : global::FrooxEngine.FrooxEngine
 		};
 	}
 
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2>();
 	}
 }
 /// <summary>
@@ -339,8 +339,8 @@ public class AsyncMethodProxy_0003<T0, T1, T2, T3> : global::FrooxEngine.FrooxEn
 		};
 	}
 
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2, T3> __New()
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2, T3> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2, T3>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0003<T0, T1, T2, T3>();
 	}
 }

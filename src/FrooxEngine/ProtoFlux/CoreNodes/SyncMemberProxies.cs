@@ -228,9 +228,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         /// Static factory that returns a new unlinked binding. It is equivalent to the
         /// parameterless constructor.
         /// </summary>
-        public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+        public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
         {
-            return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         }
     }
     /// <summary>
@@ -412,9 +412,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             }
         }
 
-        public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, TResult> __New()
+        public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, TResult> __New()
         {
-            return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, TResult>();
+            return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, TResult>();
         }
     }
     /// <summary>
@@ -601,9 +601,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             }
         }
 
-        public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, TResult> __New()
+        public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, TResult> __New()
         {
-            return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, TResult>();
+            return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, TResult>();
         }
     }
     /// <summary>
@@ -798,9 +798,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             }
         }
 
-        public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+        public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
         {
-            return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, TResult>();
+            return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, TResult>();
         }
     }
     /// <summary>
@@ -1001,9 +1001,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             }
         }
 
-        public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+        public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
         {
-            return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         }
     }
 }

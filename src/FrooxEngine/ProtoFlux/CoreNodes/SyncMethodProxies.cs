@@ -107,9 +107,9 @@ public override global::System.Type NodeType => typeof(global::FrooxEngine.Proto
     11 => Arg6,
     _ => throw new ArgumentOutOfRangeException()
     };
-// Builds the runtime node directly without attaching it; use Instantiate to get a node that this
+// Builds the binding directly without attaching it; use Instantiate to get a node that this
 // binding tracks.
-public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0064<T0, T1, T2, T3, T4, T5, T6> __New() => new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0064<T0, T1, T2, T3, T4, T5, T6>();
+public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0064<T0, T1, T2, T3, T4, T5, T6> __New() => new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0064<T0, T1, T2, T3, T4, T5, T6>();
 }
 [GenericTypesAttribute(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
@@ -208,7 +208,7 @@ public override global::System.Type NodeType => typeof(global::FrooxEngine.Proto
     12 => Arg7,
     _ => throw new ArgumentOutOfRangeException()
     };
-public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0064<T0, T1, T2, T3, T4, T5, T6, T7> __New() => new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0064<T0, T1, T2, T3, T4, T5, T6, T7>();
+public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0064<T0, T1, T2, T3, T4, T5, T6, T7> __New() => new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0064<T0, T1, T2, T3, T4, T5, T6, T7>();
 }
 [GenericTypesAttribute(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
@@ -301,7 +301,7 @@ public override global::System.Type NodeType => typeof(global::FrooxEngine.Proto
     11 => Arg6,
     _ => throw new ArgumentOutOfRangeException()
     };
-public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0065<T0, T1, T2, T3, T4, T5, T6> __New() => new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0065<T0, T1, T2, T3, T4, T5, T6>();
+public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0065<T0, T1, T2, T3, T4, T5, T6> __New() => new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0065<T0, T1, T2, T3, T4, T5, T6>();
 }
 [GenericTypesAttribute(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
@@ -399,7 +399,7 @@ public override global::System.Type NodeType => typeof(global::FrooxEngine.Proto
     12 => Arg7,
     _ => throw new ArgumentOutOfRangeException()
     };
-public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0065<T0, T1, T2, T3, T4, T5, T6, T7> __New() => new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0065<T0, T1, T2, T3, T4, T5, T6, T7>();
+public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0065<T0, T1, T2, T3, T4, T5, T6, T7> __New() => new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0065<T0, T1, T2, T3, T4, T5, T6, T7>();
 }
 [GenericTypesAttribute(GenericTypesAttribute.Group.EnginePrimitivesAndEnums)]
 [Category(new string[] { "ProtoFlux/FrooxEngine/ProtoFlux/CoreNodes" })]
@@ -494,5 +494,5 @@ public override global::System.Type NodeType => typeof(global::FrooxEngine.Proto
     11 => Arg6,
     _ => throw new ArgumentOutOfRangeException()
     };
-public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0066<T0, T1, T2, T3, T4, T5, T6> __New() => new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0066<T0, T1, T2, T3, T4, T5, T6>();
+public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0066<T0, T1, T2, T3, T4, T5, T6> __New() => new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0066<T0, T1, T2, T3, T4, T5, T6>();
 }

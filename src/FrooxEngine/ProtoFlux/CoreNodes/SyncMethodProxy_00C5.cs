@@ -184,10 +184,10 @@ public class SyncMethodProxy_00C5<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     }
 
     /// <summary>
-    /// Creates a detached node that is not recorded as TypedNodeInstance.
+    /// Creates a detached binding with no TypedNodeInstance.
     /// </summary>
-    public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C5<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+    public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C5<T0, T1, T2, T3, T4, T5, T6, T7> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C5<T0, T1, T2, T3, T4, T5, T6, T7>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C5<T0, T1, T2, T3, T4, T5, T6, T7>();
 	}
 }

@@ -177,10 +177,10 @@ public class SyncMethodProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     }
 
     /// <summary>
-    /// Builds a fresh node without attaching it to this binding.
+    /// Builds a fresh binding without attaching a node to it.
     /// </summary>
-    public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+    public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C6<T0, T1, T2, T3, T4, T5, T6, T7>();
 	}
 }

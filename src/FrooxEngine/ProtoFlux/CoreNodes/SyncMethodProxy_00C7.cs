@@ -176,10 +176,10 @@ public class SyncMethodProxy_00C7<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     }
 
     /// <summary>
-    /// Returns an unattached node; TypedNodeInstance is unaffected.
+    /// Returns an unattached binding; its TypedNodeInstance stays unset.
     /// </summary>
-    public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C7<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+    public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C7<T0, T1, T2, T3, T4, T5, T6, T7> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C7<T0, T1, T2, T3, T4, T5, T6, T7>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C7<T0, T1, T2, T3, T4, T5, T6, T7>();
 	}
 }

@@ -175,10 +175,10 @@ public class SyncMethodProxy_00C9<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     }
 
     /// <summary>
-    /// Makes a detached node without setting TypedNodeInstance.
+    /// Makes a detached binding without setting TypedNodeInstance.
     /// </summary>
-    public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C9<T0, T1, T2, T3, T4, T5, T6, T7> __New()
+    public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C9<T0, T1, T2, T3, T4, T5, T6, T7> __New()
 	{
-		return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C9<T0, T1, T2, T3, T4, T5, T6, T7>();
+		return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C9<T0, T1, T2, T3, T4, T5, T6, T7>();
 	}
 }

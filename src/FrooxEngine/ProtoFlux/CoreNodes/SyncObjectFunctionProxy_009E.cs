@@ -148,5 +148,5 @@ public class SyncObjectFunctionProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		_ => throw new ArgumentOutOfRangeException()
 	};
 	
-	public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New() => new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+	public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New() => new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 }

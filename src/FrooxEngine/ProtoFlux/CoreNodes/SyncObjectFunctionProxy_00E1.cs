@@ -209,8 +209,8 @@ public class SyncObjectFunctionProxy_00E1<T0, T1, T2, T3, T4, T5, T6, T7, TResul
   /// <summary>
   /// [FOR SERIALIZATION PURPOSES ONLY -- DO NOT USE]
   /// </summary>
-  public new static global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00E1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
+  public new static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00E1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> __New()
   {
-    return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00E1<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+    return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00E1<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
   }
 }

@@ -188,9 +188,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			}
 		}
 
-		public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, TResult> __New()
+		public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, TResult> __New()
 		{
-			return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, TResult>();
+			return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, TResult>();
 		}
 	}
 }

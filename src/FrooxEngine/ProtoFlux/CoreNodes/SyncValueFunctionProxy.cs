@@ -242,9 +242,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			}
 		}
 
-		public static global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
+		public static global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> __New()
 		{
-			return new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
+			return new global::FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		}
 	}
 }

@@ -94,8 +94,8 @@ public class Round_Float2 : ValueFunctionNode<ExecutionContext, Elements.Core.fl
 		}
 	}
 
-	public static global::ProtoFlux.Runtimes.Execution.Nodes.Math.Round_Float2 __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Round_Float2 __New()
 	{
-		return new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Round_Float2();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Round_Float2();
 	}
 }

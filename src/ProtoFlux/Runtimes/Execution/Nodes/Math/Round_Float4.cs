@@ -92,8 +92,8 @@ public class Round_Float4 : ValueFunctionNode<ExecutionContext, Elements.Core.fl
 		}
 	}
 
-	public static global::ProtoFlux.Runtimes.Execution.Nodes.Math.Round_Float4 __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Round_Float4 __New()
 	{
-		return new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Round_Float4();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Round_Float4();
 	}
 }

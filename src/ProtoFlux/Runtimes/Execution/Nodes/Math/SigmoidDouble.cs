@@ -98,8 +98,8 @@ public class SigmoidDouble : ValueFunctionNode<ExecutionContext, double>
 		}
 	}
 
-	public static global::ProtoFlux.Runtimes.Execution.Nodes.Math.SigmoidDouble __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SigmoidDouble __New()
 	{
-		return new global::ProtoFlux.Runtimes.Execution.Nodes.Math.SigmoidDouble();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SigmoidDouble();
 	}
 }

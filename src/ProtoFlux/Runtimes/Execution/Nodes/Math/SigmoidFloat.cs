@@ -96,8 +96,8 @@ public class SigmoidFloat : ValueFunctionNode<ExecutionContext, float>
 		}
 	}
 
-	public static global::ProtoFlux.Runtimes.Execution.Nodes.Math.SigmoidFloat __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SigmoidFloat __New()
 	{
-		return new global::ProtoFlux.Runtimes.Execution.Nodes.Math.SigmoidFloat();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.SigmoidFloat();
 	}
 }

@@ -92,8 +92,8 @@ public class Sign_Color : ValueFunctionNode<ExecutionContext, Elements.Core.colo
 		}
 	}
 
-	public static global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Color __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Color __New()
 	{
-		return new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Color();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Color();
 	}
 }

@@ -90,8 +90,8 @@ public class Sign_ColorX : ValueFunctionNode<ExecutionContext, Elements.Core.col
 		}
 	}
 
-	public static global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_ColorX __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_ColorX __New()
 	{
-		return new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_ColorX();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_ColorX();
 	}
 }

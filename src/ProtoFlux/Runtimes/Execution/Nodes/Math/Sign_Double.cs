@@ -91,8 +91,8 @@ public class Sign_Double : ValueFunctionNode<ExecutionContext, double>
 		}
 	}
 
-	public static global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Double __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Double __New()
 	{
-		return new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Double();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Double();
 	}
 }

@@ -90,8 +90,8 @@ public class Sign_Double2 : ValueFunctionNode<ExecutionContext, Elements.Core.do
 		}
 	}
 
-	public static global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Double2 __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Double2 __New()
 	{
-		return new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Double2();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Sign_Double2();
 	}
 }

@@ -99,11 +99,11 @@ public class LegacyRoundToInt_Float2 : ValueFunctionNode<global::ProtoFlux.Runti
 			_ => throw new ArgumentOutOfRangeException(), 
 		};
 	}
-	// Creates a fresh runtime node without touching TypedNodeInstance, so it does not count toward
+	// Creates a fresh binding without touching TypedNodeInstance, so it does not count toward
 	// the single-instance rule in Instantiate.
-	public static global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyRoundToInt_Float2 __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyRoundToInt_Float2 __New()
 	{
-		return new global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyRoundToInt_Float2();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyRoundToInt_Float2();
 	}
 }
 /// <summary>
@@ -177,9 +177,9 @@ public class LegacyRoundToInt_Float3 : ValueFunctionNode<global::ProtoFlux.Runti
 			_ => throw new ArgumentOutOfRangeException(), 
 		};
 	}
-	public static global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyRoundToInt_Float3 __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyRoundToInt_Float3 __New()
 	{
-		return new global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyRoundToInt_Float3();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyRoundToInt_Float3();
 	}
 }
 /// <summary>
@@ -251,9 +251,9 @@ public class LegacyRoundToInt_Float4 : ValueFunctionNode<global::ProtoFlux.Runti
 			_ => throw new ArgumentOutOfRangeException(), 
 		};
 	}
-	public static global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyRoundToInt_Float4 __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyRoundToInt_Float4 __New()
 	{
-		return new global::ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyRoundToInt_Float4();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.LegacyRoundToInt_Float4();
 	}
 }
 /// <summary>
@@ -329,9 +329,9 @@ public class Log10_Color : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
 			_ => throw new ArgumentOutOfRangeException(), 
 		};
 	}
-	public static global::ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_Color __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_Color __New()
 	{
-		return new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_Color();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_Color();
 	}
 }
 /// <summary>
@@ -404,9 +404,9 @@ public class Log10_ColorX : ValueFunctionNode<global::ProtoFlux.Runtimes.Executi
 			_ => throw new ArgumentOutOfRangeException(), 
 		};
 	}
-	public static global::ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_ColorX __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_ColorX __New()
 	{
-		return new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_ColorX();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_ColorX();
 	}
 }
 /// <summary>
@@ -479,9 +479,9 @@ public class Log10_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.Executi
 			_ => throw new ArgumentOutOfRangeException(), 
 		};
 	}
-	public static global::ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_Double __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_Double __New()
 	{
-		return new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_Double();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_Double();
 	}
 }
 /// <summary>
@@ -554,9 +554,9 @@ public class Log10_Double2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execut
 			_ => throw new ArgumentOutOfRangeException(), 
 		};
 	}
-	public static global::ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_Double2 __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_Double2 __New()
 	{
-		return new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_Double2();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_Double2();
 	}
 }
 /// <summary>
@@ -629,9 +629,9 @@ public class Log10_Double3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execut
 			_ => throw new ArgumentOutOfRangeException(), 
 		};
 	}
-	public static global::ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_Double3 __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_Double3 __New()
 	{
-		return new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_Double3();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_Double3();
 	}
 }
 /// <summary>
@@ -705,8 +705,8 @@ public class Log10_Double4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execut
 			_ => throw new ArgumentOutOfRangeException(), 
 		};
 	}
-	public static global::ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_Double4 __New()
+	public static global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_Double4 __New()
 	{
-		return new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_Double4();
+		return new global::FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math.Log10_Double4();
 	}
 }

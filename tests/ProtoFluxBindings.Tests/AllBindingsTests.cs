@@ -120,6 +120,8 @@ namespace ProtoFluxBindings.Tests
 			INode instance = node.Instantiate<INode>();
 			if (instance == null || !node.NodeType.IsInstanceOfType(instance) || node.NodeInstance != instance)
 				yield return "Instantiate did not give an instance of NodeType " + node.NodeType;
+			MethodInfo factory = type.GetMethod("__New", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly);
+			if (factory != null && !type.IsInstanceOfType(factory.Invoke(null, null))) yield return "__New did not create the binding";
 			bool threw = false;
 			try { node.Instantiate<INode>(); } catch (InvalidOperationException) { threw = true; }
 			if (!threw) yield return "a second Instantiate did not throw";

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Elements.Core;
 using FrooxEngine;
 using FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes;
@@ -51,6 +52,15 @@ namespace ProtoFluxBindings.Tests
 			Assert.Equal(new float3(1f, 2f, 3f), to.Slot.LocalPosition);
 			Assert.Same(lerp, drive.Value.Target);
 			Assert.Same(driven, drive.GetRootProxy().Drive.Target);
+		}
+
+		[Fact]
+		public void LegacyIndirectWriteWithoutReferenceRemapsTargetToVariable()
+		{
+			ObjectIndirectWrite<string> write = new World().AddSlot("Write").AttachComponent<ObjectIndirectWrite<string>>();
+			List<string> remaps = new List<string>();
+			((IProtoFluxLegacyLoader)write).Load(Saved(("ID", "write"), ("Target", "src")), new LoadControl(), (newName, oldName) => remaps.Add(oldName + ">" + newName));
+			Assert.Equal(new[] { "Target>Variable" }, remaps);
 		}
 
 		[Fact]

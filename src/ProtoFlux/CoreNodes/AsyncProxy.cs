@@ -71,8 +71,7 @@ public class AsyncValueFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			return inputInternal;
 		}
-		int num = index;
-		switch (num)
+		switch (index)
 		{
 			case 0:
 				return Arg0;
@@ -93,7 +92,7 @@ public class AsyncValueFunctionProxy_0051<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 			// On a miss, index is lowered by this node's 8 inputs so the caller can keep searching
 			// further along. For example, 10 becomes 2 and null is returned.
 			default:
-				index = num - 8;
+				index -= 8;
 				return null;
 		}
 	}
@@ -215,8 +214,7 @@ public class AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		{
 			return inputInternal;
 		}
-		int num = index;
-		switch (num)
+		switch (index)
 		{
 			case 0:
 				return Arg0;
@@ -235,7 +233,7 @@ public class AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, TResult> :
 			default:
 				// The fallthrough is lowered by 7, matching this node's seven inputs. For example,
 				// 9 becomes 2.
-				index = num - 7;
+				index -= 7;
 				return null;
 		}
 	}
@@ -351,8 +349,7 @@ public class AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			return inputInternal;
 		}
-		int num = index;
-		switch (num)
+		switch (index)
 		{
 			case 0:
 				return Arg0;
@@ -373,7 +370,7 @@ public class AsyncValueFunctionProxy_0052<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 			default:
 				// This node has eight inputs, so the remaining index is lowered by 8. For example,
 				// 11 becomes 3.
-				index = num - 8;
+				index -= 8;
 				return null;
 		}
 	}
@@ -488,8 +485,7 @@ public class AsyncValueFunctionProxy_0053<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		{
 			return inputInternal;
 		}
-		int num = index;
-		switch (num)
+		switch (index)
 		{
 			case 0:
 				return Arg0;
@@ -508,7 +504,7 @@ public class AsyncValueFunctionProxy_0053<T0, T1, T2, T3, T4, T5, T6, TResult> :
 			default:
 				// As in the other seven-argument class, the fallthrough subtracts 7 so that
 				// callers can continue to later inputs.
-				index = num - 7;
+				index -= 7;
 				return null;
 		}
 	}

@@ -149,11 +149,11 @@ public class SyncValueFunctionProxy_0015<T0, T1, T2, T3, T4, T5, T6, TResult> : 
 		switch (index)
 		{
 		case 0:
-			return ((ComponentBase<Component>)(object)this).persistent;
+			return persistent;
 		case 1:
-			return ((ComponentBase<Component>)(object)this).updateOrder;
+			return updateOrder;
 		case 2:
-			return ((ComponentBase<Component>)(object)this).EnabledField;
+			return EnabledField;
 		case 3:
 			return Next;
 		case 4:
@@ -315,11 +315,11 @@ public class SyncValueFunctionProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 		// through 12, and Result is 13. Each index must stay stable, since the order here defines
 		// the member layout.
 		case 0:
-			return ((ComponentBase<Component>)(object)this).persistent;
+			return persistent;
 		case 1:
-			return ((ComponentBase<Component>)(object)this).updateOrder;
+			return updateOrder;
 		case 2:
-			return ((ComponentBase<Component>)(object)this).EnabledField;
+			return EnabledField;
 		case 3:
 			return Next;
 		case 4:
@@ -470,11 +470,11 @@ public class SyncValueFunctionProxy_0016<T0, T1, T2, T3, T4, TResult> : DataMode
 		// Indices 0 through 4 are the component and proxy members, Arg0 through Arg4 take 5
 		// through 9, and Result is 10. Any other index throws.
 		case 0:
-			return ((ComponentBase<Component>)(object)this).persistent;
+			return persistent;
 		case 1:
-			return ((ComponentBase<Component>)(object)this).updateOrder;
+			return updateOrder;
 		case 2:
-			return ((ComponentBase<Component>)(object)this).EnabledField;
+			return EnabledField;
 		case 3:
 			return Next;
 		case 4:
@@ -622,11 +622,11 @@ public class SyncValueFunctionProxy_0016<T0, T1, T2, T3, T4, T5, TResult> : Data
 		// Indices 0 through 4 are the component and proxy members, Arg0 through Arg5 take 5
 		// through 10, and Result is 11.
 		case 0:
-			return ((ComponentBase<Component>)(object)this).persistent;
+			return persistent;
 		case 1:
-			return ((ComponentBase<Component>)(object)this).updateOrder;
+			return updateOrder;
 		case 2:
-			return ((ComponentBase<Component>)(object)this).EnabledField;
+			return EnabledField;
 		case 3:
 			return Next;
 		case 4:
@@ -780,11 +780,11 @@ public class SyncValueFunctionProxy_0016<T0, T1, T2, T3, T4, T5, T6, TResult> : 
 		// Indices 0 through 4 are the component and proxy members, Arg0 through Arg6 take 5
 		// through 11, and Result is 12.
 		case 0:
-			return ((ComponentBase<Component>)(object)this).persistent;
+			return persistent;
 		case 1:
-			return ((ComponentBase<Component>)(object)this).updateOrder;
+			return updateOrder;
 		case 2:
-			return ((ComponentBase<Component>)(object)this).EnabledField;
+			return EnabledField;
 		case 3:
 			return Next;
 		case 4:

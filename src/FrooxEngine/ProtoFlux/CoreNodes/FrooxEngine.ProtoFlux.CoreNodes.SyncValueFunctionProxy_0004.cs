@@ -169,12 +169,11 @@ where TResult : unmanaged
 
 	public override ISyncMember GetSyncMember(int index)
 	{
-		int num = index;
 		// Indices 0 to 4 are the inherited members. The arguments follow in declaration order, and
 		// Result comes last at 4 + 4 + 1 = 9. Reordering the fields without updating this table
 		// changes which member each index returns. Any index outside 0 to 9, including a negative
 		// one, throws.
-		return num switch
+		return index switch
 		{
 			0 => persistent, 
 			1 => updateOrder, 
@@ -328,9 +327,8 @@ where TResult : unmanaged
 
 	public override ISyncMember GetSyncMember(int index)
 	{
-		int num = index;
 		// Five inherited members, then Arg0 to Arg4 at 5 to 9, with Result last at 10.
-		return num switch
+		return index switch
 		{
 			0 => persistent, 
 			1 => updateOrder, 
@@ -487,9 +485,8 @@ where TResult : unmanaged
 
 	public override ISyncMember GetSyncMember(int index)
 	{
-		int num = index;
 		// Result sits at 5 + 6 = 11, and anything above that throws.
-		return num switch
+		return index switch
 		{
 			0 => persistent, 
 			1 => updateOrder, 
@@ -651,9 +648,8 @@ where TResult : unmanaged
 
 	public override ISyncMember GetSyncMember(int index)
 	{
-		int num = index;
 		// Result sits at 5 + 7 = 12, and anything above that throws.
-		return num switch
+		return index switch
 		{
 			0 => persistent, 
 			1 => updateOrder, 
@@ -825,9 +821,8 @@ where TResult : unmanaged
 
 	public override ISyncMember GetSyncMember(int index)
 	{
-		int num = index;
 		// Result sits at 5 + 8 = 13, and anything above that throws.
-		return num switch
+		return index switch
 		{
 			0 => persistent, 
 			1 => updateOrder, 

@@ -127,9 +127,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			// later index. Any index outside 0 to 9 throws.
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)(object)this).persistent, 
-				1 => ((ComponentBase<Component>)(object)this).updateOrder, 
-				2 => ((ComponentBase<Component>)(object)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => this.Next, 
 				4 => this.Method, 
 				5 => this.Arg0, 
@@ -252,9 +252,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			// Valid indices run from 0 to 10, with Arg5 last at 10.
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)(object)this).persistent, 
-				1 => ((ComponentBase<Component>)(object)this).updateOrder, 
-				2 => ((ComponentBase<Component>)(object)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => this.Next, 
 				4 => this.Method, 
 				5 => this.Arg0, 
@@ -380,9 +380,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			// Valid indices run from 0 to 11, with Arg6 last at 11.
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)(object)this).persistent, 
-				1 => ((ComponentBase<Component>)(object)this).updateOrder, 
-				2 => ((ComponentBase<Component>)(object)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => this.Next, 
 				4 => this.Method, 
 				5 => this.Arg0, 
@@ -514,9 +514,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			// Valid indices run from 0 to 12, with Arg7 last at 12.
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)(object)this).persistent, 
-				1 => ((ComponentBase<Component>)(object)this).updateOrder, 
-				2 => ((ComponentBase<Component>)(object)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => this.Next, 
 				4 => this.Method, 
 				5 => this.Arg0, 
@@ -634,9 +634,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			// Method, then Arg0 to Arg4 at indices 5 to 9.
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)(object)this).persistent, 
-				1 => ((ComponentBase<Component>)(object)this).updateOrder, 
-				2 => ((ComponentBase<Component>)(object)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => this.Next, 
 				4 => this.Method, 
 				5 => this.Arg0, 
@@ -756,9 +756,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			// index refers to.
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)(object)this).persistent, 
-				1 => ((ComponentBase<Component>)(object)this).updateOrder, 
-				2 => ((ComponentBase<Component>)(object)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => this.Next, 
 				4 => this.Method, 
 				5 => this.Arg0, 

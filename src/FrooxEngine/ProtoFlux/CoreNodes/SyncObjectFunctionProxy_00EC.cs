@@ -58,8 +58,7 @@ public class SyncObjectFunctionProxy_00EC<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	// instead of replacing the linked node.
 	public override N Instantiate<N>()
 	{
-		bool flag = TypedNodeInstance != null;
-		if (flag)
+		if (TypedNodeInstance != null)
 		{
 			throw new global::System.InvalidOperationException("Node has already been instantiated");
 		}
@@ -75,8 +74,7 @@ public class SyncObjectFunctionProxy_00EC<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		// Only a node of exactly this generic shape is accepted, because the input and output
 		// lists below assume its argument layout.
 		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00EC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00EC<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
-		bool flag = typedNode != null;
-		if (flag)
+		if (typedNode != null)
 		{
 			TypedNodeInstance = typedNode;
 			return;
@@ -112,9 +110,8 @@ public class SyncObjectFunctionProxy_00EC<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		// The base class consumes its own inputs first and reduces index by that amount. Example:
 		// with 2 base inputs, overall index 5 arrives here as 3 and returns Arg3.
 		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
-		bool flag = inputInternal != null;
 		global::FrooxEngine.ISyncRef result;
-		if (flag)
+		if (inputInternal != null)
 		{
 			result = inputInternal;
 		}
@@ -160,16 +157,14 @@ public class SyncObjectFunctionProxy_00EC<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 	{
 		global::FrooxEngine.ProtoFlux.INodeOutput nodeOutput = base.GetOutputInternal(ref index);
-		bool flag = nodeOutput != null;
 		global::FrooxEngine.ProtoFlux.INodeOutput result;
-		if (flag)
+		if (nodeOutput != null)
 		{
 			result = nodeOutput;
 		}
 		else
 		{
-			bool flag2 = index == 0;
-			if (flag2)
+			if (index == 0)
 			{
 				result = Result;
 			}

@@ -57,8 +57,7 @@ public class SyncObjectFunctionProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	// A proxy links to one node at most, so a repeat call without ClearInstance throws.
 	public override N Instantiate<N>()
 	{
-		bool flag = TypedNodeInstance != null;
-		if (flag)
+		if (TypedNodeInstance != null)
 		{
 			throw new global::System.InvalidOperationException("Node has already been instantiated");
 		}
@@ -73,8 +72,7 @@ public class SyncObjectFunctionProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
-		bool flag = typedNode != null;
-		if (flag)
+		if (typedNode != null)
 		{
 			TypedNodeInstance = typedNode;
 			return;
@@ -108,9 +106,8 @@ public class SyncObjectFunctionProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		// The base class takes the first indexes and lowers index past them. Example: with 1 base
 		// input, index 1 becomes 0 here and returns Arg0.
 		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
-		bool flag = inputInternal != null;
 		global::FrooxEngine.ISyncRef result;
-		if (flag)
+		if (inputInternal != null)
 		{
 			result = inputInternal;
 		}
@@ -156,16 +153,14 @@ public class SyncObjectFunctionProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 	{
 		global::FrooxEngine.ProtoFlux.INodeOutput nodeOutput = base.GetOutputInternal(ref index);
-		bool flag = nodeOutput != null;
 		global::FrooxEngine.ProtoFlux.INodeOutput result;
-		if (flag)
+		if (nodeOutput != null)
 		{
 			result = nodeOutput;
 		}
 		else
 		{
-			bool flag2 = index == 0;
-			if (flag2)
+			if (index == 0)
 			{
 				result = Result;
 			}

@@ -58,8 +58,7 @@ public class SyncObjectFunctionProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	// created.
 	public override N Instantiate<N>()
 	{
-		bool flag = TypedNodeInstance != null;
-		if (flag)
+		if (TypedNodeInstance != null)
 		{
 			throw new global::System.InvalidOperationException("Node has already been instantiated");
 		}
@@ -74,8 +73,7 @@ public class SyncObjectFunctionProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
-		bool flag = typedNode != null;
-		if (flag)
+		if (typedNode != null)
 		{
 			TypedNodeInstance = typedNode;
 			return;
@@ -109,9 +107,8 @@ public class SyncObjectFunctionProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		// Base inputs come first and index arrives already reduced by their count. Example: with 2
 		// base inputs, index 9 reaches the switch as 7 and yields Arg7.
 		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
-		bool flag = inputInternal != null;
 		global::FrooxEngine.ISyncRef result;
-		if (flag)
+		if (inputInternal != null)
 		{
 			result = inputInternal;
 		}
@@ -157,17 +154,15 @@ public class SyncObjectFunctionProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	protected override global::FrooxEngine.ProtoFlux.INodeOutput GetOutputInternal(ref int index)
 	{
 		global::FrooxEngine.ProtoFlux.INodeOutput nodeOutput = base.GetOutputInternal(ref index);
-		bool flag = nodeOutput != null;
 		global::FrooxEngine.ProtoFlux.INodeOutput result;
-		if (flag)
+		if (nodeOutput != null)
 		{
 			result = nodeOutput;
 		}
 		else
 		{
 			// Index zero selects Result; otherwise index drops by one and null is returned.
-			bool flag2 = index == 0;
-			if (flag2)
+			if (index == 0)
 			{
 				result = Result;
 			}

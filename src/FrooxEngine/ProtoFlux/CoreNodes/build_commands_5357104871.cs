@@ -29,68 +29,55 @@ public class AsyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult> :
 	// 12. Reordering or inserting here changes which field each stored index loads into.
 	public override ISyncMember GetSyncMember(int index)
 	{
-		int num = 0;
-		if (index == num)
+		if (index == 0)
 		{
-			return ((ComponentBase<Component>)(object)this).persistent;
+			return persistent;
 		}
-		int num2 = 1;
-		if (index == num2)
+		if (index == 1)
 		{
-			return ((ComponentBase<Component>)(object)this).updateOrder;
+			return updateOrder;
 		}
-		int num3 = 2;
-		if (index == num3)
+		if (index == 2)
 		{
-			return ((ComponentBase<Component>)(object)this).EnabledField;
+			return EnabledField;
 		}
-		int num4 = 3;
-		if (index == num4)
+		if (index == 3)
 		{
 			return Next;
 		}
-		int num5 = 4;
-		if (index == num5)
+		if (index == 4)
 		{
 			return Method;
 		}
-		int num6 = 5;
-		if (index == num6)
+		if (index == 5)
 		{
 			return Arg0;
 		}
-		int num7 = 6;
-		if (index == num7)
+		if (index == 6)
 		{
 			return Arg1;
 		}
-		int num8 = 7;
-		if (index == num8)
+		if (index == 7)
 		{
 			return Arg2;
 		}
-		int num9 = 8;
-		if (index == num9)
+		if (index == 8)
 		{
 			return Arg3;
 		}
-		int num10 = 9;
-		if (index == num10)
+		if (index == 9)
 		{
 			return Arg4;
 		}
-		int num11 = 10;
-		if (index == num11)
+		if (index == 10)
 		{
 			return Arg5;
 		}
-		int num12 = 11;
-		if (index == num12)
+		if (index == 11)
 		{
 			return Arg6;
 		}
-		int num13 = 12;
-		if (index == num13)
+		if (index == 12)
 		{
 			return Result;
 		}
@@ -239,73 +226,59 @@ public class AsyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	// Result to 13, so indices saved for one arity do not carry over to the other.
 	public override ISyncMember GetSyncMember(int index)
 	{
-		int num = 0;
-		if (index == num)
+		if (index == 0)
 		{
-			return ((ComponentBase<Component>)(object)this).persistent;
+			return persistent;
 		}
-		int num2 = 1;
-		if (index == num2)
+		if (index == 1)
 		{
-			return ((ComponentBase<Component>)(object)this).updateOrder;
+			return updateOrder;
 		}
-		int num3 = 2;
-		if (index == num3)
+		if (index == 2)
 		{
-			return ((ComponentBase<Component>)(object)this).EnabledField;
+			return EnabledField;
 		}
-		int num4 = 3;
-		if (index == num4)
+		if (index == 3)
 		{
 			return Next;
 		}
-		int num5 = 4;
-		if (index == num5)
+		if (index == 4)
 		{
 			return Method;
 		}
-		int num6 = 5;
-		if (index == num6)
+		if (index == 5)
 		{
 			return Arg0;
 		}
-		int num7 = 6;
-		if (index == num7)
+		if (index == 6)
 		{
 			return Arg1;
 		}
-		int num8 = 7;
-		if (index == num8)
+		if (index == 7)
 		{
 			return Arg2;
 		}
-		int num9 = 8;
-		if (index == num9)
+		if (index == 8)
 		{
 			return Arg3;
 		}
-		int num10 = 9;
-		if (index == num10)
+		if (index == 9)
 		{
 			return Arg4;
 		}
-		int num11 = 10;
-		if (index == num11)
+		if (index == 10)
 		{
 			return Arg5;
 		}
-		int num12 = 11;
-		if (index == num12)
+		if (index == 11)
 		{
 			return Arg6;
 		}
-		int num13 = 12;
-		if (index == num13)
+		if (index == 12)
 		{
 			return Arg7;
 		}
-		int num14 = 13;
-		if (index == num14)
+		if (index == 13)
 		{
 			return Result;
 		}
@@ -440,58 +413,47 @@ public class AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, TResult> : DataMod
 	// Anything else throws.
 	public override ISyncMember GetSyncMember(int index)
 	{
-		int num = 0;
-		if (index == num)
+		if (index == 0)
 		{
-			return ((ComponentBase<Component>)(object)this).persistent;
+			return persistent;
 		}
-		int num2 = 1;
-		if (index == num2)
+		if (index == 1)
 		{
-			return ((ComponentBase<Component>)(object)this).updateOrder;
+			return updateOrder;
 		}
-		int num3 = 2;
-		if (index == num3)
+		if (index == 2)
 		{
-			return ((ComponentBase<Component>)(object)this).EnabledField;
+			return EnabledField;
 		}
-		int num4 = 3;
-		if (index == num4)
+		if (index == 3)
 		{
 			return Next;
 		}
-		int num5 = 4;
-		if (index == num5)
+		if (index == 4)
 		{
 			return Method;
 		}
-		int num6 = 5;
-		if (index == num6)
+		if (index == 5)
 		{
 			return Arg0;
 		}
-		int num7 = 6;
-		if (index == num7)
+		if (index == 6)
 		{
 			return Arg1;
 		}
-		int num8 = 7;
-		if (index == num8)
+		if (index == 7)
 		{
 			return Arg2;
 		}
-		int num9 = 8;
-		if (index == num9)
+		if (index == 8)
 		{
 			return Arg3;
 		}
-		int num10 = 9;
-		if (index == num10)
+		if (index == 9)
 		{
 			return Arg4;
 		}
-		int num11 = 10;
-		if (index == num11)
+		if (index == 10)
 		{
 			return Result;
 		}
@@ -614,63 +576,51 @@ public class AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, T5, TResult> : Dat
 	// Arg0 to Arg5 take indices 5 to 10 and Result takes 11. Anything else throws.
 	public override ISyncMember GetSyncMember(int index)
 	{
-		int num = 0;
-		if (index == num)
+		if (index == 0)
 		{
-			return ((ComponentBase<Component>)(object)this).persistent;
+			return persistent;
 		}
-		int num2 = 1;
-		if (index == num2)
+		if (index == 1)
 		{
-			return ((ComponentBase<Component>)(object)this).updateOrder;
+			return updateOrder;
 		}
-		int num3 = 2;
-		if (index == num3)
+		if (index == 2)
 		{
-			return ((ComponentBase<Component>)(object)this).EnabledField;
+			return EnabledField;
 		}
-		int num4 = 3;
-		if (index == num4)
+		if (index == 3)
 		{
 			return Next;
 		}
-		int num5 = 4;
-		if (index == num5)
+		if (index == 4)
 		{
 			return Method;
 		}
-		int num6 = 5;
-		if (index == num6)
+		if (index == 5)
 		{
 			return Arg0;
 		}
-		int num7 = 6;
-		if (index == num7)
+		if (index == 6)
 		{
 			return Arg1;
 		}
-		int num8 = 7;
-		if (index == num8)
+		if (index == 7)
 		{
 			return Arg2;
 		}
-		int num9 = 8;
-		if (index == num9)
+		if (index == 8)
 		{
 			return Arg3;
 		}
-		int num10 = 9;
-		if (index == num10)
+		if (index == 9)
 		{
 			return Arg4;
 		}
-		int num11 = 10;
-		if (index == num11)
+		if (index == 10)
 		{
 			return Arg5;
 		}
-		int num12 = 11;
-		if (index == num12)
+		if (index == 11)
 		{
 			return Result;
 		}
@@ -798,68 +748,55 @@ public class AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, TResult> :
 	// layout in position, though the argument kinds differ.
 	public override ISyncMember GetSyncMember(int index)
 	{
-		int num = 0;
-		if (index == num)
+		if (index == 0)
 		{
-			return ((ComponentBase<Component>)(object)this).persistent;
+			return persistent;
 		}
-		int num2 = 1;
-		if (index == num2)
+		if (index == 1)
 		{
-			return ((ComponentBase<Component>)(object)this).updateOrder;
+			return updateOrder;
 		}
-		int num3 = 2;
-		if (index == num3)
+		if (index == 2)
 		{
-			return ((ComponentBase<Component>)(object)this).EnabledField;
+			return EnabledField;
 		}
-		int num4 = 3;
-		if (index == num4)
+		if (index == 3)
 		{
 			return Next;
 		}
-		int num5 = 4;
-		if (index == num5)
+		if (index == 4)
 		{
 			return Method;
 		}
-		int num6 = 5;
-		if (index == num6)
+		if (index == 5)
 		{
 			return Arg0;
 		}
-		int num7 = 6;
-		if (index == num7)
+		if (index == 6)
 		{
 			return Arg1;
 		}
-		int num8 = 7;
-		if (index == num8)
+		if (index == 7)
 		{
 			return Arg2;
 		}
-		int num9 = 8;
-		if (index == num9)
+		if (index == 8)
 		{
 			return Arg3;
 		}
-		int num10 = 9;
-		if (index == num10)
+		if (index == 9)
 		{
 			return Arg4;
 		}
-		int num11 = 10;
-		if (index == num11)
+		if (index == 10)
 		{
 			return Arg5;
 		}
-		int num12 = 11;
-		if (index == num12)
+		if (index == 11)
 		{
 			return Arg6;
 		}
-		int num13 = 12;
-		if (index == num13)
+		if (index == 12)
 		{
 			return Result;
 		}

@@ -153,22 +153,21 @@ public class BezierCurve_Float3 : VoidNode<global::ProtoFlux.Runtimes.Execution.
 	// and Tangent at 3 to 7. Other indices throw.
 	public override ISyncMember GetSyncMember(int index)
 	{
-		int num = index;
-		if (num != 0)
+		if (index != 0)
 		{
-			if (num != 1)
+			if (index != 1)
 			{
-				if (num != 2)
+				if (index != 2)
 				{
-					if (num != 3)
+					if (index != 3)
 					{
-						if (num != 4)
+						if (index != 4)
 						{
-							if (num != 5)
+							if (index != 5)
 							{
-								if (num != 6)
+								if (index != 6)
 								{
-									if (num == 7)
+									if (index == 7)
 									{
 										return this.Tangent;
 									}

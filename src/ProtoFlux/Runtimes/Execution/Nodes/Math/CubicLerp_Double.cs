@@ -27,11 +27,11 @@ public class CubicLerp_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 		{
 			Lerp.Load(node["Lerp"], control);
 		}
-		bool flag = node.ContainsKey("From");
-		bool flag2 = node.ContainsKey("FromTangent");
+		bool hasFrom = node.ContainsKey("From");
+		bool hasFromTangent = node.ContainsKey("FromTangent");
 		// A pack node is created if either the value or the tangent is present. The absent half
 		// keeps the pack's default.
-		if (flag || flag2)
+		if (hasFrom || hasFromTangent)
 		{
 			PackTangentPointDouble pack = base.Slot.Parent.AddSlot("INJECTED PackTangentPoint").AttachComponent<PackTangentPointDouble>();
 			// The transform copy is deferred until load completes, so it sees this node's restored
@@ -41,18 +41,18 @@ public class CubicLerp_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 				pack.Slot.CopyTransform(base.Slot);
 			});
 			From.Target = pack;
-			if (flag)
+			if (hasFrom)
 			{
 				pack.Value.Load(node["From"], control);
 			}
-			if (flag2)
+			if (hasFromTangent)
 			{
 				pack.Tangent.Load(node["FromTangent"], control);
 			}
 		}
-		bool flag3 = node.ContainsKey("To");
-		bool flag4 = node.ContainsKey("ToTangent");
-		if (flag3 || flag4)
+		bool hasTo = node.ContainsKey("To");
+		bool hasToTangent = node.ContainsKey("ToTangent");
+		if (hasTo || hasToTangent)
 		{
 			// To gets its own pack node, kept separate from the one for From.
 			PackTangentPointDouble pack2 = base.Slot.Parent.AddSlot("INJECTED PackTangentPoint").AttachComponent<PackTangentPointDouble>();
@@ -61,11 +61,11 @@ public class CubicLerp_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 				pack2.Slot.CopyTransform(base.Slot);
 			});
 			To.Target = pack2;
-			if (flag3)
+			if (hasTo)
 			{
 				pack2.Value.Load(node["To"], control);
 			}
-			if (flag4)
+			if (hasToTangent)
 			{
 				pack2.Tangent.Load(node["ToTangent"], control);
 			}

@@ -26,16 +26,15 @@ public class CubicLerp_Float3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 	public void Load(DataTreeDictionary node, LoadControl control, global::FrooxEngine.ElementMappingHandler onRemapped)
 	{
 		control.AssociateReference(this.ReferenceID, node["ID"], false);
-		bool flag = node.ContainsKey("Lerp");
-		if (flag)
+		if (node.ContainsKey("Lerp"))
 		{
 			this.Lerp.Load(node["Lerp"], control);
 		}
 		// A saved point or tangent on either side is enough to create that side's helper; the
 		// other value stays at default.
-		bool flag2 = node.ContainsKey("From");
-		bool flag3 = node.ContainsKey("FromTangent");
-		if (flag2 || flag3)
+		bool hasFrom = node.ContainsKey("From");
+		bool hasFromTangent = node.ContainsKey("FromTangent");
+		if (hasFrom || hasFromTangent)
 		{
 			// The helper slot is a sibling of this node, so this node must have a parent slot
 			// during load.
@@ -46,20 +45,18 @@ public class CubicLerp_Float3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 				pack.Slot.CopyTransform(this.Slot);
 			}, 0);
 			this.From.Target = pack;
-			bool flag4 = flag2;
-			if (flag4)
+			if (hasFrom)
 			{
 				pack.Value.Load(node["From"], control);
 			}
-			bool flag5 = flag3;
-			if (flag5)
+			if (hasFromTangent)
 			{
 				pack.Tangent.Load(node["FromTangent"], control);
 			}
 		}
-		bool flag6 = node.ContainsKey("To");
-		bool flag7 = node.ContainsKey("ToTangent");
-		if (flag6 || flag7)
+		bool hasTo = node.ContainsKey("To");
+		bool hasToTangent = node.ContainsKey("ToTangent");
+		if (hasTo || hasToTangent)
 		{
 			PackTangentPointFloat3 pack = base.Slot.Parent.AddSlot("INJECTED PackTangentPoint", true).AttachComponent<PackTangentPointFloat3>(true, null);
 			control.OnLoaded(this, delegate()
@@ -67,13 +64,11 @@ public class CubicLerp_Float3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 				pack.Slot.CopyTransform(this.Slot);
 			}, 0);
 			this.To.Target = pack;
-			bool flag8 = flag6;
-			if (flag8)
+			if (hasTo)
 			{
 				pack.Value.Load(node["To"], control);
 			}
-			bool flag9 = flag7;
-			if (flag9)
+			if (hasToTangent)
 			{
 				pack.Tangent.Load(node["ToTangent"], control);
 			}
@@ -100,8 +95,7 @@ public class CubicLerp_Float3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 
 	public override N Instantiate<N>()
 	{
-		bool flag = this.TypedNodeInstance != null;
-		if (flag)
+		if (this.TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -111,8 +105,7 @@ public class CubicLerp_Float3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		global::ProtoFlux.Runtimes.Execution.Nodes.Math.CubicLerp_Float3 cubicLerp_Float = node as global::ProtoFlux.Runtimes.Execution.Nodes.Math.CubicLerp_Float3;
-		bool flag = cubicLerp_Float != null;
-		if (flag)
+		if (cubicLerp_Float != null)
 		{
 			this.TypedNodeInstance = cubicLerp_Float;
 		}
@@ -140,9 +133,8 @@ public class CubicLerp_Float3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 	protected override ISyncRef GetInputInternal(ref int index)
 	{
 		ISyncRef inputInternal = base.GetInputInternal(ref index);
-		bool flag = inputInternal != null;
 		ISyncRef result;
-		if (flag)
+		if (inputInternal != null)
 		{
 			result = inputInternal;
 		}

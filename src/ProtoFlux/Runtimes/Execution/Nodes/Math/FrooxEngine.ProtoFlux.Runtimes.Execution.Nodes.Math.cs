@@ -36,11 +36,11 @@ public class MultiCubicLerp_Double : ValueFunctionNode<global::ProtoFlux.Runtime
 				// An operand entry is added for every saved item, even one with neither key, so
 				// operand count and order match the saved list; such an entry keeps a null target.
 				global::FrooxEngine.SyncRef<INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble>> syncRef = Operands.Add();
-				bool flag = item.ContainsKey("Point");
-				bool flag2 = item.ContainsKey("Tangent");
+				bool hasPoint = item.ContainsKey("Point");
+				bool hasTangent = item.ContainsKey("Tangent");
 				// A pack is injected only when the saved item holds a point or a tangent; with
 				// just one key the other pack input stays at its default.
-				if (flag || flag2)
+				if (hasPoint || hasTangent)
 				{
 					// The pack node goes on a new slot under this node's parent, not on this slot,
 					// so each legacy point with a point or tangent gets its own sibling slot named
@@ -57,11 +57,11 @@ public class MultiCubicLerp_Double : ValueFunctionNode<global::ProtoFlux.Runtime
 					// loaded into the pack's inputs, so a stored value or link now passes through
 					// the pack.
 					syncRef.Target = (INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble>)(object)pack;
-					if (flag)
+					if (hasPoint)
 					{
 						((SyncElement)pack.Value).Load(item["Point"], control);
 					}
-					if (flag2)
+					if (hasTangent)
 					{
 						((SyncElement)pack.Tangent).Load(item["Tangent"], control);
 					}
@@ -163,9 +163,9 @@ public class MultiCubicLerp_Double : ValueFunctionNode<global::ProtoFlux.Runtime
 	{
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)(object)this).persistent, 
-			1 => ((ComponentBase<Component>)(object)this).updateOrder, 
-			2 => ((ComponentBase<Component>)(object)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => (ISyncMember)(object)Operands, 
 			4 => (ISyncMember)(object)Lerp, 
 			_ => throw new ArgumentOutOfRangeException(), 
@@ -311,9 +311,9 @@ public class CubicLerp_Double2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Ex
 	{
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)(object)this).persistent, 
-			1 => ((ComponentBase<Component>)(object)this).updateOrder, 
-			2 => ((ComponentBase<Component>)(object)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => (ISyncMember)(object)From, 
 			4 => (ISyncMember)(object)To, 
 			5 => (ISyncMember)(object)Lerp, 
@@ -456,9 +456,9 @@ public class MultiCubicLerp_Double2 : ValueFunctionNode<global::ProtoFlux.Runtim
 	{
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)(object)this).persistent, 
-			1 => ((ComponentBase<Component>)(object)this).updateOrder, 
-			2 => ((ComponentBase<Component>)(object)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => (ISyncMember)(object)Operands, 
 			4 => (ISyncMember)(object)Lerp, 
 			_ => throw new ArgumentOutOfRangeException(), 
@@ -599,9 +599,9 @@ public class CubicLerp_Double3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Ex
 	{
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)(object)this).persistent, 
-			1 => ((ComponentBase<Component>)(object)this).updateOrder, 
-			2 => ((ComponentBase<Component>)(object)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => (ISyncMember)(object)From, 
 			4 => (ISyncMember)(object)To, 
 			5 => (ISyncMember)(object)Lerp, 

@@ -157,20 +157,19 @@ public class MultiBezierCurve_Float : VoidNode<global::ProtoFlux.Runtimes.Execut
 	// Reordering them would break saved data, and any other index throws.
 	public override ISyncMember GetSyncMember(int index)
 	{
-		int num = index;
-		if (num != 0)
+		if (index != 0)
 		{
-			if (num != 1)
+			if (index != 1)
 			{
-				if (num != 2)
+				if (index != 2)
 				{
-					if (num != 3)
+					if (index != 3)
 					{
-						if (num != 4)
+						if (index != 4)
 						{
-							if (num != 5)
+							if (index != 5)
 							{
-								if (num == 6)
+								if (index == 6)
 								{
 									return this.Tangent;
 								}

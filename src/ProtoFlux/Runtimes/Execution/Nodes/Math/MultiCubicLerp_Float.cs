@@ -26,15 +26,13 @@ public class MultiCubicLerp_Float : ValueFunctionNode<global::ProtoFlux.Runtimes
 		// Registers this component under the saved ID so other saved references to it resolve
 		// during the same load.
 		control.AssociateReference(this.ReferenceID, node["ID"], false);
-		bool flag = node.ContainsKey("Lerp");
-		if (flag)
+		if (node.ContainsKey("Lerp"))
 		{
 			this.Lerp.Load(node["Lerp"], control);
 		}
 		// A missing "Operands" entry leaves the list empty rather than failing the load.
 		DataTreeDictionary dataTreeDictionary = node.TryGetDictionary("Operands");
-		bool flag2 = dataTreeDictionary != null;
-		if (flag2)
+		if (dataTreeDictionary != null)
 		{
 			control.AssociateReference(this.Operands.ReferenceID, dataTreeDictionary["ID"], false);
 			foreach (DataTreeDictionary dataTreeDictionary2 in dataTreeDictionary.TryGetList("Data"))
@@ -42,11 +40,11 @@ public class MultiCubicLerp_Float : ValueFunctionNode<global::ProtoFlux.Runtimes
 				// An element is added for every saved entry, even one with neither point nor
 				// tangent, so list positions match the saved order.
 				SyncRef<INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat>> syncRef = this.Operands.Add();
-				bool flag3 = dataTreeDictionary2.ContainsKey("Point");
-				bool flag4 = dataTreeDictionary2.ContainsKey("Tangent");
+				bool hasPoint = dataTreeDictionary2.ContainsKey("Point");
+				bool hasTangent = dataTreeDictionary2.ContainsKey("Tangent");
 				// One helper per entry; an entry with only a point or only a tangent still gets a
 				// pack, and the missing side keeps its default.
-				if (flag3 || flag4)
+				if (hasPoint || hasTangent)
 				{
 					// The helper is put on a new sibling slot under this node's parent, so
 					// Slot.Parent must exist when loading.
@@ -58,13 +56,11 @@ public class MultiCubicLerp_Float : ValueFunctionNode<global::ProtoFlux.Runtimes
 						pack.Slot.CopyTransform(this.Slot);
 					}, 0);
 					syncRef.Target = pack;
-					bool flag5 = flag3;
-					if (flag5)
+					if (hasPoint)
 					{
 						pack.Value.Load(dataTreeDictionary2["Point"], control);
 					}
-					bool flag6 = flag4;
-					if (flag6)
+					if (hasTangent)
 					{
 						pack.Tangent.Load(dataTreeDictionary2["Tangent"], control);
 					}
@@ -93,8 +89,7 @@ public class MultiCubicLerp_Float : ValueFunctionNode<global::ProtoFlux.Runtimes
 
 	public override N Instantiate<N>()
 	{
-		bool flag = this.TypedNodeInstance != null;
-		if (flag)
+		if (this.TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -104,8 +99,7 @@ public class MultiCubicLerp_Float : ValueFunctionNode<global::ProtoFlux.Runtimes
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		global::ProtoFlux.Runtimes.Execution.Nodes.Math.MultiCubicLerp_Float multiCubicLerp_Float = node as global::ProtoFlux.Runtimes.Execution.Nodes.Math.MultiCubicLerp_Float;
-		bool flag = multiCubicLerp_Float != null;
-		if (flag)
+		if (multiCubicLerp_Float != null)
 		{
 			this.TypedNodeInstance = multiCubicLerp_Float;
 		}
@@ -141,16 +135,14 @@ public class MultiCubicLerp_Float : ValueFunctionNode<global::ProtoFlux.Runtimes
 	protected override ISyncRef GetInputInternal(ref int index)
 	{
 		ISyncRef inputInternal = base.GetInputInternal(ref index);
-		bool flag = inputInternal != null;
 		ISyncRef result;
-		if (flag)
+		if (inputInternal != null)
 		{
 			result = inputInternal;
 		}
 		else
 		{
-			bool flag2 = index == 0;
-			if (flag2)
+			if (index == 0)
 			{
 				result = this.Lerp;
 			}
@@ -166,16 +158,14 @@ public class MultiCubicLerp_Float : ValueFunctionNode<global::ProtoFlux.Runtimes
 	protected override ISyncList GetInputListInternal(ref int index)
 	{
 		ISyncList inputListInternal = base.GetInputListInternal(ref index);
-		bool flag = inputListInternal != null;
 		ISyncList result;
-		if (flag)
+		if (inputListInternal != null)
 		{
 			result = inputListInternal;
 		}
 		else
 		{
-			bool flag2 = index == 0;
-			if (flag2)
+			if (index == 0)
 			{
 				result = this.Operands;
 			}

@@ -24,14 +24,12 @@ public class MultiCubicLerp_Float2 : ValueFunctionNode<global::ProtoFlux.Runtime
 	public void Load(DataTreeDictionary node, LoadControl control, global::FrooxEngine.ElementMappingHandler onRemapped)
 	{
 		control.AssociateReference(this.ReferenceID, node["ID"], false);
-		bool flag = node.ContainsKey("Lerp");
-		if (flag)
+		if (node.ContainsKey("Lerp"))
 		{
 			this.Lerp.Load(node["Lerp"], control);
 		}
 		DataTreeDictionary dataTreeDictionary = node.TryGetDictionary("Operands");
-		bool flag2 = dataTreeDictionary != null;
-		if (flag2)
+		if (dataTreeDictionary != null)
 		{
 			// The list's own ID is registered so saved references to the list still resolve.
 			control.AssociateReference(this.Operands.ReferenceID, dataTreeDictionary["ID"], false);
@@ -39,9 +37,9 @@ public class MultiCubicLerp_Float2 : ValueFunctionNode<global::ProtoFlux.Runtime
 			foreach (DataTreeDictionary dataTreeDictionary2 in dataTreeDictionary.TryGetList("Data"))
 			{
 				SyncRef<INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat2>> syncRef = this.Operands.Add();
-				bool flag3 = dataTreeDictionary2.ContainsKey("Point");
-				bool flag4 = dataTreeDictionary2.ContainsKey("Tangent");
-				if (flag3 || flag4)
+				bool hasPoint = dataTreeDictionary2.ContainsKey("Point");
+				bool hasTangent = dataTreeDictionary2.ContainsKey("Tangent");
+				if (hasPoint || hasTangent)
 				{
 					// A new sibling slot for each operand that has data, so long saved lists add
 					// many slots under the parent.
@@ -53,13 +51,11 @@ public class MultiCubicLerp_Float2 : ValueFunctionNode<global::ProtoFlux.Runtime
 						pack.Slot.CopyTransform(this.Slot);
 					}, 0);
 					syncRef.Target = pack;
-					bool flag5 = flag3;
-					if (flag5)
+					if (hasPoint)
 					{
 						pack.Value.Load(dataTreeDictionary2["Point"], control);
 					}
-					bool flag6 = flag4;
-					if (flag6)
+					if (hasTangent)
 					{
 						pack.Tangent.Load(dataTreeDictionary2["Tangent"], control);
 					}
@@ -88,8 +84,7 @@ public class MultiCubicLerp_Float2 : ValueFunctionNode<global::ProtoFlux.Runtime
 
 	public override N Instantiate<N>()
 	{
-		bool flag = this.TypedNodeInstance != null;
-		if (flag)
+		if (this.TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -99,8 +94,7 @@ public class MultiCubicLerp_Float2 : ValueFunctionNode<global::ProtoFlux.Runtime
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		global::ProtoFlux.Runtimes.Execution.Nodes.Math.MultiCubicLerp_Float2 multiCubicLerp_Float = node as global::ProtoFlux.Runtimes.Execution.Nodes.Math.MultiCubicLerp_Float2;
-		bool flag = multiCubicLerp_Float != null;
-		if (flag)
+		if (multiCubicLerp_Float != null)
 		{
 			this.TypedNodeInstance = multiCubicLerp_Float;
 		}
@@ -135,16 +129,14 @@ public class MultiCubicLerp_Float2 : ValueFunctionNode<global::ProtoFlux.Runtime
 	protected override ISyncRef GetInputInternal(ref int index)
 	{
 		ISyncRef inputInternal = base.GetInputInternal(ref index);
-		bool flag = inputInternal != null;
 		ISyncRef result;
-		if (flag)
+		if (inputInternal != null)
 		{
 			result = inputInternal;
 		}
 		else
 		{
-			bool flag2 = index == 0;
-			if (flag2)
+			if (index == 0)
 			{
 				result = this.Lerp;
 			}
@@ -161,16 +153,14 @@ public class MultiCubicLerp_Float2 : ValueFunctionNode<global::ProtoFlux.Runtime
 	protected override ISyncList GetInputListInternal(ref int index)
 	{
 		ISyncList inputListInternal = base.GetInputListInternal(ref index);
-		bool flag = inputListInternal != null;
 		ISyncList result;
-		if (flag)
+		if (inputListInternal != null)
 		{
 			result = inputListInternal;
 		}
 		else
 		{
-			bool flag2 = index == 0;
-			if (flag2)
+			if (index == 0)
 			{
 				result = this.Operands;
 			}

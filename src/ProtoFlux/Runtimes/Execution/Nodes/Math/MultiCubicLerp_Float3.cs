@@ -38,11 +38,11 @@ public class MultiCubicLerp_Float3 : ValueFunctionNode<global::ProtoFlux.Runtime
 				// An element is added even when it gets skipped below, so list positions stay
 				// aligned with the saved order and an empty entry becomes an unconnected slot.
 				SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat3>> elem = Operands.Add();
-				bool flag = item.ContainsKey("Point");
-				bool flag2 = item.ContainsKey("Tangent");
+				bool hasPoint = item.ContainsKey("Point");
+				bool hasTangent = item.ContainsKey("Tangent");
 				// If an entry has neither a point nor a tangent, no pack node is created and its
 				// slot stays unset.
-				if (!flag && !flag2)
+				if (!hasPoint && !hasTangent)
 				{
 					continue;
 				}
@@ -56,11 +56,11 @@ public class MultiCubicLerp_Float3 : ValueFunctionNode<global::ProtoFlux.Runtime
 					pack.Slot.CopyTransform(base.Slot);
 				});
 				elem.Target = pack;
-				if (flag)
+				if (hasPoint)
 				{
 					pack.Value.Load(item["Point"], control);
 				}
-				if (flag2)
+				if (hasTangent)
 				{
 					pack.Tangent.Load(item["Tangent"], control);
 				}

@@ -35,10 +35,10 @@ public class MultiCubicLerp_Float4 : ValueFunctionNode<global::ProtoFlux.Runtime
 				// An element is added even for empty entries, so list positions match the saved
 				// order.
 				SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointFloat4>> elem = Operands.Add();
-				bool flag = item.ContainsKey("Point");
-				bool flag2 = item.ContainsKey("Tangent");
+				bool hasPoint = item.ContainsKey("Point");
+				bool hasTangent = item.ContainsKey("Tangent");
 				// An entry with neither key is left as an unconnected slot.
-				if (!flag && !flag2)
+				if (!hasPoint && !hasTangent)
 				{
 					continue;
 				}
@@ -51,11 +51,11 @@ public class MultiCubicLerp_Float4 : ValueFunctionNode<global::ProtoFlux.Runtime
 					pack.Slot.CopyTransform(base.Slot);
 				});
 				elem.Target = pack;
-				if (flag)
+				if (hasPoint)
 				{
 					pack.Value.Load(item["Point"], control);
 				}
-				if (flag2)
+				if (hasTangent)
 				{
 					pack.Tangent.Load(item["Tangent"], control);
 				}

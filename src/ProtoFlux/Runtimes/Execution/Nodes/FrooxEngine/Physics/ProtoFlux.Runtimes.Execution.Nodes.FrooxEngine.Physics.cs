@@ -92,8 +92,7 @@ public class Raycaster : global::FrooxEngine.ProtoFlux.Runtimes.Execution.VoidNo
 		{
 			return inputInternal;
 		}
-		int num = index;
-		switch (num)
+		switch (index)
 		{
 		case 0:
 			return Origin;
@@ -113,7 +112,7 @@ public class Raycaster : global::FrooxEngine.ProtoFlux.Runtimes.Execution.VoidNo
 		// The index is past this class's inputs, so the seven inputs are subtracted before
 		// returning null. A derived class then sees an index local to itself, for example an
 		// incoming 9 becomes 2.
-		index = num - 7;
+		index -= 7;
 		return null;
 	}
 
@@ -124,8 +123,7 @@ public class Raycaster : global::FrooxEngine.ProtoFlux.Runtimes.Execution.VoidNo
 		{
 			return outputInternal;
 		}
-		int num = index;
-		switch (num)
+		switch (index)
 		{
 		case 0:
 			return HasHit;
@@ -142,7 +140,7 @@ public class Raycaster : global::FrooxEngine.ProtoFlux.Runtimes.Execution.VoidNo
 		}
 		// The same chaining applies to outputs: six are subtracted, so an incoming 8 leaves 2 for
 		// a subclass.
-		index = num - 6;
+		index -= 6;
 		return null;
 	}
 
@@ -289,8 +287,7 @@ public class RaycastOne : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Actio
 		{
 			return inputInternal;
 		}
-		int num = index;
-		switch (num)
+		switch (index)
 		{
 		case 0:
 			return Origin;
@@ -310,7 +307,7 @@ public class RaycastOne : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Actio
 			return IgnoreHierarchy;
 		}
 		// Eight inputs are subtracted so that chained lookups continue with a local index.
-		index = num - 8;
+		index -= 8;
 		return null;
 	}
 
@@ -321,8 +318,7 @@ public class RaycastOne : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Actio
 		{
 			return outputInternal;
 		}
-		int num = index;
-		switch (num)
+		switch (index)
 		{
 		case 0:
 			return HitCollider;
@@ -335,7 +331,7 @@ public class RaycastOne : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Actio
 		case 4:
 			return HitTriangleIndex;
 		}
-		index = num - 5;
+		index -= 5;
 		return null;
 	}
 
@@ -346,8 +342,7 @@ public class RaycastOne : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Actio
 		{
 			return impulseInternal;
 		}
-		int num = index;
-		switch (num)
+		switch (index)
 		{
 		case 0:
 			return OnHit;
@@ -356,7 +351,7 @@ public class RaycastOne : global::FrooxEngine.ProtoFlux.Runtimes.Execution.Actio
 		}
 		// Two impulses are subtracted, so an incoming impulse index of 3 leaves 1 for the next
 		// class in the chain.
-		index = num - 2;
+		index -= 2;
 		return null;
 	}
 
@@ -472,15 +467,14 @@ public class SetCharacterGravity : global::FrooxEngine.ProtoFlux.Runtimes.Execut
 		{
 			return inputInternal;
 		}
-		int num = index;
-		switch (num)
+		switch (index)
 		{
 		case 0:
 			return Gravity;
 		case 1:
 			return Character;
 		}
-		index = num - 2;
+		index -= 2;
 		return null;
 	}
 
@@ -569,15 +563,14 @@ public class SetCharacterVelocity : global::FrooxEngine.ProtoFlux.Runtimes.Execu
 		{
 			return inputInternal;
 		}
-		int num = index;
-		switch (num)
+		switch (index)
 		{
 		case 0:
 			return Velocity;
 		case 1:
 			return Character;
 		}
-		index = num - 2;
+		index -= 2;
 		return null;
 	}
 
@@ -676,13 +669,12 @@ public class UnpackRaycastHit : global::FrooxEngine.ProtoFlux.Runtimes.Execution
 		{
 			return inputInternal;
 		}
-		int num = index;
-		if (num == 0)
+		if (index == 0)
 		{
 			return Hit;
 		}
 		// The single input is consumed, so one is subtracted before deferring to a subclass.
-		index = num - 1;
+		index -= 1;
 		return null;
 	}
 
@@ -693,8 +685,7 @@ public class UnpackRaycastHit : global::FrooxEngine.ProtoFlux.Runtimes.Execution
 		{
 			return outputInternal;
 		}
-		int num = index;
-		switch (num)
+		switch (index)
 		{
 		case 0:
 			return HitCollider;
@@ -707,7 +698,7 @@ public class UnpackRaycastHit : global::FrooxEngine.ProtoFlux.Runtimes.Execution
 		case 4:
 			return HitTriangleIndex;
 		}
-		index = num - 5;
+		index -= 5;
 		return null;
 	}
 

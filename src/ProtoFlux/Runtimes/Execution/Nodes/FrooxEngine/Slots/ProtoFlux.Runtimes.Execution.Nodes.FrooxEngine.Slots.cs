@@ -83,12 +83,11 @@ public class OnStart : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNode<g
 		{
 			return inputInternal;
 		}
-		int num = index;
-		if (num == 0)
+		if (index == 0)
 		{
 			return OnlyHost;
 		}
-		index = num - 1;
+		index -= 1;
 		return null;
 	}
 
@@ -99,12 +98,11 @@ public class OnStart : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyVoidNode<g
 		{
 			return impulseInternal;
 		}
-		int num = index;
-		if (num == 0)
+		if (index == 0)
 		{
 			return Trigger;
 		}
-		index = num - 1;
+		index -= 1;
 		return null;
 	}
 

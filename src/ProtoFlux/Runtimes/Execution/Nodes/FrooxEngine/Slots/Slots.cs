@@ -35,7 +35,7 @@ public partial class OnLoaded : ProxyVoidNode<FrooxEngineContext, global::ProtoF
 		// Each load attaches a new proxy on the same slot and points it back at this node. Loading
 		// twice would attach a second proxy.
 		global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots.OnLoaded.Proxy target = base.Slot.AttachComponent<global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Slots.OnLoaded.Proxy>();
-		((ProtoFluxEngineProxy)target).Node.Target = (IProtoFluxNode)(object)this;
+		((ProtoFluxEngineProxy)target).Node.Target = this;
 		// Marks the proxy's loaded event as already scheduled for this load.
 		target.LoadedScheduled = true;
 	}

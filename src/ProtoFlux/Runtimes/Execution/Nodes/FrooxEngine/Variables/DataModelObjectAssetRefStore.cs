@@ -88,7 +88,7 @@ public class DataModelObjectAssetRefStore<T> : global::FrooxEngine.FrooxEngine.P
 		}
 		// Linking immediately after attaching stops later lookups from adding a second store.
 		store = ((ContainerWorker<Component>)((Component)this).Slot).AttachComponent<global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelObjectAssetRefStore<T>.Store>(true, (Action<global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelObjectAssetRefStore<T>.Store>)null);
-		((ProtoFluxEngineProxy)store).Node.Target = (IProtoFluxNode)(object)this;
+		((ProtoFluxEngineProxy)store).Node.Target = this;
 		return store;
 	}
 

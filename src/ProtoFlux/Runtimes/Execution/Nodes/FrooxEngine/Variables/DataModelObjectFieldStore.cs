@@ -80,7 +80,7 @@ public class DataModelObjectFieldStore<T> : global::FrooxEngine.FrooxEngine.Prot
 		// Setting Node.Target straight after attaching keeps later IsOwnStore lookups finding this
 		// same store instead of adding more.
 		store = ((ContainerWorker<Component>)((Component)this).Slot).AttachComponent<global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelObjectFieldStore<T>.Store>(true, (Action<global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelObjectFieldStore<T>.Store>)null);
-		((ProtoFluxEngineProxy)store).Node.Target = (IProtoFluxNode)(object)this;
+		((ProtoFluxEngineProxy)store).Node.Target = this;
 		return store;
 	}
 

@@ -72,7 +72,7 @@ public class DataModelObjectRefStore<T> : global::FrooxEngine.FrooxEngine.ProtoF
 		// The back-link has to be set right after attaching, or IsOwnStore would not match this
 		// store and a duplicate would be attached.
 		store = ((ContainerWorker<Component>)((Component)this).Slot).AttachComponent<global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelObjectRefStore<T>.Store>(true, (Action<global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelObjectRefStore<T>.Store>)null);
-		((ProtoFluxEngineProxy)store).Node.Target = (IProtoFluxNode)(object)this;
+		((ProtoFluxEngineProxy)store).Node.Target = this;
 		return store;
 	}
 

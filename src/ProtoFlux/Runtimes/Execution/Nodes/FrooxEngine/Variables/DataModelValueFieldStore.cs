@@ -23,13 +23,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables;
 public class DataModelValueFieldStore<T> : global::FrooxEngine.FrooxEngine.ProtoFlux.ProxyValueFunctionNode<FrooxEngineContext, global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelValueFieldStore<T>.Store, T>, global::FrooxEngine.IProtoFluxLegacyLoader, IDataModelStore, IProtoFluxNode, global::FrooxEngine.IWorker, global::FrooxEngine.IWorldElement, IVariable<FrooxEngineContext, T>, IProtoFluxNode<global::ProtoFlux.Runtimes.Execution.IVariable<FrooxEngineContext, T>>, global::ProtoFlux.Core.INode, IProtoFluxNode<global::ProtoFlux.Core.INode> where T : unmanaged
 {
 	// A DataModelBooleanToggle keeps the default width; every other instance is fixed at 256.
-	public override float? OverrideWidth => ((object)this is DataModelBooleanToggle) ? null : new float?(256f);
+	public override float? OverrideWidth => (this is DataModelBooleanToggle) ? null : new float?(256f);
 
-	public override bool SupressLabels => (object)this is not DataModelBooleanToggle;
+	public override bool SupressLabels => this is not DataModelBooleanToggle;
 
 	public override bool SupressHeaderAndFooter => false;
 
-	public override bool? OverrideOverviewMode => ((object)this is DataModelBooleanToggle) ? null : new bool?(false);
+	public override bool? OverrideOverviewMode => (this is DataModelBooleanToggle) ? null : new bool?(false);
 
 	public override string NodeName => typeof(T).GetNiceName() + " Data Model Store";
 
@@ -37,7 +37,7 @@ public class DataModelValueFieldStore<T> : global::FrooxEngine.FrooxEngine.Proto
 	{
 		// A DataModelBooleanToggle draws no storage panel here, which is why it also keeps labels
 		// and default sizing above.
-		if (!((object)this is DataModelBooleanToggle))
+		if (!(this is DataModelBooleanToggle))
 		{
 			StorageNodeHelper.GenerateUIForStorageNode(this, ui);
 		}
@@ -94,7 +94,7 @@ public class DataModelValueFieldStore<T> : global::FrooxEngine.FrooxEngine.Proto
 		// The back-link must be set right after attaching, or the next lookup would miss this
 		// store and attach a second one.
 		store = ((ContainerWorker<Component>)((Component)this).Slot).AttachComponent<global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelValueFieldStore<T>.Store>(true, (Action<global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelValueFieldStore<T>.Store>)null);
-		((ProtoFluxEngineProxy)store).Node.Target = (IProtoFluxNode)(object)this;
+		((ProtoFluxEngineProxy)store).Node.Target = this;
 		return store;
 	}
 

@@ -20,7 +20,7 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
 
     public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
-    public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)TypedNodeInstance;
+    public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
     // This throws if an instance is already tracked, so ClearInstance must be called before a
     // second instantiation.
     public override N Instantiate<N>()

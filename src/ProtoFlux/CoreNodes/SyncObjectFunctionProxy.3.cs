@@ -21,7 +21,7 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Data
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
     public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
-    public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)TypedNodeInstance;
+    public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
     // This refuses a second instance while one is tracked. Callers must clear the instance first.
     public override N Instantiate<N>()
     {

@@ -21,7 +21,7 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataModelMet
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>);
 
     public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
-    public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)TypedNodeInstance;
+    public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
     // Only one instance per proxy may exist. A second call throws rather than replacing the
     // instance already tracked, so ClearInstance must run before instantiating again.
     public override N Instantiate<N>()

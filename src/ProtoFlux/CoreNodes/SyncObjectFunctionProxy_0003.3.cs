@@ -125,9 +125,9 @@ public class SyncObjectFunctionProxy_0003<T0, T1, T2, T3, TResult> : DataModelMe
 	{
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)this).persistent, 
-			1 => ((ComponentBase<Component>)this).updateOrder, 
-			2 => ((ComponentBase<Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => Next, 
 			4 => Method, 
 			5 => Arg0, 

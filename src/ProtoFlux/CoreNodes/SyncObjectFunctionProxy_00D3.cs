@@ -41,7 +41,7 @@ public class SyncObjectFunctionProxy_00D3<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 	// already held.
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

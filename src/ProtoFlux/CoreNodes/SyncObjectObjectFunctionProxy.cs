@@ -19,7 +19,7 @@ public class SyncObjectObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataMo
     public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>);
 
     public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
-    public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)TypedNodeInstance;
+    public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
     // This throws when an instance is already tracked, so a proxy never swaps its node silently.
     // ClearInstance must come first.
     public override N Instantiate<N>()

@@ -43,7 +43,7 @@ public class SyncValueFunctionProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	{
 		// Only one node instance may exist per proxy. Call ClearInstance before instantiating
 		// again, or this throws.
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

@@ -42,7 +42,7 @@ public class SyncValueFunctionProxy_00C9<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	{
 		// Throws if an instance is already held. ClearInstance must run first before a new node is
 		// made.
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

@@ -41,7 +41,7 @@ public class SyncValueFunctionProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	public override N Instantiate<N>()
 	{
 		// A second Instantiate without ClearInstance throws, so a proxy never owns two nodes.
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

@@ -42,7 +42,7 @@ public class SyncValueFunctionProxy_00CB<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	{
 		// Guards against a second instance. ClearInstance resets the slot so a new node can be
 		// made.
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

@@ -66,7 +66,7 @@ public class AsyncObjectFunctionProxy_0022<T0, T1, T2, T3, T4, T5, T6, TResult> 
         TypedNodeInstance = val;
         // Returns null when N is not compatible with the node type, though the node is still
         // stored.
-        return (object)val as N;
+        return val as N;
     }
 
     /// <summary>
@@ -251,7 +251,7 @@ public class AsyncObjectFunctionProxy_0022<T0, T1, T2, T3, T4, T5, T6, T7, TResu
         }
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0022<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0022<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = val;
-        return (object)val as N;
+        return val as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
@@ -417,7 +417,7 @@ public class AsyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, TResult> : Da
         }
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, TResult>();
         TypedNodeInstance = val;
-        return (object)val as N;
+        return val as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
@@ -578,7 +578,7 @@ public class AsyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, TResult> 
         }
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = val;
-        return (object)val as N;
+        return val as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)

@@ -50,7 +50,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             TypedNodeInstance = val;
             // The cast through object is needed so the as conversion to the open type parameter N
             // compiles.
-            return (object)val as N;
+            return val as N;
         }
 
         // Binds an existing runtime node instead of creating one. A null or mismatched node fails
@@ -217,7 +217,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             if (TypedNodeInstance != null) throw new global::System.InvalidOperationException("Node has already been instantiated");
             global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, TResult>();
             TypedNodeInstance = val;
-            return (object)val as N;
+            return val as N;
         }
 
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -360,7 +360,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             if (TypedNodeInstance != null) throw new global::System.InvalidOperationException("Node has already been instantiated");
             global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             TypedNodeInstance = val;
-            return (object)val as N;
+            return val as N;
         }
 
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -500,7 +500,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             if (TypedNodeInstance != null) throw new global::System.InvalidOperationException("Node has already been instantiated");
             global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0047<T0, T1, T2, T3, T4, T5, T6, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0047<T0, T1, T2, T3, T4, T5, T6, TResult>();
             TypedNodeInstance = val;
-            return (object)val as N;
+            return val as N;
         }
 
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -28,7 +28,7 @@ public class AsyncObjectFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 
   public Nodes.AsyncObjectFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   // Only one runtime node may be created per binding. A second call throws until ClearInstance
   // resets TypedNodeInstance to null.
@@ -40,7 +40,7 @@ public class AsyncObjectFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResu
     this.TypedNodeInstance = functionProxy;
     // If N is not a type the created node can be cast to, this returns null instead of throwing.
     // The node is stored in TypedNodeInstance either way.
-    return (object) functionProxy as N;
+    return functionProxy as N;
   }
 
   // Links an existing runtime node to this binding instead of creating one. Only the exact generic
@@ -145,33 +145,33 @@ public class AsyncObjectFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResu
       case 0:
         // Slots 0–4 repeat the inherited members by name, so a change to the base member list must
         // be mirrored in every override of this method.
-        return (ISyncMember) this.persistent;
+        return this.persistent;
       case 1:
-        return (ISyncMember) this.updateOrder;
+        return this.updateOrder;
       case 2:
-        return (ISyncMember) this.EnabledField;
+        return this.EnabledField;
       case 3:
-        return (ISyncMember) this.Next;
+        return this.Next;
       case 4:
-        return (ISyncMember) this.Method;
+        return this.Method;
       case 5:
-        return (ISyncMember) this.Arg0;
+        return this.Arg0;
       case 6:
-        return (ISyncMember) this.Arg1;
+        return this.Arg1;
       case 7:
-        return (ISyncMember) this.Arg2;
+        return this.Arg2;
       case 8:
-        return (ISyncMember) this.Arg3;
+        return this.Arg3;
       case 9:
-        return (ISyncMember) this.Arg4;
+        return this.Arg4;
       case 10:
-        return (ISyncMember) this.Arg5;
+        return this.Arg5;
       case 11:
-        return (ISyncMember) this.Arg6;
+        return this.Arg6;
       case 12:
-        return (ISyncMember) this.Arg7;
+        return this.Arg7;
       case 13:
-        return (ISyncMember) this.Result;
+        return this.Result;
       default:
         throw new ArgumentOutOfRangeException();
     }
@@ -196,7 +196,7 @@ public class AsyncObjectFunctionProxy<TResult> : DataModelAsyncMethodProxy<Func<
 
   public Nodes.AsyncObjectFunctionProxy<TResult> TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   public override N Instantiate<N>()
   {
@@ -204,7 +204,7 @@ public class AsyncObjectFunctionProxy<TResult> : DataModelAsyncMethodProxy<Func<
       throw new InvalidOperationException("Node has already been instantiated");
     Nodes.AsyncObjectFunctionProxy<TResult> functionProxy = new Nodes.AsyncObjectFunctionProxy<TResult>();
     this.TypedNodeInstance = functionProxy;
-    return (object) functionProxy as N;
+    return functionProxy as N;
   }
 
   protected override void AssociateInstanceInternal(INode node)
@@ -248,17 +248,17 @@ public class AsyncObjectFunctionProxy<TResult> : DataModelAsyncMethodProxy<Func<
     switch (index)
     {
       case 0:
-        return (ISyncMember) this.persistent;
+        return this.persistent;
       case 1:
-        return (ISyncMember) this.updateOrder;
+        return this.updateOrder;
       case 2:
-        return (ISyncMember) this.EnabledField;
+        return this.EnabledField;
       case 3:
-        return (ISyncMember) this.Next;
+        return this.Next;
       case 4:
-        return (ISyncMember) this.Method;
+        return this.Method;
       case 5:
-        return (ISyncMember) this.Result;
+        return this.Result;
       default:
         throw new ArgumentOutOfRangeException();
     }
@@ -283,7 +283,7 @@ public class AsyncValueFunctionProxy_0000<T0, TResult> : DataModelAsyncMethodPro
 
   public Nodes.AsyncValueFunctionProxy_0000<T0, TResult> TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   public override N Instantiate<N>()
   {
@@ -291,7 +291,7 @@ public class AsyncValueFunctionProxy_0000<T0, TResult> : DataModelAsyncMethodPro
       throw new InvalidOperationException("Node has already been instantiated");
     Nodes.AsyncValueFunctionProxy_0000<T0, TResult> functionProxy = new Nodes.AsyncValueFunctionProxy_0000<T0, TResult>();
     this.TypedNodeInstance = functionProxy;
-    return (object) functionProxy as N;
+    return functionProxy as N;
   }
 
   protected override void AssociateInstanceInternal(INode node)
@@ -354,19 +354,19 @@ public class AsyncValueFunctionProxy_0000<T0, TResult> : DataModelAsyncMethodPro
     switch (index)
     {
       case 0:
-        return (ISyncMember) this.persistent;
+        return this.persistent;
       case 1:
-        return (ISyncMember) this.updateOrder;
+        return this.updateOrder;
       case 2:
-        return (ISyncMember) this.EnabledField;
+        return this.EnabledField;
       case 3:
-        return (ISyncMember) this.Next;
+        return this.Next;
       case 4:
-        return (ISyncMember) this.Method;
+        return this.Method;
       case 5:
-        return (ISyncMember) this.Arg0;
+        return this.Arg0;
       case 6:
-        return (ISyncMember) this.Result;
+        return this.Result;
       default:
         throw new ArgumentOutOfRangeException();
     }
@@ -395,7 +395,7 @@ public class AsyncValueFunctionProxy_0000<T0, T1, TResult> :
 
   public Nodes.AsyncValueFunctionProxy_0000<T0, T1, TResult> TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   public override N Instantiate<N>()
   {
@@ -403,7 +403,7 @@ public class AsyncValueFunctionProxy_0000<T0, T1, TResult> :
       throw new InvalidOperationException("Node has already been instantiated");
     Nodes.AsyncValueFunctionProxy_0000<T0, T1, TResult> functionProxy = new Nodes.AsyncValueFunctionProxy_0000<T0, T1, TResult>();
     this.TypedNodeInstance = functionProxy;
-    return (object) functionProxy as N;
+    return functionProxy as N;
   }
 
   protected override void AssociateInstanceInternal(INode node)
@@ -473,21 +473,21 @@ public class AsyncValueFunctionProxy_0000<T0, T1, TResult> :
     switch (index)
     {
       case 0:
-        return (ISyncMember) this.persistent;
+        return this.persistent;
       case 1:
-        return (ISyncMember) this.updateOrder;
+        return this.updateOrder;
       case 2:
-        return (ISyncMember) this.EnabledField;
+        return this.EnabledField;
       case 3:
-        return (ISyncMember) this.Next;
+        return this.Next;
       case 4:
-        return (ISyncMember) this.Method;
+        return this.Method;
       case 5:
-        return (ISyncMember) this.Arg0;
+        return this.Arg0;
       case 6:
-        return (ISyncMember) this.Arg1;
+        return this.Arg1;
       case 7:
-        return (ISyncMember) this.Result;
+        return this.Result;
       default:
         throw new ArgumentOutOfRangeException();
     }
@@ -518,7 +518,7 @@ public class AsyncValueFunctionProxy_0000<T0, T1, T2, TResult> :
 
   public Nodes.AsyncValueFunctionProxy_0000<T0, T1, T2, TResult> TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   public override N Instantiate<N>()
   {
@@ -526,7 +526,7 @@ public class AsyncValueFunctionProxy_0000<T0, T1, T2, TResult> :
       throw new InvalidOperationException("Node has already been instantiated");
     Nodes.AsyncValueFunctionProxy_0000<T0, T1, T2, TResult> functionProxy = new Nodes.AsyncValueFunctionProxy_0000<T0, T1, T2, TResult>();
     this.TypedNodeInstance = functionProxy;
-    return (object) functionProxy as N;
+    return functionProxy as N;
   }
 
   protected override void AssociateInstanceInternal(INode node)
@@ -599,23 +599,23 @@ public class AsyncValueFunctionProxy_0000<T0, T1, T2, TResult> :
     switch (index)
     {
       case 0:
-        return (ISyncMember) this.persistent;
+        return this.persistent;
       case 1:
-        return (ISyncMember) this.updateOrder;
+        return this.updateOrder;
       case 2:
-        return (ISyncMember) this.EnabledField;
+        return this.EnabledField;
       case 3:
-        return (ISyncMember) this.Next;
+        return this.Next;
       case 4:
-        return (ISyncMember) this.Method;
+        return this.Method;
       case 5:
-        return (ISyncMember) this.Arg0;
+        return this.Arg0;
       case 6:
-        return (ISyncMember) this.Arg1;
+        return this.Arg1;
       case 7:
-        return (ISyncMember) this.Arg2;
+        return this.Arg2;
       case 8:
-        return (ISyncMember) this.Result;
+        return this.Result;
       default:
         throw new ArgumentOutOfRangeException();
     }
@@ -648,7 +648,7 @@ public class AsyncValueFunctionProxy_0000<T0, T1, T2, T3, TResult> :
 
   public Nodes.AsyncValueFunctionProxy_0000<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   public override N Instantiate<N>()
   {
@@ -656,7 +656,7 @@ public class AsyncValueFunctionProxy_0000<T0, T1, T2, T3, TResult> :
       throw new InvalidOperationException("Node has already been instantiated");
     Nodes.AsyncValueFunctionProxy_0000<T0, T1, T2, T3, TResult> functionProxy = new Nodes.AsyncValueFunctionProxy_0000<T0, T1, T2, T3, TResult>();
     this.TypedNodeInstance = functionProxy;
-    return (object) functionProxy as N;
+    return functionProxy as N;
   }
 
   protected override void AssociateInstanceInternal(INode node)
@@ -732,25 +732,25 @@ public class AsyncValueFunctionProxy_0000<T0, T1, T2, T3, TResult> :
     switch (index)
     {
       case 0:
-        return (ISyncMember) this.persistent;
+        return this.persistent;
       case 1:
-        return (ISyncMember) this.updateOrder;
+        return this.updateOrder;
       case 2:
-        return (ISyncMember) this.EnabledField;
+        return this.EnabledField;
       case 3:
-        return (ISyncMember) this.Next;
+        return this.Next;
       case 4:
-        return (ISyncMember) this.Method;
+        return this.Method;
       case 5:
-        return (ISyncMember) this.Arg0;
+        return this.Arg0;
       case 6:
-        return (ISyncMember) this.Arg1;
+        return this.Arg1;
       case 7:
-        return (ISyncMember) this.Arg2;
+        return this.Arg2;
       case 8:
-        return (ISyncMember) this.Arg3;
+        return this.Arg3;
       case 9:
-        return (ISyncMember) this.Result;
+        return this.Result;
       default:
         throw new ArgumentOutOfRangeException();
     }

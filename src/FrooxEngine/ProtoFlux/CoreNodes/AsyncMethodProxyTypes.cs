@@ -20,7 +20,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 		// global:: prefix keeps it from resolving to this class.
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
-		public override INode NodeInstance => (INode)TypedNodeInstance;
+		public override INode NodeInstance => TypedNodeInstance;
 		// Only one runtime node may be bound at a time, and a second call throws until
 		// ClearInstance resets it. If N is not a type the node converts to, the node is still
 		// stored but null is returned.
@@ -138,7 +138,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	{
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6, T7>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001B<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
-		public override INode NodeInstance => (INode)TypedNodeInstance;
+		public override INode NodeInstance => TypedNodeInstance;
 		// Throws if a node is already bound. Call ClearInstance first to replace it.
 		public override N Instantiate<N>()
 		{
@@ -245,7 +245,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	{
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001C<T0, T1, T2, T3, T4>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001C<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
-		public override INode NodeInstance => (INode)TypedNodeInstance;
+		public override INode NodeInstance => TypedNodeInstance;
 		// Throws if a node is already bound. Call ClearInstance first to replace it.
 		public override N Instantiate<N>()
 		{
@@ -332,7 +332,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	{
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
-		public override INode NodeInstance => (INode)TypedNodeInstance;
+		public override INode NodeInstance => TypedNodeInstance;
 		public override N Instantiate<N>()
 		{
 			if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
@@ -423,7 +423,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 	{
 		public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6>);
 		public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_001C<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
-		public override INode NodeInstance => (INode)TypedNodeInstance;
+		public override INode NodeInstance => TypedNodeInstance;
 		public override N Instantiate<N>()
 		{
 			if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");

@@ -24,7 +24,7 @@ public class AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
 
     public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 
-    public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)(object)TypedNodeInstance;
+    public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
     public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
 
@@ -49,7 +49,7 @@ public class AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5> tmp = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5>();
         TypedNodeInstance = tmp;
         // When N does not match the node type, the "as" cast returns null instead of throwing.
-        return (N)((object)tmp as N);
+        return (N)(tmp as N);
     }
 
     // Adopts an existing runtime node. Only this exact generic type is accepted, and anything else

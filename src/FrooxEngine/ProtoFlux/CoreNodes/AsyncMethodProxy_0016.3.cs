@@ -24,7 +24,7 @@ public class AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 
     public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5, T6> TypedNodeInstance { get; private set; }
 
-    public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)(object)TypedNodeInstance;
+    public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
     public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
 
@@ -51,7 +51,7 @@ public class AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5, T6> tmp = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5, T6>();
         TypedNodeInstance = tmp;
         // This returns null instead of throwing when the node cannot be cast to N.
-        return (N)((object)tmp as N);
+        return (N)(tmp as N);
     }
 
     // Links an existing runtime node, which must have exactly these type arguments or an

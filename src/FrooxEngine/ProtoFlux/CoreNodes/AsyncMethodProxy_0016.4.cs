@@ -24,7 +24,7 @@ public class AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 
     public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
-    public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)(object)TypedNodeInstance;
+    public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
     public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
 
@@ -55,7 +55,7 @@ public class AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         TypedNodeInstance = tmp;
         // The node is already stored in TypedNodeInstance even when the "as" cast to N yields
         // null.
-        return (N)((object)tmp as N);
+        return (N)(tmp as N);
     }
 
     // Adopts an existing runtime node. A node with other type arguments throws instead of being

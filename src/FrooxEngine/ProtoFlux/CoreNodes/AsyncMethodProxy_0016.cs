@@ -24,7 +24,7 @@ public class AsyncMethodProxy_0016<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
 
     public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
 
-    public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)(object)TypedNodeInstance;
+    public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
     public SyncRef<global::FrooxEngine.ProtoFlux.INodeValueOutput<T0>> Arg0;
 
@@ -49,7 +49,7 @@ public class AsyncMethodProxy_0016<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
         TypedNodeInstance = tmp;
         // The "as" cast yields null when N is not a type the node can be cast to, so callers get
         // null instead of an exception.
-        return (N)((object)tmp as N);
+        return (N)(tmp as N);
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

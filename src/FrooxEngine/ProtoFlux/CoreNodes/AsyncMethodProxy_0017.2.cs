@@ -24,7 +24,7 @@ public class AsyncMethodProxy_0017<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
 
     public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0017<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 
-    public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)(object)TypedNodeInstance;
+    public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
     public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 
@@ -49,7 +49,7 @@ public class AsyncMethodProxy_0017<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0017<T0, T1, T2, T3, T4, T5> tmp = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0017<T0, T1, T2, T3, T4, T5>();
         TypedNodeInstance = tmp;
         // If N does not match, the caller receives null while TypedNodeInstance is still set.
-        return (N)((object)tmp as N);
+        return (N)(tmp as N);
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -24,7 +24,7 @@ public class AsyncMethodProxy_0017<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
 
     public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0017<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
 
-    public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)(object)TypedNodeInstance;
+    public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
     public SyncRef<global::FrooxEngine.ProtoFlux.INodeObjectOutput<T0>> Arg0;
 
@@ -47,7 +47,7 @@ public class AsyncMethodProxy_0017<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0017<T0, T1, T2, T3, T4> tmp = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0017<T0, T1, T2, T3, T4>();
         TypedNodeInstance = tmp;
         // The node is stored before the cast, and the "as" cast gives null for a mismatched N.
-        return (N)((object)tmp as N);
+        return (N)(tmp as N);
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -23,7 +23,7 @@ public class AsyncMethodProxy_002B<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
     public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_002B<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 
     /// <inheritdoc />
-    public override INode NodeInstance => (INode) this.TypedNodeInstance;
+    public override INode NodeInstance => this.TypedNodeInstance;
 
     /// <inheritdoc />
     public override N Instantiate<N>()
@@ -35,7 +35,7 @@ public class AsyncMethodProxy_002B<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_002B<T0, T1, T2, T3, T4, T5> nodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_002B<T0, T1, T2, T3, T4, T5>();
         this.TypedNodeInstance = nodeInstance;
         // The cast goes through object, so a mismatched N yields null instead of a compile error.
-        return (object) nodeInstance as N;
+        return nodeInstance as N;
     }
 
     /// <inheritdoc />
@@ -123,27 +123,27 @@ public class AsyncMethodProxy_002B<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
         switch (index)
         {
             case 0:
-                return (ISyncMember) this.persistent;
+                return this.persistent;
             case 1:
-                return (ISyncMember) this.updateOrder;
+                return this.updateOrder;
             case 2:
-                return (ISyncMember) this.EnabledField;
+                return this.EnabledField;
             case 3:
-                return (ISyncMember) this.Next;
+                return this.Next;
             case 4:
-                return (ISyncMember) this.Method;
+                return this.Method;
             case 5:
-                return (ISyncMember) this.Arg0;
+                return this.Arg0;
             case 6:
-                return (ISyncMember) this.Arg1;
+                return this.Arg1;
             case 7:
-                return (ISyncMember) this.Arg2;
+                return this.Arg2;
             case 8:
-                return (ISyncMember) this.Arg3;
+                return this.Arg3;
             case 9:
-                return (ISyncMember) this.Arg4;
+                return this.Arg4;
             case 10:
-                return (ISyncMember) this.Arg5;
+                return this.Arg5;
             default:
                 // Valid indices run from 0 to 10. Anything else throws rather than returning null.
                 throw new ArgumentOutOfRangeException();

@@ -32,7 +32,7 @@ public class AsyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7> :
 
   public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7>? TypedNodeInstance { get; private set; }
 
-  public override INode? NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode? NodeInstance => this.TypedNodeInstance;
 
   public override N Instantiate<N>()
   {
@@ -43,7 +43,7 @@ public class AsyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7> :
     global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7> typedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7>();
     this.TypedNodeInstance = typedNodeInstance;
     // Null is returned for an incompatible N while TypedNodeInstance remains set.
-    return (object) typedNodeInstance as N;
+    return typedNodeInstance as N;
   }
 
   protected override void AssociateInstanceInternal(INode node)
@@ -113,31 +113,31 @@ public class AsyncMethodProxy_0053<T0, T1, T2, T3, T4, T5, T6, T7> :
     switch (index)
     {
       case 0:
-        return (ISyncMember) this.persistent;
+        return this.persistent;
       case 1:
-        return (ISyncMember) this.updateOrder;
+        return this.updateOrder;
       case 2:
-        return (ISyncMember) this.EnabledField;
+        return this.EnabledField;
       case 3:
-        return (ISyncMember) this.Next;
+        return this.Next;
       case 4:
-        return (ISyncMember) this.Method;
+        return this.Method;
       case 5:
-        return (ISyncMember) this.Arg0;
+        return this.Arg0;
       case 6:
-        return (ISyncMember) this.Arg1;
+        return this.Arg1;
       case 7:
-        return (ISyncMember) this.Arg2;
+        return this.Arg2;
       case 8:
-        return (ISyncMember) this.Arg3;
+        return this.Arg3;
       case 9:
-        return (ISyncMember) this.Arg4;
+        return this.Arg4;
       case 10:
-        return (ISyncMember) this.Arg5;
+        return this.Arg5;
       case 11:
-        return (ISyncMember) this.Arg6;
+        return this.Arg6;
       case 12:
-        return (ISyncMember) this.Arg7;
+        return this.Arg7;
       default:
         throw new ArgumentOutOfRangeException();
     }

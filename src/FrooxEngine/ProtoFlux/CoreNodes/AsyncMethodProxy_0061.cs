@@ -53,7 +53,7 @@ public class AsyncMethodProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         TypedNodeInstance = val;
         // The "as" cast returns null if N is not a type this node can be viewed as. The node stays
         // stored either way.
-        return (object)val as N;
+        return val as N;
     }
 
     // Binds a node that already exists. Only the exact closed generic node type is accepted.
@@ -155,11 +155,11 @@ public class AsyncMethodProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         switch (index)
         {
             case 0:
-                return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent;
+                return persistent;
             case 1:
-                return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder;
+                return updateOrder;
             case 2:
-                return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField;
+                return EnabledField;
             case 3:
                 return Next;
             case 4:

@@ -50,7 +50,7 @@ public class AsyncMethodProxy_0062<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0062<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0062<T0, T1, T2, T3, T4, T5, T6, T7>();
         TypedNodeInstance = val;
         // A mismatched N produces null, but the node stays stored.
-        return (object)val as N;
+        return val as N;
     }
 
     // Adopts an existing node only if it is exactly this closed generic type. Otherwise it throws.
@@ -149,11 +149,11 @@ public class AsyncMethodProxy_0062<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         switch (index)
         {
             case 0:
-                return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent;
+                return persistent;
             case 1:
-                return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder;
+                return updateOrder;
             case 2:
-                return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField;
+                return EnabledField;
             case 3:
                 return Next;
             case 4:

@@ -50,7 +50,7 @@ public class AsyncMethodProxy_0062<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
         TypedNodeInstance = val;
         // The result is null when N does not match, although the node is still kept as the
         // instance.
-        return (object)val as N;
+        return val as N;
     }
 
     // Accepts only this exact closed node type. A mismatch or null throws ArgumentException.
@@ -146,11 +146,11 @@ public class AsyncMethodProxy_0062<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
         switch (index)
         {
             case 0:
-                return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent;
+                return persistent;
             case 1:
-                return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder;
+                return updateOrder;
             case 2:
-                return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField;
+                return EnabledField;
             case 3:
                 return Next;
             case 4:

@@ -49,7 +49,7 @@ public class AsyncMethodProxy_0063<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0063<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0063<T0, T1, T2, T3, T4, T5, T6, T7>();
         TypedNodeInstance = val;
         // The result is null when N does not match, while the node is still retained.
-        return (object)val as N;
+        return val as N;
     }
 
     // Accepts only this exact closed node type. Anything else, including null, throws.
@@ -147,11 +147,11 @@ public class AsyncMethodProxy_0063<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         switch (index)
         {
             case 0:
-                return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent;
+                return persistent;
             case 1:
-                return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder;
+                return updateOrder;
             case 2:
-                return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField;
+                return EnabledField;
             case 3:
                 return Next;
             case 4:

@@ -48,7 +48,7 @@ public class AsyncMethodProxy_0063<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0063<T0, T1, T2, T3, T4, T5, T6> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0063<T0, T1, T2, T3, T4, T5, T6>();
         TypedNodeInstance = val;
         // Returns null if the node cannot be viewed as N, yet it remains the stored instance.
-        return (object)val as N;
+        return val as N;
     }
 
     // Binds only an exact instance of this node type. A mismatch or null throws.
@@ -140,11 +140,11 @@ public class AsyncMethodProxy_0063<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
         switch (index)
         {
             case 0:
-                return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent;
+                return persistent;
             case 1:
-                return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder;
+                return updateOrder;
             case 2:
-                return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField;
+                return EnabledField;
             case 3:
                 return Next;
             case 4:

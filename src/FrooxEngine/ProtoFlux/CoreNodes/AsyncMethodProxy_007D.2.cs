@@ -39,7 +39,7 @@ public class AsyncMethodProxy_007D<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 	// instance.
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

@@ -41,7 +41,7 @@ public class AsyncMethodProxy_007D<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 	// resets it.
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

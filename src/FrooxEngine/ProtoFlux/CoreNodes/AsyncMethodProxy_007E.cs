@@ -36,7 +36,7 @@ public class AsyncMethodProxy_007E<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 	// Throws if a runtime node already exists, so a binding never owns two nodes at once.
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

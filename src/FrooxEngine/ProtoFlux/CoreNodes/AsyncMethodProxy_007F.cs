@@ -38,7 +38,7 @@ public class AsyncMethodProxy_007F<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 	// ClearInstance.
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

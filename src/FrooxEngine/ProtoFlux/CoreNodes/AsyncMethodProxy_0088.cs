@@ -53,7 +53,7 @@ public class AsyncMethodProxy_0088<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		TypedNodeInstance = instance;
 		// Returns null rather than throwing when N is not a type the created node can be cast to,
 		// though the node stays stored.
-		return (object)instance as N;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode? node)

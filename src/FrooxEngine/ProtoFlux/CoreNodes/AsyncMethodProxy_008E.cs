@@ -46,7 +46,7 @@ public class AsyncMethodProxy_008E<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 	public override N Instantiate<N>()
 	{
 		// A binding owns at most one node instance; call ClearInstance before instantiating again.
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new global::System.InvalidOperationException("Node has already been instantiated");
 		}
@@ -83,7 +83,7 @@ public class AsyncMethodProxy_008E<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		// means Arg0. Example: with two base inputs, overall index 3 arrives as 1 and returns
 		// Arg1.
 		ISyncRef inputInternal = base.GetInputInternal(ref index);
-		if ((object)inputInternal != null)
+		if (inputInternal != null)
 		{
 			return inputInternal;
 		}

@@ -44,7 +44,7 @@ public class AsyncMethodProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 	public override N Instantiate<N>()
 	{
 		// A binding owns at most one node instance; call ClearInstance before instantiating again.
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new global::System.InvalidOperationException("Node has already been instantiated");
 		}
@@ -81,7 +81,7 @@ public class AsyncMethodProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		// means Arg0. Example: with two base inputs, overall index 4 arrives as 2 and returns
 		// Arg2.
 		ISyncRef inputInternal = base.GetInputInternal(ref index);
-		if ((object)inputInternal != null)
+		if (inputInternal != null)
 		{
 			return inputInternal;
 		}

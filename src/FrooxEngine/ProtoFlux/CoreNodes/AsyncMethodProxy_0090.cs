@@ -47,7 +47,7 @@ public class AsyncMethodProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 	public override N Instantiate<N>()
 	{
 		// A binding owns at most one node instance; call ClearInstance before instantiating again.
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new global::System.InvalidOperationException("Node has already been instantiated");
 		}
@@ -84,7 +84,7 @@ public class AsyncMethodProxy_0090<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		// means Arg0. Example: with two base inputs, overall index 6 arrives as 4 and returns
 		// Arg4, an object output.
 		ISyncRef inputInternal = base.GetInputInternal(ref index);
-		if ((object)inputInternal != null)
+		if (inputInternal != null)
 		{
 			return inputInternal;
 		}

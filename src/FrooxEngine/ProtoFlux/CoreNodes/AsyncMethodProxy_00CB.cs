@@ -54,7 +54,7 @@ public class AsyncMethodProxy_00CB<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CB<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CB<T0, T1, T2, T3, T4, T5, T6, T7>();
         TypedNodeInstance = val;
         // The node is stored even when N does not match, in which case the caller receives null.
-        return (object)TypedNodeInstance as N;
+        return TypedNodeInstance as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -132,9 +132,9 @@ public class AsyncMethodProxy_00CB<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         // is 3, Method is 4, and Arg0 to Arg7 are 5 to 12, so entries must not be reordered.
         return index switch
         {
-            0 => ((ComponentBase<Component>)this).persistent, 
-            1 => ((ComponentBase<Component>)this).updateOrder, 
-            2 => ((ComponentBase<Component>)this).EnabledField, 
+            0 => persistent, 
+            1 => updateOrder, 
+            2 => EnabledField, 
             3 => Next, 
             4 => Method, 
             5 => Arg0, 

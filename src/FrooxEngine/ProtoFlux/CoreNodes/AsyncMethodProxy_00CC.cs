@@ -52,7 +52,7 @@ public class AsyncMethodProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7>();
         TypedNodeInstance = val;
         // The node is still stored when N is incompatible, and null is returned in that case.
-        return (object)TypedNodeInstance as N;
+        return TypedNodeInstance as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -130,9 +130,9 @@ public class AsyncMethodProxy_00CC<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         // Moving any entry would misread existing data.
         return index switch
         {
-            0 => ((ComponentBase<Component>)this).persistent, 
-            1 => ((ComponentBase<Component>)this).updateOrder, 
-            2 => ((ComponentBase<Component>)this).EnabledField, 
+            0 => persistent, 
+            1 => updateOrder, 
+            2 => EnabledField, 
             3 => Next, 
             4 => Method, 
             5 => Arg0, 

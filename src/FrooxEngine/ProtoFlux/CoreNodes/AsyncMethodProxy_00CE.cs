@@ -51,7 +51,7 @@ public class AsyncMethodProxy_00CE<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CE<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CE<T0, T1, T2, T3, T4, T5, T6, T7>();
         TypedNodeInstance = val;
         // The node is stored regardless, and the result is null if N is incompatible.
-        return (object)TypedNodeInstance as N;
+        return TypedNodeInstance as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -129,9 +129,9 @@ public class AsyncMethodProxy_00CE<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         // would shift every later member.
         return index switch
         {
-            0 => ((ComponentBase<Component>)this).persistent, 
-            1 => ((ComponentBase<Component>)this).updateOrder, 
-            2 => ((ComponentBase<Component>)this).EnabledField, 
+            0 => persistent, 
+            1 => updateOrder, 
+            2 => EnabledField, 
             3 => Next, 
             4 => Method, 
             5 => Arg0, 

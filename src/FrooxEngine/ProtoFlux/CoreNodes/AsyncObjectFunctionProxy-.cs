@@ -56,7 +56,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			TypedNodeInstance = val;
 			// Returns null if N is not a type the new node can be cast to, but TypedNodeInstance
 			// is already set by then.
-			return (object)val as N;
+			return val as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -155,9 +155,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			// index.
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)this).persistent, 
-				1 => ((ComponentBase<Component>)this).updateOrder, 
-				2 => ((ComponentBase<Component>)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => Next, 
 				4 => Method, 
 				5 => Arg0, 
@@ -218,7 +218,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			}
 			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002D<T0, T1, T2, T3, T4, T5, T6, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002D<T0, T1, T2, T3, T4, T5, T6, TResult>();
 			TypedNodeInstance = val;
-			return (object)val as N;
+			return val as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -309,9 +309,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			// Result to index 12.
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)this).persistent, 
-				1 => ((ComponentBase<Component>)this).updateOrder, 
-				2 => ((ComponentBase<Component>)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => Next, 
 				4 => Method, 
 				5 => Arg0, 
@@ -374,7 +374,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			}
 			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 			TypedNodeInstance = val;
-			return (object)val as N;
+			return val as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -467,9 +467,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			// Arguments occupy indices 5 to 12 and Result 13; any other index throws.
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)this).persistent, 
-				1 => ((ComponentBase<Component>)this).updateOrder, 
-				2 => ((ComponentBase<Component>)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => Next, 
 				4 => Method, 
 				5 => Arg0, 
@@ -529,7 +529,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			}
 			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002E<T0, T1, T2, T3, T4, T5, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002E<T0, T1, T2, T3, T4, T5, TResult>();
 			TypedNodeInstance = val;
-			return (object)val as N;
+			return val as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -615,9 +615,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			// argument reads differs.
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)this).persistent, 
-				1 => ((ComponentBase<Component>)this).updateOrder, 
-				2 => ((ComponentBase<Component>)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => Next, 
 				4 => Method, 
 				5 => Arg0, 

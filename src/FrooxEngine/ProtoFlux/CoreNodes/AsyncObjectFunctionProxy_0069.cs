@@ -48,7 +48,7 @@ public class AsyncObjectFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 
 	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
-	public override INode NodeInstance => (INode) TypedNodeInstance;
+	public override INode NodeInstance => TypedNodeInstance;
 
 	/// <summary>
 	/// Only one runtime node may exist per binding; call ClearInstance before creating another.

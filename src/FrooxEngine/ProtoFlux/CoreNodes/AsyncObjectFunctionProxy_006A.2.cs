@@ -47,7 +47,7 @@ public class AsyncObjectFunctionProxy_006A<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 
 	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_006A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
-	public override INode NodeInstance => (INode) TypedNodeInstance;
+	public override INode NodeInstance => TypedNodeInstance;
 
 	/// <summary>
 	/// Throws if a node already exists, so at most one runtime node is bound at a time.

@@ -45,7 +45,7 @@ public class AsyncObjectFunctionProxy_006A<T0, T1, T2, T3, T4, T5, T6, TResult>:
 
 	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_006A<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
-	public override INode NodeInstance => (INode) TypedNodeInstance;
+	public override INode NodeInstance => TypedNodeInstance;
 
 	/// <summary>
 	/// A second call without ClearInstance throws, so one binding never owns two runtime nodes.

@@ -45,7 +45,7 @@ public class AsyncObjectFunctionProxy_006B<T0, T1, T2, T3, T4, T5, T6, TResult>:
 
 	public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_006B<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
-	public override INode NodeInstance => (INode) TypedNodeInstance;
+	public override INode NodeInstance => TypedNodeInstance;
 
 	/// <summary>
 	/// Refuses to replace an existing node; ClearInstance must come first.

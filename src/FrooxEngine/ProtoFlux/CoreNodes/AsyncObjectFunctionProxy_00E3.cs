@@ -86,7 +86,7 @@ where T4 : unmanaged
 		TypedNodeInstance = obj;
 		// Returns null when N is not a type this node can be cast to, but TypedNodeInstance is
 		// still set.
-		return (object)obj as N;
+		return obj as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -83,7 +83,7 @@ where T4 : unmanaged
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E4<T0, T1, T2, T3, T4, T5, T6, T7, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E4<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = obj;
 		// Yields null if N does not match, while the instance stays recorded.
-		return (object)obj as N;
+		return obj as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

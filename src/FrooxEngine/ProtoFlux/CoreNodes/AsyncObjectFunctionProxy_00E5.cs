@@ -82,7 +82,7 @@ where T4 : unmanaged
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E5<T0, T1, T2, T3, T4, T5, T6, T7, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E5<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = obj;
 		// If the node is not an N, the result is null but TypedNodeInstance is already assigned.
-		return (object)obj as N;
+		return obj as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -82,7 +82,7 @@ where T4 : unmanaged
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E6<T0, T1, T2, T3, T4, T5, T6, T7, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E6<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = obj;
 		// The result is null for a mismatched N, although the instance is already stored.
-		return (object)obj as N;
+		return obj as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -29,7 +29,7 @@ public class AsyncValueFunctionProxy<TResult> : DataModelAsyncMethodProxy<Func<T
     // resets it.
     public override N Instantiate<N>()
     {
-        if ((object)TypedNodeInstance != null)
+        if (TypedNodeInstance != null)
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
@@ -42,7 +42,7 @@ public class AsyncValueFunctionProxy<TResult> : DataModelAsyncMethodProxy<Func<T
     protected override void AssociateInstanceInternal(INode node)
     {
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<TResult> associatedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<TResult>;
-        if ((object)associatedNode != null)
+        if (associatedNode != null)
         {
             TypedNodeInstance = associatedNode;
             return;

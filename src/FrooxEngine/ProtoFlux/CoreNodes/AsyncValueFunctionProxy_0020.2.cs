@@ -127,31 +127,31 @@ public class AsyncValueFunctionProxy_0020<T0, T1, T2, T3, T4, T5, T6, TResult>
         switch (index)
         {
             case 0:
-                return (ISyncMember)this.persistent;
+                return this.persistent;
             case 1:
-                return (ISyncMember)this.updateOrder;
+                return this.updateOrder;
             case 2:
-                return (ISyncMember)this.EnabledField;
+                return this.EnabledField;
             case 3:
-                return (ISyncMember)this.Next;
+                return this.Next;
             case 4:
-                return (ISyncMember)this.Method;
+                return this.Method;
             case 5:
-                return (ISyncMember)this.Arg0;
+                return this.Arg0;
             case 6:
-                return (ISyncMember)this.Arg1;
+                return this.Arg1;
             case 7:
-                return (ISyncMember)this.Arg2;
+                return this.Arg2;
             case 8:
-                return (ISyncMember)this.Arg3;
+                return this.Arg3;
             case 9:
-                return (ISyncMember)this.Arg4;
+                return this.Arg4;
             case 10:
-                return (ISyncMember)this.Arg5;
+                return this.Arg5;
             case 11:
-                return (ISyncMember)this.Arg6;
+                return this.Arg6;
             case 12:
-                return (ISyncMember)this.Result;
+                return this.Result;
             default:
                 throw new ArgumentOutOfRangeException();
         }

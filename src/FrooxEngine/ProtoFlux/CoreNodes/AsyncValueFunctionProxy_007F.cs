@@ -153,11 +153,11 @@ public class AsyncValueFunctionProxy_007F<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		switch (index)
 		{
 		case 0:
-			return ((ComponentBase<Component>)this).persistent;
+			return persistent;
 		case 1:
-			return ((ComponentBase<Component>)this).updateOrder;
+			return updateOrder;
 		case 2:
-			return ((ComponentBase<Component>)this).EnabledField;
+			return EnabledField;
 		case 3:
 			return Next;
 		case 4:

@@ -154,9 +154,9 @@ public class AsyncValueFunctionProxy_0087<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		// index.
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)this).persistent, 
-			1 => ((ComponentBase<Component>)this).updateOrder, 
-			2 => ((ComponentBase<Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => Next, 
 			4 => Method, 
 			5 => Arg0, 

@@ -51,20 +51,20 @@ where T0 : unmanaged where T2 : unmanaged where T3 : unmanaged where T5 : unmana
   /// </summary>
   public override ISyncMember GetSyncMember(int index) {
     switch (index) {
-      case 0: return (ISyncMember) this.persistent;
-      case 1: return (ISyncMember) this.updateOrder;
-      case 2: return (ISyncMember) this.EnabledField;
-      case 3: return (ISyncMember) this.Next;
-      case 4: return (ISyncMember) this.Method;
-      case 5: return (ISyncMember) this.Arg0;
-      case 6: return (ISyncMember) this.Arg1;
-      case 7: return (ISyncMember) this.Arg2;
-      case 8: return (ISyncMember) this.Arg3;
-      case 9: return (ISyncMember) this.Arg4;
-      case 10: return (ISyncMember) this.Arg5;
-      case 11: return (ISyncMember) this.Arg6;
-      case 12: return (ISyncMember) this.Arg7;
-      case 13: return (ISyncMember) this.Result;
+      case 0: return this.persistent;
+      case 1: return this.updateOrder;
+      case 2: return this.EnabledField;
+      case 3: return this.Next;
+      case 4: return this.Method;
+      case 5: return this.Arg0;
+      case 6: return this.Arg1;
+      case 7: return this.Arg2;
+      case 8: return this.Arg3;
+      case 9: return this.Arg4;
+      case 10: return this.Arg5;
+      case 11: return this.Arg6;
+      case 12: return this.Arg7;
+      case 13: return this.Result;
       default: throw new ArgumentOutOfRangeException();
     }
   }

@@ -26,17 +26,17 @@ public class AsyncValueFunctionProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7, TResul
   public NodeValueOutput<TResult> Result;
   public override Type NodeType => typeof (global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
   public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   // Only one node can exist per binding. Instantiating again without ClearInstance throws
   // InvalidOperationException.
   public override N Instantiate<N>()
   {
-    if ((object) this.TypedNodeInstance != null)
+    if (this.TypedNodeInstance != null)
       throw new InvalidOperationException("Node has already been instantiated");
     global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> flag = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
     this.TypedNodeInstance = flag;
-    return (object) flag as N;
+    return flag as N;
   }
 
   // This binds an existing node only if it has this exact generic type. Otherwise it throws and
@@ -51,7 +51,7 @@ public class AsyncValueFunctionProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     else
     {
       Type type = typeof (global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-      string str = type != null ? type.ToString() : (string) null;
+      string str = type != null ? type.ToString() : null;
       throw new ArgumentException("Node instance is not of type " + str);
     }
   }
@@ -136,33 +136,33 @@ public class AsyncValueFunctionProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     switch (index)
     {
       case 0:
-        return (ISyncMember) this.persistent;
+        return this.persistent;
       case 1:
-        return (ISyncMember) this.updateOrder;
+        return this.updateOrder;
       case 2:
-        return (ISyncMember) this.EnabledField;
+        return this.EnabledField;
       case 3:
-        return (ISyncMember) this.Next;
+        return this.Next;
       case 4:
-        return (ISyncMember) this.Method;
+        return this.Method;
       case 5:
-        return (ISyncMember) this.Arg0;
+        return this.Arg0;
       case 6:
-        return (ISyncMember) this.Arg1;
+        return this.Arg1;
       case 7:
-        return (ISyncMember) this.Arg2;
+        return this.Arg2;
       case 8:
-        return (ISyncMember) this.Arg3;
+        return this.Arg3;
       case 9:
-        return (ISyncMember) this.Arg4;
+        return this.Arg4;
       case 10:
-        return (ISyncMember) this.Arg5;
+        return this.Arg5;
       case 11:
-        return (ISyncMember) this.Arg6;
+        return this.Arg6;
       case 12:
-        return (ISyncMember) this.Arg7;
+        return this.Arg7;
       case 13:
-        return (ISyncMember) this.Result;
+        return this.Result;
       default:
         // Anything outside 0–13 throws ArgumentOutOfRangeException.
         throw new ArgumentOutOfRangeException();

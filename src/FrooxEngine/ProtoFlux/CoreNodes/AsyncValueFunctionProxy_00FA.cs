@@ -51,12 +51,12 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         /// </summary>
         public override N Instantiate<N>() where N : class
         {
-            if ((object)TypedNodeInstance != null)
+            if (TypedNodeInstance != null)
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
             global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> obj = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>());
-            return (object)obj as N;
+            return obj as N;
         }
 
         /// <summary>

@@ -46,7 +46,7 @@ public class AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     // ClearInstance must run before a second call, or this throws.
     public override N Instantiate<N>()
     {
-        if ((object)TypedNodeInstance != null)
+        if (TypedNodeInstance != null)
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
@@ -64,7 +64,7 @@ public class AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResul
     protected override void AssociateInstanceInternal(INode node)
     {
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResult> associatedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
-        if ((object)associatedNode != null)
+        if (associatedNode != null)
         {
             TypedNodeInstance = associatedNode;
             return;

@@ -39,7 +39,7 @@ public class AsyncObjectFunctionProxyAlt<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 		TypedNodeInstance = typedInstance;
 		// When N is not a type the node can be assigned to, the as-cast returns null, yet
 		// TypedNodeInstance is already set, so a later Instantiate call still throws.
-		return (object)typedInstance as N;
+		return typedInstance as N;
 	}
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
@@ -189,7 +189,7 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Dat
 		}
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> typedInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = typedInstance;
-		return (object)typedInstance as N;
+		return typedInstance as N;
 	}
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
@@ -318,7 +318,7 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMod
 		}
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> typedInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
 		TypedNodeInstance = typedInstance;
-		return (object)typedInstance as N;
+		return typedInstance as N;
 	}
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
@@ -444,7 +444,7 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> :
 		}
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = typedInstance;
-		return (object)typedInstance as N;
+		return typedInstance as N;
 	}
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{

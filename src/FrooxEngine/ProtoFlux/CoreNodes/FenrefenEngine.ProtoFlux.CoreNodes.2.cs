@@ -32,7 +32,7 @@ public class SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
   public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   // A binding creates its node at most once. A second call throws instead of replacing the node,
   // and so never orphans the first node.
@@ -44,7 +44,7 @@ public class SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     this.TypedNodeInstance = instance;
     // Because of the "as" cast, this returns null rather than throwing when N is not a type this
     // node can be converted to. TypedNodeInstance is still set in that case.
-    return (object) instance as N;
+    return instance as N;
   }
 
   // Accepts only this exact generic node type. A node of a different proxy variant or different
@@ -127,31 +127,31 @@ public class SyncMethodProxy_00ED<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     switch (index)
     {
       case 0:
-        return (ISyncMember) this.persistent;
+        return this.persistent;
       case 1:
-        return (ISyncMember) this.updateOrder;
+        return this.updateOrder;
       case 2:
-        return (ISyncMember) this.EnabledField;
+        return this.EnabledField;
       case 3:
-        return (ISyncMember) this.Next;
+        return this.Next;
       case 4:
-        return (ISyncMember) this.Method;
+        return this.Method;
       case 5:
-        return (ISyncMember) this.Arg0;
+        return this.Arg0;
       case 6:
-        return (ISyncMember) this.Arg1;
+        return this.Arg1;
       case 7:
-        return (ISyncMember) this.Arg2;
+        return this.Arg2;
       case 8:
-        return (ISyncMember) this.Arg3;
+        return this.Arg3;
       case 9:
-        return (ISyncMember) this.Arg4;
+        return this.Arg4;
       case 10:
-        return (ISyncMember) this.Arg5;
+        return this.Arg5;
       case 11:
-        return (ISyncMember) this.Arg6;
+        return this.Arg6;
       case 12:
-        return (ISyncMember) this.Arg7;
+        return this.Arg7;
       default:
         throw new ArgumentOutOfRangeException();
     }
@@ -188,7 +188,7 @@ public class SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
   public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   // This allows a single creation per binding, the same as every other proxy here. If a node
   // already exists, this throws.
@@ -199,7 +199,7 @@ public class SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7>();
     this.TypedNodeInstance = instance;
     // A null result means N does not match this node type. The created node is stored regardless.
-    return (object) instance as N;
+    return instance as N;
   }
 
   // Only the exact matching generic node is accepted. Anything else throws ArgumentException and
@@ -275,31 +275,31 @@ public class SyncMethodProxy_00EE<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     switch (index)
     {
       case 0:
-        return (ISyncMember) this.persistent;
+        return this.persistent;
       case 1:
-        return (ISyncMember) this.updateOrder;
+        return this.updateOrder;
       case 2:
-        return (ISyncMember) this.EnabledField;
+        return this.EnabledField;
       case 3:
-        return (ISyncMember) this.Next;
+        return this.Next;
       case 4:
-        return (ISyncMember) this.Method;
+        return this.Method;
       case 5:
-        return (ISyncMember) this.Arg0;
+        return this.Arg0;
       case 6:
-        return (ISyncMember) this.Arg1;
+        return this.Arg1;
       case 7:
-        return (ISyncMember) this.Arg2;
+        return this.Arg2;
       case 8:
-        return (ISyncMember) this.Arg3;
+        return this.Arg3;
       case 9:
-        return (ISyncMember) this.Arg4;
+        return this.Arg4;
       case 10:
-        return (ISyncMember) this.Arg5;
+        return this.Arg5;
       case 11:
-        return (ISyncMember) this.Arg6;
+        return this.Arg6;
       case 12:
-        return (ISyncMember) this.Arg7;
+        return this.Arg7;
       default:
         throw new ArgumentOutOfRangeException();
     }
@@ -333,7 +333,7 @@ public class SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
   public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   // This throws if a node exists already, so a binding never owns two nodes.
   public override N Instantiate<N>()
@@ -343,7 +343,7 @@ public class SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7>();
     this.TypedNodeInstance = instance;
     // Returns null when N cannot hold this node type. The node is stored anyway.
-    return (object) instance as N;
+    return instance as N;
   }
 
   // Rejects any node that is not exactly this generic type, so the typed instance always matches
@@ -419,31 +419,31 @@ public class SyncMethodProxy_00EF<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     switch (index)
     {
       case 0:
-        return (ISyncMember) this.persistent;
+        return this.persistent;
       case 1:
-        return (ISyncMember) this.updateOrder;
+        return this.updateOrder;
       case 2:
-        return (ISyncMember) this.EnabledField;
+        return this.EnabledField;
       case 3:
-        return (ISyncMember) this.Next;
+        return this.Next;
       case 4:
-        return (ISyncMember) this.Method;
+        return this.Method;
       case 5:
-        return (ISyncMember) this.Arg0;
+        return this.Arg0;
       case 6:
-        return (ISyncMember) this.Arg1;
+        return this.Arg1;
       case 7:
-        return (ISyncMember) this.Arg2;
+        return this.Arg2;
       case 8:
-        return (ISyncMember) this.Arg3;
+        return this.Arg3;
       case 9:
-        return (ISyncMember) this.Arg4;
+        return this.Arg4;
       case 10:
-        return (ISyncMember) this.Arg5;
+        return this.Arg5;
       case 11:
-        return (ISyncMember) this.Arg6;
+        return this.Arg6;
       case 12:
-        return (ISyncMember) this.Arg7;
+        return this.Arg7;
       default:
         throw new ArgumentOutOfRangeException();
     }
@@ -480,7 +480,7 @@ public class SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
   public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   // A second call throws rather than creating another node.
   public override N Instantiate<N>()
@@ -490,7 +490,7 @@ public class SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7>();
     this.TypedNodeInstance = instance;
     // The result is null if N does not fit this node type.
-    return (object) instance as N;
+    return instance as N;
   }
 
   // Accepts only this exact generic node type and throws for anything else.
@@ -565,31 +565,31 @@ public class SyncMethodProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     switch (index)
     {
       case 0:
-        return (ISyncMember) this.persistent;
+        return this.persistent;
       case 1:
-        return (ISyncMember) this.updateOrder;
+        return this.updateOrder;
       case 2:
-        return (ISyncMember) this.EnabledField;
+        return this.EnabledField;
       case 3:
-        return (ISyncMember) this.Next;
+        return this.Next;
       case 4:
-        return (ISyncMember) this.Method;
+        return this.Method;
       case 5:
-        return (ISyncMember) this.Arg0;
+        return this.Arg0;
       case 6:
-        return (ISyncMember) this.Arg1;
+        return this.Arg1;
       case 7:
-        return (ISyncMember) this.Arg2;
+        return this.Arg2;
       case 8:
-        return (ISyncMember) this.Arg3;
+        return this.Arg3;
       case 9:
-        return (ISyncMember) this.Arg4;
+        return this.Arg4;
       case 10:
-        return (ISyncMember) this.Arg5;
+        return this.Arg5;
       case 11:
-        return (ISyncMember) this.Arg6;
+        return this.Arg6;
       case 12:
-        return (ISyncMember) this.Arg7;
+        return this.Arg7;
       default:
         throw new ArgumentOutOfRangeException();
     }
@@ -625,7 +625,7 @@ public class SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
   public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   // Creates the node only once. Later calls throw until ClearInstance is called.
   public override N Instantiate<N>()
@@ -635,7 +635,7 @@ public class SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7>();
     this.TypedNodeInstance = instance;
     // Null is returned when N does not match, but the node is kept.
-    return (object) instance as N;
+    return instance as N;
   }
 
   // A node of any other type throws, and the existing instance stays as it was.
@@ -710,31 +710,31 @@ public class SyncMethodProxy_00F1<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
     switch (index)
     {
       case 0:
-        return (ISyncMember) this.persistent;
+        return this.persistent;
       case 1:
-        return (ISyncMember) this.updateOrder;
+        return this.updateOrder;
       case 2:
-        return (ISyncMember) this.EnabledField;
+        return this.EnabledField;
       case 3:
-        return (ISyncMember) this.Next;
+        return this.Next;
       case 4:
-        return (ISyncMember) this.Method;
+        return this.Method;
       case 5:
-        return (ISyncMember) this.Arg0;
+        return this.Arg0;
       case 6:
-        return (ISyncMember) this.Arg1;
+        return this.Arg1;
       case 7:
-        return (ISyncMember) this.Arg2;
+        return this.Arg2;
       case 8:
-        return (ISyncMember) this.Arg3;
+        return this.Arg3;
       case 9:
-        return (ISyncMember) this.Arg4;
+        return this.Arg4;
       case 10:
-        return (ISyncMember) this.Arg5;
+        return this.Arg5;
       case 11:
-        return (ISyncMember) this.Arg6;
+        return this.Arg6;
       case 12:
-        return (ISyncMember) this.Arg7;
+        return this.Arg7;
       default:
         throw new ArgumentOutOfRangeException();
     }

@@ -27,7 +27,7 @@ public class FieldAsVariable<T> : global::FrooxEngine.ProtoFlux.Runtimes.Executi
     // again.
     public override N Instantiate<N>()
     {
-        if ((object)TypedNodeInstance != null)
+        if (TypedNodeInstance != null)
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
@@ -40,7 +40,7 @@ public class FieldAsVariable<T> : global::FrooxEngine.ProtoFlux.Runtimes.Executi
     protected override void AssociateInstanceInternal(INode node)
     {
         global::FrooxEngine.ProtoFlux.CoreNodes.FieldAsVariable<T> associatedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.FieldAsVariable<T>;
-        if ((object)associatedNode != null)
+        if (associatedNode != null)
         {
             TypedNodeInstance = associatedNode;
             return;

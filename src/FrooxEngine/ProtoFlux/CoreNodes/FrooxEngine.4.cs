@@ -35,7 +35,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             TypedNodeInstance = node;
             // The "as" cast yields null rather than throwing when N is not a type the node can be
             // converted to.
-            return (object)node as N;
+            return node as N;
         }
 
         // Any node that is not of the exact closed generic type is rejected, and TypedNodeInstance
@@ -214,7 +214,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             }
             var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0033<T0, T1, T2, T3, T4, T5, TResult>();
             TypedNodeInstance = node;
-            return (object)node as N;
+            return node as N;
         }
 
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -369,7 +369,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             }
             var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, TResult>();
             TypedNodeInstance = node;
-            return (object)node as N;
+            return node as N;
         }
 
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -527,7 +527,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             }
             var node = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0033<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             TypedNodeInstance = node;
-            return (object)node as N;
+            return node as N;
         }
 
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -129,7 +129,7 @@ public class AsyncValueFunctionProxy_00D5<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		}
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D5<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D5<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = instance;
-		return (object)instance as N;
+		return instance as N;
 	}
 
 	// Only the exact generic node type is accepted. Any other node throws, and the held instance

@@ -46,13 +46,13 @@ public class AsyncMethodProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7> :
 	/// </summary>
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new System.InvalidOperationException("Node has already been instantiated");
 		}
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = val;
-		return (object)val as N;
+		return val as N;
 	}
 
 	/// <summary>
@@ -230,13 +230,13 @@ public class AsyncMethodProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7> :
 	/// </summary>
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new System.InvalidOperationException("Node has already been instantiated");
 		}
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = val;
-		return (object)val as N;
+		return val as N;
 	}
 
 	/// <summary>
@@ -403,13 +403,13 @@ public class AsyncMethodProxy_0095<T0, T1, T2, T3, T4, T5, T6, T7> :
 	/// </summary>
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new System.InvalidOperationException("Node has already been instantiated");
 		}
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0095<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0095<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = val;
-		return (object)val as N;
+		return val as N;
 	}
 
 	/// <summary>
@@ -574,13 +574,13 @@ public class AsyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7> :
 	/// </summary>
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new System.InvalidOperationException("Node has already been instantiated");
 		}
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = val;
-		return (object)val as N;
+		return val as N;
 	}
 
 	/// <summary>
@@ -743,13 +743,13 @@ public class AsyncMethodProxy_0097<T0, T1, T2, T3, T4, T5, T6, T7> :
 	/// </summary>
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new System.InvalidOperationException("Node has already been instantiated");
 		}
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0097<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0097<T0, T1, T2, T3, T4, T5, T6, T7>();
 		TypedNodeInstance = val;
-		return (object)val as N;
+		return val as N;
 	}
 
 	/// <summary>

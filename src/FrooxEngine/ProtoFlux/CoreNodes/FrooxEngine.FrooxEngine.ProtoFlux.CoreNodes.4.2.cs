@@ -128,7 +128,7 @@ public class AsyncValueFunctionProxy_00D6<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		}
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D6<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D6<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = instance;
-		return (object)instance as N;
+		return instance as N;
 	}
 
 	// Binds an existing node of the exact generic type. Anything else throws, with the prior

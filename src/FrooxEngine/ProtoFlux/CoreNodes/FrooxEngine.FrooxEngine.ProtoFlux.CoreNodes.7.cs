@@ -131,7 +131,7 @@ public class AsyncValueFunctionProxy_00D3<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		}
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D3<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00D3<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = instance;
-		return (object)instance as N;
+		return instance as N;
 	}
 
 	// Attaches a node created elsewhere. A node of any other type throws and leaves the current

@@ -39,7 +39,7 @@ public class SyncMethodProxy_00B1<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	{
 		// A component owns at most one runtime node; a second call throws instead of replacing the
 		// node, and ClearInstance must run before a fresh one can be made.
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -188,7 +188,7 @@ public class SyncMethodProxy_00B2<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -316,7 +316,7 @@ public class SyncMethodProxy_00B3<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -443,7 +443,7 @@ public class SyncMethodProxy_00B4<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -570,7 +570,7 @@ public class SyncMethodProxy_00B5<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

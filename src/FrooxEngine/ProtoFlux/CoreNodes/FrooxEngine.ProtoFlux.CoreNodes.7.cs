@@ -50,7 +50,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
                 throw new global::System.InvalidOperationException("Node has already been instantiated");
             global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00DF<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00DF<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             this.TypedNodeInstance = node;
-            return (object)node as N;
+            return node as N;
         }
 
         // This binds an existing node instead of creating one. A node of any other generic shape
@@ -141,33 +141,33 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             switch (index)
             {
                 case 0:
-                    return (global::FrooxEngine.ISyncMember)this.persistent;
+                    return this.persistent;
                 case 1:
-                    return (global::FrooxEngine.ISyncMember)this.updateOrder;
+                    return this.updateOrder;
                 case 2:
-                    return (global::FrooxEngine.ISyncMember)this.EnabledField;
+                    return this.EnabledField;
                 case 3:
-                    return (global::FrooxEngine.ISyncMember)this.Next;
+                    return this.Next;
                 case 4:
-                    return (global::FrooxEngine.ISyncMember)this.Method;
+                    return this.Method;
                 case 5:
-                    return (global::FrooxEngine.ISyncMember)this.Arg0;
+                    return this.Arg0;
                 case 6:
-                    return (global::FrooxEngine.ISyncMember)this.Arg1;
+                    return this.Arg1;
                 case 7:
-                    return (global::FrooxEngine.ISyncMember)this.Arg2;
+                    return this.Arg2;
                 case 8:
-                    return (global::FrooxEngine.ISyncMember)this.Arg3;
+                    return this.Arg3;
                 case 9:
-                    return (global::FrooxEngine.ISyncMember)this.Arg4;
+                    return this.Arg4;
                 case 10:
-                    return (global::FrooxEngine.ISyncMember)this.Arg5;
+                    return this.Arg5;
                 case 11:
-                    return (global::FrooxEngine.ISyncMember)this.Arg6;
+                    return this.Arg6;
                 case 12:
-                    return (global::FrooxEngine.ISyncMember)this.Arg7;
+                    return this.Arg7;
                 case 13:
-                    return (global::FrooxEngine.ISyncMember)this.Result;
+                    return this.Result;
                 default:
                     throw new global::System.ArgumentOutOfRangeException();
             }
@@ -214,7 +214,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
                 throw new global::System.InvalidOperationException("Node has already been instantiated");
             global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00E0<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             this.TypedNodeInstance = node;
-            return (object)node as N;
+            return node as N;
         }
 
         // A node of the wrong type throws and leaves the current instance unchanged.
@@ -294,33 +294,33 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             switch (index)
             {
                 case 0:
-                    return (global::FrooxEngine.ISyncMember)this.persistent;
+                    return this.persistent;
                 case 1:
-                    return (global::FrooxEngine.ISyncMember)this.updateOrder;
+                    return this.updateOrder;
                 case 2:
-                    return (global::FrooxEngine.ISyncMember)this.EnabledField;
+                    return this.EnabledField;
                 case 3:
-                    return (global::FrooxEngine.ISyncMember)this.Next;
+                    return this.Next;
                 case 4:
-                    return (global::FrooxEngine.ISyncMember)this.Method;
+                    return this.Method;
                 case 5:
-                    return (global::FrooxEngine.ISyncMember)this.Arg0;
+                    return this.Arg0;
                 case 6:
-                    return (global::FrooxEngine.ISyncMember)this.Arg1;
+                    return this.Arg1;
                 case 7:
-                    return (global::FrooxEngine.ISyncMember)this.Arg2;
+                    return this.Arg2;
                 case 8:
-                    return (global::FrooxEngine.ISyncMember)this.Arg3;
+                    return this.Arg3;
                 case 9:
-                    return (global::FrooxEngine.ISyncMember)this.Arg4;
+                    return this.Arg4;
                 case 10:
-                    return (global::FrooxEngine.ISyncMember)this.Arg5;
+                    return this.Arg5;
                 case 11:
-                    return (global::FrooxEngine.ISyncMember)this.Arg6;
+                    return this.Arg6;
                 case 12:
-                    return (global::FrooxEngine.ISyncMember)this.Arg7;
+                    return this.Arg7;
                 case 13:
-                    return (global::FrooxEngine.ISyncMember)this.Result;
+                    return this.Result;
                 default:
                     throw new global::System.ArgumentOutOfRangeException();
             }
@@ -366,7 +366,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
                 throw new global::System.InvalidOperationException("Node has already been instantiated");
             global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00E1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00E1<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             this.TypedNodeInstance = node;
-            return (object)node as N;
+            return node as N;
         }
 
         // Mismatched node types throw without replacing the stored instance.
@@ -446,33 +446,33 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             switch (index)
             {
                 case 0:
-                    return (global::FrooxEngine.ISyncMember)this.persistent;
+                    return this.persistent;
                 case 1:
-                    return (global::FrooxEngine.ISyncMember)this.updateOrder;
+                    return this.updateOrder;
                 case 2:
-                    return (global::FrooxEngine.ISyncMember)this.EnabledField;
+                    return this.EnabledField;
                 case 3:
-                    return (global::FrooxEngine.ISyncMember)this.Next;
+                    return this.Next;
                 case 4:
-                    return (global::FrooxEngine.ISyncMember)this.Method;
+                    return this.Method;
                 case 5:
-                    return (global::FrooxEngine.ISyncMember)this.Arg0;
+                    return this.Arg0;
                 case 6:
-                    return (global::FrooxEngine.ISyncMember)this.Arg1;
+                    return this.Arg1;
                 case 7:
-                    return (global::FrooxEngine.ISyncMember)this.Arg2;
+                    return this.Arg2;
                 case 8:
-                    return (global::FrooxEngine.ISyncMember)this.Arg3;
+                    return this.Arg3;
                 case 9:
-                    return (global::FrooxEngine.ISyncMember)this.Arg4;
+                    return this.Arg4;
                 case 10:
-                    return (global::FrooxEngine.ISyncMember)this.Arg5;
+                    return this.Arg5;
                 case 11:
-                    return (global::FrooxEngine.ISyncMember)this.Arg6;
+                    return this.Arg6;
                 case 12:
-                    return (global::FrooxEngine.ISyncMember)this.Arg7;
+                    return this.Arg7;
                 case 13:
-                    return (global::FrooxEngine.ISyncMember)this.Result;
+                    return this.Result;
                 default:
                     throw new global::System.ArgumentOutOfRangeException();
             }
@@ -519,7 +519,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
                 throw new global::System.InvalidOperationException("Node has already been instantiated");
             global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00E2<T0, T1, T2, T3, T4, T5, T6, T7, TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00E2<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             this.TypedNodeInstance = node;
-            return (object)node as N;
+            return node as N;
         }
 
         // The type check rejects other node shapes and keeps the existing instance.
@@ -599,33 +599,33 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             switch (index)
             {
                 case 0:
-                    return (global::FrooxEngine.ISyncMember)this.persistent;
+                    return this.persistent;
                 case 1:
-                    return (global::FrooxEngine.ISyncMember)this.updateOrder;
+                    return this.updateOrder;
                 case 2:
-                    return (global::FrooxEngine.ISyncMember)this.EnabledField;
+                    return this.EnabledField;
                 case 3:
-                    return (global::FrooxEngine.ISyncMember)this.Next;
+                    return this.Next;
                 case 4:
-                    return (global::FrooxEngine.ISyncMember)this.Method;
+                    return this.Method;
                 case 5:
-                    return (global::FrooxEngine.ISyncMember)this.Arg0;
+                    return this.Arg0;
                 case 6:
-                    return (global::FrooxEngine.ISyncMember)this.Arg1;
+                    return this.Arg1;
                 case 7:
-                    return (global::FrooxEngine.ISyncMember)this.Arg2;
+                    return this.Arg2;
                 case 8:
-                    return (global::FrooxEngine.ISyncMember)this.Arg3;
+                    return this.Arg3;
                 case 9:
-                    return (global::FrooxEngine.ISyncMember)this.Arg4;
+                    return this.Arg4;
                 case 10:
-                    return (global::FrooxEngine.ISyncMember)this.Arg5;
+                    return this.Arg5;
                 case 11:
-                    return (global::FrooxEngine.ISyncMember)this.Arg6;
+                    return this.Arg6;
                 case 12:
-                    return (global::FrooxEngine.ISyncMember)this.Arg7;
+                    return this.Arg7;
                 case 13:
-                    return (global::FrooxEngine.ISyncMember)this.Result;
+                    return this.Result;
                 default:
                     throw new global::System.ArgumentOutOfRangeException();
             }

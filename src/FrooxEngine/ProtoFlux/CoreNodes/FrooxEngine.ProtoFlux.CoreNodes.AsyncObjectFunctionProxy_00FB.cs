@@ -48,7 +48,7 @@ public class AsyncObjectFunctionProxy_00FB<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00FB<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncObjectFunctionProxy_00FB = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00FB<T0, T1, T2, T3, T4, T5, T6, T7, TResult>());
 		// The cast yields null rather than throwing when N is not a type this node converts to,
 		// even though TypedNodeInstance is already set.
-		return (object)asyncObjectFunctionProxy_00FB as N;
+		return asyncObjectFunctionProxy_00FB as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

@@ -46,7 +46,7 @@ public class AsyncObjectFunctionProxy_00FC<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 		// Assigning the property first makes any later Instantiate call throw, even if the cast
 		// below returns null.
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00FC<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncObjectFunctionProxy_00FC = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00FC<T0, T1, T2, T3, T4, T5, T6, T7, TResult>());
-		return (object)asyncObjectFunctionProxy_00FC as N;
+		return asyncObjectFunctionProxy_00FC as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

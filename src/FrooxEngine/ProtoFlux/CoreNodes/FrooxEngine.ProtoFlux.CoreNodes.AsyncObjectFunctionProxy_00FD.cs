@@ -46,7 +46,7 @@ public class AsyncObjectFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 		// Setting TypedNodeInstance here makes this binding single-use until ClearInstance resets
 		// it.
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncObjectFunctionProxy_00FD = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00FD<T0, T1, T2, T3, T4, T5, T6, T7, TResult>());
-		return (object)asyncObjectFunctionProxy_00FD as N;
+		return asyncObjectFunctionProxy_00FD as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

@@ -45,7 +45,7 @@ public class AsyncObjectFunctionProxy_00FE<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 		}
 		// The stored instance blocks re-instantiation until ClearInstance sets it back to null.
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00FE<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncObjectFunctionProxy_00FE = (TypedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00FE<T0, T1, T2, T3, T4, T5, T6, T7, TResult>());
-		return (object)asyncObjectFunctionProxy_00FE as N;
+		return asyncObjectFunctionProxy_00FE as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

@@ -28,7 +28,7 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : 
 
   public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   /// <summary>
   /// This method instantiates an <see cref="T:ProtoFlux.Core.INode" /> instance with the
@@ -49,7 +49,7 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : 
     global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
     this.TypedNodeInstance = instance;
     // The "as" cast yields null rather than throwing when N is not a type the node can be seen as.
-    return (object) instance as N;
+    return instance as N;
   }
 
   /// <summary>
@@ -184,33 +184,33 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : 
     switch (index)
     {
       case 0:
-        return (ISyncMember) this.persistent;
+        return this.persistent;
       case 1:
-        return (ISyncMember) this.updateOrder;
+        return this.updateOrder;
       case 2:
-        return (ISyncMember) this.EnabledField;
+        return this.EnabledField;
       case 3:
-        return (ISyncMember) this.Next;
+        return this.Next;
       case 4:
-        return (ISyncMember) this.Method;
+        return this.Method;
       case 5:
-        return (ISyncMember) this.Arg0;
+        return this.Arg0;
       case 6:
-        return (ISyncMember) this.Arg1;
+        return this.Arg1;
       case 7:
-        return (ISyncMember) this.Arg2;
+        return this.Arg2;
       case 8:
-        return (ISyncMember) this.Arg3;
+        return this.Arg3;
       case 9:
-        return (ISyncMember) this.Arg4;
+        return this.Arg4;
       case 10:
-        return (ISyncMember) this.Arg5;
+        return this.Arg5;
       case 11:
-        return (ISyncMember) this.Arg6;
+        return this.Arg6;
       case 12:
-        return (ISyncMember) this.Arg7;
+        return this.Arg7;
       case 13:
-        return (ISyncMember) this.Result;
+        return this.Result;
       default:
         // Any index outside 0 to 13 throws.
         throw new ArgumentOutOfRangeException();

@@ -25,7 +25,7 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
 
   public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   /// <summary>
   /// This method instantiates an <see cref="T:ProtoFlux.Core.INode" /> instance with the
@@ -46,7 +46,7 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
     this.TypedNodeInstance = instance;
     // A node that cannot be seen as N comes back as null from this cast rather than raising an
     // error.
-    return (object) instance as N;
+    return instance as N;
   }
 
   /// <summary>
@@ -172,29 +172,29 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
     switch (index)
     {
       case 0:
-        return (ISyncMember) this.persistent;
+        return this.persistent;
       case 1:
-        return (ISyncMember) this.updateOrder;
+        return this.updateOrder;
       case 2:
-        return (ISyncMember) this.EnabledField;
+        return this.EnabledField;
       case 3:
-        return (ISyncMember) this.Next;
+        return this.Next;
       case 4:
-        return (ISyncMember) this.Method;
+        return this.Method;
       case 5:
-        return (ISyncMember) this.Arg0;
+        return this.Arg0;
       case 6:
-        return (ISyncMember) this.Arg1;
+        return this.Arg1;
       case 7:
-        return (ISyncMember) this.Arg2;
+        return this.Arg2;
       case 8:
-        return (ISyncMember) this.Arg3;
+        return this.Arg3;
       case 9:
-        return (ISyncMember) this.Arg4;
+        return this.Arg4;
       case 10:
-        return (ISyncMember) this.Arg5;
+        return this.Arg5;
       case 11:
-        return (ISyncMember) this.Result;
+        return this.Result;
       default:
         // Any index past 11 throws.
         throw new ArgumentOutOfRangeException();

@@ -83,7 +83,7 @@ public class AsyncObjectFunctionProxyAlt<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 		// input count when it returns null, so case 0 below means Arg0 and not the base's first
 		// input.
 		ISyncRef input = base.GetInputInternal(ref index);
-		if(!((object)input is null)) return input;
+		if(!(input is null)) return input;
 		switch (index)
 		{
 			case 0: return Arg0;
@@ -215,7 +215,7 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : FrooxEn
 	protected override ISyncRef GetInputInternal(ref int index)
 	{
 		ISyncRef input = base.GetInputInternal(ref index);
-		if(!((object)input is null)) return input;
+		if(!(input is null)) return input;
 		switch (index)
 		{
 			case 0: return Arg0;
@@ -333,7 +333,7 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Fro
 	protected override ISyncRef GetInputInternal(ref int index)
 	{
 		ISyncRef input = base.GetInputInternal(ref index);
-		if(!((object)input is null)) return input;
+		if(!(input is null)) return input;
 		switch (index)
 		{
 			case 0: return Arg0;
@@ -455,7 +455,7 @@ public class AsyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> :
 	protected override ISyncRef GetInputInternal(ref int index)
 	{
 		ISyncRef input = base.GetInputInternal(ref index);
-		if(!((object)input is null)) return input;
+		if(!(input is null)) return input;
 		switch (index)
 		{
 			case 0: return Arg0;

@@ -27,7 +27,7 @@ public class ObjectFieldHook<T> : FieldHookBase<T>
     // Throws when an instance already exists. Call ClearInstance before instantiating again.
     public override N Instantiate<N>()
     {
-        if ((object)TypedNodeInstance != null)
+        if (TypedNodeInstance != null)
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
@@ -40,7 +40,7 @@ public class ObjectFieldHook<T> : FieldHookBase<T>
     protected override void AssociateInstanceInternal(INode node)
     {
         global::FrooxEngine.ProtoFlux.CoreNodes.ObjectFieldHook<T> associatedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.ObjectFieldHook<T>;
-        if ((object)associatedNode != null)
+        if (associatedNode != null)
         {
             TypedNodeInstance = associatedNode;
             return;

@@ -161,11 +161,11 @@ public class AsyncValueFunctionProxy_0065<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		switch (index)
 		{
 		case 0:
-			return ((ComponentBase<Component>)this).persistent;
+			return persistent;
 		case 1:
-			return ((ComponentBase<Component>)this).updateOrder;
+			return updateOrder;
 		case 2:
-			return ((ComponentBase<Component>)this).EnabledField;
+			return EnabledField;
 		case 3:
 			return Next;
 		case 4:
@@ -330,11 +330,11 @@ public class AsyncValueFunctionProxy_0066<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		switch (index)
 		{
 		case 0:
-			return ((ComponentBase<Component>)this).persistent;
+			return persistent;
 		case 1:
-			return ((ComponentBase<Component>)this).updateOrder;
+			return updateOrder;
 		case 2:
-			return ((ComponentBase<Component>)this).EnabledField;
+			return EnabledField;
 		case 3:
 			return Next;
 		case 4:
@@ -498,11 +498,11 @@ public class AsyncValueFunctionProxy_0066<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		switch (index)
 		{
 		case 0:
-			return ((ComponentBase<Component>)this).persistent;
+			return persistent;
 		case 1:
-			return ((ComponentBase<Component>)this).updateOrder;
+			return updateOrder;
 		case 2:
-			return ((ComponentBase<Component>)this).EnabledField;
+			return EnabledField;
 		case 3:
 			return Next;
 		case 4:
@@ -663,11 +663,11 @@ public class AsyncValueFunctionProxy_0067<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		switch (index)
 		{
 		case 0:
-			return ((ComponentBase<Component>)this).persistent;
+			return persistent;
 		case 1:
-			return ((ComponentBase<Component>)this).updateOrder;
+			return updateOrder;
 		case 2:
-			return ((ComponentBase<Component>)this).EnabledField;
+			return EnabledField;
 		case 3:
 			return Next;
 		case 4:

@@ -48,7 +48,7 @@ public class AsyncValueFunctionProxy_0059<T0, T1, T2, T3, T4, T5, T6, T7, TResul
         TypedNodeInstance = instance;
         // If N is not compatible with the node type, the result is null rather than an exception,
         // but the instance is still stored.
-        return (object)instance as N;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -41,7 +41,7 @@ public class AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult> :
         var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = instance;
         // An incompatible N gives null, but the instance has still been recorded.
-        return (object)instance as N;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

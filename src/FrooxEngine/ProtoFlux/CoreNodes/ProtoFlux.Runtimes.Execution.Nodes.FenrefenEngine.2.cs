@@ -45,7 +45,7 @@ public class AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResul
         var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = instance;
         // If N does not fit, the caller gets null while the instance stays recorded.
-        return (object)instance as N;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -40,7 +40,7 @@ public class AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult> :
         var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = instance;
         // A mismatched N returns null after the instance has been stored.
-        return (object)instance as N;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -45,7 +45,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
 			private set;
 		}
 
-		public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)TypedNodeInstance;
+		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 		// Only one node instance may exist at a time. Call ClearInstance before instantiating
 		// again, or this throws.
@@ -202,7 +202,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
 			private set;
 		}
 
-		public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)TypedNodeInstance;
+		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 		public override N Instantiate<N>() {
 			if (TypedNodeInstance != null)
@@ -347,7 +347,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
 			private set;
 		}
 
-		public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)TypedNodeInstance;
+		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 		public override N Instantiate<N>() {
 			if (TypedNodeInstance != null)
@@ -493,7 +493,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
 			private set;
 		}
 
-		public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)TypedNodeInstance;
+		public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 		public override N Instantiate<N>() {
 			if (TypedNodeInstance != null)

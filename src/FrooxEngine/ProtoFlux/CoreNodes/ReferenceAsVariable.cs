@@ -23,7 +23,7 @@ public class ReferenceAsVariable<T> : ReferenceAsVariable<T, SyncRef<T>> where T
     // Only one runtime instance is allowed until ClearInstance is called.
     public override N Instantiate<N>()
     {
-        if ((object)TypedNodeInstance != null)
+        if (TypedNodeInstance != null)
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
@@ -36,7 +36,7 @@ public class ReferenceAsVariable<T> : ReferenceAsVariable<T, SyncRef<T>> where T
     protected override void AssociateInstanceInternal(INode node)
     {
         global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceAsVariable<T> associatedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceAsVariable<T>;
-        if ((object)associatedNode != null)
+        if (associatedNode != null)
         {
             TypedNodeInstance = associatedNode;
             return;

@@ -22,7 +22,7 @@ public class ReferenceInterfaceAsVariable<T> : ReferenceAsVariable<T, ISyncRef<T
     // Instantiation fails if an instance is already bound. ClearInstance resets it.
     public override N Instantiate<N>()
     {
-        if ((object)TypedNodeInstance != null)
+        if (TypedNodeInstance != null)
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
@@ -35,7 +35,7 @@ public class ReferenceInterfaceAsVariable<T> : ReferenceAsVariable<T, ISyncRef<T
     protected override void AssociateInstanceInternal(INode node)
     {
         global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceInterfaceAsVariable<T> associatedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.ReferenceInterfaceAsVariable<T>;
-        if ((object)associatedNode != null)
+        if (associatedNode != null)
         {
             TypedNodeInstance = associatedNode;
             return;

@@ -37,7 +37,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             TypedNodeInstance = instance;
             // The cast goes through object because the compiler cannot convert the concrete node
             // type to an open generic N directly.
-            return (object)instance as N;
+            return instance as N;
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             }
             var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003A<T0, T1, T2, T3, T4, T5, T6, TResult>();
             TypedNodeInstance = instance;
-            return (object)instance as N;
+            return instance as N;
         }
 
         /// <summary>
@@ -374,7 +374,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             }
             var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             TypedNodeInstance = instance;
-            return (object)instance as N;
+            return instance as N;
         }
 
         /// <summary>
@@ -533,7 +533,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             }
             var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, TResult>();
             TypedNodeInstance = instance;
-            return (object)instance as N;
+            return instance as N;
         }
 
         /// <summary>
@@ -688,7 +688,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             }
             var instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, TResult>();
             TypedNodeInstance = instance;
-            return (object)instance as N;
+            return instance as N;
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ public class SyncMethodProxy : DataModelMethodProxy<Action>
     // The node is created once per binding. Repeat calls throw until ClearInstance is called.
     public override N Instantiate<N>()
     {
-        if ((object)TypedNodeInstance != null)
+        if (TypedNodeInstance != null)
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
@@ -39,7 +39,7 @@ public class SyncMethodProxy : DataModelMethodProxy<Action>
     protected override void AssociateInstanceInternal(INode node)
     {
         global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy associatedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy;
-        if ((object)associatedNode != null)
+        if (associatedNode != null)
         {
             TypedNodeInstance = associatedNode;
             return;

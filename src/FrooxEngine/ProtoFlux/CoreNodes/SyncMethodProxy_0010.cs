@@ -25,7 +25,7 @@ public class SyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 
     public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7> TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode) this.TypedNodeInstance;
+    public override INode NodeInstance => this.TypedNodeInstance;
 
     /// <summary>
     /// Creates the runtime node only once. A second call throws instead of replacing the instance
@@ -39,7 +39,7 @@ public class SyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
         this.TypedNodeInstance = instance;
         // The as cast yields null when N is not compatible with the node type, so callers get null
         // rather than an exception.
-        return (object) instance as N;
+        return instance as N;
     }
 
     /// <summary>
@@ -134,31 +134,31 @@ public class SyncMethodProxy_0010<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
         switch (index)
         {
             case 0:
-                return (ISyncMember) this.persistent;
+                return this.persistent;
             case 1:
-                return (ISyncMember) this.updateOrder;
+                return this.updateOrder;
             case 2:
-                return (ISyncMember) this.EnabledField;
+                return this.EnabledField;
             case 3:
-                return (ISyncMember) this.Next;
+                return this.Next;
             case 4:
-                return (ISyncMember) this.Method;
+                return this.Method;
             case 5:
-                return (ISyncMember) this.Arg0;
+                return this.Arg0;
             case 6:
-                return (ISyncMember) this.Arg1;
+                return this.Arg1;
             case 7:
-                return (ISyncMember) this.Arg2;
+                return this.Arg2;
             case 8:
-                return (ISyncMember) this.Arg3;
+                return this.Arg3;
             case 9:
-                return (ISyncMember) this.Arg4;
+                return this.Arg4;
             case 10:
-                return (ISyncMember) this.Arg5;
+                return this.Arg5;
             case 11:
-                return (ISyncMember) this.Arg6;
+                return this.Arg6;
             case 12:
-                return (ISyncMember) this.Arg7;
+                return this.Arg7;
             default:
                 // Any index outside 0 to 12 throws, so the count of members exposed here must stay
                 // in step with the cases.

@@ -23,7 +23,7 @@ public class SyncMethodProxy_0011<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
 
     public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0011<T0, T1, T2, T3, T4, T5> TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode) this.TypedNodeInstance;
+    public override INode NodeInstance => this.TypedNodeInstance;
 
     /// <summary>
     /// This throws if a node already exists, so a binding never swaps its runtime node silently.
@@ -35,7 +35,7 @@ public class SyncMethodProxy_0011<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
             throw new InvalidOperationException("Node has already been instantiated");
         global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0011<T0, T1, T2, T3, T4, T5> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0011<T0, T1, T2, T3, T4, T5>();
         this.TypedNodeInstance = instance;
-        return (object) instance as N;
+        return instance as N;
     }
 
     /// <summary>
@@ -119,27 +119,27 @@ public class SyncMethodProxy_0011<T0, T1, T2, T3, T4, T5> : DataModelMethodProxy
         switch (index)
         {
             case 0:
-                return (ISyncMember) this.persistent;
+                return this.persistent;
             case 1:
-                return (ISyncMember) this.updateOrder;
+                return this.updateOrder;
             case 2:
-                return (ISyncMember) this.EnabledField;
+                return this.EnabledField;
             case 3:
-                return (ISyncMember) this.Next;
+                return this.Next;
             case 4:
-                return (ISyncMember) this.Method;
+                return this.Method;
             case 5:
-                return (ISyncMember) this.Arg0;
+                return this.Arg0;
             case 6:
-                return (ISyncMember) this.Arg1;
+                return this.Arg1;
             case 7:
-                return (ISyncMember) this.Arg2;
+                return this.Arg2;
             case 8:
-                return (ISyncMember) this.Arg3;
+                return this.Arg3;
             case 9:
-                return (ISyncMember) this.Arg4;
+                return this.Arg4;
             case 10:
-                return (ISyncMember) this.Arg5;
+                return this.Arg5;
             default:
                 throw new ArgumentOutOfRangeException();
         }

@@ -22,7 +22,7 @@ public class SyncMethodProxy_0011<T0, T1, T2, T3, T4> : DataModelMethodProxy<Act
 
     public global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0011<T0, T1, T2, T3, T4> TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode) this.TypedNodeInstance;
+    public override INode NodeInstance => this.TypedNodeInstance;
 
     /// <summary>
     /// Only one runtime node may be created per binding, and a repeat call throws. When N is
@@ -34,7 +34,7 @@ public class SyncMethodProxy_0011<T0, T1, T2, T3, T4> : DataModelMethodProxy<Act
             throw new InvalidOperationException("Node has already been instantiated");
         global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0011<T0, T1, T2, T3, T4> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0011<T0, T1, T2, T3, T4>();
         this.TypedNodeInstance = instance;
-        return (object) instance as N;
+        return instance as N;
     }
 
     /// <summary>
@@ -114,25 +114,25 @@ public class SyncMethodProxy_0011<T0, T1, T2, T3, T4> : DataModelMethodProxy<Act
         switch (index)
         {
             case 0:
-                return (ISyncMember) this.persistent;
+                return this.persistent;
             case 1:
-                return (ISyncMember) this.updateOrder;
+                return this.updateOrder;
             case 2:
-                return (ISyncMember) this.EnabledField;
+                return this.EnabledField;
             case 3:
-                return (ISyncMember) this.Next;
+                return this.Next;
             case 4:
-                return (ISyncMember) this.Method;
+                return this.Method;
             case 5:
-                return (ISyncMember) this.Arg0;
+                return this.Arg0;
             case 6:
-                return (ISyncMember) this.Arg1;
+                return this.Arg1;
             case 7:
-                return (ISyncMember) this.Arg2;
+                return this.Arg2;
             case 8:
-                return (ISyncMember) this.Arg3;
+                return this.Arg3;
             case 9:
-                return (ISyncMember) this.Arg4;
+                return this.Arg4;
             default:
                 throw new ArgumentOutOfRangeException();
         }

@@ -137,7 +137,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			{
 				0 => base.persistent, 
 				1 => base.updateOrder, 
-				2 => ((ComponentBase<Component>)this).EnabledField, 
+				2 => EnabledField, 
 				3 => Next, 
 				4 => Method, 
 				5 => Arg0, 

@@ -130,9 +130,9 @@ public class SyncMethodProxy_0078<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 		// Method, then the arguments from 5 up. Indices outside 0 to 11 throw.
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)this).persistent, 
-			1 => ((ComponentBase<Component>)this).updateOrder, 
-			2 => ((ComponentBase<Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => Next, 
 			4 => Method, 
 			5 => Arg0, 
@@ -273,9 +273,9 @@ public class SyncMethodProxy_0078<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		// throws.
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)this).persistent, 
-			1 => ((ComponentBase<Component>)this).updateOrder, 
-			2 => ((ComponentBase<Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => Next, 
 			4 => Method, 
 			5 => Arg0, 

@@ -121,9 +121,9 @@ public class SyncMethodProxy_0079<T0, T1, T2, T3, T4, T5, T6> : DataModelMethodP
 		// Inherited members take 0 to 4, Arg0 to Arg6 take 5 to 11; other indices throw.
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)this).persistent, 
-			1 => ((ComponentBase<Component>)this).updateOrder, 
-			2 => ((ComponentBase<Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => Next, 
 			4 => Method, 
 			5 => Arg0, 
@@ -258,9 +258,9 @@ public class SyncMethodProxy_0079<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		// Arg0 to Arg7 sit at 5 to 12 after the inherited members; other indices throw.
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)this).persistent, 
-			1 => ((ComponentBase<Component>)this).updateOrder, 
-			2 => ((ComponentBase<Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => Next, 
 			4 => Method, 
 			5 => Arg0, 

@@ -83,7 +83,7 @@ public class SyncMethodProxy_00C5<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	{
 		// Only one instance per binding; a second Instantiate without ClearInstance throws rather
 		// than silently replacing the node.
-		if((object)TypedNodeInstance != null) {
+		if(TypedNodeInstance != null) {
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C5<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C5<T0, T1, T2, T3, T4, T5, T6, T7>();

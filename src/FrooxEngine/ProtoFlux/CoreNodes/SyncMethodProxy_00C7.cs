@@ -81,7 +81,7 @@ public class SyncMethodProxy_00C7<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	public override N Instantiate<N>()
 	{
 		// A second instantiation throws until ClearInstance resets the stored node.
-		if((object)TypedNodeInstance != null) {
+		if(TypedNodeInstance != null) {
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C7<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C7<T0, T1, T2, T3, T4, T5, T6, T7>();

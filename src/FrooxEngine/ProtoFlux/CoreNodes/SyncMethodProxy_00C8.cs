@@ -81,7 +81,7 @@ public class SyncMethodProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 	{
 		// Prevents replacing an existing node; ClearInstance must be called before
 		// reinstantiating.
-		if((object)TypedNodeInstance != null) {
+		if(TypedNodeInstance != null) {
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C8<T0, T1, T2, T3, T4, T5, T6, T7>();

@@ -34,7 +34,7 @@ public class SyncValueFunctionProxy_0000<T0, T1, TResult> : DataModelMethodProxy
         }
         global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0000<T0, T1, TResult> syncValueFunctionProxy_0000 = new();
         TypedNodeInstance = syncValueFunctionProxy_0000;
-        return (object)syncValueFunctionProxy_0000 as N;
+        return syncValueFunctionProxy_0000 as N;
     }
 
     // Only the exact two-argument node type is accepted; anything else throws ArgumentException.

@@ -37,7 +37,7 @@ public class SyncValueFunctionProxy_0000<T0, T1, T2, TResult> : DataModelMethodP
         }
         global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0000<T0, T1, T2, TResult> syncValueFunctionProxy_0000 = new();
         TypedNodeInstance = syncValueFunctionProxy_0000;
-        return (object)syncValueFunctionProxy_0000 as N;
+        return syncValueFunctionProxy_0000 as N;
     }
 
     // Binds an existing node only if it is exactly the three-argument type; otherwise it throws

@@ -39,7 +39,7 @@ public class SyncValueFunctionProxy_0000<T0, T1, T2, T3, TResult> : DataModelMet
         }
         global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0000<T0, T1, T2, T3, TResult> syncValueFunctionProxy_0000 = new();
         TypedNodeInstance = syncValueFunctionProxy_0000;
-        return (object)syncValueFunctionProxy_0000 as N;
+        return syncValueFunctionProxy_0000 as N;
     }
 
     // Accepts only the exact four-argument node type; any other node throws ArgumentException.

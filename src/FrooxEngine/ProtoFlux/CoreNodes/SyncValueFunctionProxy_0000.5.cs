@@ -40,7 +40,7 @@ public class SyncValueFunctionProxy_0000<T0, T1, T2, T3, T4, TResult> : DataMode
         }
         global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0000<T0, T1, T2, T3, T4, TResult> syncValueFunctionProxy_0000 = new();
         TypedNodeInstance = syncValueFunctionProxy_0000;
-        return (object)syncValueFunctionProxy_0000 as N;
+        return syncValueFunctionProxy_0000 as N;
     }
 
     // Any node that is not the exact five-argument type throws ArgumentException instead of being

@@ -43,7 +43,7 @@ public class SyncValueFunctionProxy_0000<T0, T1, T2, T3, T4, T5, TResult> : Data
         }
         global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0000<T0, T1, T2, T3, T4, T5, TResult> syncValueFunctionProxy_0000 = new();
         TypedNodeInstance = syncValueFunctionProxy_0000;
-        return (object)syncValueFunctionProxy_0000 as N;
+        return syncValueFunctionProxy_0000 as N;
     }
 
     // Only the exact six-argument node type can be associated; others throw ArgumentException.

@@ -36,7 +36,7 @@ public class SyncValueFunctionProxy_0000<T0, TResult> : DataModelMethodProxy<Fun
         TypedNodeInstance = syncValueFunctionProxy_0000;
         // The cast through object lets the generic N be returned; if N is not a type this node can
         // be, the result is null rather than an exception.
-        return (object)syncValueFunctionProxy_0000 as N;
+        return syncValueFunctionProxy_0000 as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)

@@ -26,7 +26,7 @@ public class SyncValueFunctionProxy_0003<T0, T1, T2, T3, T4, T5, TResult> : Data
 	{
 		// A second instantiation throws, so ClearInstance must run before a new node can be
 		// created.
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -37,7 +37,7 @@ public class SyncValueFunctionProxy_0003<T0, T1, T2, T3, T4, T5, TResult> : Data
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0003<T0, T1, T2, T3, T4, T5, TResult> typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0003<T0, T1, T2, T3, T4, T5, TResult>;
-		if ((object)typedNode != null)
+		if (typedNode != null)
 		{
 			TypedNodeInstance = typedNode;
 			return;

@@ -27,7 +27,7 @@ public class SyncValueFunctionProxy_0003<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	{
 		// A second instantiation throws, so ClearInstance must run before a new node can be
 		// created.
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -39,7 +39,7 @@ public class SyncValueFunctionProxy_0003<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 	{
 		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0003<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0003<T0, T1, T2, T3, T4, T5, T6, T7, TResult>;
 		// A failed cast leaves TypedNodeInstance as it was and throws.
-		if ((object)typedNode != null)
+		if (typedNode != null)
 		{
 			TypedNodeInstance = typedNode;
 			return;

@@ -26,7 +26,7 @@ public class SyncValueFunctionProxy_0003<T0, T1, T2, T3, T4, TResult> : DataMode
 	{
 		// A wrapper owns at most one runtime node, so calling this a second time throws instead of
 		// silently replacing the first node.
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -38,7 +38,7 @@ public class SyncValueFunctionProxy_0003<T0, T1, T2, T3, T4, TResult> : DataMode
 	{
 		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0003<T0, T1, T2, T3, T4, TResult> typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0003<T0, T1, T2, T3, T4, TResult>;
 		// Any node of another type is rejected and the current instance is left unchanged.
-		if ((object)typedNode != null)
+		if (typedNode != null)
 		{
 			TypedNodeInstance = typedNode;
 			return;

@@ -23,7 +23,7 @@ public class SyncValueFunctionProxy_0004<T0, T1, T2, TResult> : DataModelMethodP
 	{
 		// A second instantiation throws, so ClearInstance must run before a new node can be
 		// created.
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -34,7 +34,7 @@ public class SyncValueFunctionProxy_0004<T0, T1, T2, TResult> : DataModelMethodP
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0004<T0, T1, T2, TResult> typedNode = node as global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0004<T0, T1, T2, TResult>;
-		if ((object)typedNode != null)
+		if (typedNode != null)
 		{
 			TypedNodeInstance = typedNode;
 			return;

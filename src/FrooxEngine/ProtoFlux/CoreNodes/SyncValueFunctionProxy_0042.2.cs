@@ -26,7 +26,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
     public NodeValueOutput<TResult> Result;
     public override Type NodeType => typeof (global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
     public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
-    public override INode NodeInstance => (INode) this.TypedNodeInstance;
+    public override INode NodeInstance => this.TypedNodeInstance;
     public override N Instantiate<N>()
     {
       // Only one runtime node per wrapper; a second Instantiate throws until ClearInstance resets
@@ -37,7 +37,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
       this.TypedNodeInstance = functionProxy0042;
       // For an N this node does not convert to, the result is null while TypedNodeInstance stays
       // assigned.
-      return (object) functionProxy0042 as N;
+      return functionProxy0042 as N;
     }
 
     // Only the matching eight-argument runtime node type is accepted; anything else throws and
@@ -131,33 +131,33 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
       switch (index)
       {
         case 0:
-          return (ISyncMember) this.persistent;
+          return this.persistent;
         case 1:
-          return (ISyncMember) this.updateOrder;
+          return this.updateOrder;
         case 2:
-          return (ISyncMember) this.EnabledField;
+          return this.EnabledField;
         case 3:
-          return (ISyncMember) this.Next;
+          return this.Next;
         case 4:
-          return (ISyncMember) this.Method;
+          return this.Method;
         case 5:
-          return (ISyncMember) this.Arg0;
+          return this.Arg0;
         case 6:
-          return (ISyncMember) this.Arg1;
+          return this.Arg1;
         case 7:
-          return (ISyncMember) this.Arg2;
+          return this.Arg2;
         case 8:
-          return (ISyncMember) this.Arg3;
+          return this.Arg3;
         case 9:
-          return (ISyncMember) this.Arg4;
+          return this.Arg4;
         case 10:
-          return (ISyncMember) this.Arg5;
+          return this.Arg5;
         case 11:
-          return (ISyncMember) this.Arg6;
+          return this.Arg6;
         case 12:
-          return (ISyncMember) this.Arg7;
+          return this.Arg7;
         case 13:
-          return (ISyncMember) this.Result;
+          return this.Result;
         default:
           // Anything outside 0-13 throws.
           throw new ArgumentOutOfRangeException();

@@ -35,20 +35,20 @@ public class SyncValueFunctionProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 
   public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   public override N Instantiate<N>()
   {
     // Only one runtime node may be created per binding; a second call throws instead of replacing
     // the linked instance.
-    if ((object) this.TypedNodeInstance != null)
+    if (this.TypedNodeInstance != null)
       throw new InvalidOperationException("Node has already been instantiated");
     global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7, TResult> functionProxy0098 =
       new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
     this.TypedNodeInstance = functionProxy0098;
     // The cast uses "as", so a caller asking for an unrelated N gets null rather than an
     // exception, yet the instance is still stored.
-    return (object) functionProxy0098 as N;
+    return functionProxy0098 as N;
   }
 
   protected override void AssociateInstanceInternal(INode node)

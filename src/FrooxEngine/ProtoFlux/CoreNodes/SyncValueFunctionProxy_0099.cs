@@ -34,18 +34,18 @@ public class SyncValueFunctionProxy_0099<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 
   public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0099<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   public override N Instantiate<N>()
   {
     // Instantiating twice throws, which keeps exactly one runtime node per binding.
-    if ((object) this.TypedNodeInstance != null)
+    if (this.TypedNodeInstance != null)
       throw new InvalidOperationException("Node has already been instantiated");
     global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0099<T0, T1, T2, T3, T4, T5, T6, T7, TResult> functionProxy0099 =
       new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0099<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
     this.TypedNodeInstance = functionProxy0099;
     // "as" returns null when N does not match, but the new instance is already recorded.
-    return (object) functionProxy0099 as N;
+    return functionProxy0099 as N;
   }
 
   protected override void AssociateInstanceInternal(INode node)

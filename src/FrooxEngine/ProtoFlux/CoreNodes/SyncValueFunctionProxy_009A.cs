@@ -34,18 +34,18 @@ public class SyncValueFunctionProxy_009A<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 
   public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_009A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   public override N Instantiate<N>()
   {
     // A binding owns at most one runtime node, so a repeated call throws rather than swapping it.
-    if ((object) this.TypedNodeInstance != null)
+    if (this.TypedNodeInstance != null)
       throw new InvalidOperationException("Node has already been instantiated");
     global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_009A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> functionProxy009A =
       new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_009A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
     this.TypedNodeInstance = functionProxy009A;
     // When N is not compatible the caller receives null, though TypedNodeInstance is already set.
-    return (object) functionProxy009A as N;
+    return functionProxy009A as N;
   }
 
   protected override void AssociateInstanceInternal(INode node)

@@ -33,18 +33,18 @@ public class SyncValueFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult
 
   public global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   public override N Instantiate<N>()
   {
     // Guards against creating a second runtime node while one is already linked.
-    if ((object) this.TypedNodeInstance != null)
+    if (this.TypedNodeInstance != null)
       throw new InvalidOperationException("Node has already been instantiated");
     global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> functionProxy009B =
       new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
     this.TypedNodeInstance = functionProxy009B;
     // With an incompatible N this returns null even though the node has been stored.
-    return (object) functionProxy009B as N;
+    return functionProxy009B as N;
   }
 
   protected override void AssociateInstanceInternal(INode node)

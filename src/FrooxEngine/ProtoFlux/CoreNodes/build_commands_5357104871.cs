@@ -103,7 +103,7 @@ public class AsyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		}
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = val;
-		return (object)val as N;
+		return val as N;
 	}
 
 	// Only a node of exactly this generic shape is accepted. Anything else, including null, throws
@@ -301,7 +301,7 @@ public class AsyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		}
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = val;
-		return (object)val as N;
+		return val as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -475,7 +475,7 @@ public class AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, TResult> : DataMod
 		}
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, TResult>();
 		TypedNodeInstance = val;
-		return (object)val as N;
+		return val as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -642,7 +642,7 @@ public class AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, T5, TResult> : Dat
 		}
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, T5, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, T5, TResult>();
 		TypedNodeInstance = val;
-		return (object)val as N;
+		return val as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -818,7 +818,7 @@ public class AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		}
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, TResult>();
 		TypedNodeInstance = val;
-		return (object)val as N;
+		return val as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

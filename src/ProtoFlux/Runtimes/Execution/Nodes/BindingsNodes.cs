@@ -22,7 +22,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 
         public global::ProtoFlux.Runtimes.Execution.Nodes.ExternalValueInput<C, T> TypedNodeInstance { get; private set; }
 
-        public override INode NodeInstance => (INode) TypedNodeInstance;
+        public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
         {
@@ -31,7 +31,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
             
             var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.ExternalValueInput<C, T>();
             TypedNodeInstance = instance;
-            return (object) instance as N;
+            return instance as N;
         }
 
         protected override void AssociateInstanceInternal(INode node)
@@ -63,7 +63,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
         // base property stays null while this one holds the instance.
         public global::ProtoFlux.Runtimes.Execution.Nodes.ExternalValueInputWithFilter<C, T> TypedNodeInstance { get; private set; }
 
-        public override INode NodeInstance => (INode) TypedNodeInstance;
+        public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
         {
@@ -72,7 +72,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 
             var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.ExternalValueInputWithFilter<C, T>();
             TypedNodeInstance = instance;
-            return (object) instance as N;
+            return instance as N;
         }
 
         protected override void AssociateInstanceInternal(INode node)
@@ -100,7 +100,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 
         public global::ProtoFlux.Runtimes.Execution.Nodes.ExternalObjectInput<C, T> TypedNodeInstance { get; private set; }
 
-        public override INode NodeInstance => (INode) TypedNodeInstance;
+        public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
         {
@@ -109,7 +109,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 
             var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.ExternalObjectInput<C, T>();
             TypedNodeInstance = instance;
-            return (object) instance as N;
+            return instance as N;
         }
 
         protected override void AssociateInstanceInternal(INode node)
@@ -139,7 +139,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
         // ExternalObjectInput.TypedNodeInstance is never set by this class.
         public global::ProtoFlux.Runtimes.Execution.Nodes.ExternalObjectInputWithFilter<C, T> TypedNodeInstance { get; private set; }
 
-        public override INode NodeInstance => (INode) TypedNodeInstance;
+        public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
         {
@@ -148,7 +148,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 
             var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.ExternalObjectInputWithFilter<C, T>();
             TypedNodeInstance = instance;
-            return (object) instance as N;
+            return instance as N;
         }
 
         protected override void AssociateInstanceInternal(INode node)
@@ -180,7 +180,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 
         public global::ProtoFlux.Runtimes.Execution.Nodes.ExternalCall<C> TypedNodeInstance { get; private set; }
 
-        public override INode NodeInstance => (INode) TypedNodeInstance;
+        public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
         {
@@ -189,7 +189,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 
             var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.ExternalCall<C>();
             TypedNodeInstance = instance;
-            return (object) instance as N;
+            return instance as N;
         }
 
         protected override void AssociateInstanceInternal(INode node)
@@ -237,7 +237,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 
         public global::ProtoFlux.Runtimes.Execution.Nodes.ExternalAsyncCall<C> TypedNodeInstance { get; private set; }
 
-        public override INode NodeInstance => (INode) TypedNodeInstance;
+        public override INode NodeInstance => TypedNodeInstance;
 
         public override N Instantiate<N>()
         {
@@ -246,7 +246,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 
             var instance = new global::ProtoFlux.Runtimes.Execution.Nodes.ExternalAsyncCall<C>();
             TypedNodeInstance = instance;
-            return (object) instance as N;
+            return instance as N;
         }
 
         protected override void AssociateInstanceInternal(INode node)

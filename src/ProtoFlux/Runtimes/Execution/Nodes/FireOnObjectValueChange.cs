@@ -134,7 +134,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
                 global::ProtoFlux.Runtimes.Execution.Nodes.Actions.FireOnObjectValueChange<T> NodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Actions.FireOnObjectValueChange<T>();
                 TypedNodeInstance = NodeInstance;
                 // The result is null if N is not a type the runtime node can be cast to.
-                return (object)NodeInstance as N;
+                return NodeInstance as N;
             }
 
             /// <summary>

@@ -115,7 +115,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
                 global::ProtoFlux.Runtimes.Execution.Nodes.Actions.FireOnTypeChange NodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Actions.FireOnTypeChange();
                 TypedNodeInstance = NodeInstance;
                 // The result is null when N does not match the runtime node type.
-                return (object)NodeInstance as N;
+                return NodeInstance as N;
             }
 
             /// <summary>

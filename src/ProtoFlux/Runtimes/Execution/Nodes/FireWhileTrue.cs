@@ -68,7 +68,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
             {
                 // Ties the saved "ID" to this component's reference ID so that incoming references
                 // still resolve.
-                control.AssociateReference(((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).ReferenceID, node["ID"], false);
+                control.AssociateReference(ReferenceID, node["ID"], false);
                 // "Pulse" becomes OnUpdate. The remap is reported before loading.
                 if (node.ContainsKey("Pulse"))
                 {
@@ -130,7 +130,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
                 }
                 global::ProtoFlux.Runtimes.Execution.Nodes.Actions.FireWhileTrue NodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Actions.FireWhileTrue();
                 TypedNodeInstance = NodeInstance;
-                return (object)NodeInstance as N;
+                return NodeInstance as N;
             }
 
             /// <summary>

@@ -113,7 +113,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
             OnInstantiated();
             // The cast yields null rather than throwing when N does not match the runtime node
             // type.
-            return (object) instance as N;
+            return instance as N;
         }
 
         private void OnInstantiated()

@@ -84,7 +84,7 @@ public class ValueRelay<T> : ValueFunctionNode<ExecutionContext, T> where T : un
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 		global::ProtoFlux.Runtimes.Execution.Nodes.ValueRelay<T> valueRelay = (TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.ValueRelay<T>());
-		return (object)valueRelay as N;
+		return valueRelay as N;
 	}
 
 	/// <summary>
@@ -228,7 +228,7 @@ public class ObjectRelay<T> : ObjectFunctionNode<ExecutionContext, T>
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 		global::ProtoFlux.Runtimes.Execution.Nodes.ObjectRelay<T> objectRelay = (TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.ObjectRelay<T>());
-		return (object)objectRelay as N;
+		return objectRelay as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -352,7 +352,7 @@ public class ContinuationRelay : ActionFlowNode<ExecutionContext>
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 		global::ProtoFlux.Runtimes.Execution.Nodes.ContinuationRelay continuationRelay = (TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.ContinuationRelay());
-		return (object)continuationRelay as N;
+		return continuationRelay as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -457,7 +457,7 @@ public class CallRelay : ActionNode<ExecutionContext>
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 		global::ProtoFlux.Runtimes.Execution.Nodes.CallRelay callRelay = (TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.CallRelay());
-		return (object)callRelay as N;
+		return callRelay as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -581,7 +581,7 @@ public class AsyncCallRelay : AsyncActionNode<ExecutionContext>
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 		global::ProtoFlux.Runtimes.Execution.Nodes.AsyncCallRelay asyncCallRelay = (TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.AsyncCallRelay());
-		return (object)asyncCallRelay as N;
+		return asyncCallRelay as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -721,7 +721,7 @@ public class LocalValue<T> : ValueFunctionNode<ExecutionContext, T>, IVariable<E
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 		global::ProtoFlux.Runtimes.Execution.Nodes.LocalValue<T> localValue = (TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.LocalValue<T>());
-		return (object)localValue as N;
+		return localValue as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -801,7 +801,7 @@ public class LocalObject<T> : ObjectFunctionNode<ExecutionContext, T>, IVariable
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 		global::ProtoFlux.Runtimes.Execution.Nodes.LocalObject<T> localObject = (TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.LocalObject<T>());
-		return (object)localObject as N;
+		return localObject as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

@@ -64,7 +64,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
             {
                 // Registers this component's reference ID under the saved "ID" so that other saved
                 // references to the old node resolve to this component.
-                control.AssociateReference(((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).ReferenceID, node["ID"], false);
+                control.AssociateReference(ReferenceID, node["ID"], false);
                 // "Update" is the old name of OnUpdate. The remap is reported, then the saved
                 // reference is loaded.
                 if (node.ContainsKey("Update"))
@@ -120,7 +120,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
                 }
                 global::ProtoFlux.Runtimes.Execution.Nodes.Actions.Update NodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Actions.Update();
                 TypedNodeInstance = NodeInstance;
-                return (object)NodeInstance as N;
+                return NodeInstance as N;
             }
 
             /// <summary>

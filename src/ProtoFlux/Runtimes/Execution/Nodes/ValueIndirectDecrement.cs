@@ -108,7 +108,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
                 }
                 global::ProtoFlux.Runtimes.Execution.Nodes.Actions.ValueIndirectDecrement<C, T> NodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Actions.ValueIndirectDecrement<C, T>();
                 TypedNodeInstance = NodeInstance;
-                return (object)NodeInstance as N;
+                return NodeInstance as N;
             }
 
             /// <summary>

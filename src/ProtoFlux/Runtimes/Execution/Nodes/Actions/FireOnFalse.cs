@@ -53,7 +53,7 @@ public class FireOnFalse : FireOnChange<bool, global::ProtoFlux.Runtimes.Executi
 
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

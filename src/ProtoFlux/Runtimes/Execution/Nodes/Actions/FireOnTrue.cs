@@ -55,7 +55,7 @@ public class FireOnTrue : FireOnChange<bool, global::ProtoFlux.Runtimes.Executio
 
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

@@ -65,7 +65,7 @@ public class FireOnValueChange<T> : FireOnChange<T, global::ProtoFlux.Runtimes.E
 
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

@@ -30,7 +30,7 @@ public class FireOnRefChange<T> : FireOnChange<T, global::ProtoFlux.Runtimes.Exe
 	// the node other code may already hold. ClearInstance resets this guard.
 	public override N Instantiate<N>()
 	{
-		if (this.TypedNodeInstance != (object)null)
+		if (this.TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -46,7 +46,7 @@ public class FireOnRefChange<T> : FireOnChange<T, global::ProtoFlux.Runtimes.Exe
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		global::ProtoFlux.Runtimes.Execution.Nodes.Actions.FireOnRefChange<T> fireOnRefChange = node as global::ProtoFlux.Runtimes.Execution.Nodes.Actions.FireOnRefChange<T>;
-		if ((object)fireOnRefChange != null)
+		if (fireOnRefChange != null)
 		{
 			this.TypedNodeInstance = fireOnRefChange;
 			return;
@@ -72,7 +72,7 @@ public class FireOnRefChange<T> : FireOnChange<T, global::ProtoFlux.Runtimes.Exe
 	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
 		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
-		if ((object)inputInternal != null)
+		if (inputInternal != null)
 		{
 			return inputInternal;
 		}
@@ -166,7 +166,7 @@ public class LocalFireWhileTrue : VoidNode<FrooxEngineContext>, global::ProtoFlu
 
 	public override N Instantiate<N>()
 	{
-		if (this.TypedNodeInstance != (object)null)
+		if (this.TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -178,7 +178,7 @@ public class LocalFireWhileTrue : VoidNode<FrooxEngineContext>, global::ProtoFlu
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		global::ProtoFlux.Runtimes.Execution.Nodes.Actions.LocalFireWhileTrue localFireWhileTrue = node as global::ProtoFlux.Runtimes.Execution.Nodes.Actions.LocalFireWhileTrue;
-		if ((object)localFireWhileTrue != null)
+		if (localFireWhileTrue != null)
 		{
 			this.TypedNodeInstance = localFireWhileTrue;
 			return;
@@ -199,7 +199,7 @@ public class LocalFireWhileTrue : VoidNode<FrooxEngineContext>, global::ProtoFlu
 	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
 		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
-		if ((object)inputInternal != null)
+		if (inputInternal != null)
 		{
 			return inputInternal;
 		}
@@ -214,7 +214,7 @@ public class LocalFireWhileTrue : VoidNode<FrooxEngineContext>, global::ProtoFlu
 	protected override global::FrooxEngine.ISyncRef GetImpulseInternal(ref int index)
 	{
 		global::FrooxEngine.ISyncRef impulseInternal = base.GetImpulseInternal(ref index);
-		if ((object)impulseInternal != null)
+		if (impulseInternal != null)
 		{
 			return impulseInternal;
 		}
@@ -286,7 +286,7 @@ public abstract class LocalImpulseTimeout : VoidNode<FrooxEngineContext>
 	protected override global::FrooxEngine.ISyncRef GetImpulseInternal(ref int index)
 	{
 		global::FrooxEngine.ISyncRef impulseInternal = base.GetImpulseInternal(ref index);
-		if ((object)impulseInternal != null)
+		if (impulseInternal != null)
 		{
 			return impulseInternal;
 		}
@@ -349,7 +349,7 @@ public class LocalImpulseTimeoutSeconds : LocalImpulseTimeout
 
 	public override N Instantiate<N>()
 	{
-		if (this.TypedNodeInstance != (object)null)
+		if (this.TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -361,7 +361,7 @@ public class LocalImpulseTimeoutSeconds : LocalImpulseTimeout
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		global::ProtoFlux.Runtimes.Execution.Nodes.Actions.LocalImpulseTimeoutSeconds localImpulseTimeoutSeconds = node as global::ProtoFlux.Runtimes.Execution.Nodes.Actions.LocalImpulseTimeoutSeconds;
-		if ((object)localImpulseTimeoutSeconds != null)
+		if (localImpulseTimeoutSeconds != null)
 		{
 			this.TypedNodeInstance = localImpulseTimeoutSeconds;
 			return;
@@ -379,7 +379,7 @@ public class LocalImpulseTimeoutSeconds : LocalImpulseTimeout
 	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
 		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
-		if ((object)inputInternal != null)
+		if (inputInternal != null)
 		{
 			return inputInternal;
 		}
@@ -447,7 +447,7 @@ public class LocalImpulseTimeoutTimeSpan : LocalImpulseTimeout
 
 	public override N Instantiate<N>()
 	{
-		if (this.TypedNodeInstance != (object)null)
+		if (this.TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -459,7 +459,7 @@ public class LocalImpulseTimeoutTimeSpan : LocalImpulseTimeout
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		global::ProtoFlux.Runtimes.Execution.Nodes.Actions.LocalImpulseTimeoutTimeSpan localImpulseTimeoutTimeSpan = node as global::ProtoFlux.Runtimes.Execution.Nodes.Actions.LocalImpulseTimeoutTimeSpan;
-		if ((object)localImpulseTimeoutTimeSpan != null)
+		if (localImpulseTimeoutTimeSpan != null)
 		{
 			this.TypedNodeInstance = localImpulseTimeoutTimeSpan;
 			return;
@@ -477,7 +477,7 @@ public class LocalImpulseTimeoutTimeSpan : LocalImpulseTimeout
 	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
 		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
-		if ((object)inputInternal != null)
+		if (inputInternal != null)
 		{
 			return inputInternal;
 		}
@@ -555,7 +555,7 @@ public class LocalLeakyImpulseBucket : VoidNode<FrooxEngineContext>, global::Fro
 
 	public override N Instantiate<N>()
 	{
-		if (this.TypedNodeInstance != (object)null)
+		if (this.TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -567,7 +567,7 @@ public class LocalLeakyImpulseBucket : VoidNode<FrooxEngineContext>, global::Fro
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		global::ProtoFlux.Runtimes.Execution.Nodes.Actions.LocalLeakyImpulseBucket localLeakyImpulseBucket = node as global::ProtoFlux.Runtimes.Execution.Nodes.Actions.LocalLeakyImpulseBucket;
-		if ((object)localLeakyImpulseBucket != null)
+		if (localLeakyImpulseBucket != null)
 		{
 			this.TypedNodeInstance = localLeakyImpulseBucket;
 			return;
@@ -594,7 +594,7 @@ public class LocalLeakyImpulseBucket : VoidNode<FrooxEngineContext>, global::Fro
 	protected override global::FrooxEngine.ISyncRef GetInputInternal(ref int index)
 	{
 		global::FrooxEngine.ISyncRef inputInternal = base.GetInputInternal(ref index);
-		if ((object)inputInternal != null)
+		if (inputInternal != null)
 		{
 			return inputInternal;
 		}
@@ -630,7 +630,7 @@ public class LocalLeakyImpulseBucket : VoidNode<FrooxEngineContext>, global::Fro
 	protected override global::FrooxEngine.ISyncRef GetImpulseInternal(ref int index)
 	{
 		global::FrooxEngine.ISyncRef impulseInternal = base.GetImpulseInternal(ref index);
-		if ((object)impulseInternal != null)
+		if (impulseInternal != null)
 		{
 			return impulseInternal;
 		}
@@ -731,7 +731,7 @@ public class LocalUpdate : VoidNode<FrooxEngineContext>, global::ProtoFlux.Runti
 
 	public override N Instantiate<N>()
 	{
-		if (this.TypedNodeInstance != (object)null)
+		if (this.TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -743,7 +743,7 @@ public class LocalUpdate : VoidNode<FrooxEngineContext>, global::ProtoFlux.Runti
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		global::ProtoFlux.Runtimes.Execution.Nodes.Actions.LocalUpdate localUpdate = node as global::ProtoFlux.Runtimes.Execution.Nodes.Actions.LocalUpdate;
-		if ((object)localUpdate != null)
+		if (localUpdate != null)
 		{
 			this.TypedNodeInstance = localUpdate;
 			return;
@@ -761,7 +761,7 @@ public class LocalUpdate : VoidNode<FrooxEngineContext>, global::ProtoFlux.Runti
 	protected override global::FrooxEngine.ISyncRef GetImpulseInternal(ref int index)
 	{
 		global::FrooxEngine.ISyncRef impulseInternal = base.GetImpulseInternal(ref index);
-		if ((object)impulseInternal != null)
+		if (impulseInternal != null)
 		{
 			return impulseInternal;
 		}
@@ -852,7 +852,7 @@ public class OnePerFrame : ActionBreakableFlowNode<FrooxEngineContext>
 
 	public override N Instantiate<N>()
 	{
-		if (this.TypedNodeInstance != (object)null)
+		if (this.TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -864,7 +864,7 @@ public class OnePerFrame : ActionBreakableFlowNode<FrooxEngineContext>
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
 	{
 		global::ProtoFlux.Runtimes.Execution.Nodes.Actions.OnePerFrame onePerFrame = node as global::ProtoFlux.Runtimes.Execution.Nodes.Actions.OnePerFrame;
-		if ((object)onePerFrame != null)
+		if (onePerFrame != null)
 		{
 			this.TypedNodeInstance = onePerFrame;
 			return;

@@ -530,9 +530,9 @@ public class ExtractBits_ulong : VoidNode<global::ProtoFlux.Runtimes.Execution.E
 	{
 		return index switch
 		{
-			0 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent, 
-			1 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder, 
-			2 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => Integer, 
 			4 => Bit0, 
 			5 => Bit1, 

@@ -28,7 +28,7 @@ public class FloatAsUInt : ValueReinterpreter<float, uint>
 	{
 		// Only one runtime node may exist per component, so a second call throws instead of
 		// silently replacing the live instance.
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

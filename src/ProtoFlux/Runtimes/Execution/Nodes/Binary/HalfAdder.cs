@@ -34,7 +34,7 @@ public class HalfAdder : VoidNode<global::ProtoFlux.Runtimes.Execution.Execution
 
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

@@ -25,7 +25,7 @@ public class HalfAsUShort : ValueReinterpreter<Half, ushort>
 
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

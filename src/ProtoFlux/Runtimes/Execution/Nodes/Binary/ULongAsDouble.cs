@@ -26,7 +26,7 @@ public class ULongAsDouble : ValueReinterpreter<ulong, double>
 
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

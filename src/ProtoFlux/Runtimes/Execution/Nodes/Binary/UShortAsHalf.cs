@@ -26,7 +26,7 @@ public class UShortAsHalf : ValueReinterpreter<ushort, Half>
 
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

@@ -24,12 +24,12 @@ public class Cast_bool2_To_bool3 : ValueCast<bool2, bool3>
 
   public global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_bool2_To_bool3 TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   // Throws if an instance already exists; ClearInstance must run first.
   public override N Instantiate<N>()
   {
-    if ((object) this.TypedNodeInstance is not null)
+    if (this.TypedNodeInstance is not null)
       throw new InvalidOperationException("Node has already been instantiated");
     global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_bool2_To_bool3 @object = new global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_bool2_To_bool3();
     this.TypedNodeInstance = @object;
@@ -59,13 +59,13 @@ public class Cast_bool2_To_bool3 : ValueCast<bool2, bool3>
     switch (index)
     {
       case 0:
-        return (ISyncMember) this.persistent;
+        return this.persistent;
       case 1:
-        return (ISyncMember) this.updateOrder;
+        return this.updateOrder;
       case 2:
-        return (ISyncMember) this.EnabledField;
+        return this.EnabledField;
       case 3:
-        return (ISyncMember) this.Input;
+        return this.Input;
       default:
         throw new ArgumentOutOfRangeException();
     }

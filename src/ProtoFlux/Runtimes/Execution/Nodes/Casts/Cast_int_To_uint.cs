@@ -15,7 +15,7 @@ public class Cast_int_To_uint : ValueCast<global::System.Int32, global::System.U
 
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_int_To_uint TypedNodeInstance { get; private set; }
 
-	public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)(object)TypedNodeInstance;
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 	// Creates the runtime node only once; a second call throws instead of replacing the linked
 	// node. If N does not match, the result is null but the node stays stored.
@@ -60,9 +60,9 @@ public class Cast_int_To_uint : ValueCast<global::System.Int32, global::System.U
 	{
 		return index switch
 		{
-			0 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent, 
-			1 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder, 
-			2 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => Input, 
 			_ => throw new global::System.ArgumentOutOfRangeException(), 
 		};

@@ -59,9 +59,9 @@ public class Cast_sbyte4_To_sbyte3 : ValueCast<Elements.Core.sbyte4, Elements.Co
 	{
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)this).persistent, 
-			1 => ((ComponentBase<Component>)this).updateOrder, 
-			2 => ((ComponentBase<Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => Input, 
 			_ => throw new ArgumentOutOfRangeException(), 
 		};

@@ -54,9 +54,9 @@ public class Cast_sbyte_To_int : ValueCast<sbyte, int>
 	{
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)this).persistent, 
-			1 => ((ComponentBase<Component>)this).updateOrder, 
-			2 => ((ComponentBase<Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => Input, 
 			_ => throw new ArgumentOutOfRangeException(), 
 		};

@@ -17,13 +17,13 @@ public class Cast_ulong2_To_int2 : ValueCast<ulong2, int2>
 
 	public global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_ulong2_To_int2 TypedNodeInstance { get; private set; }
 
-	public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode)(object)TypedNodeInstance;
+	public override global::ProtoFlux.Core.INode NodeInstance => TypedNodeInstance;
 
 	public override N Instantiate<N>()
 	{
 		// Only one runtime node per wrapper. A second call throws until ClearInstance resets the
 		// field.
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -59,9 +59,9 @@ public class Cast_ulong2_To_int2 : ValueCast<ulong2, int2>
 		// Indices 0 to 3 must keep this order. Any other index throws.
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)this).persistent, 
-			1 => ((ComponentBase<Component>)this).updateOrder, 
-			2 => ((ComponentBase<Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => base.Input, 
 			_ => throw new ArgumentOutOfRangeException(), 
 		};

@@ -135,11 +135,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
             switch (__index)
             {
                 case 0:
-                    return ((ComponentBase<Component>)this).persistent;
+                    return persistent;
                 case 1:
-                    return ((ComponentBase<Component>)this).updateOrder;
+                    return updateOrder;
                 case 2:
-                    return ((ComponentBase<Component>)this).EnabledField;
+                    return EnabledField;
                 case 3:
                     return Input;
                 default:
@@ -226,11 +226,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
             switch (__index)
             {
                 case 0:
-                    return ((ComponentBase<Component>)this).persistent;
+                    return persistent;
                 case 1:
-                    return ((ComponentBase<Component>)this).updateOrder;
+                    return updateOrder;
                 case 2:
-                    return ((ComponentBase<Component>)this).EnabledField;
+                    return EnabledField;
                 case 3:
                     return Input;
                 default:
@@ -314,11 +314,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
             switch (__index)
             {
                 case 0:
-                    return ((ComponentBase<Component>)this).persistent;
+                    return persistent;
                 case 1:
-                    return ((ComponentBase<Component>)this).updateOrder;
+                    return updateOrder;
                 case 2:
-                    return ((ComponentBase<Component>)this).EnabledField;
+                    return EnabledField;
                 case 3:
                     return Input;
                 default:
@@ -402,11 +402,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
             switch (__index)
             {
                 case 0:
-                    return ((ComponentBase<Component>)this).persistent;
+                    return persistent;
                 case 1:
-                    return ((ComponentBase<Component>)this).updateOrder;
+                    return updateOrder;
                 case 2:
-                    return ((ComponentBase<Component>)this).EnabledField;
+                    return EnabledField;
                 case 3:
                     return Input;
                 default:
@@ -490,11 +490,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
             switch (__index)
             {
                 case 0:
-                    return ((ComponentBase<Component>)this).persistent;
+                    return persistent;
                 case 1:
-                    return ((ComponentBase<Component>)this).updateOrder;
+                    return updateOrder;
                 case 2:
-                    return ((ComponentBase<Component>)this).EnabledField;
+                    return EnabledField;
                 case 3:
                     return Input;
                 default:
@@ -578,11 +578,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
             switch (__index)
             {
                 case 0:
-                    return ((ComponentBase<Component>)this).persistent;
+                    return persistent;
                 case 1:
-                    return ((ComponentBase<Component>)this).updateOrder;
+                    return updateOrder;
                 case 2:
-                    return ((ComponentBase<Component>)this).EnabledField;
+                    return EnabledField;
                 case 3:
                     return Input;
                 default:
@@ -665,11 +665,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
             switch (__index)
             {
                 case 0:
-                    return ((ComponentBase<Component>)this).persistent;
+                    return persistent;
                 case 1:
-                    return ((ComponentBase<Component>)this).updateOrder;
+                    return updateOrder;
                 case 2:
-                    return ((ComponentBase<Component>)this).EnabledField;
+                    return EnabledField;
                 case 3:
                     return Input;
                 default:
@@ -752,11 +752,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
             switch (__index)
             {
                 case 0:
-                    return ((ComponentBase<Component>)this).persistent;
+                    return persistent;
                 case 1:
-                    return ((ComponentBase<Component>)this).updateOrder;
+                    return updateOrder;
                 case 2:
-                    return ((ComponentBase<Component>)this).EnabledField;
+                    return EnabledField;
                 case 3:
                     return Input;
                 default:
@@ -839,11 +839,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
             switch (__index)
             {
                 case 0:
-                    return ((ComponentBase<Component>)this).persistent;
+                    return persistent;
                 case 1:
-                    return ((ComponentBase<Component>)this).updateOrder;
+                    return updateOrder;
                 case 2:
-                    return ((ComponentBase<Component>)this).EnabledField;
+                    return EnabledField;
                 case 3:
                     return Input;
                 default:
@@ -926,11 +926,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
             switch (__index)
             {
                 case 0:
-                    return ((ComponentBase<Component>)this).persistent;
+                    return persistent;
                 case 1:
-                    return ((ComponentBase<Component>)this).updateOrder;
+                    return updateOrder;
                 case 2:
-                    return ((ComponentBase<Component>)this).EnabledField;
+                    return EnabledField;
                 case 3:
                     return Input;
                 default:
@@ -1013,11 +1013,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
             switch (__index)
             {
                 case 0:
-                    return ((ComponentBase<Component>)this).persistent;
+                    return persistent;
                 case 1:
-                    return ((ComponentBase<Component>)this).updateOrder;
+                    return updateOrder;
                 case 2:
-                    return ((ComponentBase<Component>)this).EnabledField;
+                    return EnabledField;
                 case 3:
                     return Input;
                 default:
@@ -1100,11 +1100,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
             switch (__index)
             {
                 case 0:
-                    return ((ComponentBase<Component>)this).persistent;
+                    return persistent;
                 case 1:
-                    return ((ComponentBase<Component>)this).updateOrder;
+                    return updateOrder;
                 case 2:
-                    return ((ComponentBase<Component>)this).EnabledField;
+                    return EnabledField;
                 case 3:
                     return Input;
                 default:

@@ -79,9 +79,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 		{
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)this).persistent, 
-				1 => ((ComponentBase<Component>)this).updateOrder, 
-				2 => ((ComponentBase<Component>)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => Input, 
 				_ => throw new ArgumentOutOfRangeException(), 
 			};
@@ -144,9 +144,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 		{
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)this).persistent, 
-				1 => ((ComponentBase<Component>)this).updateOrder, 
-				2 => ((ComponentBase<Component>)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => Input, 
 				_ => throw new ArgumentOutOfRangeException(), 
 			};
@@ -206,9 +206,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 		{
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)this).persistent, 
-				1 => ((ComponentBase<Component>)this).updateOrder, 
-				2 => ((ComponentBase<Component>)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => Input, 
 				_ => throw new ArgumentOutOfRangeException(), 
 			};
@@ -268,9 +268,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 		{
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)this).persistent, 
-				1 => ((ComponentBase<Component>)this).updateOrder, 
-				2 => ((ComponentBase<Component>)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => Input, 
 				_ => throw new ArgumentOutOfRangeException(), 
 			};
@@ -330,9 +330,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 		{
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)this).persistent, 
-				1 => ((ComponentBase<Component>)this).updateOrder, 
-				2 => ((ComponentBase<Component>)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => Input, 
 				_ => throw new ArgumentOutOfRangeException(), 
 			};
@@ -392,9 +392,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 		{
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)this).persistent, 
-				1 => ((ComponentBase<Component>)this).updateOrder, 
-				2 => ((ComponentBase<Component>)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => Input, 
 				_ => throw new ArgumentOutOfRangeException(), 
 			};
@@ -453,9 +453,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 		{
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)this).persistent, 
-				1 => ((ComponentBase<Component>)this).updateOrder, 
-				2 => ((ComponentBase<Component>)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => Input, 
 				_ => throw new ArgumentOutOfRangeException(), 
 			};
@@ -514,9 +514,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 		{
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)this).persistent, 
-				1 => ((ComponentBase<Component>)this).updateOrder, 
-				2 => ((ComponentBase<Component>)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => Input, 
 				_ => throw new ArgumentOutOfRangeException(), 
 			};
@@ -575,9 +575,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 		{
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)this).persistent, 
-				1 => ((ComponentBase<Component>)this).updateOrder, 
-				2 => ((ComponentBase<Component>)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => Input, 
 				_ => throw new ArgumentOutOfRangeException(), 
 			};
@@ -636,9 +636,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 		{
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)this).persistent, 
-				1 => ((ComponentBase<Component>)this).updateOrder, 
-				2 => ((ComponentBase<Component>)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => Input, 
 				_ => throw new ArgumentOutOfRangeException(), 
 			};
@@ -702,9 +702,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Casts
 		{
 			return index switch
 			{
-				0 => ((ComponentBase<Component>)this).persistent, 
-				1 => ((ComponentBase<Component>)this).updateOrder, 
-				2 => ((ComponentBase<Component>)this).EnabledField, 
+				0 => persistent, 
+				1 => updateOrder, 
+				2 => EnabledField, 
 				3 => Input, 
 				_ => throw new ArgumentOutOfRangeException(), 
 			};

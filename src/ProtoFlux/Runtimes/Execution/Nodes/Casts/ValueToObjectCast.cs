@@ -45,13 +45,13 @@ public class ValueToObjectCast<I> : ObjectFunctionNode<global::ProtoFlux.Runtime
 
   public global::ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueToObjectCast<I> TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   // Only one runtime instance may exist per wrapper; call ClearInstance before instantiating
   // again, or this throws.
   public override N Instantiate<N>()
   {
-    if ((object) this.TypedNodeInstance is not null)
+    if (this.TypedNodeInstance is not null)
       throw new InvalidOperationException("Node has already been instantiated");
     global::ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueToObjectCast<I> @object = new global::ProtoFlux.Runtimes.Execution.Nodes.Casts.ValueToObjectCast<I>();
     this.TypedNodeInstance = @object;
@@ -104,13 +104,13 @@ public class ValueToObjectCast<I> : ObjectFunctionNode<global::ProtoFlux.Runtime
     switch (index)
     {
       case 0:
-        return (ISyncMember) this.persistent;
+        return this.persistent;
       case 1:
-        return (ISyncMember) this.updateOrder;
+        return this.updateOrder;
       case 2:
-        return (ISyncMember) this.EnabledField;
+        return this.EnabledField;
       case 3:
-        return (ISyncMember) this.Input;
+        return this.Input;
       default:
         throw new ArgumentOutOfRangeException();
     }

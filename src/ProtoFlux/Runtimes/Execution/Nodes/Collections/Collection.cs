@@ -37,7 +37,7 @@ public class ReadOnlyIsEmpty<TCollection, TValue> : ValueFunctionNode<global::Pr
         }
         global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyIsEmpty<TCollection, TValue> val = new global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyIsEmpty<TCollection, TValue>();
         TypedNodeInstance = val;
-        return (object)val as N;
+        return val as N;
     }
 
     // Binds an existing runtime node instead of creating one. Only the exact generic runtime type
@@ -151,7 +151,7 @@ public class RemoveAllObject<TCollection, TValue> : ActionNode<global::ProtoFlux
         }
         global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAllObject<TCollection, TValue> val = new global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAllObject<TCollection, TValue>();
         TypedNodeInstance = val;
-        return (object)val as N;
+        return val as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
@@ -307,7 +307,7 @@ public class RemoveAllValue<TCollection, TValue> : ActionNode<global::ProtoFlux.
         }
         global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAllValue<TCollection, TValue> val = new global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAllValue<TCollection, TValue>();
         TypedNodeInstance = val;
-        return (object)val as N;
+        return val as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
@@ -447,7 +447,7 @@ public class RemoveAt<TCollection> : ActionNode<global::ProtoFlux.Runtimes.Execu
         }
         global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAt<TCollection> val = new global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAt<TCollection>();
         TypedNodeInstance = val;
-        return (object)val as N;
+        return val as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
@@ -565,7 +565,7 @@ public class RemoveAt<TCollection, TValue> : ActionNode<global::ProtoFlux.Runtim
         }
         global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAt<TCollection, TValue> val = new global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAt<TCollection, TValue>();
         TypedNodeInstance = val;
-        return (object)val as N;
+        return val as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
@@ -685,7 +685,7 @@ public class RemoveObjectKey<TDictionary, TKey, TValue> : ActionNode<global::Pro
         }
         global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveObjectKey<TDictionary, TKey, TValue> val = new global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveObjectKey<TDictionary, TKey, TValue>();
         TypedNodeInstance = val;
-        return (object)val as N;
+        return val as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)

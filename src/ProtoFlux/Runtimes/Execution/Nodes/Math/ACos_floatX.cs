@@ -85,10 +85,10 @@ public class Acos_Color : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
 	{
 		return (index switch
 		{
-			0 => (global::FrooxEngine.ISyncMember)persistent, 
-			1 => (global::FrooxEngine.ISyncMember)updateOrder, 
-			2 => (global::FrooxEngine.ISyncMember)EnabledField, 
-			3 => (global::FrooxEngine.ISyncMember)N, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => N, 
 			_ => throw new global::System.ArgumentOutOfRangeException(), 
 		});
 	}
@@ -175,10 +175,10 @@ public class Acos_ColorX : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
 	{
 		return (index switch
 		{
-			0 => (global::FrooxEngine.ISyncMember)persistent, 
-			1 => (global::FrooxEngine.ISyncMember)updateOrder, 
-			2 => (global::FrooxEngine.ISyncMember)EnabledField, 
-			3 => (global::FrooxEngine.ISyncMember)N, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => N, 
 			_ => throw new global::System.ArgumentOutOfRangeException(), 
 		});
 	}
@@ -266,10 +266,10 @@ public class Acos_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
 	{
 		return (index switch
 		{
-			0 => (global::FrooxEngine.ISyncMember)persistent, 
-			1 => (global::FrooxEngine.ISyncMember)updateOrder, 
-			2 => (global::FrooxEngine.ISyncMember)EnabledField, 
-			3 => (global::FrooxEngine.ISyncMember)N, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => N, 
 			_ => throw new global::System.ArgumentOutOfRangeException(), 
 		});
 	}

@@ -149,12 +149,12 @@ public class CubicLerp_Double4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Ex
 	{
 		return (index switch
 		{
-			0 => (global::FrooxEngine.ISyncMember)persistent, 
-			1 => (global::FrooxEngine.ISyncMember)updateOrder, 
-			2 => (global::FrooxEngine.ISyncMember)EnabledField, 
-			3 => (global::FrooxEngine.ISyncMember)From, 
-			4 => (global::FrooxEngine.ISyncMember)To, 
-			5 => (global::FrooxEngine.ISyncMember)Lerp, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => From, 
+			4 => To, 
+			5 => Lerp, 
 			_ => throw new global::System.ArgumentOutOfRangeException(), 
 		});
 	}

@@ -21,7 +21,7 @@ public class Exp_Float4 : ValueFunctionNode<ExecutionContext, float4>
 
   public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Exp_Float4 TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   public override N Instantiate<N>()
   {
@@ -31,7 +31,7 @@ public class Exp_Float4 : ValueFunctionNode<ExecutionContext, float4>
       throw new InvalidOperationException("Node has already been instantiated");
     global::ProtoFlux.Runtimes.Execution.Nodes.Math.Exp_Float4 instance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Exp_Float4();
     this.TypedNodeInstance = instance;
-    return (object) instance as N;
+    return instance as N;
   }
 
   protected override void AssociateInstanceInternal(INode node)
@@ -88,13 +88,13 @@ public class Exp_Float4 : ValueFunctionNode<ExecutionContext, float4>
     switch (index)
     {
       case 0:
-        return (ISyncMember) ((ComponentBase<Component>) this).persistent;
+        return persistent;
       case 1:
-        return (ISyncMember) ((ComponentBase<Component>) this).updateOrder;
+        return updateOrder;
       case 2:
-        return (ISyncMember) ((ComponentBase<Component>) this).EnabledField;
+        return EnabledField;
       case 3:
-        return (ISyncMember) this.N;
+        return this.N;
       default:
         throw new ArgumentOutOfRangeException();
     }

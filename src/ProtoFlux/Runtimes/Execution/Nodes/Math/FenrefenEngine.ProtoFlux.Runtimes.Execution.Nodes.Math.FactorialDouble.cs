@@ -21,7 +21,7 @@ public class FactorialDouble : ValueFunctionNode<ExecutionContext, double>
 
   public global::ProtoFlux.Runtimes.Execution.Nodes.Math.FactorialDouble TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   public override N Instantiate<N>()
   {
@@ -30,7 +30,7 @@ public class FactorialDouble : ValueFunctionNode<ExecutionContext, double>
       throw new InvalidOperationException("Node has already been instantiated");
     global::ProtoFlux.Runtimes.Execution.Nodes.Math.FactorialDouble instance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.FactorialDouble();
     this.TypedNodeInstance = instance;
-    return (object) instance as N;
+    return instance as N;
   }
 
   protected override void AssociateInstanceInternal(INode node)
@@ -87,13 +87,13 @@ public class FactorialDouble : ValueFunctionNode<ExecutionContext, double>
     switch (index)
     {
       case 0:
-        return (ISyncMember) ((ComponentBase<Component>) this).persistent;
+        return persistent;
       case 1:
-        return (ISyncMember) ((ComponentBase<Component>) this).updateOrder;
+        return updateOrder;
       case 2:
-        return (ISyncMember) ((ComponentBase<Component>) this).EnabledField;
+        return EnabledField;
       case 3:
-        return (ISyncMember) this.N;
+        return this.N;
       default:
         throw new ArgumentOutOfRangeException();
     }

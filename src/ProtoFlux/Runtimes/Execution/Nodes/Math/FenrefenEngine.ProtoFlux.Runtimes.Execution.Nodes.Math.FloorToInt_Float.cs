@@ -23,7 +23,7 @@ public class FloorToInt_Float : ValueFunctionNode<ExecutionContext, int>
 
   public global::ProtoFlux.Runtimes.Execution.Nodes.Math.FloorToInt_Float TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   public override N Instantiate<N>()
   {
@@ -32,7 +32,7 @@ public class FloorToInt_Float : ValueFunctionNode<ExecutionContext, int>
       throw new InvalidOperationException("Node has already been instantiated");
     global::ProtoFlux.Runtimes.Execution.Nodes.Math.FloorToInt_Float instance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.FloorToInt_Float();
     this.TypedNodeInstance = instance;
-    return (object) instance as N;
+    return instance as N;
   }
 
   protected override void AssociateInstanceInternal(INode node)
@@ -86,13 +86,13 @@ public class FloorToInt_Float : ValueFunctionNode<ExecutionContext, int>
     switch (index)
     {
       case 0:
-        return (ISyncMember) ((ComponentBase<Component>) this).persistent;
+        return persistent;
       case 1:
-        return (ISyncMember) ((ComponentBase<Component>) this).updateOrder;
+        return updateOrder;
       case 2:
-        return (ISyncMember) ((ComponentBase<Component>) this).EnabledField;
+        return EnabledField;
       case 3:
-        return (ISyncMember) this.N;
+        return this.N;
       default:
         throw new ArgumentOutOfRangeException();
     }

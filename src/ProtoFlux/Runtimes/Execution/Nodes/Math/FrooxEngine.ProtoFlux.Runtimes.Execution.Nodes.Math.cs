@@ -166,8 +166,8 @@ public class MultiCubicLerp_Double : ValueFunctionNode<global::ProtoFlux.Runtime
 			0 => persistent, 
 			1 => updateOrder, 
 			2 => EnabledField, 
-			3 => (ISyncMember)(object)Operands, 
-			4 => (ISyncMember)(object)Lerp, 
+			3 => Operands, 
+			4 => Lerp, 
 			_ => throw new ArgumentOutOfRangeException(), 
 		};
 	}
@@ -314,9 +314,9 @@ public class CubicLerp_Double2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Ex
 			0 => persistent, 
 			1 => updateOrder, 
 			2 => EnabledField, 
-			3 => (ISyncMember)(object)From, 
-			4 => (ISyncMember)(object)To, 
-			5 => (ISyncMember)(object)Lerp, 
+			3 => From, 
+			4 => To, 
+			5 => Lerp, 
 			_ => throw new ArgumentOutOfRangeException(), 
 		};
 	}
@@ -459,8 +459,8 @@ public class MultiCubicLerp_Double2 : ValueFunctionNode<global::ProtoFlux.Runtim
 			0 => persistent, 
 			1 => updateOrder, 
 			2 => EnabledField, 
-			3 => (ISyncMember)(object)Operands, 
-			4 => (ISyncMember)(object)Lerp, 
+			3 => Operands, 
+			4 => Lerp, 
 			_ => throw new ArgumentOutOfRangeException(), 
 		};
 	}
@@ -602,9 +602,9 @@ public class CubicLerp_Double3 : ValueFunctionNode<global::ProtoFlux.Runtimes.Ex
 			0 => persistent, 
 			1 => updateOrder, 
 			2 => EnabledField, 
-			3 => (ISyncMember)(object)From, 
-			4 => (ISyncMember)(object)To, 
-			5 => (ISyncMember)(object)Lerp, 
+			3 => From, 
+			4 => To, 
+			5 => Lerp, 
 			_ => throw new ArgumentOutOfRangeException(), 
 		};
 	}

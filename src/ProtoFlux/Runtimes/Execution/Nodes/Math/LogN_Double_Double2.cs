@@ -24,7 +24,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.Math.LogN_Double_Double2 TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode) this.TypedNodeInstance;
+    public override INode NodeInstance => this.TypedNodeInstance;
 
     // Only one runtime node may exist per component, so calling this again throws until
     // ClearInstance runs. If N does not fit the created node, the "as" cast yields null, but the
@@ -35,7 +35,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         throw new InvalidOperationException("Node has already been instantiated");
       global::ProtoFlux.Runtimes.Execution.Nodes.Math.LogN_Double_Double2 nDoubleDouble2 = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.LogN_Double_Double2();
       this.TypedNodeInstance = nDoubleDouble2;
-      return (object) nDoubleDouble2 as N;
+      return nDoubleDouble2 as N;
     }
 
     // Accepts only LogN_Double_Double2. Any other node throws ArgumentException and leaves the
@@ -94,15 +94,15 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
       switch (index)
       {
         case 0:
-          return (ISyncMember) this.persistent;
+          return this.persistent;
         case 1:
-          return (ISyncMember) this.updateOrder;
+          return this.updateOrder;
         case 2:
-          return (ISyncMember) this.EnabledField;
+          return this.EnabledField;
         case 3:
-          return (ISyncMember) this.N;
+          return this.N;
         case 4:
-          return (ISyncMember) this.Base;
+          return this.Base;
         default:
           throw new ArgumentOutOfRangeException();
       }

@@ -172,11 +172,11 @@ public class MultiCubicLerp_Double3 : ValueFunctionNode<global::ProtoFlux.Runtim
 	{
 		return (index switch
 		{
-			0 => (global::FrooxEngine.ISyncMember)persistent, 
-			1 => (global::FrooxEngine.ISyncMember)updateOrder, 
-			2 => (global::FrooxEngine.ISyncMember)EnabledField, 
-			3 => (global::FrooxEngine.ISyncMember)Operands, 
-			4 => (global::FrooxEngine.ISyncMember)Lerp, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Operands, 
+			4 => Lerp, 
 			_ => throw new global::System.ArgumentOutOfRangeException(), 
 		});
 	}
@@ -325,11 +325,11 @@ public class MultiCubicLerp_Double4 : ValueFunctionNode<global::ProtoFlux.Runtim
 	{
 		return (index switch
 		{
-			0 => (global::FrooxEngine.ISyncMember)persistent, 
-			1 => (global::FrooxEngine.ISyncMember)updateOrder, 
-			2 => (global::FrooxEngine.ISyncMember)EnabledField, 
-			3 => (global::FrooxEngine.ISyncMember)Operands, 
-			4 => (global::FrooxEngine.ISyncMember)Lerp, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
+			3 => Operands, 
+			4 => Lerp, 
 			_ => throw new global::System.ArgumentOutOfRangeException(), 
 		});
 	}

@@ -38,7 +38,7 @@ public class RoundToInt_Float4 : ValueFunctionNode<global::ProtoFlux.Runtimes.Ex
 		// The node is stored before the cast, so an incompatible N returns null while the slot
 		// stays taken.
 		global::ProtoFlux.Runtimes.Execution.Nodes.Math.RoundToInt_Float4 typedNodeInstance = (global::ProtoFlux.Runtimes.Execution.Nodes.Math.RoundToInt_Float4)(TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.RoundToInt_Float4());
-		return (object)typedNodeInstance as N;
+		return typedNodeInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

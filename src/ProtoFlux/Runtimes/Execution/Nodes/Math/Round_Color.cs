@@ -37,7 +37,7 @@ public class Round_Color : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
 		// The node is stored before the cast, so an incompatible N returns null while the slot
 		// stays taken.
 		global::ProtoFlux.Runtimes.Execution.Nodes.Math.Round_Color typedNodeInstance = (global::ProtoFlux.Runtimes.Execution.Nodes.Math.Round_Color)(TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Round_Color());
-		return (object)typedNodeInstance as N;
+		return typedNodeInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -32,7 +32,7 @@ public class Round_Double : ValueFunctionNode<global::ProtoFlux.Runtimes.Executi
 		// The node is stored before the cast, so an incompatible N returns null while the slot
 		// stays taken.
 		global::ProtoFlux.Runtimes.Execution.Nodes.Math.Round_Double typedNodeInstance = (global::ProtoFlux.Runtimes.Execution.Nodes.Math.Round_Double)(TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Round_Double());
-		return (object)typedNodeInstance as N;
+		return typedNodeInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

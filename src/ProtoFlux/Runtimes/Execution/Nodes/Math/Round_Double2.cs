@@ -32,7 +32,7 @@ public class Round_Double2 : ValueFunctionNode<global::ProtoFlux.Runtimes.Execut
 		// The node is stored before the cast, so an incompatible N returns null while the slot
 		// stays taken.
 		global::ProtoFlux.Runtimes.Execution.Nodes.Math.Round_Double2 typedNodeInstance = (global::ProtoFlux.Runtimes.Execution.Nodes.Math.Round_Double2)(TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Round_Double2());
-		return (object)typedNodeInstance as N;
+		return typedNodeInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

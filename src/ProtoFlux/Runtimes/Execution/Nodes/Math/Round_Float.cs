@@ -32,7 +32,7 @@ public class Round_Float : ValueFunctionNode<global::ProtoFlux.Runtimes.Executio
 		// The node is stored before the cast, so an incompatible N returns null while the slot
 		// stays taken.
 		global::ProtoFlux.Runtimes.Execution.Nodes.Math.Round_Float typedNodeInstance = (global::ProtoFlux.Runtimes.Execution.Nodes.Math.Round_Float)(TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Round_Float());
-		return (object)typedNodeInstance as N;
+		return typedNodeInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -36,15 +36,15 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
       switch (index)
       {
         case 0:
-          return (ISyncMember) this.persistent;
+          return this.persistent;
         case 1:
-          return (ISyncMember) this.updateOrder;
+          return this.updateOrder;
         case 2:
-          return (ISyncMember) this.EnabledField;
+          return this.EnabledField;
         case 3:
-          return (ISyncMember) this.A;
+          return this.A;
         case 4:
-          return (ISyncMember) this.B;
+          return this.B;
         default:
           // Any index past the last declared member throws rather than returning null, so callers
           // must stay below the member count.
@@ -58,7 +58,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Avg_Float3 TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode) this.TypedNodeInstance;
+    public override INode NodeInstance => this.TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
@@ -70,7 +70,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
       this.TypedNodeInstance = avgFloat3;
       // The as cast yields null rather than throwing when N is not a type this node can be viewed
       // as, so callers must check the result.
-      return (object) avgFloat3 as N;
+      return avgFloat3 as N;
     }
 
     // Attaches an existing node instead of creating one; anything other than the exact node type
@@ -152,15 +152,15 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
       switch (index)
       {
         case 0:
-          return (ISyncMember) this.persistent;
+          return this.persistent;
         case 1:
-          return (ISyncMember) this.updateOrder;
+          return this.updateOrder;
         case 2:
-          return (ISyncMember) this.EnabledField;
+          return this.EnabledField;
         case 3:
-          return (ISyncMember) this.A;
+          return this.A;
         case 4:
-          return (ISyncMember) this.B;
+          return this.B;
         default:
           throw new ArgumentOutOfRangeException();
       }
@@ -170,7 +170,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Avg_Float4 TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode) this.TypedNodeInstance;
+    public override INode NodeInstance => this.TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
@@ -178,7 +178,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         throw new InvalidOperationException("Node has already been instantiated");
       global::ProtoFlux.Runtimes.Execution.Nodes.Math.Avg_Float4 avgFloat4 = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Avg_Float4();
       this.TypedNodeInstance = avgFloat4;
-      return (object) avgFloat4 as N;
+      return avgFloat4 as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
@@ -249,13 +249,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
       switch (index)
       {
         case 0:
-          return (ISyncMember) this.persistent;
+          return this.persistent;
         case 1:
-          return (ISyncMember) this.updateOrder;
+          return this.updateOrder;
         case 2:
-          return (ISyncMember) this.EnabledField;
+          return this.EnabledField;
         case 3:
-          return (ISyncMember) this.N;
+          return this.N;
         default:
           throw new ArgumentOutOfRangeException();
       }
@@ -265,7 +265,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Double TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode) this.TypedNodeInstance;
+    public override INode NodeInstance => this.TypedNodeInstance;
 
     // Same single-instance rule: a second Instantiate without ClearInstance throws.
     public override N Instantiate<N>()
@@ -274,7 +274,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         throw new InvalidOperationException("Node has already been instantiated");
       global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Double ceilToIntDouble = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Double();
       this.TypedNodeInstance = ceilToIntDouble;
-      return (object) ceilToIntDouble as N;
+      return ceilToIntDouble as N;
     }
 
     // Only the exact CeilToInt_Double node is accepted; the error message names the expected type.
@@ -339,13 +339,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
       switch (index)
       {
         case 0:
-          return (ISyncMember) this.persistent;
+          return this.persistent;
         case 1:
-          return (ISyncMember) this.updateOrder;
+          return this.updateOrder;
         case 2:
-          return (ISyncMember) this.EnabledField;
+          return this.EnabledField;
         case 3:
-          return (ISyncMember) this.N;
+          return this.N;
         default:
           throw new ArgumentOutOfRangeException();
       }
@@ -355,7 +355,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Double2 TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode) this.TypedNodeInstance;
+    public override INode NodeInstance => this.TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
@@ -363,7 +363,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         throw new InvalidOperationException("Node has already been instantiated");
       global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Double2 ceilToIntDouble2 = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Double2();
       this.TypedNodeInstance = ceilToIntDouble2;
-      return (object) ceilToIntDouble2 as N;
+      return ceilToIntDouble2 as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
@@ -424,13 +424,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
       switch (index)
       {
         case 0:
-          return (ISyncMember) this.persistent;
+          return this.persistent;
         case 1:
-          return (ISyncMember) this.updateOrder;
+          return this.updateOrder;
         case 2:
-          return (ISyncMember) this.EnabledField;
+          return this.EnabledField;
         case 3:
-          return (ISyncMember) this.N;
+          return this.N;
         default:
           throw new ArgumentOutOfRangeException();
       }
@@ -440,7 +440,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Double3 TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode) this.TypedNodeInstance;
+    public override INode NodeInstance => this.TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
@@ -448,7 +448,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         throw new InvalidOperationException("Node has already been instantiated");
       global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Double3 ceilToIntDouble3 = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Double3();
       this.TypedNodeInstance = ceilToIntDouble3;
-      return (object) ceilToIntDouble3 as N;
+      return ceilToIntDouble3 as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
@@ -508,13 +508,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
       switch (index)
       {
         case 0:
-          return (ISyncMember) this.persistent;
+          return this.persistent;
         case 1:
-          return (ISyncMember) this.updateOrder;
+          return this.updateOrder;
         case 2:
-          return (ISyncMember) this.EnabledField;
+          return this.EnabledField;
         case 3:
-          return (ISyncMember) this.N;
+          return this.N;
         default:
           throw new ArgumentOutOfRangeException();
       }
@@ -524,7 +524,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Double4 TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode) this.TypedNodeInstance;
+    public override INode NodeInstance => this.TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
@@ -532,7 +532,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         throw new InvalidOperationException("Node has already been instantiated");
       global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Double4 ceilToIntDouble4 = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Double4();
       this.TypedNodeInstance = ceilToIntDouble4;
-      return (object) ceilToIntDouble4 as N;
+      return ceilToIntDouble4 as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
@@ -592,13 +592,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
       switch (index)
       {
         case 0:
-          return (ISyncMember) this.persistent;
+          return this.persistent;
         case 1:
-          return (ISyncMember) this.updateOrder;
+          return this.updateOrder;
         case 2:
-          return (ISyncMember) this.EnabledField;
+          return this.EnabledField;
         case 3:
-          return (ISyncMember) this.N;
+          return this.N;
         default:
           throw new ArgumentOutOfRangeException();
       }
@@ -608,7 +608,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Float TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode) this.TypedNodeInstance;
+    public override INode NodeInstance => this.TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
@@ -616,7 +616,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         throw new InvalidOperationException("Node has already been instantiated");
       global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Float ceilToIntFloat = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Float();
       this.TypedNodeInstance = ceilToIntFloat;
-      return (object) ceilToIntFloat as N;
+      return ceilToIntFloat as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
@@ -676,13 +676,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
       switch (index)
       {
         case 0:
-          return (ISyncMember) this.persistent;
+          return this.persistent;
         case 1:
-          return (ISyncMember) this.updateOrder;
+          return this.updateOrder;
         case 2:
-          return (ISyncMember) this.EnabledField;
+          return this.EnabledField;
         case 3:
-          return (ISyncMember) this.N;
+          return this.N;
         default:
           throw new ArgumentOutOfRangeException();
       }
@@ -692,7 +692,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Float2 TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode) this.TypedNodeInstance;
+    public override INode NodeInstance => this.TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
@@ -700,7 +700,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         throw new InvalidOperationException("Node has already been instantiated");
       global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Float2 ceilToIntFloat2 = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Float2();
       this.TypedNodeInstance = ceilToIntFloat2;
-      return (object) ceilToIntFloat2 as N;
+      return ceilToIntFloat2 as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
@@ -760,13 +760,13 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
       switch (index)
       {
         case 0:
-          return (ISyncMember) this.persistent;
+          return this.persistent;
         case 1:
-          return (ISyncMember) this.updateOrder;
+          return this.updateOrder;
         case 2:
-          return (ISyncMember) this.EnabledField;
+          return this.EnabledField;
         case 3:
-          return (ISyncMember) this.N;
+          return this.N;
         default:
           throw new ArgumentOutOfRangeException();
       }
@@ -776,7 +776,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Float3 TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode) this.TypedNodeInstance;
+    public override INode NodeInstance => this.TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
@@ -784,7 +784,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Math
         throw new InvalidOperationException("Node has already been instantiated");
       global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Float3 ceilToIntFloat3 = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.CeilToInt_Float3();
       this.TypedNodeInstance = ceilToIntFloat3;
-      return (object) ceilToIntFloat3 as N;
+      return ceilToIntFloat3 as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)

@@ -45,7 +45,7 @@ public class PingPong_Double_Double4 : ValueFunctionNode<global::ProtoFlux.Runti
 	{
 		// Each binding owns at most one runtime node, so a second call fails rather than silently
 		// replacing the linked instance.
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new global::System.InvalidOperationException("Node has already been instantiated");
 		}

@@ -34,7 +34,7 @@ public class Approximately_Float4x4 : ValueFunctionNode<ExecutionContext, bool>
 	// again. The result is null when N is not compatible with the created node type.
 	public override N Instantiate<N>()
 	{
-		if (((object)TypedNodeInstance != null) ? true : false)
+		if ((TypedNodeInstance != null) ? true : false)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -46,7 +46,7 @@ public class Approximately_Float4x4 : ValueFunctionNode<ExecutionContext, bool>
 	{
 		// A null node also ends in the ArgumentException below, because the as-cast yields null.
 		global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Approximately_Float4x4 typedNodeInstance = node as global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Approximately_Float4x4;
-		if ((object)typedNodeInstance != null)
+		if (typedNodeInstance != null)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;

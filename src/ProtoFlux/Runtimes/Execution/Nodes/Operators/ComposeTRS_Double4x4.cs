@@ -34,7 +34,7 @@ public class ComposeTRS_Double4x4 : ValueFunctionNode<ExecutionContext, double4x
 	// again. The result is null when N is not compatible with the created node type.
 	public override N Instantiate<N>()
 	{
-		if (((object)TypedNodeInstance != null) ? true : false)
+		if ((TypedNodeInstance != null) ? true : false)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -46,7 +46,7 @@ public class ComposeTRS_Double4x4 : ValueFunctionNode<ExecutionContext, double4x
 	{
 		// A null node also throws the ArgumentException below, because the as-cast yields null.
 		global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ComposeTRS_Double4x4 typedNodeInstance = node as global::ProtoFlux.Runtimes.Execution.Nodes.Operators.ComposeTRS_Double4x4;
-		if ((object)typedNodeInstance != null)
+		if (typedNodeInstance != null)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;

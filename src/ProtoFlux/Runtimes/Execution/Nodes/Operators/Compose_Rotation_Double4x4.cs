@@ -30,7 +30,7 @@ public class Compose_Rotation_Double4x4 : ValueFunctionNode<ExecutionContext, do
 	// again. The result is null when N is not compatible with the created node type.
 	public override N Instantiate<N>()
 	{
-		if (((object)TypedNodeInstance != null) ? true : false)
+		if ((TypedNodeInstance != null) ? true : false)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -42,7 +42,7 @@ public class Compose_Rotation_Double4x4 : ValueFunctionNode<ExecutionContext, do
 	{
 		// A null node also throws the ArgumentException below, because the as-cast yields null.
 		global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Compose_Rotation_Double4x4 typedNodeInstance = node as global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Compose_Rotation_Double4x4;
-		if ((object)typedNodeInstance != null)
+		if (typedNodeInstance != null)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;

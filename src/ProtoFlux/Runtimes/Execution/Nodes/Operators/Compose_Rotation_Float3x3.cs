@@ -29,7 +29,7 @@ public class Compose_Rotation_Float3x3 : ValueFunctionNode<ExecutionContext, flo
 	// again. The result is null when N is not compatible with the created node type.
 	public override N Instantiate<N>()
 	{
-		if (((object)TypedNodeInstance != null) ? true : false)
+		if ((TypedNodeInstance != null) ? true : false)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
@@ -41,7 +41,7 @@ public class Compose_Rotation_Float3x3 : ValueFunctionNode<ExecutionContext, flo
 	{
 		// A null node also throws the ArgumentException below, because the as-cast yields null.
 		global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Compose_Rotation_Float3x3 typedNodeInstance = node as global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Compose_Rotation_Float3x3;
-		if ((object)typedNodeInstance != null)
+		if (typedNodeInstance != null)
 		{
 			TypedNodeInstance = typedNodeInstance;
 			return;

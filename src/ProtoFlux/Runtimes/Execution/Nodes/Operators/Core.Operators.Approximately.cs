@@ -136,11 +136,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 			switch (index)
 			{
 			case 0:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent;
+				return persistent;
 			case 1:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder;
+				return updateOrder;
 			case 2:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField;
+				return EnabledField;
 			case 3:
 				return A;
 			case 4:
@@ -255,11 +255,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 			switch (index)
 			{
 			case 0:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent;
+				return persistent;
 			case 1:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder;
+				return updateOrder;
 			case 2:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField;
+				return EnabledField;
 			case 3:
 				return A;
 			case 4:
@@ -370,11 +370,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 			switch (index)
 			{
 			case 0:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent;
+				return persistent;
 			case 1:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder;
+				return updateOrder;
 			case 2:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField;
+				return EnabledField;
 			case 3:
 				return A;
 			case 4:
@@ -485,11 +485,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 			switch (index)
 			{
 			case 0:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent;
+				return persistent;
 			case 1:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder;
+				return updateOrder;
 			case 2:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField;
+				return EnabledField;
 			case 3:
 				return A;
 			case 4:
@@ -600,11 +600,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 			switch (index)
 			{
 			case 0:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent;
+				return persistent;
 			case 1:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder;
+				return updateOrder;
 			case 2:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField;
+				return EnabledField;
 			case 3:
 				return A;
 			case 4:
@@ -715,11 +715,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 			switch (index)
 			{
 			case 0:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent;
+				return persistent;
 			case 1:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder;
+				return updateOrder;
 			case 2:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField;
+				return EnabledField;
 			case 3:
 				return A;
 			case 4:
@@ -830,11 +830,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 			switch (index)
 			{
 			case 0:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent;
+				return persistent;
 			case 1:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder;
+				return updateOrder;
 			case 2:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField;
+				return EnabledField;
 			case 3:
 				return A;
 			case 4:
@@ -945,11 +945,11 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
 			switch (index)
 			{
 			case 0:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent;
+				return persistent;
 			case 1:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder;
+				return updateOrder;
 			case 2:
-				return ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField;
+				return EnabledField;
 			case 3:
 				return A;
 			case 4:

@@ -37,7 +37,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
         throw new InvalidOperationException("Node has already been instantiated");
       global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mul_Ulong_Ulong3 mulUlongUlong3;
       this.TypedNodeInstance = mulUlongUlong3 = new global::ProtoFlux.Runtimes.Execution.Nodes.Operators.Mul_Ulong_Ulong3();
-      return (object) mulUlongUlong3 as N;
+      return mulUlongUlong3 as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -93,15 +93,15 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
       switch (index)
       {
         case 0:
-          return (global::FrooxEngine.ISyncMember) this.persistent;
+          return this.persistent;
         case 1:
-          return (global::FrooxEngine.ISyncMember) this.updateOrder;
+          return this.updateOrder;
         case 2:
-          return (global::FrooxEngine.ISyncMember) this.EnabledField;
+          return this.EnabledField;
         case 3:
-          return (global::FrooxEngine.ISyncMember) this.A;
+          return this.A;
         case 4:
-          return (global::FrooxEngine.ISyncMember) this.B;
+          return this.B;
         default:
           throw new ArgumentOutOfRangeException();
       }

@@ -23,7 +23,7 @@ public class NOT_Bool3 : ValueFunctionNode<ExecutionContext, bool3>
 	// until ClearInstance runs. The result is null if N is not compatible with the runtime type.
 	public override N Instantiate<N>()
 	{
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

@@ -105,11 +105,11 @@ public class LessThan_Int2 : ValueFunctionNode<ExecutionContext, bool2>
 		switch (index)
 		{
 			case 0:
-				return ((ComponentBase<Component>)this).persistent;
+				return persistent;
 			case 1:
-				return ((ComponentBase<Component>)this).updateOrder;
+				return updateOrder;
 			case 2:
-				return ((ComponentBase<Component>)this).EnabledField;
+				return EnabledField;
 			case 3:
 				return A;
 			case 4:

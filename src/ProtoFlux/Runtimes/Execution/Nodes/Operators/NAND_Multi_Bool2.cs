@@ -35,7 +35,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.Operators
             }
             var val = new global::ProtoFlux.Runtimes.Execution.Nodes.Operators.NAND_Multi_Bool2();
             this.TypedNodeInstance = val;
-            return (object)val as N;
+            return val as N;
         }
         // Binds to an existing runtime node instead of creating one. A node of any other type is
         // rejected.

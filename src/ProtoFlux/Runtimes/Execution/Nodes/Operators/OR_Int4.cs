@@ -37,7 +37,7 @@ public class OR_Int4 : ValueFunctionNode<ExecutionContext, int4>
         }
         var node = new global::ProtoFlux.Runtimes.Execution.Nodes.Operators.OR_Int4();
         TypedNodeInstance = node;
-        return (object)node as N;
+        return node as N;
     }
 
     // Only the matching runtime node type is accepted. Any other node throws and leaves the

@@ -29,7 +29,7 @@ public class OR_Multi_Ulong2 : ValueFunctionNode<ExecutionContext, ulong2>
 	{
 		// A second Instantiate without ClearInstance throws, so one binding never owns two runtime
 		// nodes.
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

@@ -30,7 +30,7 @@ public class OR_Multi_Ulong4 : ValueFunctionNode<ExecutionContext, ulong4>
 	{
 		// A second Instantiate without ClearInstance throws, so one binding never owns two runtime
 		// nodes.
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

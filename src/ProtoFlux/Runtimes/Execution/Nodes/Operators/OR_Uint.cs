@@ -32,7 +32,7 @@ public class OR_Uint : ValueFunctionNode<ExecutionContext, uint>
 	{
 		// A second Instantiate without ClearInstance throws, so one binding never owns two runtime
 		// nodes.
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

@@ -31,7 +31,7 @@ public class OR_Ulong : ValueFunctionNode<ExecutionContext, ulong>
 	{
 		// A second Instantiate without ClearInstance throws, so one binding never owns two runtime
 		// nodes.
-		if ((object)TypedNodeInstance != null)
+		if (TypedNodeInstance != null)
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}

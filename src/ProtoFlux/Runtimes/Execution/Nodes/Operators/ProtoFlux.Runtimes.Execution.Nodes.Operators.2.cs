@@ -35,7 +35,7 @@ public class NOT_Ulong3 : ValueFunctionNode<ExecutionContext, ulong3>
 		}
 		ExecutionOperators.NOT_Ulong3 res = new ExecutionOperators.NOT_Ulong3();
 		TypedNodeInstance = res;
-		return (object)res as N;
+		return res as N;
 	}
 
 	// Links an existing runtime node instead of creating one. Only the exact runtime type, or a
@@ -103,9 +103,9 @@ public class NOT_Ulong3 : ValueFunctionNode<ExecutionContext, ulong3>
 	{
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)this).persistent, 
-			1 => ((ComponentBase<Component>)this).updateOrder, 
-			2 => ((ComponentBase<Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => A, 
 			_ => throw new ArgumentOutOfRangeException(), 
 		};
@@ -141,7 +141,7 @@ public class NOT_Ulong4 : ValueFunctionNode<ExecutionContext, ulong4>
 		}
 		ExecutionOperators.NOT_Ulong4 res = new ExecutionOperators.NOT_Ulong4();
 		TypedNodeInstance = res;
-		return (object)res as N;
+		return res as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -191,9 +191,9 @@ public class NOT_Ulong4 : ValueFunctionNode<ExecutionContext, ulong4>
 	{
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)this).persistent, 
-			1 => ((ComponentBase<Component>)this).updateOrder, 
-			2 => ((ComponentBase<Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => A, 
 			_ => throw new ArgumentOutOfRangeException(), 
 		};
@@ -235,7 +235,7 @@ public class ObjectGreaterOrEqual<T> : ValueFunctionNode<ExecutionContext, bool>
 		}
 		ExecutionOperators.ObjectGreaterOrEqual<T> res = new ExecutionOperators.ObjectGreaterOrEqual<T>();
 		TypedNodeInstance = res;
-		return (object)res as N;
+		return res as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -299,9 +299,9 @@ public class ObjectGreaterOrEqual<T> : ValueFunctionNode<ExecutionContext, bool>
 	{
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)this).persistent, 
-			1 => ((ComponentBase<Component>)this).updateOrder, 
-			2 => ((ComponentBase<Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => A, 
 			4 => B, 
 			_ => throw new ArgumentOutOfRangeException(), 
@@ -341,7 +341,7 @@ public class ObjectGreaterThan<T> : ValueFunctionNode<ExecutionContext, bool>
 		}
 		ExecutionOperators.ObjectGreaterThan<T> res = new ExecutionOperators.ObjectGreaterThan<T>();
 		TypedNodeInstance = res;
-		return (object)res as N;
+		return res as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -397,9 +397,9 @@ public class ObjectGreaterThan<T> : ValueFunctionNode<ExecutionContext, bool>
 	{
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)this).persistent, 
-			1 => ((ComponentBase<Component>)this).updateOrder, 
-			2 => ((ComponentBase<Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => A, 
 			4 => B, 
 			_ => throw new ArgumentOutOfRangeException(), 
@@ -439,7 +439,7 @@ public class ObjectLessOrEqual<T> : ValueFunctionNode<ExecutionContext, bool>
 		}
 		ExecutionOperators.ObjectLessOrEqual<T> res = new ExecutionOperators.ObjectLessOrEqual<T>();
 		TypedNodeInstance = res;
-		return (object)res as N;
+		return res as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -495,9 +495,9 @@ public class ObjectLessOrEqual<T> : ValueFunctionNode<ExecutionContext, bool>
 	{
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)this).persistent, 
-			1 => ((ComponentBase<Component>)this).updateOrder, 
-			2 => ((ComponentBase<Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => A, 
 			4 => B, 
 			_ => throw new ArgumentOutOfRangeException(), 
@@ -537,7 +537,7 @@ public class ObjectLessThan<T> : ValueFunctionNode<ExecutionContext, bool>
 		}
 		ExecutionOperators.ObjectLessThan<T> res = new ExecutionOperators.ObjectLessThan<T>();
 		TypedNodeInstance = res;
-		return (object)res as N;
+		return res as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -593,9 +593,9 @@ public class ObjectLessThan<T> : ValueFunctionNode<ExecutionContext, bool>
 	{
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)this).persistent, 
-			1 => ((ComponentBase<Component>)this).updateOrder, 
-			2 => ((ComponentBase<Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => A, 
 			4 => B, 
 			_ => throw new ArgumentOutOfRangeException(), 
@@ -634,7 +634,7 @@ public class OR_Bool : ValueFunctionNode<ExecutionContext, bool>
 		}
 		ExecutionOperators.OR_Bool res = new ExecutionOperators.OR_Bool();
 		TypedNodeInstance = res;
-		return (object)res as N;
+		return res as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -690,9 +690,9 @@ public class OR_Bool : ValueFunctionNode<ExecutionContext, bool>
 	{
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)this).persistent, 
-			1 => ((ComponentBase<Component>)this).updateOrder, 
-			2 => ((ComponentBase<Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => A, 
 			4 => B, 
 			_ => throw new ArgumentOutOfRangeException(), 
@@ -730,7 +730,7 @@ public class OR_Bool2 : ValueFunctionNode<ExecutionContext, bool2>
 		}
 		ExecutionOperators.OR_Bool2 res = new ExecutionOperators.OR_Bool2();
 		TypedNodeInstance = res;
-		return (object)res as N;
+		return res as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -786,9 +786,9 @@ public class OR_Bool2 : ValueFunctionNode<ExecutionContext, bool2>
 	{
 		return index switch
 		{
-			0 => ((ComponentBase<Component>)this).persistent, 
-			1 => ((ComponentBase<Component>)this).updateOrder, 
-			2 => ((ComponentBase<Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => A, 
 			4 => B, 
 			_ => throw new ArgumentOutOfRangeException(), 

@@ -73,7 +73,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 			ISyncRef inputInternal = base.GetInputInternal(ref index);
 			// The cast to object forces a plain reference comparison, so any == operator defined
 			// on the reference types cannot affect the null check.
-			if ((object)inputInternal != null)
+			if (inputInternal != null)
 			{
 				return inputInternal;
 			}
@@ -222,7 +222,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		protected override ISyncRef GetInputInternal(ref int index)
 		{
 			ISyncRef inputInternal = base.GetInputInternal(ref index);
-			if ((object)inputInternal != null)
+			if (inputInternal != null)
 			{
 				return inputInternal;
 			}
@@ -357,7 +357,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		protected override ISyncRef GetInputInternal(ref int index)
 		{
 			ISyncRef inputInternal = base.GetInputInternal(ref index);
-			if ((object)inputInternal != null)
+			if (inputInternal != null)
 			{
 				return inputInternal;
 			}
@@ -493,7 +493,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		protected override ISyncRef GetInputInternal(ref int index)
 		{
 			ISyncRef inputInternal = base.GetInputInternal(ref index);
-			if ((object)inputInternal != null)
+			if (inputInternal != null)
 			{
 				return inputInternal;
 			}
@@ -627,7 +627,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		protected override ISyncRef GetInputInternal(ref int index)
 		{
 			ISyncRef inputInternal = base.GetInputInternal(ref index);
-			if ((object)inputInternal != null)
+			if (inputInternal != null)
 			{
 				return inputInternal;
 			}
@@ -761,7 +761,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 		protected override ISyncRef GetInputInternal(ref int index)
 		{
 			ISyncRef inputInternal = base.GetInputInternal(ref index);
-			if ((object)inputInternal != null)
+			if (inputInternal != null)
 			{
 				return inputInternal;
 			}

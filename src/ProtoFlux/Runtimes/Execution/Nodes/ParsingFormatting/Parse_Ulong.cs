@@ -23,7 +23,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Ulong TypedNodeInstance { get; private set; }
 
-    public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode) this.TypedNodeInstance;
+    public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
 
     // Only one runtime node may be created per binding; a second call throws until ClearInstance
     // resets it.
@@ -35,7 +35,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
       this.TypedNodeInstance = node;
       // Returns null if N is not a type the runtime node can be cast to, but the instance is still
       // stored.
-      return (object) node as N;
+      return node as N;
     }
 
     // Links an existing runtime node instead of creating one; any other node type throws and
@@ -122,21 +122,21 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
       switch (index)
       {
         case 0:
-          return (ISyncMember) this.persistent;
+          return this.persistent;
         case 1:
-          return (ISyncMember) this.updateOrder;
+          return this.updateOrder;
         case 2:
-          return (ISyncMember) this.EnabledField;
+          return this.EnabledField;
         case 3:
-          return (ISyncMember) this.Str;
+          return this.Str;
         case 4:
-          return (ISyncMember) this.NumberStyle;
+          return this.NumberStyle;
         case 5:
-          return (ISyncMember) this.FormatProvider;
+          return this.FormatProvider;
         case 6:
-          return (ISyncMember) this.Value;
+          return this.Value;
         case 7:
-          return (ISyncMember) this.IsParsed;
+          return this.IsParsed;
         default:
           throw new ArgumentOutOfRangeException();
       }

@@ -24,7 +24,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Ulong4 TypedNodeInstance { get; private set; }
 
-    public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode) this.TypedNodeInstance;
+    public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
 
     // Only one instance is allowed; ClearInstance must run before creating another.
     public override N Instantiate<N>()
@@ -33,7 +33,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
         throw new InvalidOperationException("Node has already been instantiated");
       global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Ulong4 node = new global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Ulong4();
       this.TypedNodeInstance = node;
-      return (object) node as N;
+      return node as N;
     }
 
     // Any node that is not a Parse_Ulong4 throws, and the existing link is left as it was.
@@ -116,21 +116,21 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
       switch (index)
       {
         case 0:
-          return (ISyncMember) this.persistent;
+          return this.persistent;
         case 1:
-          return (ISyncMember) this.updateOrder;
+          return this.updateOrder;
         case 2:
-          return (ISyncMember) this.EnabledField;
+          return this.EnabledField;
         case 3:
-          return (ISyncMember) this.Str;
+          return this.Str;
         case 4:
-          return (ISyncMember) this.NumberStyle;
+          return this.NumberStyle;
         case 5:
-          return (ISyncMember) this.FormatProvider;
+          return this.FormatProvider;
         case 6:
-          return (ISyncMember) this.Value;
+          return this.Value;
         case 7:
-          return (ISyncMember) this.IsParsed;
+          return this.IsParsed;
         default:
           throw new ArgumentOutOfRangeException();
       }

@@ -20,7 +20,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Ushort3 TypedNodeInstance { get; private set; }
 
-    public override global::ProtoFlux.Core.INode NodeInstance => (global::ProtoFlux.Core.INode) this.TypedNodeInstance;
+    public override global::ProtoFlux.Core.INode NodeInstance => this.TypedNodeInstance;
 
     // A second instantiation before ClearInstance throws.
     public override N Instantiate<N>()
@@ -29,7 +29,7 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
         throw new InvalidOperationException("Node has already been instantiated");
       global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Ushort3 node = new global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Ushort3();
       this.TypedNodeInstance = node;
-      return (object) node as N;
+      return node as N;
     }
 
     // Accepts only a Parse_Ushort3 runtime node.
@@ -102,17 +102,17 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
       switch (index)
       {
         case 0:
-          return (ISyncMember) this.persistent;
+          return this.persistent;
         case 1:
-          return (ISyncMember) this.updateOrder;
+          return this.updateOrder;
         case 2:
-          return (ISyncMember) this.EnabledField;
+          return this.EnabledField;
         case 3:
-          return (ISyncMember) this.Str;
+          return this.Str;
         case 4:
-          return (ISyncMember) this.Value;
+          return this.Value;
         case 5:
-          return (ISyncMember) this.IsParsed;
+          return this.IsParsed;
         default:
           throw new ArgumentOutOfRangeException();
       }

@@ -26,7 +26,7 @@ public class Parse_Ushort4 : VoidNode<ExecutionContext>
 
   public global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.Parse_Ushort4 TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   public override N Instantiate<N>()
   {
@@ -38,7 +38,7 @@ public class Parse_Ushort4 : VoidNode<ExecutionContext>
     this.TypedNodeInstance = parseUshort4;
     // If N is not compatible with the runtime type, "as" yields null, but TypedNodeInstance stays
     // set.
-    return (object) parseUshort4 as N;
+    return parseUshort4 as N;
   }
 
   protected override void AssociateInstanceInternal(INode node)
@@ -118,17 +118,17 @@ public class Parse_Ushort4 : VoidNode<ExecutionContext>
     switch (index)
     {
       case 0:
-        return (ISyncMember) this.persistent;
+        return this.persistent;
       case 1:
-        return (ISyncMember) this.updateOrder;
+        return this.updateOrder;
       case 2:
-        return (ISyncMember) this.EnabledField;
+        return this.EnabledField;
       case 3:
-        return (ISyncMember) this.Str;
+        return this.Str;
       case 4:
-        return (ISyncMember) this.Value;
+        return this.Value;
       case 5:
-        return (ISyncMember) this.IsParsed;
+        return this.IsParsed;
       default:
         throw new ArgumentOutOfRangeException();
     }

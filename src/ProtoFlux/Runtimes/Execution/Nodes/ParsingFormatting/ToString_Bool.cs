@@ -25,7 +25,7 @@ public class ToString_Bool : ObjectFunctionNode<ExecutionContext, string>
 
   public global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.ToString_Bool TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   public override N Instantiate<N>()
   {
@@ -37,7 +37,7 @@ public class ToString_Bool : ObjectFunctionNode<ExecutionContext, string>
     this.TypedNodeInstance = toStringBool;
     // The "as" cast returns null when N does not fit, even though the instance has already been
     // stored.
-    return (object) toStringBool as N;
+    return toStringBool as N;
   }
 
   protected override void AssociateInstanceInternal(INode node)
@@ -102,17 +102,17 @@ public class ToString_Bool : ObjectFunctionNode<ExecutionContext, string>
     switch (index)
     {
       case 0:
-        return (ISyncMember) this.persistent;
+        return this.persistent;
       case 1:
-        return (ISyncMember) this.updateOrder;
+        return this.updateOrder;
       case 2:
-        return (ISyncMember) this.EnabledField;
+        return this.EnabledField;
       case 3:
-        return (ISyncMember) this.V;
+        return this.V;
       case 4:
-        return (ISyncMember) this.Format;
+        return this.Format;
       case 5:
-        return (ISyncMember) this.FormatProvider;
+        return this.FormatProvider;
       default:
         throw new ArgumentOutOfRangeException();
     }

@@ -26,7 +26,7 @@ public class ToString_Byte2 : ObjectFunctionNode<ExecutionContext, string>
 
   public global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.ToString_Byte2 TypedNodeInstance { get; private set; }
 
-  public override INode NodeInstance => (INode) this.TypedNodeInstance;
+  public override INode NodeInstance => this.TypedNodeInstance;
 
   public override N Instantiate<N>()
   {
@@ -36,7 +36,7 @@ public class ToString_Byte2 : ObjectFunctionNode<ExecutionContext, string>
     global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.ToString_Byte2 toStringByte2 = new global::ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting.ToString_Byte2();
     this.TypedNodeInstance = toStringByte2;
     // A mismatched N returns null even though TypedNodeInstance is set.
-    return (object) toStringByte2 as N;
+    return toStringByte2 as N;
   }
 
   protected override void AssociateInstanceInternal(INode node)
@@ -100,17 +100,17 @@ public class ToString_Byte2 : ObjectFunctionNode<ExecutionContext, string>
     switch (index)
     {
       case 0:
-        return (ISyncMember) this.persistent;
+        return this.persistent;
       case 1:
-        return (ISyncMember) this.updateOrder;
+        return this.updateOrder;
       case 2:
-        return (ISyncMember) this.EnabledField;
+        return this.EnabledField;
       case 3:
-        return (ISyncMember) this.V;
+        return this.V;
       case 4:
-        return (ISyncMember) this.Format;
+        return this.Format;
       case 5:
-        return (ISyncMember) this.FormatProvider;
+        return this.FormatProvider;
       default:
         throw new ArgumentOutOfRangeException();
     }

@@ -107,7 +107,7 @@ public class DataModelObjectAssetRefStore<T> : global::FrooxEngine.FrooxEngine.P
 		}
 		global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelObjectAssetRefStore<T> dataModelObjectAssetRefStore = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelObjectAssetRefStore<T>();
 		TypedNodeInstance = dataModelObjectAssetRefStore;
-		return (object)dataModelObjectAssetRefStore as N;
+		return dataModelObjectAssetRefStore as N;
 	}
 
 	// Only the matching runtime type is accepted; anything else throws.

@@ -101,7 +101,7 @@ public class DataModelObjectFieldStore<T> : global::FrooxEngine.FrooxEngine.Prot
 		}
 		global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelObjectFieldStore<T> dataModelObjectFieldStore = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelObjectFieldStore<T>();
 		TypedNodeInstance = dataModelObjectFieldStore;
-		return (object)dataModelObjectFieldStore as N;
+		return dataModelObjectFieldStore as N;
 	}
 
 	// Accepts only the matching runtime node type; anything else throws instead of leaving the old

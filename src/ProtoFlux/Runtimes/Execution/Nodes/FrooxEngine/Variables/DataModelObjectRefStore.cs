@@ -91,7 +91,7 @@ public class DataModelObjectRefStore<T> : global::FrooxEngine.FrooxEngine.ProtoF
 		}
 		global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelObjectRefStore<T> dataModelObjectRefStore = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelObjectRefStore<T>();
 		TypedNodeInstance = dataModelObjectRefStore;
-		return (object)dataModelObjectRefStore as N;
+		return dataModelObjectRefStore as N;
 	}
 
 	// A node of any other type throws ArgumentException.

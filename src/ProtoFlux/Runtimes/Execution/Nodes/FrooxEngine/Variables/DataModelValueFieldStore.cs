@@ -116,7 +116,7 @@ public class DataModelValueFieldStore<T> : global::FrooxEngine.FrooxEngine.Proto
 		}
 		global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelValueFieldStore<T> dataModelValueFieldStore = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.DataModelValueFieldStore<T>();
 		TypedNodeInstance = dataModelValueFieldStore;
-		return (object)dataModelValueFieldStore as N;
+		return dataModelValueFieldStore as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -148,9 +148,9 @@ public class LineCircleIntersections : VoidNode<global::ProtoFlux.Runtimes.Execu
 	{
 		return index switch
 		{
-			0 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent, 
-			1 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder, 
-			2 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => Center, 
 			4 => Radius, 
 			5 => LinePoint0, 

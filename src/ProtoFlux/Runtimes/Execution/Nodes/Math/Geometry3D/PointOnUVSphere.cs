@@ -99,9 +99,9 @@ public class PointOnUVSphere : ValueFunctionNode<global::ProtoFlux.Runtimes.Exec
 	{
 		return index switch
 		{
-			0 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent, 
-			1 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder, 
-			2 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => UV, 
 			4 => Radius, 
 			_ => throw new ArgumentOutOfRangeException(), 

@@ -110,9 +110,9 @@ public class RayPlaneIntersection : ValueFunctionNode<global::ProtoFlux.Runtimes
 	{
 		return index switch
 		{
-			0 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent, 
-			1 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder, 
-			2 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => RayOrigin, 
 			4 => RayDirection, 
 			5 => PlanePoint, 

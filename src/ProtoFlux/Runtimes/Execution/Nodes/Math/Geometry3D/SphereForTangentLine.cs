@@ -131,9 +131,9 @@ public class SphereForTangentLine : VoidNode<global::ProtoFlux.Runtimes.Executio
 	{
 		return index switch
 		{
-			0 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).persistent, 
-			1 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).updateOrder, 
-			2 => ((global::FrooxEngine.ComponentBase<global::FrooxEngine.Component>)this).EnabledField, 
+			0 => persistent, 
+			1 => updateOrder, 
+			2 => EnabledField, 
 			3 => LinePoint, 
 			4 => LineDirection, 
 			5 => SphereCenter, 

@@ -29,7 +29,7 @@ public class TorqueEstimate : ValueFunctionNode<global::ProtoFlux.Runtimes.Execu
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Physics.TorqueEstimate TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode)(object)TypedNodeInstance;
+    public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
@@ -40,7 +40,7 @@ public class TorqueEstimate : ValueFunctionNode<global::ProtoFlux.Runtimes.Execu
         // Assigning TypedNodeInstance first makes a repeated Instantiate fail rather than create a
         // second runtime node.
         global::ProtoFlux.Runtimes.Execution.Nodes.Math.Physics.TorqueEstimate torqueEstimate = (TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Physics.TorqueEstimate());
-        return (object)torqueEstimate as N;
+        return torqueEstimate as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)

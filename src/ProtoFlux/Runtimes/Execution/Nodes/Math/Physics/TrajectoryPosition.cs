@@ -30,7 +30,7 @@ public class TrajectoryPosition : ValueFunctionNode<global::ProtoFlux.Runtimes.E
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Physics.TrajectoryPosition TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode)(object)TypedNodeInstance;
+    public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
@@ -41,7 +41,7 @@ public class TrajectoryPosition : ValueFunctionNode<global::ProtoFlux.Runtimes.E
         // The runtime node is stored before it is returned, so only one instance can exist per
         // wrapper.
         global::ProtoFlux.Runtimes.Execution.Nodes.Math.Physics.TrajectoryPosition trajectoryPosition = (TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Physics.TrajectoryPosition());
-        return (object)trajectoryPosition as N;
+        return trajectoryPosition as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)

@@ -26,7 +26,7 @@ public class BaseValue<U> : ValueFunctionNode<global::ProtoFlux.Runtimes.Executi
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quantity.BaseValue<U> TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode)(object)TypedNodeInstance;
+    public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
@@ -37,7 +37,7 @@ public class BaseValue<U> : ValueFunctionNode<global::ProtoFlux.Runtimes.Executi
         // The runtime node is recorded before it is returned, so repeating the call throws rather
         // than replacing it.
         global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quantity.BaseValue<U> baseValue = (TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quantity.BaseValue<U>());
-        return (object)baseValue as N;
+        return baseValue as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)

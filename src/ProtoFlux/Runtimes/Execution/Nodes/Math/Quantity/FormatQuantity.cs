@@ -31,7 +31,7 @@ public class FormatQuantity<U> : ObjectFunctionNode<global::ProtoFlux.Runtimes.E
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quantity.FormatQuantity<U> TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode)(object)TypedNodeInstance;
+    public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
@@ -42,7 +42,7 @@ public class FormatQuantity<U> : ObjectFunctionNode<global::ProtoFlux.Runtimes.E
         // Storing the instance first means a repeated Instantiate throws instead of silently
         // creating a second runtime node.
         global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quantity.FormatQuantity<U> formatQuantity = (TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quantity.FormatQuantity<U>());
-        return (object)formatQuantity as N;
+        return formatQuantity as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)

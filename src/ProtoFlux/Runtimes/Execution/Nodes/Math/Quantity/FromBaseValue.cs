@@ -25,7 +25,7 @@ public class FromBaseValue<U> : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quantity.FromBaseValue<U> TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode)(object)TypedNodeInstance;
+    public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
@@ -35,7 +35,7 @@ public class FromBaseValue<U> : ValueFunctionNode<global::ProtoFlux.Runtimes.Exe
         }
         // Recording the instance before returning it enforces a single instantiation per wrapper.
         global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quantity.FromBaseValue<U> fromBaseValue = (TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quantity.FromBaseValue<U>());
-        return (object)fromBaseValue as N;
+        return fromBaseValue as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)

@@ -31,7 +31,7 @@ public class ParseQuantity<U> : VoidNode<global::ProtoFlux.Runtimes.Execution.Ex
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quantity.ParseQuantity<U> TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode)(object)TypedNodeInstance;
+    public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
@@ -42,7 +42,7 @@ public class ParseQuantity<U> : VoidNode<global::ProtoFlux.Runtimes.Execution.Ex
         // The instance is assigned before it is returned, so calling this twice throws instead of
         // orphaning the first runtime node.
         global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quantity.ParseQuantity<U> parseQuantity = (TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quantity.ParseQuantity<U>());
-        return (object)parseQuantity as N;
+        return parseQuantity as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)

@@ -30,7 +30,7 @@ public class ToAxisAngle_doubleQ : VoidNode<global::ProtoFlux.Runtimes.Execution
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions.ToAxisAngle_doubleQ TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode)(object)TypedNodeInstance;
+    public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
@@ -41,7 +41,7 @@ public class ToAxisAngle_doubleQ : VoidNode<global::ProtoFlux.Runtimes.Execution
         // The new node is stored in TypedNodeInstance before it is returned, so a second call
         // throws instead of creating a second, untracked instance.
         global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions.ToAxisAngle_doubleQ toAxisAngle_doubleQ = (TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions.ToAxisAngle_doubleQ());
-        return (object)toAxisAngle_doubleQ as N;
+        return toAxisAngle_doubleQ as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)

@@ -30,7 +30,7 @@ public class ToAxisAngle_floatQ : VoidNode<global::ProtoFlux.Runtimes.Execution.
 
     public global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions.ToAxisAngle_floatQ TypedNodeInstance { get; private set; }
 
-    public override INode NodeInstance => (INode)(object)TypedNodeInstance;
+    public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
     {
@@ -41,7 +41,7 @@ public class ToAxisAngle_floatQ : VoidNode<global::ProtoFlux.Runtimes.Execution.
         // Assigning before returning makes the second Instantiate call throw and never leak a
         // second runtime node.
         global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions.ToAxisAngle_floatQ toAxisAngle_floatQ = (TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.Quaternions.ToAxisAngle_floatQ());
-        return (object)toAxisAngle_floatQ as N;
+        return toAxisAngle_floatQ as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)

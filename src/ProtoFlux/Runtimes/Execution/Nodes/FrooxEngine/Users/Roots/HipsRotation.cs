@@ -28,7 +28,7 @@ public class HipsRotation : ValueFunctionNode<FrooxEngineContext, floatQ>
 		}
 		HipsRotationNode fRInstance = new HipsRotationNode();
 		TypedNodeInstance = fRInstance;
-		return (object)fRInstance as N;
+		return fRInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

@@ -28,7 +28,7 @@ public class LeftHandPosition : ValueFunctionNode<FrooxEngineContext, float3>
 		}
 		LeftHandPositionNode fRInstance = new LeftHandPositionNode();
 		TypedNodeInstance = fRInstance;
-		return (object)fRInstance as N;
+		return fRInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

@@ -28,7 +28,7 @@ public class LeftHandRotation : ValueFunctionNode<FrooxEngineContext, floatQ>
 		}
 		LeftHandRotationNode fRInstance = new LeftHandRotationNode();
 		TypedNodeInstance = fRInstance;
-		return (object)fRInstance as N;
+		return fRInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

@@ -28,7 +28,7 @@ public class RightHandPosition : ValueFunctionNode<FrooxEngineContext, float3>
 		}
 		RightHandPositionNode fRInstance = new RightHandPositionNode();
 		TypedNodeInstance = fRInstance;
-		return (object)fRInstance as N;
+		return fRInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

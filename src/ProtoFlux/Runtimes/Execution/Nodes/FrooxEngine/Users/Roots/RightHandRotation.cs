@@ -28,7 +28,7 @@ public class RightHandRotation : ValueFunctionNode<FrooxEngineContext, floatQ>
 		}
 		RightHandRotationNode fRInstance = new RightHandRotationNode();
 		TypedNodeInstance = fRInstance;
-		return (object)fRInstance as N;
+		return fRInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

@@ -28,7 +28,7 @@ public class SetFeetPosition : UserRootSetter
 		}
 		SetFeetPositionNode fRInstance = new SetFeetPositionNode();
 		TypedNodeInstance = fRInstance;
-		return (object)fRInstance as N;
+		return fRInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

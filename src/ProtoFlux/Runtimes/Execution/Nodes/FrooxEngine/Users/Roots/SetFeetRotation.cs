@@ -28,7 +28,7 @@ public class SetFeetRotation : UserRootSetter
 		}
 		SetFeetRotationNode fRInstance = new SetFeetRotationNode();
 		TypedNodeInstance = fRInstance;
-		return (object)fRInstance as N;
+		return fRInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

@@ -28,7 +28,7 @@ public class SetHeadFacingDirection : UserRootSetter
 		}
 		SetHeadFacingDirectionNode fRInstance = new SetHeadFacingDirectionNode();
 		TypedNodeInstance = fRInstance;
-		return (object)fRInstance as N;
+		return fRInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

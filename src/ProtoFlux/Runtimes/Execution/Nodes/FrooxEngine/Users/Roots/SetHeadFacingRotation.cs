@@ -28,7 +28,7 @@ public class SetHeadFacingRotation : UserRootSetter
 		}
 		SetHeadFacingRotationNode fRInstance = new SetHeadFacingRotationNode();
 		TypedNodeInstance = fRInstance;
-		return (object)fRInstance as N;
+		return fRInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

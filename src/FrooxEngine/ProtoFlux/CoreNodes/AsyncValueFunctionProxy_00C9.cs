@@ -34,9 +34,9 @@ public class AsyncValueFunctionProxy_00C9<T0, T1, T2, T3, T4, T5, T6, T7, TResul
   {
     if (this.TypedNodeInstance != null)
       throw new InvalidOperationException("Node has already been instantiated");
-    global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00C9<T0, T1, T2, T3, T4, T5, T6, T7, TResult> flag = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00C9<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-    this.TypedNodeInstance = flag;
-    return flag as N;
+    global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00C9<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_00C9<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+    this.TypedNodeInstance = instance;
+    return instance as N;
   }
 
   // The node passed in must be exactly this closed generic type. Otherwise this throws, naming the

@@ -48,11 +48,11 @@ public class AsyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7> r = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7>();
-		TypedNodeInstance = r;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0014<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = instance;
 		// If N is not compatible with this type, the node is still stored but the caller receives
 		// null.
-		return r as N;
+		return instance as N;
 	}
 
 	// Binds an existing node instead of creating one. A node of any other closed generic type is
@@ -199,9 +199,9 @@ public class AsyncMethodProxy_0015<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4> r = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4>();
-		TypedNodeInstance = r;
-		return r as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -322,9 +322,9 @@ public class AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5> r = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5>();
-		TypedNodeInstance = r;
-		return r as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -449,9 +449,9 @@ public class AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6> r = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6>();
-		TypedNodeInstance = r;
-		return r as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -583,9 +583,9 @@ public class AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7> r = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7>();
-		TypedNodeInstance = r;
-		return r as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0015<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

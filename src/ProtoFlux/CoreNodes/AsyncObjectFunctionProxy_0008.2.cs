@@ -48,9 +48,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, TResult>();
-            TypedNodeInstance = val;
-            return val as N;
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0008<T0, T1, T2, T3, T4, TResult>();
+            TypedNodeInstance = instance;
+            return instance as N;
         }
 
         /// <summary>

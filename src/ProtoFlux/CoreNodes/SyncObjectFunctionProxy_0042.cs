@@ -219,9 +219,9 @@ public class SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 			// A second Instantiate without ClearInstance is an error rather than a replacement.
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-		TypedNodeInstance = val;
-		return val as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0042<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

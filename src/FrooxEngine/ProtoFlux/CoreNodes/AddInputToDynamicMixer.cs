@@ -62,11 +62,11 @@ public class AsyncObjectFunctionProxy_0022<T0, T1, T2, T3, T4, T5, T6, TResult> 
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0022<T0, T1, T2, T3, T4, T5, T6, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0022<T0, T1, T2, T3, T4, T5, T6, TResult>();
-        TypedNodeInstance = val;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0022<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0022<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        TypedNodeInstance = instance;
         // Returns null when N is not compatible with the node type, though the node is still
         // stored.
-        return val as N;
+        return instance as N;
     }
 
     /// <summary>
@@ -249,9 +249,9 @@ public class AsyncObjectFunctionProxy_0022<T0, T1, T2, T3, T4, T5, T6, T7, TResu
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0022<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0022<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-        TypedNodeInstance = val;
-        return val as N;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0022<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0022<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
@@ -415,9 +415,9 @@ public class AsyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, TResult> : Da
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, TResult>();
-        TypedNodeInstance = val;
-        return val as N;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, TResult>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
@@ -576,9 +576,9 @@ public class AsyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, TResult> 
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, TResult>();
-        TypedNodeInstance = val;
-        return val as N;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)

@@ -46,11 +46,11 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         public override N Instantiate<N>()
         {
             if (TypedNodeInstance != null) throw new global::System.InvalidOperationException("Node has already been instantiated");
-            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-            TypedNodeInstance = val;
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0045<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            TypedNodeInstance = instance;
             // The cast through object is needed so the as conversion to the open type parameter N
             // compiles.
-            return val as N;
+            return instance as N;
         }
 
         // Binds an existing runtime node instead of creating one. A null or mismatched node fails
@@ -215,9 +215,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         public override N Instantiate<N>()
         {
             if (TypedNodeInstance != null) throw new global::System.InvalidOperationException("Node has already been instantiated");
-            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, TResult>();
-            TypedNodeInstance = val;
-            return val as N;
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, TResult>();
+            TypedNodeInstance = instance;
+            return instance as N;
         }
 
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -358,9 +358,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         public override N Instantiate<N>()
         {
             if (TypedNodeInstance != null) throw new global::System.InvalidOperationException("Node has already been instantiated");
-            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-            TypedNodeInstance = val;
-            return val as N;
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0046<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            TypedNodeInstance = instance;
+            return instance as N;
         }
 
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -498,9 +498,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         public override N Instantiate<N>()
         {
             if (TypedNodeInstance != null) throw new global::System.InvalidOperationException("Node has already been instantiated");
-            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0047<T0, T1, T2, T3, T4, T5, T6, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0047<T0, T1, T2, T3, T4, T5, T6, TResult>();
-            TypedNodeInstance = val;
-            return val as N;
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0047<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0047<T0, T1, T2, T3, T4, T5, T6, TResult>();
+            TypedNodeInstance = instance;
+            return instance as N;
         }
 
         protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -240,9 +240,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0022<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0022<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-			TypedNodeInstance = val;
-			return val as N;
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0022<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0022<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+			TypedNodeInstance = instance;
+			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(INode node)
@@ -405,9 +405,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0023<T0, T1, T2, T3, T4, T5, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0023<T0, T1, T2, T3, T4, T5, TResult>();
-			TypedNodeInstance = val;
-			return val as N;
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0023<T0, T1, T2, T3, T4, T5, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0023<T0, T1, T2, T3, T4, T5, TResult>();
+			TypedNodeInstance = instance;
+			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(INode node)
@@ -560,9 +560,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, TResult>();
-			TypedNodeInstance = val;
-			return val as N;
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0023<T0, T1, T2, T3, T4, T5, T6, TResult>();
+			TypedNodeInstance = instance;
+			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(INode node)

@@ -141,9 +141,9 @@ public class AsyncMethodProxy_000F<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4>();
-        TypedNodeInstance = val;
-        return val as N;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     /// <summary>
@@ -251,9 +251,9 @@ public class AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5>();
-        TypedNodeInstance = val;
-        return val as N;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     /// <summary>
@@ -365,9 +365,9 @@ public class AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6>();
-        TypedNodeInstance = val;
-        return val as N;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000F<T0, T1, T2, T3, T4, T5, T6>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     /// <summary>
@@ -486,9 +486,9 @@ public class AsyncMethodProxy_000E<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000E<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000E<T0, T1, T2, T3, T4, T5, T6, T7>();
-        TypedNodeInstance = val;
-        return val as N;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000E<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_000E<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     /// <summary>

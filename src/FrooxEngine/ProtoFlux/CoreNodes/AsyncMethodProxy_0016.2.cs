@@ -46,10 +46,10 @@ public class AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5> tmp = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5>();
-        TypedNodeInstance = tmp;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5>();
+        TypedNodeInstance = instance;
         // When N does not match the node type, the "as" cast returns null instead of throwing.
-        return (N)(tmp as N);
+        return (N)(instance as N);
     }
 
     // Adopts an existing runtime node. Only this exact generic type is accepted, and anything else

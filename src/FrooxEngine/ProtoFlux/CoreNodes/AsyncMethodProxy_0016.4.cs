@@ -51,11 +51,11 @@ public class AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5, T6, T7> tmp = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5, T6, T7>();
-        TypedNodeInstance = tmp;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = instance;
         // The node is already stored in TypedNodeInstance even when the "as" cast to N yields
         // null.
-        return (N)(tmp as N);
+        return (N)(instance as N);
     }
 
     // Adopts an existing runtime node. A node with other type arguments throws instead of being

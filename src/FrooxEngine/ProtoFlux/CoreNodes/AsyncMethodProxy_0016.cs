@@ -45,11 +45,11 @@ public class AsyncMethodProxy_0016<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4> tmp = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4>();
-        TypedNodeInstance = tmp;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4>();
+        TypedNodeInstance = instance;
         // The "as" cast yields null when N is not a type the node can be cast to, so callers get
         // null instead of an exception.
-        return (N)(tmp as N);
+        return (N)(instance as N);
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

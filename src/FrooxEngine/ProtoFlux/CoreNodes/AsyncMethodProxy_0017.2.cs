@@ -46,10 +46,10 @@ public class AsyncMethodProxy_0017<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0017<T0, T1, T2, T3, T4, T5> tmp = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0017<T0, T1, T2, T3, T4, T5>();
-        TypedNodeInstance = tmp;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0017<T0, T1, T2, T3, T4, T5> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0017<T0, T1, T2, T3, T4, T5>();
+        TypedNodeInstance = instance;
         // If N does not match, the caller receives null while TypedNodeInstance is still set.
-        return (N)(tmp as N);
+        return (N)(instance as N);
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -38,10 +38,10 @@ public class AsyncMethodProxy_0035<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 		{
 			throw new System.InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0035<T0, T1, T2, T3, T4, T5, T6> n = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0035<T0, T1, T2, T3, T4, T5, T6>();
-		TypedNodeInstance = n;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0035<T0, T1, T2, T3, T4, T5, T6> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0035<T0, T1, T2, T3, T4, T5, T6>();
+		TypedNodeInstance = instance;
 		// Yields null when the node cannot be cast to N, while the node is still kept.
-		return n as N;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

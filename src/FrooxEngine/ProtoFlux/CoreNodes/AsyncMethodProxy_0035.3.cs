@@ -40,10 +40,10 @@ public class AsyncMethodProxy_0035<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		{
 			throw new System.InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0035<T0, T1, T2, T3, T4, T5, T6, T7> n = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0035<T0, T1, T2, T3, T4, T5, T6, T7>();
-		TypedNodeInstance = n;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0035<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0035<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = instance;
 		// Null when N does not fit the node type; the node remains stored regardless.
-		return n as N;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -36,10 +36,10 @@ public class AsyncMethodProxy_0036<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
 		{
 			throw new System.InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0036<T0, T1, T2, T3, T4, T5> n = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0036<T0, T1, T2, T3, T4, T5>();
-		TypedNodeInstance = n;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0036<T0, T1, T2, T3, T4, T5> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0036<T0, T1, T2, T3, T4, T5>();
+		TypedNodeInstance = instance;
 		// Returns null if N does not match, but the node is still recorded.
-		return n as N;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

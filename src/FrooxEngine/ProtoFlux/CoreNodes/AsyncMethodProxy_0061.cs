@@ -49,11 +49,11 @@ public class AsyncMethodProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         {
             throw new global::System.InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7>();
-        TypedNodeInstance = val;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = instance;
         // The "as" cast returns null if N is not a type this node can be viewed as. The node stays
         // stored either way.
-        return val as N;
+        return instance as N;
     }
 
     // Binds a node that already exists. Only the exact closed generic node type is accepted.

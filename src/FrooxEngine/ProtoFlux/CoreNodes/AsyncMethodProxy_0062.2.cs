@@ -47,10 +47,10 @@ public class AsyncMethodProxy_0062<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         {
             throw new global::System.InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0062<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0062<T0, T1, T2, T3, T4, T5, T6, T7>();
-        TypedNodeInstance = val;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0062<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0062<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = instance;
         // A mismatched N produces null, but the node stays stored.
-        return val as N;
+        return instance as N;
     }
 
     // Adopts an existing node only if it is exactly this closed generic type. Otherwise it throws.

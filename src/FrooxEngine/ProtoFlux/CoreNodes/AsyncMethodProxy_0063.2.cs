@@ -46,10 +46,10 @@ public class AsyncMethodProxy_0063<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         {
             throw new global::System.InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0063<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0063<T0, T1, T2, T3, T4, T5, T6, T7>();
-        TypedNodeInstance = val;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0063<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0063<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = instance;
         // The result is null when N does not match, while the node is still retained.
-        return val as N;
+        return instance as N;
     }
 
     // Accepts only this exact closed node type. Anything else, including null, throws.

@@ -37,11 +37,11 @@ public class AsyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
 		if (TypedNodeInstance != null) {
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6>();
-		TypedNodeInstance = val;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0075<T0, T1, T2, T3, T4, T5, T6>();
+		TypedNodeInstance = instance;
 		// Returns null when N is not a type the new node can be cast to, though the node is still
 		// stored.
-		return val as N;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

@@ -43,9 +43,9 @@ public class AsyncMethodProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7>();
-		TypedNodeInstance = obj;
-		return obj as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -46,10 +46,10 @@ public class AsyncMethodProxy_009D<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009D<T0, T1, T2, T3, T4, T5, T6, T7> item = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009D<T0, T1, T2, T3, T4, T5, T6, T7>();
-        TypedNodeInstance = item;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009D<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009D<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = instance;
         // Returns null rather than throwing when N is not a type the node can be cast to.
-        return item as N;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)

@@ -42,9 +42,9 @@ public class AsyncMethodProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7> item = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7>();
-        TypedNodeInstance = item;
-        return item as N;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009E<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     /// <summary>

@@ -41,10 +41,10 @@ public class AsyncMethodProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7> item = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7>();
-        TypedNodeInstance = item;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009F<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = instance;
         // The cast yields null, not an exception, if N does not match this node type.
-        return item as N;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)

@@ -41,10 +41,10 @@ public class AsyncMethodProxy_00A1<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00A1<T0, T1, T2, T3, T4, T5, T6, T7> item = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00A1<T0, T1, T2, T3, T4, T5, T6, T7>();
-        TypedNodeInstance = item;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00A1<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00A1<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = instance;
         // Gives null when N is not compatible with this runtime node type.
-        return item as N;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)

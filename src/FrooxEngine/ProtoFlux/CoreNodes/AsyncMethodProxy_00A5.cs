@@ -37,9 +37,9 @@ public class AsyncMethodProxy_00A5<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00A5<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00A5<T0, T1, T2, T3, T4, T5, T6, T7>();
-		TypedNodeInstance = val;
-		return val as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00A5<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00A5<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

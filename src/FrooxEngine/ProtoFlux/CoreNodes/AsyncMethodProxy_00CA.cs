@@ -52,8 +52,8 @@ public class AsyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7>();
-        TypedNodeInstance = val;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_00CA<T0, T1, T2, T3, T4, T5, T6, T7>();
+        TypedNodeInstance = instance;
         // If N does not match the node type, this returns null, but the node is still stored.
         return TypedNodeInstance as N;
     }

@@ -48,11 +48,11 @@ public class AsyncObjectFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult> 
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult>();
-		TypedNodeInstance = obj;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		TypedNodeInstance = instance;
 		// N is the caller's requested type. If the node cannot be cast to it, null is returned,
 		// but TypedNodeInstance stays set.
-		return obj as N;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -226,9 +226,9 @@ public class AsyncObjectFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-		TypedNodeInstance = obj;
-		return obj as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -384,9 +384,9 @@ public class AsyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, TResult> : DataMo
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, TResult>();
-		TypedNodeInstance = obj;
-		return obj as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -528,9 +528,9 @@ public class AsyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, TResult> : Da
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, TResult>();
-		TypedNodeInstance = obj;
-		return obj as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -679,9 +679,9 @@ public class AsyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, TResult> 
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
 
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, TResult>();
-		TypedNodeInstance = obj;
-		return obj as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

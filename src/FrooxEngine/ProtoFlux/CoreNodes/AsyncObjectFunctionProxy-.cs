@@ -52,11 +52,11 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002D<T0, T1, T2, T3, T4, T5, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002D<T0, T1, T2, T3, T4, T5, TResult>();
-			TypedNodeInstance = val;
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002D<T0, T1, T2, T3, T4, T5, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002D<T0, T1, T2, T3, T4, T5, TResult>();
+			TypedNodeInstance = instance;
 			// Returns null if N is not a type the new node can be cast to, but TypedNodeInstance
 			// is already set by then.
-			return val as N;
+			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -216,9 +216,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002D<T0, T1, T2, T3, T4, T5, T6, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002D<T0, T1, T2, T3, T4, T5, T6, TResult>();
-			TypedNodeInstance = val;
-			return val as N;
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002D<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002D<T0, T1, T2, T3, T4, T5, T6, TResult>();
+			TypedNodeInstance = instance;
+			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -372,9 +372,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-			TypedNodeInstance = val;
-			return val as N;
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+			TypedNodeInstance = instance;
+			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -527,9 +527,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002E<T0, T1, T2, T3, T4, T5, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002E<T0, T1, T2, T3, T4, T5, TResult>();
-			TypedNodeInstance = val;
-			return val as N;
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002E<T0, T1, T2, T3, T4, T5, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_002E<T0, T1, T2, T3, T4, T5, TResult>();
+			TypedNodeInstance = instance;
+			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -39,9 +39,9 @@ public class AsyncObjectFunctionProxy_005D<T0, T1, T2, T3, T4, T5, T6, TResult> 
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005D<T0, T1, T2, T3, T4, T5, T6, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005D<T0, T1, T2, T3, T4, T5, T6, TResult>();
-		TypedNodeInstance = obj;
-		return obj as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005D<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005D<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	/// <summary>
@@ -182,9 +182,9 @@ public class AsyncObjectFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-		TypedNodeInstance = obj;
-		return obj as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005B<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	/// <summary>
@@ -321,9 +321,9 @@ public class AsyncObjectFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, TResult> 
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, TResult>();
-		TypedNodeInstance = obj;
-		return obj as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	/// <summary>
@@ -476,9 +476,9 @@ public class AsyncObjectFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-		TypedNodeInstance = obj;
-		return obj as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_005C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

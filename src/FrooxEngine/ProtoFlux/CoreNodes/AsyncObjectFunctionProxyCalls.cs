@@ -41,11 +41,11 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, T5, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, T5, TResult>();
-			TypedNodeInstance = obj;
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, T5, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, T5, TResult>();
+			TypedNodeInstance = instance;
 			// If N is not a type the node converts to, "as" yields null rather than throwing,
 			// though the node stays stored.
-			return obj as N;
+			return instance as N;
 		}
 
 		/// <summary>
@@ -218,9 +218,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, T5, T6, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, T5, T6, TResult>();
-			TypedNodeInstance = obj;
-			return obj as N;
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, T5, T6, TResult>();
+			TypedNodeInstance = instance;
+			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -363,9 +363,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-			TypedNodeInstance = obj;
-			return obj as N;
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000C<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+			TypedNodeInstance = instance;
+			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -504,9 +504,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000D<T0, T1, T2, T3, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000D<T0, T1, T2, T3, TResult>();
-			TypedNodeInstance = obj;
-			return obj as N;
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000D<T0, T1, T2, T3, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000D<T0, T1, T2, T3, TResult>();
+			TypedNodeInstance = instance;
+			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -631,9 +631,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000D<T0, T1, T2, T3, T4, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000D<T0, T1, T2, T3, T4, TResult>();
-			TypedNodeInstance = obj;
-			return obj as N;
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000D<T0, T1, T2, T3, T4, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_000D<T0, T1, T2, T3, T4, TResult>();
+			TypedNodeInstance = instance;
+			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

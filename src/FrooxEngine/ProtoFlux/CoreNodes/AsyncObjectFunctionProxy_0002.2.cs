@@ -36,9 +36,9 @@ public class AsyncObjectFunctionProxy_0002<T0, T1, T2, TResult> : global::FrooxE
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0002<T0, T1, T2, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0002<T0, T1, T2, TResult>();
-        TypedNodeInstance = obj;
-        return obj as N;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0002<T0, T1, T2, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0002<T0, T1, T2, TResult>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     // Accepts only the exact closed generic node type. A mismatch throws and keeps the previous

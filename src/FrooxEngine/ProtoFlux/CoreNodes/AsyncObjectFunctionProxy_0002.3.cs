@@ -39,9 +39,9 @@ public class AsyncObjectFunctionProxy_0002<T0, T1, T2, T3, TResult> : global::Fr
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0002<T0, T1, T2, T3, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0002<T0, T1, T2, T3, TResult>();
-        TypedNodeInstance = obj;
-        return obj as N;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0002<T0, T1, T2, T3, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0002<T0, T1, T2, T3, TResult>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     // Binds a node created elsewhere. Any node that is not this exact generic type throws, and

@@ -41,9 +41,9 @@ public class AsyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, TResult> : global
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, TResult>();
-        TypedNodeInstance = obj;
-        return obj as N;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, TResult>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     // Attaches a supplied node only if it is exactly this five-argument type. Otherwise it throws

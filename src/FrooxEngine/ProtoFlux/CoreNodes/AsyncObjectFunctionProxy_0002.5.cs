@@ -43,9 +43,9 @@ public class AsyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult> : gl
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult>();
-        TypedNodeInstance = obj;
-        return obj as N;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0002<T0, T1, T2, T3, T4, T5, TResult>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     // Rejects any node that is not this exact six-argument closed type with an ArgumentException,

@@ -36,9 +36,9 @@ public class AsyncObjectFunctionProxy_0002<T0, T1, TResult> : global::FrooxEngin
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0002<T0, T1, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0002<T0, T1, TResult>();
-        TypedNodeInstance = obj;
-        return obj as N;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0002<T0, T1, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_0002<T0, T1, TResult>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     // Attaches an existing runtime node instead of creating one. A node of any other closed

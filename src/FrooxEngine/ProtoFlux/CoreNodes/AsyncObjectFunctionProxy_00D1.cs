@@ -43,9 +43,9 @@ public class AsyncObjectFunctionProxy_00D1<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00D1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00D1<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-		TypedNodeInstance = val;
-		return val as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00D1<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00D1<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

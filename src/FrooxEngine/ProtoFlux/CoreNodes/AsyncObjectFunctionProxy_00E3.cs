@@ -82,11 +82,11 @@ where T4 : unmanaged
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-		TypedNodeInstance = obj;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E3<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = instance;
 		// Returns null when N is not a type this node can be cast to, but TypedNodeInstance is
 		// still set.
-		return obj as N;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

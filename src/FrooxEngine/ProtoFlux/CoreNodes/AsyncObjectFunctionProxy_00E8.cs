@@ -45,10 +45,10 @@ public class AsyncObjectFunctionProxy_00E8<T0, T1, T2, T3, T4, T5, T6, T7, TResu
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-        TypedNodeInstance = val;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        TypedNodeInstance = instance;
         // Returns null rather than throwing when the node does not fit N.
-        return (N)(object)((val is N) ? val : null);
+        return (N)(object)((instance is N) ? instance : null);
     }
 
     // Accepts only a node of this exact closed generic type; anything else throws

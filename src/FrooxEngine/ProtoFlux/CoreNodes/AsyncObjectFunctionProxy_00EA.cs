@@ -45,10 +45,10 @@ public class AsyncObjectFunctionProxy_00EA<T0, T1, T2, T3, T4, T5, T6, T7, TResu
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00EA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00EA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-        TypedNodeInstance = val;
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00EA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00EA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        TypedNodeInstance = instance;
         // Returns null instead of throwing when the node does not fit N.
-        return (N)(object)((val is N) ? val : null);
+        return (N)(object)((instance is N) ? instance : null);
     }
 
     // Rejects with ArgumentException any node that is not exactly this closed generic type.

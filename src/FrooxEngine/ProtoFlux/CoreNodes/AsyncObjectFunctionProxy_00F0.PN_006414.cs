@@ -48,9 +48,9 @@ public class AsyncObjectFunctionProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7, TResu
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-		TypedNodeInstance = obj;
-		return obj as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00F0<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

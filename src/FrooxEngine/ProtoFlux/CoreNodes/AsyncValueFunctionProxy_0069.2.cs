@@ -53,11 +53,11 @@ public class AsyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			throw new global::System.InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResult> value = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-		TypedNodeInstance = value;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0069<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = instance;
 		// The cast returns null rather than throwing when N is not a type this node can be seen
 		// as.
-		return value as N;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -52,9 +52,9 @@ public class AsyncValueFunctionProxy_006A<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			throw new global::System.InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> value = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-		TypedNodeInstance = value;
-		return value as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

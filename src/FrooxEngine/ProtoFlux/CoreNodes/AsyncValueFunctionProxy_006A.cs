@@ -51,9 +51,9 @@ public class AsyncValueFunctionProxy_006A<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		{
 			throw new global::System.InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006A<T0, T1, T2, T3, T4, T5, T6, TResult> value = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006A<T0, T1, T2, T3, T4, T5, T6, TResult>();
-		TypedNodeInstance = value;
-		return value as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006A<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_006A<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

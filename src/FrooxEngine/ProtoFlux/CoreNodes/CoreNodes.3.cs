@@ -188,9 +188,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
             if (TypedNodeInstance is not null) {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_003A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_003A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-            TypedNodeInstance = obj;
-            return obj as N;
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_003A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_003A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            TypedNodeInstance = instance;
+            return instance as N;
         }
 
         protected override void AssociateInstanceInternal(INode node) {
@@ -330,9 +330,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
             if (TypedNodeInstance is not null) {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, TResult>();
-            TypedNodeInstance = obj;
-            return obj as N;
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, TResult>();
+            TypedNodeInstance = instance;
+            return instance as N;
         }
 
         protected override void AssociateInstanceInternal(INode node) {
@@ -460,9 +460,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes {
             if (TypedNodeInstance is not null) {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, TResult>();
-            TypedNodeInstance = obj;
-            return obj as N;
+            global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_003B<T0, T1, T2, T3, T4, T5, T6, TResult>();
+            TypedNodeInstance = instance;
+            return instance as N;
         }
 
         protected override void AssociateInstanceInternal(INode node) {

@@ -50,9 +50,9 @@ public class AsyncMethodProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7> :
 		{
 			throw new System.InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7>();
-		TypedNodeInstance = val;
-		return val as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0093<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	/// <summary>
@@ -234,9 +234,9 @@ public class AsyncMethodProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7> :
 		{
 			throw new System.InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7>();
-		TypedNodeInstance = val;
-		return val as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0094<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	/// <summary>
@@ -407,9 +407,9 @@ public class AsyncMethodProxy_0095<T0, T1, T2, T3, T4, T5, T6, T7> :
 		{
 			throw new System.InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0095<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0095<T0, T1, T2, T3, T4, T5, T6, T7>();
-		TypedNodeInstance = val;
-		return val as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0095<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0095<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	/// <summary>
@@ -578,9 +578,9 @@ public class AsyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7> :
 		{
 			throw new System.InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7>();
-		TypedNodeInstance = val;
-		return val as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0096<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	/// <summary>
@@ -747,9 +747,9 @@ public class AsyncMethodProxy_0097<T0, T1, T2, T3, T4, T5, T6, T7> :
 		{
 			throw new System.InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0097<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0097<T0, T1, T2, T3, T4, T5, T6, T7>();
-		TypedNodeInstance = val;
-		return val as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0097<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0097<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	/// <summary>

@@ -44,9 +44,9 @@ public class AsyncValueFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult>();
-		TypedNodeInstance = obj;
-		return obj as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	// Accepts only this exact generic node type, so a mismatched node throws instead of binding

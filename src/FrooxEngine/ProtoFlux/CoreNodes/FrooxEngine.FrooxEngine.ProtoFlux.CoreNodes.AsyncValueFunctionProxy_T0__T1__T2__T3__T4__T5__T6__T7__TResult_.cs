@@ -46,9 +46,9 @@ public class AsyncValueFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-		TypedNodeInstance = obj;
-		return obj as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_005F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	// Links an existing runtime node. It must be this exact generic type, or an ArgumentException

@@ -66,9 +66,9 @@ public partial class SyncValueFunctionProxy_0025<T0, T1, T2, T3, T4, T5, TResult
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0025<T0, T1, T2, T3, T4, T5, TResult> snode = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0025<T0, T1, T2, T3, T4, T5, TResult>();
-        TypedNodeInstance = snode;
-        return snode as N;
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0025<T0, T1, T2, T3, T4, T5, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0025<T0, T1, T2, T3, T4, T5, TResult>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     /// <summary>
@@ -292,9 +292,9 @@ public partial class SyncValueFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, TRe
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, TResult> snode = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, TResult>();
-        TypedNodeInstance = snode;
-        return snode as N;
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     /// <summary>
@@ -508,9 +508,9 @@ public partial class SyncValueFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7,
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7, TResult> snode = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-        TypedNodeInstance = snode;
-        return snode as N;
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0025<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     /// <summary>
@@ -725,9 +725,9 @@ public partial class SyncValueFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult> snode = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult>();
-        TypedNodeInstance = snode;
-        return snode as N;
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0026<T0, T1, T2, T3, T4, T5, TResult>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     /// <summary>
@@ -933,9 +933,9 @@ public partial class SyncValueFunctionProxy_0026<T0, T1, T2, T3, T4, T5, T6, TRe
             throw new InvalidOperationException("Node has already been instantiated");
         }
 
-        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0026<T0, T1, T2, T3, T4, T5, T6, TResult> snode = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0026<T0, T1, T2, T3, T4, T5, T6, TResult>();
-        TypedNodeInstance = snode;
-        return snode as N;
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0026<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_0026<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     /// <summary>

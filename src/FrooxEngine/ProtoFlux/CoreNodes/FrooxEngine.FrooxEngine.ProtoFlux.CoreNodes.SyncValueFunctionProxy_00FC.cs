@@ -38,9 +38,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00FC<T0,T1,T2,T3,T4,T5,T6,T7,TResult> value = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00FC<T0,T1,T2,T3,T4,T5,T6,T7,TResult>();
-			TypedNodeInstance = value;
-			return value as N;
+			global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00FC<T0,T1,T2,T3,T4,T5,T6,T7,TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy_00FC<T0,T1,T2,T3,T4,T5,T6,T7,TResult>();
+			TypedNodeInstance = instance;
+			return instance as N;
 		}
 
 		// Links an existing runtime node. It must be this exact generic node type, or this throws

@@ -35,9 +35,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<TResult> value = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<TResult>();
-			TypedNodeInstance = value;
-			return value as N;
+			global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncValueFunctionProxy<TResult>();
+			TypedNodeInstance = instance;
+			return instance as N;
 		}
 
 		// Links an existing runtime node. It must be this exact generic node type, or this throws

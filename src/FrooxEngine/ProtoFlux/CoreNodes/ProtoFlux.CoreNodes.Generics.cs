@@ -35,9 +35,9 @@ public class SyncMethodProxy<T0, T1, T2> : DataModelMethodProxy<Action<T0, T1, T
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy<T0, T1, T2> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy<T0, T1, T2>();
-		TypedNodeInstance = obj;
-		return obj as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy<T0, T1, T2> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy<T0, T1, T2>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	// Only a runtime node with the same three type arguments can be attached; any other node
@@ -150,9 +150,9 @@ public class SyncMethodProxy<T0, T1, T2, T3> : DataModelMethodProxy<Action<T0, T
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy<T0, T1, T2, T3> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy<T0, T1, T2, T3>();
-		TypedNodeInstance = obj;
-		return obj as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy<T0, T1, T2, T3> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy<T0, T1, T2, T3>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

@@ -34,11 +34,11 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new System.InvalidOperationException("Node has already been instantiated");
 			}
-			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7> value = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7>();
-			TypedNodeInstance = value;
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0098<T0, T1, T2, T3, T4, T5, T6, T7>();
+			TypedNodeInstance = instance;
 			// If N is not a type that this node can be cast to, the caller receives null. The node
 			// is still stored in TypedNodeInstance, so a later call would throw.
-			return value as N;
+			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -194,9 +194,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new System.InvalidOperationException("Node has already been instantiated");
 			}
-			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0099<T0, T1, T2, T3, T4, T5, T6, T7> value = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0099<T0, T1, T2, T3, T4, T5, T6, T7>();
-			TypedNodeInstance = value;
-			return value as N;
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0099<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0099<T0, T1, T2, T3, T4, T5, T6, T7>();
+			TypedNodeInstance = instance;
+			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -329,9 +329,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new System.InvalidOperationException("Node has already been instantiated");
 			}
-			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009A<T0, T1, T2, T3, T4, T5, T6, T7> value = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009A<T0, T1, T2, T3, T4, T5, T6, T7>();
-			TypedNodeInstance = value;
-			return value as N;
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009A<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009A<T0, T1, T2, T3, T4, T5, T6, T7>();
+			TypedNodeInstance = instance;
+			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -464,9 +464,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new System.InvalidOperationException("Node has already been instantiated");
 			}
-			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7> value = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7>();
-			TypedNodeInstance = value;
-			return value as N;
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009B<T0, T1, T2, T3, T4, T5, T6, T7>();
+			TypedNodeInstance = instance;
+			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -599,9 +599,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			{
 				throw new System.InvalidOperationException("Node has already been instantiated");
 			}
-			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009C<T0, T1, T2, T3, T4, T5, T6, T7> value = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009C<T0, T1, T2, T3, T4, T5, T6, T7>();
-			TypedNodeInstance = value;
-			return value as N;
+			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009C<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_009C<T0, T1, T2, T3, T4, T5, T6, T7>();
+			TypedNodeInstance = instance;
+			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -53,11 +53,11 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0003<T0, T1, T2, T3, T4, T5> val = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0003<T0, T1, T2, T3, T4, T5>();
-            TypedNodeInstance = val;
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0003<T0, T1, T2, T3, T4, T5> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0003<T0, T1, T2, T3, T4, T5>();
+            TypedNodeInstance = instance;
             // When N does not match the runtime node type, the result is null rather than an
             // exception.
-            return val as N;
+            return instance as N;
         }
 
         /// <summary>

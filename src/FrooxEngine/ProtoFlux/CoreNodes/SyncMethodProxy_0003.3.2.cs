@@ -54,11 +54,11 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0003<T0, T1, T2, T3, T4, T5, T6> val = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0003<T0, T1, T2, T3, T4, T5, T6>();
-            TypedNodeInstance = val;
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0003<T0, T1, T2, T3, T4, T5, T6> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0003<T0, T1, T2, T3, T4, T5, T6>();
+            TypedNodeInstance = instance;
             // Returns null when N is not compatible with the created node, even though
             // TypedNodeInstance has already been set.
-            return val as N;
+            return instance as N;
         }
 
         /// <summary>

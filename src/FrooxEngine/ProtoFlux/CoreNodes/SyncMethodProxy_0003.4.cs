@@ -55,10 +55,10 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0003<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0003<T0, T1, T2, T3, T4, T5, T6, T7>();
-            TypedNodeInstance = val;
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0003<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0003<T0, T1, T2, T3, T4, T5, T6, T7>();
+            TypedNodeInstance = instance;
             // Gives null if N is not a type the created node converts to.
-            return val as N;
+            return instance as N;
         }
 
         /// <summary>

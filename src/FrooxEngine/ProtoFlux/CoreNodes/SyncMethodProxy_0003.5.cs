@@ -52,11 +52,11 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0003<T0, T1, T2, T3, T4> val = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0003<T0, T1, T2, T3, T4>();
-            TypedNodeInstance = val;
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0003<T0, T1, T2, T3, T4> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0003<T0, T1, T2, T3, T4>();
+            TypedNodeInstance = instance;
             // If N is not a type the runtime node converts to, "as" gives null and no exception is
             // raised.
-            return val as N;
+            return instance as N;
         }
 
         /// <summary>

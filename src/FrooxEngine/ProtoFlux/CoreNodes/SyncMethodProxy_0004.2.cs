@@ -51,10 +51,10 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0004<T0, T1, T2, T3> val = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0004<T0, T1, T2, T3>();
-            TypedNodeInstance = val;
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0004<T0, T1, T2, T3> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0004<T0, T1, T2, T3>();
+            TypedNodeInstance = instance;
             // Gives null if N does not match the created node.
-            return val as N;
+            return instance as N;
         }
 
         /// <summary>

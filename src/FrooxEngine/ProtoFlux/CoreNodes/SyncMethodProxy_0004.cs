@@ -49,10 +49,10 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0004<T0, T1, T2> val = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0004<T0, T1, T2>();
-            TypedNodeInstance = val;
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0004<T0, T1, T2> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_0004<T0, T1, T2>();
+            TypedNodeInstance = instance;
             // Returns null when N does not match the runtime node, and no exception is raised.
-            return val as N;
+            return instance as N;
         }
 
         /// <summary>

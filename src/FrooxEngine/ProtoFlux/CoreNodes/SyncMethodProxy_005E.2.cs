@@ -32,9 +32,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
 			// Set before the cast, so a wrong N gives null while the node remains held.
-			global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_005E<T0, T1, T2, T3, T4, T5, T6, T7> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_005E<T0, T1, T2, T3, T4, T5, T6, T7>();
-			TypedNodeInstance = obj;
-			return obj as N;
+			global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_005E<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_005E<T0, T1, T2, T3, T4, T5, T6, T7>();
+			TypedNodeInstance = instance;
+			return instance as N;
 		}
 
 		/// <inheritdoc />

@@ -45,9 +45,9 @@ public class SyncMethodProxy_00B7<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00B7<T0, T1, T2, T3, T4, T5, T6, T7> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00B7<T0, T1, T2, T3, T4, T5, T6, T7>();
-		TypedNodeInstance = obj;
-		return obj as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00B7<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00B7<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	// Accepts only a node of exactly this generic instantiation, otherwise throws

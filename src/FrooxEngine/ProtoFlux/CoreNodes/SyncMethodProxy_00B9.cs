@@ -45,9 +45,9 @@ public class SyncMethodProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7>();
-		TypedNodeInstance = obj;
-		return obj as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00B9<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	// Attaches only a node of this exact generic type; any other throws ArgumentException.

@@ -36,11 +36,11 @@ public class SyncMethodProxy_00C0<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C0<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C0<T0, T1, T2, T3, T4, T5, T6, T7>();
-		TypedNodeInstance = val;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C0<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C0<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = instance;
 		// Returns null when N is not a type the runtime node converts to, yet TypedNodeInstance
 		// stays set.
-		return val as N;
+		return instance as N;
 	}
 	protected override void AssociateInstanceInternal(INode node)
 	{

@@ -35,10 +35,10 @@ public class SyncMethodProxy_00C2<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 			// Guards against a second runtime node while one is still bound.
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C2<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C2<T0, T1, T2, T3, T4, T5, T6, T7>();
-		TypedNodeInstance = val;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C2<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00C2<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = instance;
 		// Null when N is incompatible; TypedNodeInstance is already set regardless.
-		return val as N;
+		return instance as N;
 	}
 	protected override void AssociateInstanceInternal(INode node)
 	{

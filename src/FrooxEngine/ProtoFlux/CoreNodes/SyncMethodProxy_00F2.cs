@@ -37,9 +37,9 @@ public class SyncMethodProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelMet
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7> val = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7>();
-		TypedNodeInstance = val;
-		return val as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncMethodProxy_00F2<T0, T1, T2, T3, T4, T5, T6, T7>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	// Rejects a node of any other concrete type, including the same proxy with different type

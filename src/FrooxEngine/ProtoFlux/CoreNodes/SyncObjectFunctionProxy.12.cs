@@ -48,11 +48,11 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult>();
-            TypedNodeInstance = obj;
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, TResult>();
+            TypedNodeInstance = instance;
             // The node is stored before it is returned. If N is not a type the node can be cast
             // to, the caller gets null, but TypedNodeInstance stays set.
-            return obj as N;
+            return instance as N;
         }
 
         protected override void AssociateInstanceInternal(INode node)
@@ -227,9 +227,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-            TypedNodeInstance = obj;
-            return obj as N;
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0060<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            TypedNodeInstance = instance;
+            return instance as N;
         }
 
         protected override void AssociateInstanceInternal(INode node)
@@ -386,9 +386,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, TResult>();
-            TypedNodeInstance = obj;
-            return obj as N;
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, TResult>();
+            TypedNodeInstance = instance;
+            return instance as N;
         }
 
         protected override void AssociateInstanceInternal(INode node)
@@ -537,9 +537,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             {
                 throw new InvalidOperationException("Node has already been instantiated");
             }
-            global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-            TypedNodeInstance = obj;
-            return obj as N;
+            global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0061<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            TypedNodeInstance = instance;
+            return instance as N;
         }
 
         protected override void AssociateInstanceInternal(INode node)

@@ -50,10 +50,10 @@ public class SyncObjectFunctionProxy_0005<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0005<T0, T1, T2, T3, T4, T5, T6, T7, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0005<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-		TypedNodeInstance = obj;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0005<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0005<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = instance;
 		// If N is not compatible with the node type, this returns null rather than throwing.
-		return obj as N;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

@@ -37,10 +37,10 @@ public class SyncObjectFunctionProxy_0006<T0, T1, T2, T3, TResult> : DataModelMe
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0006<T0, T1, T2, T3, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0006<T0, T1, T2, T3, TResult>();
-		TypedNodeInstance = obj;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0006<T0, T1, T2, T3, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0006<T0, T1, T2, T3, TResult>();
+		TypedNodeInstance = instance;
 		// This returns null when N cannot hold the node.
-		return obj as N;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

@@ -39,10 +39,10 @@ public class SyncObjectFunctionProxy_0006<T0, T1, T2, T3, T4, TResult> : DataMod
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0006<T0, T1, T2, T3, T4, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0006<T0, T1, T2, T3, T4, TResult>();
-		TypedNodeInstance = obj;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0006<T0, T1, T2, T3, T4, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0006<T0, T1, T2, T3, T4, TResult>();
+		TypedNodeInstance = instance;
 		// The cast yields null instead of throwing when N does not match.
-		return obj as N;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

@@ -41,10 +41,10 @@ public class SyncObjectFunctionProxy_0006<T0, T1, T2, T3, T4, T5, TResult> : Dat
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0006<T0, T1, T2, T3, T4, T5, TResult> obj = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0006<T0, T1, T2, T3, T4, T5, TResult>();
-		TypedNodeInstance = obj;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0006<T0, T1, T2, T3, T4, T5, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_0006<T0, T1, T2, T3, T4, T5, TResult>();
+		TypedNodeInstance = instance;
 		// This returns null if N is not assignable from the node type.
-		return obj as N;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

@@ -51,9 +51,9 @@ public class SyncObjectFunctionProxy_000A<T0, T1, T2, T3, T4, T5, TResult> : glo
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000A<T0, T1, T2, T3, T4, T5, TResult> ret = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000A<T0, T1, T2, T3, T4, T5, TResult>();
-		TypedNodeInstance = ret;
-		return ret as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000A<T0, T1, T2, T3, T4, T5, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000A<T0, T1, T2, T3, T4, T5, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	// Rebinding to an existing node requires the exact closed generic type. Any other node throws,
@@ -255,9 +255,9 @@ public class SyncObjectFunctionProxy_000A<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000A<T0, T1, T2, T3, T4, T5, T6, TResult> ret = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000A<T0, T1, T2, T3, T4, T5, T6, TResult>();
-		TypedNodeInstance = ret;
-		return ret as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000A<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000A<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -452,9 +452,9 @@ public class SyncObjectFunctionProxy_000A<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> ret = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-		TypedNodeInstance = ret;
-		return ret as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -47,9 +47,9 @@ public class SyncObjectFunctionProxy_000B<T0, T1, T2, T3, TResult> : global::Fro
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000B<T0, T1, T2, T3, TResult> ret = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000B<T0, T1, T2, T3, TResult>();
-		TypedNodeInstance = ret;
-		return ret as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000B<T0, T1, T2, T3, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000B<T0, T1, T2, T3, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	// Only the exact closed generic type is accepted; anything else throws.
@@ -225,9 +225,9 @@ public class SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, TResult> : global:
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, TResult> ret = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, TResult>();
-		TypedNodeInstance = ret;
-		return ret as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_000B<T0, T1, T2, T3, T4, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -101,9 +101,9 @@ public class AsyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult>();
-		TypedNodeInstance = val;
-		return val as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	// Only a node of exactly this generic shape is accepted. Anything else, including null, throws
@@ -299,9 +299,9 @@ public class AsyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
-		TypedNodeInstance = val;
-		return val as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0012<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -473,9 +473,9 @@ public class AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, TResult> : DataMod
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, TResult>();
-		TypedNodeInstance = val;
-		return val as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -640,9 +640,9 @@ public class AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, T5, TResult> : Dat
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, T5, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, T5, TResult>();
-		TypedNodeInstance = val;
-		return val as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, T5, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, T5, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)
@@ -816,9 +816,9 @@ public class AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, TResult> :
 		{
 			throw new InvalidOperationException("Node has already been instantiated");
 		}
-		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, TResult> val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, TResult>();
-		TypedNodeInstance = val;
-		return val as N;
+		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0013<T0, T1, T2, T3, T4, T5, T6, TResult>();
+		TypedNodeInstance = instance;
+		return instance as N;
 	}
 
 	protected override void AssociateInstanceInternal(INode node)

@@ -23,9 +23,9 @@ public class ReferenceToOutput<T> : global::FrooxEngine.ProtoFlux.Runtimes.Execu
     // already be wired into a graph.
     public override N Instantiate<N>() {
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        global::ProtoFlux.Runtimes.Execution.Nodes.ReferenceToOutput<T> r = new global::ProtoFlux.Runtimes.Execution.Nodes.ReferenceToOutput<T>();
-        TypedNodeInstance = r;
-        return r as N;
+        global::ProtoFlux.Runtimes.Execution.Nodes.ReferenceToOutput<T> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.ReferenceToOutput<T>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     // Binds an existing runtime node instead of creating one; any node of a different closed type

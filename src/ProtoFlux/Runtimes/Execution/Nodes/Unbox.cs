@@ -24,9 +24,9 @@ public class Unbox<T> : global::FrooxEngine.ProtoFlux.Runtimes.Execution.ValueFu
     // replaced.
     public override N Instantiate<N>() {
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        global::ProtoFlux.Runtimes.Execution.Nodes.Unbox<T> r = new global::ProtoFlux.Runtimes.Execution.Nodes.Unbox<T>();
-        TypedNodeInstance = r;
-        return r as N;
+        global::ProtoFlux.Runtimes.Execution.Nodes.Unbox<T> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.Unbox<T>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node) {

@@ -28,9 +28,9 @@ public class UnpackNullable<T> : global::FrooxEngine.ProtoFlux.Runtimes.Executio
     // InvalidOperationException.
     public override N Instantiate<N>() {
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        global::ProtoFlux.Runtimes.Execution.Nodes.UnpackNullable<T> r = new global::ProtoFlux.Runtimes.Execution.Nodes.UnpackNullable<T>();
-        TypedNodeInstance = r;
-        return r as N;
+        global::ProtoFlux.Runtimes.Execution.Nodes.UnpackNullable<T> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.UnpackNullable<T>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node) {

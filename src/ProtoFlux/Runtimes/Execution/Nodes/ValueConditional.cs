@@ -27,9 +27,9 @@ public class ValueConditional<T> : global::FrooxEngine.ProtoFlux.Runtimes.Execut
     // Refuses a second instantiation so the graph keeps a single runtime node per wrapper.
     public override N Instantiate<N>() {
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        global::ProtoFlux.Runtimes.Execution.Nodes.ValueConditional<T> r = new global::ProtoFlux.Runtimes.Execution.Nodes.ValueConditional<T>();
-        TypedNodeInstance = r;
-        return r as N;
+        global::ProtoFlux.Runtimes.Execution.Nodes.ValueConditional<T> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.ValueConditional<T>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node) {

@@ -21,9 +21,9 @@ public class ValueConstant<T> : global::FrooxEngine.ProtoFlux.Runtimes.Execution
     // Throws when an instance already exists rather than creating a duplicate runtime node.
     public override N Instantiate<N>() {
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        global::ProtoFlux.Runtimes.Execution.Nodes.ValueConstant<T> r = new global::ProtoFlux.Runtimes.Execution.Nodes.ValueConstant<T>();
-        TypedNodeInstance = r;
-        return r as N;
+        global::ProtoFlux.Runtimes.Execution.Nodes.ValueConstant<T> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.ValueConstant<T>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node) {

@@ -29,9 +29,9 @@ public class ValueDemultiplex<T> : global::FrooxEngine.ProtoFlux.Runtimes.Execut
     // Creates the runtime node once; a second call throws.
     public override N Instantiate<N>() {
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        global::ProtoFlux.Runtimes.Execution.Nodes.ValueDemultiplex<T> r = new global::ProtoFlux.Runtimes.Execution.Nodes.ValueDemultiplex<T>();
-        TypedNodeInstance = r;
-        return r as N;
+        global::ProtoFlux.Runtimes.Execution.Nodes.ValueDemultiplex<T> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.ValueDemultiplex<T>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node) {

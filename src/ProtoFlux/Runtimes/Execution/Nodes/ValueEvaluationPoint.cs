@@ -23,9 +23,9 @@ public class ValueEvaluationPoint<T> : global::FrooxEngine.ProtoFlux.Runtimes.Ex
     // A runtime instance can be created only once; calling again without clearing throws.
     public override N Instantiate<N>() {
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        global::ProtoFlux.Runtimes.Execution.Nodes.ValueEvaluationPoint<T> r = new global::ProtoFlux.Runtimes.Execution.Nodes.ValueEvaluationPoint<T>();
-        TypedNodeInstance = r;
-        return r as N;
+        global::ProtoFlux.Runtimes.Execution.Nodes.ValueEvaluationPoint<T> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.ValueEvaluationPoint<T>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     // Rejects nodes of any other closed type, including ValueEvaluationPoint with a different T.

@@ -20,9 +20,9 @@ public class ValueIndirectWriteLatch<T> : global::FrooxEngine.ProtoFlux.Runtimes
     // Only one runtime node per wrapper; a repeat call throws InvalidOperationException.
     public override N Instantiate<N>() {
         if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-        global::ProtoFlux.Runtimes.Execution.Nodes.ValueIndirectWriteLatch<T> r = new global::ProtoFlux.Runtimes.Execution.Nodes.ValueIndirectWriteLatch<T>();
-        TypedNodeInstance = r;
-        return r as N;
+        global::ProtoFlux.Runtimes.Execution.Nodes.ValueIndirectWriteLatch<T> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.ValueIndirectWriteLatch<T>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node) {

@@ -35,9 +35,9 @@ public class ReadOnlyIsEmpty<TCollection, TValue> : ValueFunctionNode<global::Pr
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyIsEmpty<TCollection, TValue> val = new global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyIsEmpty<TCollection, TValue>();
-        TypedNodeInstance = val;
-        return val as N;
+        global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyIsEmpty<TCollection, TValue> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.Collections.ReadOnlyIsEmpty<TCollection, TValue>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     // Binds an existing runtime node instead of creating one. Only the exact generic runtime type
@@ -149,9 +149,9 @@ public class RemoveAllObject<TCollection, TValue> : ActionNode<global::ProtoFlux
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAllObject<TCollection, TValue> val = new global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAllObject<TCollection, TValue>();
-        TypedNodeInstance = val;
-        return val as N;
+        global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAllObject<TCollection, TValue> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAllObject<TCollection, TValue>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
@@ -305,9 +305,9 @@ public class RemoveAllValue<TCollection, TValue> : ActionNode<global::ProtoFlux.
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAllValue<TCollection, TValue> val = new global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAllValue<TCollection, TValue>();
-        TypedNodeInstance = val;
-        return val as N;
+        global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAllValue<TCollection, TValue> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAllValue<TCollection, TValue>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
@@ -445,9 +445,9 @@ public class RemoveAt<TCollection> : ActionNode<global::ProtoFlux.Runtimes.Execu
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAt<TCollection> val = new global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAt<TCollection>();
-        TypedNodeInstance = val;
-        return val as N;
+        global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAt<TCollection> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAt<TCollection>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
@@ -563,9 +563,9 @@ public class RemoveAt<TCollection, TValue> : ActionNode<global::ProtoFlux.Runtim
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAt<TCollection, TValue> val = new global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAt<TCollection, TValue>();
-        TypedNodeInstance = val;
-        return val as N;
+        global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAt<TCollection, TValue> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveAt<TCollection, TValue>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
@@ -683,9 +683,9 @@ public class RemoveObjectKey<TDictionary, TKey, TValue> : ActionNode<global::Pro
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveObjectKey<TDictionary, TKey, TValue> val = new global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveObjectKey<TDictionary, TKey, TValue>();
-        TypedNodeInstance = val;
-        return val as N;
+        global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveObjectKey<TDictionary, TKey, TValue> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.Collections.RemoveObjectKey<TDictionary, TKey, TValue>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)

@@ -46,9 +46,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Animation
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Animation.TweenValue<T> obj = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Animation.TweenValue<T>();
-			TypedNodeInstance = obj;
-			return obj as N;
+			global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Animation.TweenValue<T> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Animation.TweenValue<T>();
+			TypedNodeInstance = instance;
+			return instance as N;
 		}
 
 		protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -36,9 +36,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets
 			{
 				throw new InvalidOperationException("Node has already been instantiated");
 			}
-			global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.SampleObjectAnimationTrack<T> obj = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.SampleObjectAnimationTrack<T>();
-			TypedNodeInstance = obj;
-			return obj as N;
+			global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.SampleObjectAnimationTrack<T> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets.SampleObjectAnimationTrack<T>();
+			TypedNodeInstance = instance;
+			return instance as N;
 		}
 
 		// Binds an existing runtime node to this wrapper. Any other node type is rejected with an

@@ -18,9 +18,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
         // replacing the node that other code may already hold.
         public override N Instantiate<N>() {
             if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-            global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ReadDynamicObjectVariable<T> val = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ReadDynamicObjectVariable<T>();
-            TypedNodeInstance = val;
-            return val as N;
+            global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ReadDynamicObjectVariable<T> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ReadDynamicObjectVariable<T>();
+            TypedNodeInstance = instance;
+            return instance as N;
         }
         // This binds an existing runtime node rather than creating one. Any node of another type
         // is rejected, so TypedNodeInstance is never a mismatched type.

@@ -18,9 +18,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
         // orphaning the first instance.
         public override N Instantiate<N>() {
             if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-            global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ReadDynamicValueVariable<T> val = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ReadDynamicValueVariable<T>();
-            TypedNodeInstance = val;
-            return val as N;
+            global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ReadDynamicValueVariable<T> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.ReadDynamicValueVariable<T>();
+            TypedNodeInstance = instance;
+            return instance as N;
         }
         // The node is rebound only when it is exactly this generic type. Otherwise an
         // ArgumentException leaves the current instance unchanged.

@@ -27,9 +27,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
         // wrapper-to-node link one-to-one.
         public override N Instantiate<N>() {
             if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-            global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleMinMaxSpatialVariable<T> val = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleMinMaxSpatialVariable<T>();
-            TypedNodeInstance = val;
-            return val as N;
+            global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleMinMaxSpatialVariable<T> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleMinMaxSpatialVariable<T>();
+            TypedNodeInstance = instance;
+            return instance as N;
         }
         // Only an instance of exactly this closed generic type may be attached. For example, a
         // node for a different T throws ArgumentException.

@@ -27,9 +27,9 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
         // replacing the node.
         public override N Instantiate<N>() {
             if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-            global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleNumericSpatialVariable<T> val = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleNumericSpatialVariable<T>();
-            TypedNodeInstance = val;
-            return val as N;
+            global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleNumericSpatialVariable<T> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleNumericSpatialVariable<T>();
+            TypedNodeInstance = instance;
+            return instance as N;
         }
         // Binds an existing node only when it is of exactly this generic type; any other type
         // throws.

@@ -20,8 +20,8 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
         // At most one runtime node is allowed per wrapper; any call after the first throws.
         public override N Instantiate<N>() {
             if (TypedNodeInstance != null) throw new InvalidOperationException("Node has already been instantiated");
-            global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleObjectSpatialVariable<T> val = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleObjectSpatialVariable<T>();
-            TypedNodeInstance = val; return val as N;
+            global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleObjectSpatialVariable<T> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables.SampleObjectSpatialVariable<T>();
+            TypedNodeInstance = instance; return instance as N;
         }
         // Any node that is not a SampleObjectSpatialVariable of the same T is rejected with an
         // ArgumentException.

@@ -63,9 +63,9 @@ public class PackSH4<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.Execution
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.PackSH4<T> obj = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.PackSH4<T>();
-        TypedNodeInstance = obj;
-        return obj as N;
+        global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.PackSH4<T> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.PackSH4<T>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     // Used to attach an existing runtime node instead of creating one; any node of another type is

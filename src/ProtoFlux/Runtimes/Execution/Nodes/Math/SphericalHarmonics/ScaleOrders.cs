@@ -40,9 +40,9 @@ public class ScaleOrdersSH1<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.Ex
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.ScaleOrdersSH1<T> obj = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.ScaleOrdersSH1<T>();
-        TypedNodeInstance = obj;
-        return obj as N;
+        global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.ScaleOrdersSH1<T> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.ScaleOrdersSH1<T>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     // Attaches an existing runtime node; a node of any other type throws and the current instance
@@ -159,9 +159,9 @@ public class ScaleOrdersSH2<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.Ex
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.ScaleOrdersSH2<T> obj = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.ScaleOrdersSH2<T>();
-        TypedNodeInstance = obj;
-        return obj as N;
+        global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.ScaleOrdersSH2<T> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.ScaleOrdersSH2<T>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -278,9 +278,9 @@ public class ScaleOrdersSH3<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.Ex
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.ScaleOrdersSH3<T> obj = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.ScaleOrdersSH3<T>();
-        TypedNodeInstance = obj;
-        return obj as N;
+        global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.ScaleOrdersSH3<T> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.ScaleOrdersSH3<T>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)
@@ -403,9 +403,9 @@ public class ScaleOrdersSH4<T> : ValueFunctionNode<global::ProtoFlux.Runtimes.Ex
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.ScaleOrdersSH4<T> obj = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.ScaleOrdersSH4<T>();
-        TypedNodeInstance = obj;
-        return obj as N;
+        global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.ScaleOrdersSH4<T> instance = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.SphericalHarmonics.ScaleOrdersSH4<T>();
+        TypedNodeInstance = instance;
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

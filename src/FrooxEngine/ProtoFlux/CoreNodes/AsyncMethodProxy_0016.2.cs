@@ -49,7 +49,7 @@ public class AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5>();
         TypedNodeInstance = instance;
         // When N does not match the node type, the "as" cast returns null instead of throwing.
-        return (N)(instance as N);
+        return instance as N;
     }
 
     // Adopts an existing runtime node. Only this exact generic type is accepted, and anything else

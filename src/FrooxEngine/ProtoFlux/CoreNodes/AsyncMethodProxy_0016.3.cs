@@ -51,7 +51,7 @@ public class AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5, T6> : DataModelAsyncM
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5, T6> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5, T6>();
         TypedNodeInstance = instance;
         // This returns null instead of throwing when the node cannot be cast to N.
-        return (N)(instance as N);
+        return instance as N;
     }
 
     // Links an existing runtime node, which must have exactly these type arguments or an

@@ -55,7 +55,7 @@ public class AsyncMethodProxy_0016<T0, T1, T2, T3, T4, T5, T6, T7> : DataModelAs
         TypedNodeInstance = instance;
         // The node is already stored in TypedNodeInstance even when the "as" cast to N yields
         // null.
-        return (N)(instance as N);
+        return instance as N;
     }
 
     // Adopts an existing runtime node. A node with other type arguments throws instead of being

@@ -49,7 +49,7 @@ public class AsyncMethodProxy_0016<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
         TypedNodeInstance = instance;
         // The "as" cast yields null when N is not a type the node can be cast to, so callers get
         // null instead of an exception.
-        return (N)(instance as N);
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

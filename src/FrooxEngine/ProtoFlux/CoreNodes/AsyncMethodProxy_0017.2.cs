@@ -49,7 +49,7 @@ public class AsyncMethodProxy_0017<T0, T1, T2, T3, T4, T5> : DataModelAsyncMetho
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0017<T0, T1, T2, T3, T4, T5> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0017<T0, T1, T2, T3, T4, T5>();
         TypedNodeInstance = instance;
         // If N does not match, the caller receives null while TypedNodeInstance is still set.
-        return (N)(instance as N);
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -47,7 +47,7 @@ public class AsyncMethodProxy_0017<T0, T1, T2, T3, T4> : DataModelAsyncMethodPro
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0017<T0, T1, T2, T3, T4> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncMethodProxy_0017<T0, T1, T2, T3, T4>();
         TypedNodeInstance = instance;
         // The node is stored before the cast, and the "as" cast gives null for a mismatched N.
-        return (N)(instance as N);
+        return instance as N;
     }
 
     protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -49,7 +49,7 @@ public class AsyncObjectFunctionProxy_00E7<T0, T1, T2, T3, T4, T5, T6, T7, TResu
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E7<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E7<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = instance;
         // Yields null rather than throwing when N is not a type the node can be cast to.
-        return (N)(object)((instance is N) ? instance : null);
+        return instance as N;
     }
 
     // Links an existing runtime node; any node not of this exact closed generic type is rejected

@@ -48,7 +48,7 @@ public class AsyncObjectFunctionProxy_00E8<T0, T1, T2, T3, T4, T5, T6, T7, TResu
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E8<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E8<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = instance;
         // Returns null rather than throwing when the node does not fit N.
-        return (N)(object)((instance is N) ? instance : null);
+        return instance as N;
     }
 
     // Accepts only a node of this exact closed generic type; anything else throws

@@ -48,7 +48,7 @@ public class AsyncObjectFunctionProxy_00E9<T0, T1, T2, T3, T4, T5, T6, T7, TResu
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E9<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00E9<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = instance;
         // Null comes back when the created node cannot be cast to N.
-        return (N)(object)((instance is N) ? instance : null);
+        return instance as N;
     }
 
     // Links an existing node only when it is exactly this closed generic type; otherwise throws

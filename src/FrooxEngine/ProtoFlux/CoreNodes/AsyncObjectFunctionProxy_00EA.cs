@@ -48,7 +48,7 @@ public class AsyncObjectFunctionProxy_00EA<T0, T1, T2, T3, T4, T5, T6, T7, TResu
         global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00EA<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectFunctionProxy_00EA<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = instance;
         // Returns null instead of throwing when the node does not fit N.
-        return (N)(object)((instance is N) ? instance : null);
+        return instance as N;
     }
 
     // Rejects with ArgumentException any node that is not exactly this closed generic type.

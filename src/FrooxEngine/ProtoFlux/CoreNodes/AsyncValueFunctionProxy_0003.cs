@@ -42,7 +42,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			// The cast yields null rather than throwing when the caller asks for a type the node
 			// does not implement, but TypedNodeInstance is still set, so a second call throws even
 			// after a null result.
-			return (N)(object)((asyncValueFunctionProxy_0003 is N) ? asyncValueFunctionProxy_0003 : null);
+			return asyncValueFunctionProxy_0003 as N;
 		}
 
 		protected override void AssociateInstanceInternal(INode node)
@@ -193,7 +193,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			}
 			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0003<T0, T1, T2, T3, TResult> asyncValueFunctionProxy_0003 = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0003<T0, T1, T2, T3, TResult>();
 			TypedNodeInstance = asyncValueFunctionProxy_0003;
-			return (N)(object)((asyncValueFunctionProxy_0003 is N) ? asyncValueFunctionProxy_0003 : null);
+			return asyncValueFunctionProxy_0003 as N;
 		}
 
 		protected override void AssociateInstanceInternal(INode node)
@@ -334,7 +334,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			}
 			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0003<T0, T1, T2, T3, T4, TResult> asyncValueFunctionProxy_0003 = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0003<T0, T1, T2, T3, T4, TResult>();
 			TypedNodeInstance = asyncValueFunctionProxy_0003;
-			return (N)(object)((asyncValueFunctionProxy_0003 is N) ? asyncValueFunctionProxy_0003 : null);
+			return asyncValueFunctionProxy_0003 as N;
 		}
 
 		protected override void AssociateInstanceInternal(INode node)
@@ -482,7 +482,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			}
 			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0003<T0, T1, T2, T3, T4, T5, TResult> asyncValueFunctionProxy_0003 = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0003<T0, T1, T2, T3, T4, T5, TResult>();
 			TypedNodeInstance = asyncValueFunctionProxy_0003;
-			return (N)(object)((asyncValueFunctionProxy_0003 is N) ? asyncValueFunctionProxy_0003 : null);
+			return asyncValueFunctionProxy_0003 as N;
 		}
 
 		protected override void AssociateInstanceInternal(INode node)
@@ -637,7 +637,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 			}
 			global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0003<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy_0003 = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0003<T0, T1, T2, T3, T4, T5, T6, TResult>();
 			TypedNodeInstance = asyncValueFunctionProxy_0003;
-			return (N)(object)((asyncValueFunctionProxy_0003 is N) ? asyncValueFunctionProxy_0003 : null);
+			return asyncValueFunctionProxy_0003 as N;
 		}
 
 		protected override void AssociateInstanceInternal(INode node)

@@ -50,7 +50,7 @@ public class AsyncValueFunctionProxy_0087<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		TypedNodeInstance = asyncValueFunctionProxy;
 		// If the node is not an N, this returns null rather than throwing, but the node stays
 		// recorded as instantiated.
-		return (N)(object)((asyncValueFunctionProxy is N) ? asyncValueFunctionProxy : null);
+		return asyncValueFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

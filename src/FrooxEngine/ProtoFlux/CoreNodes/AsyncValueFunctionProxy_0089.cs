@@ -48,7 +48,7 @@ public class AsyncValueFunctionProxy_0089<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0089<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_0089<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = asyncValueFunctionProxy;
 		// A mismatched N gives null instead of an exception, and the created node stays attached.
-		return (N)(object)((asyncValueFunctionProxy is N) ? asyncValueFunctionProxy : null);
+		return asyncValueFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -47,7 +47,7 @@ public class AsyncValueFunctionProxy_008A<T0, T1, T2, T3, T4, T5, T6, T7, TResul
 		global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_008A<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy_008A<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
 		TypedNodeInstance = asyncValueFunctionProxy;
 		// When the node is not an N the caller receives null, yet the node remains recorded.
-		return (N)(object)((asyncValueFunctionProxy is N) ? asyncValueFunctionProxy : null);
+		return asyncValueFunctionProxy as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -83,7 +83,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             TypedNodeInstance = instance;
             // If the node type is not assignable to N, the "as" gives null and the caller gets
             // null. TypedNodeInstance stays set in that case, so a later call still throws.
-            return (N)(instance as N);
+            return instance as N;
         }
         
         // This attaches a node that already exists instead of creating one. Any other node type,
@@ -369,7 +369,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             }
             global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_008D<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             TypedNodeInstance = instance;
-            return (N)(instance as N);
+            return instance as N;
         }
         
         // Only an exact _008D node is accepted. A node of another variant with the same type
@@ -640,7 +640,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             }
             global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_008E<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_008E<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             TypedNodeInstance = instance;
-            return (N)(instance as N);
+            return instance as N;
         }
         
         // This rejects any node that is not exactly a _008E node, leaving TypedNodeInstance as it
@@ -904,7 +904,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
             }
             global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResult> instance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy_008F<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             TypedNodeInstance = instance;
-            return (N)(instance as N);
+            return instance as N;
         }
         
         // This accepts only a _008F node and throws ArgumentException for anything else, including

@@ -30,7 +30,7 @@ public class Cast_uint_To_double : ValueCast<uint, double>
 		global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_uint_To_double typedNodeInstance = (global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_uint_To_double)(object)(TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_uint_To_double());
 		// The field is set before the type test, so when N does not match, null is returned but
 		// the node stays stored.
-		return (N)(object)((typedNodeInstance is N) ? typedNodeInstance : null);
+		return typedNodeInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

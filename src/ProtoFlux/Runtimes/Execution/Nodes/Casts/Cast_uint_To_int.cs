@@ -30,7 +30,7 @@ public class Cast_uint_To_int : ValueCast<uint, int>
 		global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_uint_To_int typedNodeInstance = (global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_uint_To_int)(object)(TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_uint_To_int());
 		// The field is set before the type test, so when N does not match, null is returned but
 		// the node stays stored.
-		return (N)(object)((typedNodeInstance is N) ? typedNodeInstance : null);
+		return typedNodeInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

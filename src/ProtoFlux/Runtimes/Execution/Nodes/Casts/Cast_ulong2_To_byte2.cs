@@ -30,7 +30,7 @@ public class Cast_ulong2_To_byte2 : ValueCast<ulong2, byte2>
 		global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_ulong2_To_byte2 typedNodeInstance = (global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_ulong2_To_byte2)(object)(TypedNodeInstance = new global::ProtoFlux.Runtimes.Execution.Nodes.Casts.Cast_ulong2_To_byte2());
 		// The field is set before the type test, so when N does not match, null is returned but
 		// the node stays stored.
-		return (N)(object)((typedNodeInstance is N) ? typedNodeInstance : null);
+		return typedNodeInstance as N;
 	}
 
 	protected override void AssociateInstanceInternal(global::ProtoFlux.Core.INode node)

@@ -52,7 +52,7 @@ public class PingPong_Double_Double2 : ValueFunctionNode<global::ProtoFlux.Runti
 		global::ProtoFlux.Runtimes.Execution.Nodes.Math.PingPong_Double_Double2 val = new global::ProtoFlux.Runtimes.Execution.Nodes.Math.PingPong_Double_Double2();
 		TypedNodeInstance = val;
 		// If N cannot hold this node type, the caller gets null, but the instance stays stored.
-		return (N)(object)((val is N) ? val : null);
+		return val as N;
 	}
 
 	/// <inheritdoc />

@@ -2952,4 +2952,30 @@ namespace FrooxEngine.ProtoFlux.CoreNodes
 	public partial class ValueFieldHook<T0> : global::ProtoFlux.Core.INode { }
 	public partial class ValueSource<T0> : global::ProtoFlux.Core.INode { }
 	public partial class ValueSyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, T8> : global::ProtoFlux.Core.INode { }
+	public partial class SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6> : global::ProtoFlux.Core.INode { }
+	public partial class SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7> : global::ProtoFlux.Core.INode { }
+	public partial class SyncValueFunctionProxy_0007<T0, T1, T2, T3, T4, T5, T6, T7, T8> : global::ProtoFlux.Core.INode { }
+	public partial class SyncValueFunctionProxy_0008<T0, T1, T2, T3, T4> : global::ProtoFlux.Core.INode { }
+	public partial class SyncValueFunctionProxy_0008<T0, T1, T2, T3, T4, T5> : global::ProtoFlux.Core.INode { }
+	public partial class AsyncMethodProxy_0022<T0, T1, T2, T3, T4, T5, T6, T7> : global::ProtoFlux.Core.INode { }
+	public partial class AsyncMethodProxy_0023<T0, T1, T2, T3, T4, T5> : global::ProtoFlux.Core.INode { }
+	public partial class AsyncMethodProxy_0023<T0, T1, T2, T3, T4, T5, T6> : global::ProtoFlux.Core.INode { }
+	public partial class AsyncMethodProxy_0023<T0, T1, T2, T3, T4, T5, T6, T7> : global::ProtoFlux.Core.INode { }
+	public partial class AsyncMethodProxy_0024<T0, T1, T2, T3, T4, T5> : global::ProtoFlux.Core.INode { }
+	public partial class AsyncMethodProxy_00D9<T0, T1, T2, T3, T4, T5, T6, T7> : global::ProtoFlux.Core.INode { }
+	public partial class AsyncMethodProxy_00DA<T0, T1, T2, T3, T4, T5, T6, T7> : global::ProtoFlux.Core.INode { }
+	public partial class AsyncMethodProxy_00DB<T0, T1, T2, T3, T4, T5, T6, T7> : global::ProtoFlux.Core.INode { }
+	public partial class AsyncMethodProxy_00DC<T0, T1, T2, T3, T4, T5, T6, T7> : global::ProtoFlux.Core.INode { }
+	public partial class AsyncMethodProxy_00DD<T0, T1, T2, T3, T4, T5, T6, T7> : global::ProtoFlux.Core.INode { }
+	public partial class AsyncObjectFunctionProxy<T0> : global::ProtoFlux.Core.INode { }
+	public partial class AsyncObjectFunctionProxy_00FF<T0, T1, T2, T3, T4, T5, T6, T7, T8> : global::ProtoFlux.Core.INode { }
+	public partial class AsyncValueFunctionProxy_0000<T0, T1> : global::ProtoFlux.Core.INode { }
+	public partial class AsyncValueFunctionProxy_0000<T0, T1, T2> : global::ProtoFlux.Core.INode { }
+	public partial class AsyncValueFunctionProxy_0000<T0, T1, T2, T3> : global::ProtoFlux.Core.INode { }
+	public partial class AsyncValueFunctionProxy_0000<T0, T1, T2, T3, T4> : global::ProtoFlux.Core.INode { }
+	public partial class SyncObjectFunctionProxy_0037<T0, T1, T2, T3, T4, T5, T6> : global::ProtoFlux.Core.INode { }
+	public partial class SyncObjectFunctionProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7> : global::ProtoFlux.Core.INode { }
+	public partial class SyncObjectFunctionProxy_0037<T0, T1, T2, T3, T4, T5, T6, T7, T8> : global::ProtoFlux.Core.INode { }
+	public partial class SyncObjectFunctionProxy_0038<T0, T1, T2, T3, T4, T5, T6> : global::ProtoFlux.Core.INode { }
+	public partial class SyncObjectFunctionProxy_0038<T0, T1, T2, T3, T4, T5, T6, T7> : global::ProtoFlux.Core.INode { }
 }

@@ -47,4 +47,15 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.Actions
 	public partial class ValueIndirectDecrement<T0, T1> : global::ProtoFlux.Core.INode { }
 	public partial class ValueIndirectIncrement<T0> : global::ProtoFlux.Core.INode { }
 	public partial class ValueIndirectIncrement<T0, T1> : global::ProtoFlux.Core.INode { }
+	public partial class AsyncDynamicImpulseTriggerBase : global::ProtoFlux.Core.INode { }
+	public partial class DecrementBase<T0, T1> : global::ProtoFlux.Core.INode { }
+	public partial class DynamicImpulseTriggerBase : global::ProtoFlux.Core.INode { }
+	public partial class FireOnChange<T0, T1> : global::ProtoFlux.Core.INode { }
+	public partial class FireOnLocalBool<T0> : global::ProtoFlux.Core.INode { }
+	public partial class IncrementBase<T0, T1> : global::ProtoFlux.Core.INode { }
+	public partial class LocalImpulseTimeout : global::ProtoFlux.Core.INode { }
+	public partial class ObjectFunctionUpdateBase<T0> : global::ProtoFlux.Core.INode { }
+	public partial class UpdateBase : global::ProtoFlux.Core.INode { }
+	public partial class UserUpdateBase : global::ProtoFlux.Core.INode { }
+	public partial class ValueFunctionUpdateBase<T0> : global::ProtoFlux.Core.INode { }
 }

@@ -27,4 +27,5 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.Binary
 	public partial class UIntAsFloat : global::ProtoFlux.Core.INode { }
 	public partial class ULongAsDouble : global::ProtoFlux.Core.INode { }
 	public partial class UShortAsHalf : global::ProtoFlux.Core.INode { }
+	public partial class ValueReinterpreter<T0, T1> : global::ProtoFlux.Core.INode { }
 }

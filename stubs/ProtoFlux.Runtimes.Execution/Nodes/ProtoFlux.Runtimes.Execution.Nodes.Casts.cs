@@ -297,4 +297,5 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.Casts
 	public partial class NullableToObjectCast<T0> : global::ProtoFlux.Core.INode { }
 	public partial class ObjectCast<T0, T1> : global::ProtoFlux.Core.INode { }
 	public partial class ValueToObjectCast<T0> : global::ProtoFlux.Core.INode { }
+	public partial class ValueCast<T0, T1> : global::ProtoFlux.Core.INode { }
 }

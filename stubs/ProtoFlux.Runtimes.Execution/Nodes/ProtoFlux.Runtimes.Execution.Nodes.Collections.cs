@@ -47,4 +47,12 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.Collections
 	public partial class UnpackObjectKeyValueValuePair<T0, T1> : global::ProtoFlux.Core.INode { }
 	public partial class UnpackValueKeyObjectValuePair<T0, T1> : global::ProtoFlux.Core.INode { }
 	public partial class UnpackValueKeyValueValuePair<T0, T1> : global::ProtoFlux.Core.INode { }
+	public partial class ContainsValue<T0, T1> : global::ProtoFlux.Core.INode { }
+	public partial class Count<T0> : global::ProtoFlux.Core.INode { }
+	public partial class Count<T0, T1> : global::ProtoFlux.Core.INode { }
+	public partial class GetAtObject<T0, T1> : global::ProtoFlux.Core.INode { }
+	public partial class GetAtValue<T0, T1> : global::ProtoFlux.Core.INode { }
+	public partial class GetObjectWithObjectKey<T0, T1, T2> : global::ProtoFlux.Core.INode { }
+	public partial class GetObjectWithValueKey<T0, T1, T2> : global::ProtoFlux.Core.INode { }
+	public partial class GetValueWithObjectKey<T0, T1, T2> : global::ProtoFlux.Core.INode { }
 }

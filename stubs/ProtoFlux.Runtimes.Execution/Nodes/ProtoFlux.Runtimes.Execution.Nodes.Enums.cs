@@ -30,4 +30,5 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.Enums
 	public partial class UintToEnum<T0> : global::ProtoFlux.Core.INode { }
 	public partial class UlongToEnum<T0> : global::ProtoFlux.Core.INode { }
 	public partial class UshortToEnum<T0> : global::ProtoFlux.Core.INode { }
+	public partial class EnumOperation<T0> : global::ProtoFlux.Core.INode { }
 }

@@ -20,4 +20,5 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Assets
 	public partial class SampleValueAnimationTrack<T0> : global::ProtoFlux.Core.INode { }
 	public partial class Texture2D_Format : global::ProtoFlux.Core.INode { }
 	public partial class Texture3D_Format : global::ProtoFlux.Core.INode { }
+	public partial class AttachAsset<T0> : global::ProtoFlux.Core.INode { }
 }

@@ -18,4 +18,7 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Async
 	public partial class DelayUpdatesWithObject<T0> : global::ProtoFlux.Core.INode { }
 	public partial class DelayUpdatesWithValue<T0> : global::ProtoFlux.Core.INode { }
 	public partial class StartAsyncTask : global::ProtoFlux.Core.INode { }
+	public partial class DelayUpdatesOrTime : global::ProtoFlux.Core.INode { }
+	public partial class DelayUpdatesOrTimeWithObject<T0> : global::ProtoFlux.Core.INode { }
+	public partial class DelayUpdatesOrTimeWithValue<T0> : global::ProtoFlux.Core.INode { }
 }

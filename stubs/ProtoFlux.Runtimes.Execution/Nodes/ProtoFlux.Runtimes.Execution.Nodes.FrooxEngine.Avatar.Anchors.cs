@@ -10,4 +10,5 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.Anchors
 	public partial class IsAnchorOccupied : global::ProtoFlux.Core.INode { }
 	public partial class IsUserAnchored : global::ProtoFlux.Core.INode { }
 	public partial class ReleaseUser : global::ProtoFlux.Core.INode { }
+	public partial class AnchorEventsBase : global::ProtoFlux.Core.INode { }
 }

@@ -11,4 +11,5 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar.BodyNodes
 	public partial class IsEye : global::ProtoFlux.Core.INode { }
 	public partial class OtherSide : global::ProtoFlux.Core.INode { }
 	public partial class RelativeBodyNode : global::ProtoFlux.Core.INode { }
+	public partial class BodyNodeConverter<T0> : global::ProtoFlux.Core.INode { }
 }

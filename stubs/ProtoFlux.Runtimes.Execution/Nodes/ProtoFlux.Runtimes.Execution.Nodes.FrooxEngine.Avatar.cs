@@ -12,4 +12,5 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Avatar
 	public partial class NearestUserHand : global::ProtoFlux.Core.INode { }
 	public partial class NearestUserHead : global::ProtoFlux.Core.INode { }
 	public partial class UserFingerPoseSource : global::ProtoFlux.Core.INode { }
+	public partial class NearestUserNode<T0> : global::ProtoFlux.Core.INode { }
 }

@@ -6,4 +6,5 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Cloud.Twitch
 	public partial class TwitchFollowEvent : global::ProtoFlux.Core.INode { }
 	public partial class TwitchRaidEvent : global::ProtoFlux.Core.INode { }
 	public partial class TwitchRewardRedeemEvent : global::ProtoFlux.Core.INode { }
+	public partial class TwitchEventsNode : global::ProtoFlux.Core.INode { }
 }

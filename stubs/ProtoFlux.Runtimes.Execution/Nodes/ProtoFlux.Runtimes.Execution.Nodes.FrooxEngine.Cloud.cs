@@ -6,4 +6,7 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Cloud
 	public partial class ReadValueCloudVariable<T0> : global::ProtoFlux.Core.INode { }
 	public partial class WriteObjectCloudVariable<T0> : global::ProtoFlux.Core.INode { }
 	public partial class WriteValueCloudVariable<T0> : global::ProtoFlux.Core.INode { }
+	public partial class CloudVariableRequest<T0> : global::ProtoFlux.Core.INode { }
+	public partial class ReadCloudVariable<T0> : global::ProtoFlux.Core.INode { }
+	public partial class WriteCloudVariable<T0> : global::ProtoFlux.Core.INode { }
 }

@@ -11,4 +11,5 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Debugging
 	public partial class DebugVector : global::ProtoFlux.Core.INode { }
 	public partial class EstimatedMasterClockError : global::ProtoFlux.Core.INode { }
 	public partial class TestFeatureUpgrade : global::ProtoFlux.Core.INode { }
+	public partial class DebugNode : global::ProtoFlux.Core.INode { }
 }

@@ -9,4 +9,5 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Input.Controllers
 	public partial class TouchController : global::ProtoFlux.Core.INode { }
 	public partial class ViveController : global::ProtoFlux.Core.INode { }
 	public partial class WindowsMRController : global::ProtoFlux.Core.INode { }
+	public partial class ControllerNode<T0, T1> : global::ProtoFlux.Core.INode { }
 }

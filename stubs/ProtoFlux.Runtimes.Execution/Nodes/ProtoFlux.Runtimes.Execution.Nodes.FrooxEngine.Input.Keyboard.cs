@@ -6,4 +6,5 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Input.Keyboard
 	public partial class KeyPressed : global::ProtoFlux.Core.INode { }
 	public partial class KeyReleased : global::ProtoFlux.Core.INode { }
 	public partial class TypeDelta : global::ProtoFlux.Core.INode { }
+	public partial class KeyNode : global::ProtoFlux.Core.INode { }
 }

@@ -17,4 +17,5 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Input.Mouse
 	public partial class RightMouseHeld : global::ProtoFlux.Core.INode { }
 	public partial class RightMousePressed : global::ProtoFlux.Core.INode { }
 	public partial class RightMouseReleased : global::ProtoFlux.Core.INode { }
+	public partial class MouseNode<T0> : global::ProtoFlux.Core.INode { }
 }

@@ -14,4 +14,7 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Interaction
 	public partial class ReleaseAllGrabbed : global::ProtoFlux.Core.INode { }
 	public partial class TextEditorEvents : global::ProtoFlux.Core.INode { }
 	public partial class TouchableEvents : global::ProtoFlux.Core.INode { }
+	public partial class ConsumableEvents : global::ProtoFlux.Core.INode { }
+	public partial class GrabbableEvents : global::ProtoFlux.Core.INode { }
+	public partial class GrabbableObjectPropertyNode<T0> : global::ProtoFlux.Core.INode { }
 }

@@ -12,4 +12,8 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Network
 	public partial class WebsocketConnectionEvents : global::ProtoFlux.Core.INode { }
 	public partial class WebsocketTextMessageReceiver : global::ProtoFlux.Core.INode { }
 	public partial class WebsocketTextMessageSender : global::ProtoFlux.Core.INode { }
+	public partial class RequestHostAccessBase : global::ProtoFlux.Core.INode { }
+	public partial class StringResponseWebRequest : global::ProtoFlux.Core.INode { }
+	public partial class WebRequestBase : global::ProtoFlux.Core.INode { }
+	public partial class WebsocketEvents : global::ProtoFlux.Core.INode { }
 }

@@ -28,4 +28,8 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Physics
 	public partial class SetCharacterGravity : global::ProtoFlux.Core.INode { }
 	public partial class SetCharacterVelocity : global::ProtoFlux.Core.INode { }
 	public partial class UnpackRaycastHit : global::ProtoFlux.Core.INode { }
+	public partial class ContactEventNode : global::ProtoFlux.Core.INode { }
+	public partial class GripEvents : global::ProtoFlux.Core.INode { }
+	public partial class LocomotionEvents : global::ProtoFlux.Core.INode { }
+	public partial class LocomotionGripEvent : global::ProtoFlux.Core.INode { }
 }

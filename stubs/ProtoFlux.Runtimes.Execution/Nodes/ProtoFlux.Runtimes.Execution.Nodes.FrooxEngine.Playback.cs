@@ -21,4 +21,6 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Playback
 	public partial class Stop : global::ProtoFlux.Core.INode { }
 	public partial class Toggle : global::ProtoFlux.Core.INode { }
 	public partial class Wait : global::ProtoFlux.Core.INode { }
+	public partial class PlaybackAction : global::ProtoFlux.Core.INode { }
+	public partial class PlaybackProperty<T0> : global::ProtoFlux.Core.INode { }
 }

@@ -18,4 +18,5 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Time
 	public partial class WorldTimeFloat : global::ProtoFlux.Core.INode { }
 	public partial class WorldTimeHalfFloat : global::ProtoFlux.Core.INode { }
 	public partial class WorldTimeTenthFloat : global::ProtoFlux.Core.INode { }
+	public partial class ElapsedTime<T0> : global::ProtoFlux.Core.INode { }
 }

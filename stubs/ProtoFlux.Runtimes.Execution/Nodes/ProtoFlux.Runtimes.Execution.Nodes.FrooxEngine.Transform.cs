@@ -31,4 +31,5 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Transform
 	public partial class SetTRS : global::ProtoFlux.Core.INode { }
 	public partial class SetUp : global::ProtoFlux.Core.INode { }
 	public partial class TransformDirection : global::ProtoFlux.Core.INode { }
+	public partial class TransformSetter : global::ProtoFlux.Core.INode { }
 }

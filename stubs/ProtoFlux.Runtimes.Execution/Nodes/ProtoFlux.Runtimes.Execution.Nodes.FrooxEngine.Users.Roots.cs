@@ -9,4 +9,14 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Users.Roots
 	public partial class SetHipsPosition : global::ProtoFlux.Core.INode { }
 	public partial class SetHipsRotation : global::ProtoFlux.Core.INode { }
 	public partial class UserRootGlobalScale : global::ProtoFlux.Core.INode { }
+	public partial class HipsRotation : global::ProtoFlux.Core.INode { }
+	public partial class LeftHandPosition : global::ProtoFlux.Core.INode { }
+	public partial class LeftHandRotation : global::ProtoFlux.Core.INode { }
+	public partial class RightHandPosition : global::ProtoFlux.Core.INode { }
+	public partial class RightHandRotation : global::ProtoFlux.Core.INode { }
+	public partial class SetFeetPosition : global::ProtoFlux.Core.INode { }
+	public partial class SetFeetRotation : global::ProtoFlux.Core.INode { }
+	public partial class SetHeadFacingDirection : global::ProtoFlux.Core.INode { }
+	public partial class SetHeadFacingRotation : global::ProtoFlux.Core.INode { }
+	public partial class UserRootSetter : global::ProtoFlux.Core.INode { }
 }

@@ -5,4 +5,5 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Utility
 	public partial class DelayObject<T0> : global::ProtoFlux.Core.INode { }
 	public partial class DelayValue<T0> : global::ProtoFlux.Core.INode { }
 	public partial class TypeColor : global::ProtoFlux.Core.INode { }
+	public partial class DelayBase<T0> : global::ProtoFlux.Core.INode { }
 }

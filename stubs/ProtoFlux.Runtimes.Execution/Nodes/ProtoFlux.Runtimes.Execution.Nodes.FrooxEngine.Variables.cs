@@ -30,4 +30,12 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Variables
 	public partial class WriteDynamicValueVariable<T0> : global::ProtoFlux.Core.INode { }
 	public partial class WriteOrCreateDynamicObjectVariable<T0> : global::ProtoFlux.Core.INode { }
 	public partial class WriteOrCreateDynamicValueVariable<T0> : global::ProtoFlux.Core.INode { }
+	public partial class ClearDynamicVariablesBase : global::ProtoFlux.Core.INode { }
+	public partial class DynamicVariableAction : global::ProtoFlux.Core.INode { }
+	public partial class DynamicVariableInput<T0> : global::ProtoFlux.Core.INode { }
+	public partial class DynamicVariableInputWithEvents<T0> : global::ProtoFlux.Core.INode { }
+	public partial class ReadDynamicVariable<T0> : global::ProtoFlux.Core.INode { }
+	public partial class WriteDynamicVariable<T0> : global::ProtoFlux.Core.INode { }
+	public partial class WriteOrCreateDynamicVariable<T0> : global::ProtoFlux.Core.INode { }
+	public partial class CreateDynamicVariable<T0> : global::ProtoFlux.Core.INode { }
 }

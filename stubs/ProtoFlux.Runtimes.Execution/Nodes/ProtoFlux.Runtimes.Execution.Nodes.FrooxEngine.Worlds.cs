@@ -19,4 +19,6 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.FrooxEngine.Worlds
 	public partial class WorldUnFocused : global::ProtoFlux.Core.INode { }
 	public partial class WorldUserCount : global::ProtoFlux.Core.INode { }
 	public partial class WorldWebURL : global::ProtoFlux.Core.INode { }
+	public partial class WorldFocusEvent : global::ProtoFlux.Core.INode { }
+	public partial class WorldURLActionNode : global::ProtoFlux.Core.INode { }
 }

@@ -813,4 +813,27 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.Operators
 	public partial class ZeroOneInt2 : global::ProtoFlux.Core.INode { }
 	public partial class ZeroOneInt3 : global::ProtoFlux.Core.INode { }
 	public partial class ZeroOneInt4 : global::ProtoFlux.Core.INode { }
+	public partial class Dot_Int4 : global::ProtoFlux.Core.INode { }
+	public partial class Dot_Long2 : global::ProtoFlux.Core.INode { }
+	public partial class Dot_Long3 : global::ProtoFlux.Core.INode { }
+	public partial class Dot_Long4 : global::ProtoFlux.Core.INode { }
+	public partial class Dot_Uint2 : global::ProtoFlux.Core.INode { }
+	public partial class Dot_Uint3 : global::ProtoFlux.Core.INode { }
+	public partial class Dot_Uint4 : global::ProtoFlux.Core.INode { }
+	public partial class Dot_Ulong2 : global::ProtoFlux.Core.INode { }
+	public partial class NOT_Ulong3 : global::ProtoFlux.Core.INode { }
+	public partial class NOT_Ulong4 : global::ProtoFlux.Core.INode { }
+	public partial class OR_Bool : global::ProtoFlux.Core.INode { }
+	public partial class OR_Bool2 : global::ProtoFlux.Core.INode { }
+	public partial class ObjectGreaterOrEqual<T0> : global::ProtoFlux.Core.INode { }
+	public partial class ObjectGreaterThan<T0> : global::ProtoFlux.Core.INode { }
+	public partial class ObjectLessOrEqual<T0> : global::ProtoFlux.Core.INode { }
+	public partial class ObjectLessThan<T0> : global::ProtoFlux.Core.INode { }
+	public partial class Unpack_Uint4 : global::ProtoFlux.Core.INode { }
+	public partial class Unpack_Ulong2 : global::ProtoFlux.Core.INode { }
+	public partial class Unpack_Ulong3 : global::ProtoFlux.Core.INode { }
+	public partial class Unpack_Ulong4 : global::ProtoFlux.Core.INode { }
+	public partial class Unpack_Ushort2 : global::ProtoFlux.Core.INode { }
+	public partial class Unpack_Ushort3 : global::ProtoFlux.Core.INode { }
+	public partial class Unpack_Ushort4 : global::ProtoFlux.Core.INode { }
 }

@@ -107,4 +107,12 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.ParsingFormatting
 	public partial class ToString_Ushort3 : global::ProtoFlux.Core.INode { }
 	public partial class ToString_Ushort4 : global::ProtoFlux.Core.INode { }
 	public partial class ToString_object : global::ProtoFlux.Core.INode { }
+	public partial class ToString_TimeSpan : global::ProtoFlux.Core.INode { }
+	public partial class ToString_Uint : global::ProtoFlux.Core.INode { }
+	public partial class ToString_Uint2 : global::ProtoFlux.Core.INode { }
+	public partial class ToString_Uint3 : global::ProtoFlux.Core.INode { }
+	public partial class ToString_Uint4 : global::ProtoFlux.Core.INode { }
+	public partial class ToString_Ulong : global::ProtoFlux.Core.INode { }
+	public partial class ToString_Ulong2 : global::ProtoFlux.Core.INode { }
+	public partial class ToString_Ulong3 : global::ProtoFlux.Core.INode { }
 }

@@ -19,4 +19,5 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.Strings.Characters
 	public partial class ToUTF16 : global::ProtoFlux.Core.INode { }
 	public partial class ToUpper : global::ProtoFlux.Core.INode { }
 	public partial class VerticalTab : global::ProtoFlux.Core.INode { }
+	public partial class CharacterClassifier : global::ProtoFlux.Core.INode { }
 }

@@ -44,4 +44,5 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.Strings
 	public partial class ToUpper : global::ProtoFlux.Core.INode { }
 	public partial class TrimString : global::ProtoFlux.Core.INode { }
 	public partial class UnescapeString : global::ProtoFlux.Core.INode { }
+	public partial class StringComparer<T0> : global::ProtoFlux.Core.INode { }
 }

@@ -49,4 +49,8 @@ namespace ProtoFlux.Runtimes.Execution.Nodes.TimeAndDate
 	public partial class ToUnixMilliseconds : global::ProtoFlux.Core.INode { }
 	public partial class ToUnixSeconds : global::ProtoFlux.Core.INode { }
 	public partial class UtcNow : global::ProtoFlux.Core.INode { }
+	public partial class DateTimeConverter<T0> : global::ProtoFlux.Core.INode { }
+	public partial class DateTimeExtractor<T0> : global::ProtoFlux.Core.INode { }
+	public partial class TimeSpanConstructor : global::ProtoFlux.Core.INode { }
+	public partial class TimeSpanExtractor<T0> : global::ProtoFlux.Core.INode { }
 }

@@ -97,4 +97,11 @@ namespace ProtoFlux.Runtimes.Execution.Nodes
 	public partial class WriteObjectToGlobal<T0, T1> : global::ProtoFlux.Core.INode { }
 	public partial class WriteValueToGlobal<T0, T1> : global::ProtoFlux.Core.INode { }
 	public partial class DelayTimeWithValue<T0> : global::ProtoFlux.Core.INode { }
+	public partial class AsyncForEach<T0, T1> : global::ProtoFlux.Core.INode { }
+	public partial class AsyncForEachWithIndex<T0, T1> : global::ProtoFlux.Core.INode { }
+	public partial class ForEach<T0, T1> : global::ProtoFlux.Core.INode { }
+	public partial class ForEachWithIndex<T0, T1> : global::ProtoFlux.Core.INode { }
+	public partial class WriteBase<T0, T1> : global::ProtoFlux.Core.INode { }
+	public partial class WriteLatchBase<T0, T1> : global::ProtoFlux.Core.INode { }
+	public partial class ReadOnlyForEachWithIndex<T0, T1> : global::ProtoFlux.Core.INode { }
 }

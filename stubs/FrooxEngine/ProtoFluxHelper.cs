@@ -1,5 +1,5 @@
 // Stand-in for the engine's node helpers and the owner of sync members (FrooxEngine core, not in this
-// repository), as part D's bindings use them. InjectInputValue feeds an input from a new ValueInput node, the
+// repository), as the flow and core bindings use them. InjectInputValue feeds an input from a new ValueInput node, the
 // binding this repository declares, found by its name among the loaded assemblies.
 using System;
 using System.Reflection;

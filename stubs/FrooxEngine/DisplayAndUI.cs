@@ -1,5 +1,5 @@
 // Stand-in for the engine's UI toolkit, display components, update manager and node visuals (FrooxEngine core,
-// not in this repository), as far as part D's display bindings use them. Drives and tweens apply their value at
+// not in this repository), as far as the display bindings use them. Drives and tweens apply their value at
 // once; scheduled actions run at the world's next update.
 using System;
 using System.Collections;

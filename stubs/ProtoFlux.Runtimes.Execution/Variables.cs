@@ -1,5 +1,5 @@
-// Stand-in for runtime interfaces (ProtoFlux.Runtimes.Execution, not in this repository) that part
-// D's bindings name.
+// Stand-in for runtime interfaces (ProtoFlux.Runtimes.Execution, not in this repository) that the
+// flow and core bindings name.
 namespace ProtoFlux.Runtimes.Execution
 {
 	public partial interface IVariable<C, T>

@@ -1,9 +1,5 @@
-// Stand-in for the engine (FrooxEngine, not in this repository): outside namespaces that the value
-// bindings import but take nothing from, and the ordering of the actions run when loading ends.
-namespace FrooxEngine.Slides { internal static class NamespaceMarkerPartC { } }
-namespace ProtoFlux.Nodes.FrooxEngine.Video._2DCamera { internal static class NamespaceMarkerPartC { } }
-namespace ProtoFlux.Nodes.FrooxEngine.WebRequests._2DCamera { internal static class NamespaceMarkerPartC { } }
-
+// Stand-in for the engine (FrooxEngine, not in this repository): the ordering of the actions run
+// when loading ends.
 namespace FrooxEngine
 {
 	public partial class LoadControl

@@ -1,4 +1,4 @@
-// Stand-in for engine types (FrooxEngine core, not in this repository) that part D's bindings use:
+// Stand-in for engine types (FrooxEngine core, not in this repository) that the flow and core bindings use:
 // global values and their proxies, variables, drives, lists of sync elements and the engine-side
 // proxy components of the runtime nodes.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for Elements.Core's saved-data tree (not in this repository): members part D's bindings use.
+// Stand-in for Elements.Core's saved-data tree (not in this repository): members the flow and core bindings use.
 namespace Elements.Core
 {
 	public partial class DataTreeValue

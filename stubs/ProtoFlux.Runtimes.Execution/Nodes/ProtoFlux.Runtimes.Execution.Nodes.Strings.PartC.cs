@@ -1,6 +1,0 @@
-// Stand-in runtime nodes of ProtoFlux.Runtimes.Execution.Nodes.Strings, from the visual-scripting runtime (ProtoFlux.Runtimes.Execution), not in this repository.
-// Part C: the abstract runtime bases that its bindings report as NodeType.
-namespace ProtoFlux.Runtimes.Execution.Nodes.Strings
-{
-	public partial class StringComparer<T0> : global::ProtoFlux.Core.INode { }
-}

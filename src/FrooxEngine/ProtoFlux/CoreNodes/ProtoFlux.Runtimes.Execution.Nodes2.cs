@@ -59,8 +59,8 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 		public override int NodeOutputCount => base.NodeOutputCount + 1;
 		protected override ISyncRef GetInputInternal(ref int index)
 		{
-			var temp_LTJ9q0JMJkqMND9qUSh2zQ = base.GetInputInternal(ref index);
-			if (temp_LTJ9q0JMJkqMND9qUSh2zQ != null) return temp_LTJ9q0JMJkqMND9qUSh2zQ;
+			var inputInternal = base.GetInputInternal(ref index);
+			if (inputInternal != null) return inputInternal;
 			switch (index)
 			{
 				case 0: return Arg0;
@@ -77,8 +77,8 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
 		}
 		protected override INodeOutput GetOutputInternal(ref int index)
 		{
-			var temp_GegBG7LUakOmuAkZC0WmwQ = base.GetOutputInternal(ref index);
-			if (temp_GegBG7LUakOmuAkZC0WmwQ != null) return temp_GegBG7LUakOmuAkZC0WmwQ;
+			var outputInternal = base.GetOutputInternal(ref index);
+			if (outputInternal != null) return outputInternal;
 			if (index == 0) return Result;
 			index -= 1;
 			return null;

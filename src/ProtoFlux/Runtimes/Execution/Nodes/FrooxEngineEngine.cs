@@ -88,10 +88,10 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
         {
             if (TypedNodeInstance == null)
                 return;
-            var flag = !isPacked;
-            if (TypedNodeInstance.InputListensToChanges == flag)
+            var listens = !isPacked;
+            if (TypedNodeInstance.InputListensToChanges == listens)
                 return;
-            TypedNodeInstance.InputListensToChanges = flag;
+            TypedNodeInstance.InputListensToChanges = listens;
             Group?.MarkChangeTrackingDirty();
         }
 

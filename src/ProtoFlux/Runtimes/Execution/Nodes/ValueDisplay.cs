@@ -61,20 +61,20 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 		public override void BuildContentUI(ProtoFluxNodeVisual visual, UIBuilder ui)
 		{
 			ui.PushStyle();
-			float num = 32f;
+			float height = 32f;
 			if (typeof(T).IsMatrixType())
 			{
 				// Each matrix row gets 32 units, so a 4x4 matrix is 128 tall.
-				num *= typeof(T).GetMatrixDimensions().y;
+				height *= typeof(T).GetMatrixDimensions().y;
 			}
-			ui.Style.MinHeight = num;
+			ui.Style.MinHeight = height;
 			if (typeof(T) == typeof(color) || typeof(T) == typeof(colorX))
 			{
 				// The vertical layout container itself must not be held to the row height; the
 				// height is restored for the swatch row right after.
 				ui.Style.MinHeight = -1f;
 				ui.VerticalLayout(2f, 0f, 16f, 0f, 16f, null, null, null);
-				ui.Style.MinHeight = num;
+				ui.Style.MinHeight = height;
 				ui.Image(OfficialAssets.Common.Backgrounds.TransparentLight64, default(int?)).PreserveAspect.Value = false;
 				ui.Nest();
 				// Left half renders with an opaque material so the colour shows without alpha,
@@ -342,12 +342,12 @@ namespace FrooxEngine.ProtoFlux.Runtimes.Execution.Nodes
 		public override void BuildContentUI(ProtoFluxNodeVisual visual, UIBuilder ui)
 		{
 			ui.PushStyle();
-			float num = 32f;
+			float height = 32f;
 			if (typeof(T).IsMatrixType())
 			{
-				num *= typeof(T).GetMatrixDimensions().y;
+				height *= typeof(T).GetMatrixDimensions().y;
 			}
-			ui.Style.MinHeight = num;
+			ui.Style.MinHeight = height;
 			ui.Panel();
 			Text text = ui.Text("", true, null, false, null);
 			text.RectTransform.AddFixedPadding(0f, 16f, 0f, 16f);

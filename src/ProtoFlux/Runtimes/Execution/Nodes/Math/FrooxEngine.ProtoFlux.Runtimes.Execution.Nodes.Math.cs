@@ -354,9 +354,9 @@ public class MultiCubicLerp_Double2 : ValueFunctionNode<global::ProtoFlux.Runtim
 			foreach (Elements.Core.DataTreeDictionary item in dataTreeDictionary.TryGetList("Data"))
 			{
 				global::FrooxEngine.SyncRef<INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble2>> syncRef = Operands.Add();
-				bool flag = item.ContainsKey("Point");
-				bool flag2 = item.ContainsKey("Tangent");
-				if (flag || flag2)
+				bool hasPoint = item.ContainsKey("Point");
+				bool hasTangent = item.ContainsKey("Tangent");
+				if (hasPoint || hasTangent)
 				{
 					PackTangentPointDouble2 pack = ((ContainerWorker<Component>)(object)((Component)this).Slot.Parent.AddSlot("INJECTED PackTangentPoint")).AttachComponent<PackTangentPointDouble2>(true, (Action<PackTangentPointDouble2>)null);
 					control.OnLoaded(this, delegate
@@ -364,11 +364,11 @@ public class MultiCubicLerp_Double2 : ValueFunctionNode<global::ProtoFlux.Runtim
 						((Component)pack).Slot.CopyTransform(((Component)this).Slot);
 					});
 					syncRef.Target = (INodeValueOutput<global::ProtoFlux.Runtimes.Execution.Nodes.Math.TangentPointDouble2>)(object)pack;
-					if (flag)
+					if (hasPoint)
 					{
 						((SyncElement)pack.Value).Load(item["Point"], control);
 					}
-					if (flag2)
+					if (hasTangent)
 					{
 						((SyncElement)pack.Tangent).Load(item["Tangent"], control);
 					}

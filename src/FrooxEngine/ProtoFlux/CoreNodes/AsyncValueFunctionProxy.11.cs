@@ -30,9 +30,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         /// </summary>
         public readonly NodeValueOutput<TResult> Result;
 
-        public override Type NodeType => typeof(AsyncObjectValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-        public AsyncObjectValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+        public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
         public override INode NodeInstance => TypedNodeInstance;
 
@@ -44,7 +44,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         {
             if (TypedNodeInstance != null)
                 throw new InvalidOperationException("Node has already been instantiated");
-            var val = new AsyncObjectValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            var val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             TypedNodeInstance = val;
             return val as N;
         }
@@ -55,13 +55,13 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         /// </summary>
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is AsyncObjectValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy)
             {
                 TypedNodeInstance = asyncValueFunctionProxy;
                 return;
             }
 
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncObjectValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncObjectValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
         }
 
         /// <summary>
@@ -165,9 +165,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         public readonly SyncRef<INodeObjectOutput<T5>> Arg5;
         public readonly NodeValueOutput<TResult> Result;
 
-        public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
 
-        public AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+        public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
         public override INode NodeInstance => TypedNodeInstance;
 
@@ -179,7 +179,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         {
             if (TypedNodeInstance != null)
                 throw new InvalidOperationException("Node has already been instantiated");
-            var val = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
+            var val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
             TypedNodeInstance = val;
             return val as N;
         }
@@ -190,13 +190,13 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         /// </summary>
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> asyncValueFunctionProxy)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> asyncValueFunctionProxy)
             {
                 TypedNodeInstance = asyncValueFunctionProxy;
                 return;
             }
 
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>));
         }
 
         public override void ClearInstance()
@@ -288,9 +288,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         public readonly SyncRef<INodeValueOutput<T6>> Arg6;
         public readonly NodeValueOutput<TResult> Result;
 
-        public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
 
-        public AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+        public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
 
         public override INode NodeInstance => TypedNodeInstance;
 
@@ -301,7 +301,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         {
             if (TypedNodeInstance != null)
                 throw new InvalidOperationException("Node has already been instantiated");
-            var val = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
+            var val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
             TypedNodeInstance = val;
             return val as N;
         }
@@ -311,13 +311,13 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         /// </summary>
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> asyncValueFunctionProxy)
             {
                 TypedNodeInstance = asyncValueFunctionProxy;
                 return;
             }
 
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>));
         }
 
         public override void ClearInstance()
@@ -407,9 +407,9 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         public readonly SyncRef<INodeValueOutput<T7>> Arg7;
         public readonly NodeValueOutput<TResult> Result;
 
-        public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+        public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
 
-        public AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+        public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
 
         public override INode NodeInstance => TypedNodeInstance;
 
@@ -420,7 +420,7 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         {
             if (TypedNodeInstance != null)
                 throw new InvalidOperationException("Node has already been instantiated");
-            var val = new AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+            var val = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
             TypedNodeInstance = val;
             return val as N;
         }
@@ -430,13 +430,13 @@ namespace FrooxEngine.FrooxEngine.ProtoFlux.CoreNodes
         /// </summary>
         protected override void AssociateInstanceInternal(INode node)
         {
-            if (node is AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy)
+            if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> asyncValueFunctionProxy)
             {
                 TypedNodeInstance = asyncValueFunctionProxy;
                 return;
             }
 
-            throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+            throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
         }
 
         public override void ClearInstance()

@@ -19,9 +19,9 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, TResult> : DataModelAsyncMe
     public SyncRef<INodeValueOutput<T3>> Arg3;
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy<T0,T1,T2,T3,TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,T3,TResult>);
 
-    public AsyncValueFunctionProxy<T0,T1,T2,T3,TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,T3,TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -35,7 +35,7 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, TResult> : DataModelAsyncMe
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        AsyncValueFunctionProxy<T0,T1,T2,T3,TResult> node = new AsyncValueFunctionProxy<T0,T1,T2,T3,TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,T3,TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,T3,TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -45,12 +45,12 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, TResult> : DataModelAsyncMe
     /// </summary>
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy<T0,T1,T2,T3,TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,T3,TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0,T1,T2,T3,TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,T3,TResult>));
     }
 
     public override void ClearInstance()

@@ -20,9 +20,9 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataModelAsy
     public SyncRef<INodeValueOutput<T4>> Arg4;
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult>);
 
-    public AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -36,7 +36,7 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataModelAsy
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        AsyncValueFunctionProxy<T0,T1,T2,T3,T4,TResult> node = new AsyncValueFunctionProxy<T0,T1,T2,T3,T4,TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,T3,T4,TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,T3,T4,TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -47,12 +47,12 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataModelAsy
     /// </summary>
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy<T0,T1,T2,T3,T4,TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,T3,T4,TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0,T1,T2,T3,T4,TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,T3,T4,TResult>));
     }
 
     public override void ClearInstance()

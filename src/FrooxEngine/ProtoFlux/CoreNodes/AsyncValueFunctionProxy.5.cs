@@ -21,9 +21,9 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
     public SyncRef<INodeValueOutput<T5>> Arg5;
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
 
-    public AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -37,7 +37,7 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,TResult> node = new AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -47,12 +47,12 @@ public class AsyncValueFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
     /// </summary>
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,TResult>));
     }
 
     public override void ClearInstance()

@@ -24,9 +24,9 @@ public class AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,T6,T7,TResult> : DataMode
     public SyncRef<INodeValueOutput<T7>> Arg7;
     public NodeValueOutput<TResult> Result;
 
-    public override Type NodeType => typeof(AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,T6,T7,TResult>);
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,T6,T7,TResult>);
 
-    public AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,T6,T7,TResult> TypedNodeInstance { get; private set; }
+    public global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,T6,T7,TResult> TypedNodeInstance { get; private set; }
 
     public override INode NodeInstance => TypedNodeInstance;
 
@@ -41,7 +41,7 @@ public class AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,T6,T7,TResult> : DataMode
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,T6,T7,TResult> node = new AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,T6,T7,TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,T6,T7,TResult> node = new global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,T6,T7,TResult>();
         TypedNodeInstance = node;
         return node as N;
     }
@@ -50,12 +50,12 @@ public class AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,T6,T7,TResult> : DataMode
     {
         // Accepts only the exact closed generic type, so a node with different type arguments
         // throws instead of being bound.
-        if (node is AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,T6,T7,TResult> typedNode)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,T6,T7,TResult> typedNode)
         {
             TypedNodeInstance = typedNode;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,T6,T7,TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.AsyncValueFunctionProxy<T0,T1,T2,T3,T4,T5,T6,T7,TResult>));
     }
 
     public override void ClearInstance()

@@ -32,8 +32,8 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, TResult> : DataModelMethodP
     public SyncRef<INodeObjectOutput<T2>> Arg2;
     public SyncRef<INodeValueOutput<T3>> Arg3;
     public NodeObjectOutput<TResult> Result;
-    public override Type NodeType => typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, TResult>);
-    public SyncObjectFunctionProxy<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
     // Only one node instance may exist per proxy. A second call throws until ClearInstance resets
@@ -45,7 +45,7 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, TResult> : DataModelMethodP
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        SyncObjectFunctionProxy<T0, T1, T2, T3, TResult> typedNodeInstance = new SyncObjectFunctionProxy<T0, T1, T2, T3, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, TResult> typedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, TResult>();
         TypedNodeInstance = typedNodeInstance;
         return typedNodeInstance as N;
     }
@@ -54,12 +54,12 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, TResult> : DataModelMethodP
     // exception, and TypedNodeInstance is left unchanged in that case.
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncObjectFunctionProxy<T0, T1, T2, T3, TResult> typedInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, TResult> typedInstance)
         {
             TypedNodeInstance = typedInstance;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, TResult>));
     }
 
     // Dropping the reference is what allows Instantiate to succeed again afterwards.
@@ -167,8 +167,8 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataModelMet
     public SyncRef<INodeValueOutput<T3>> Arg3;
     public SyncRef<INodeValueOutput<T4>> Arg4;
     public NodeObjectOutput<TResult> Result;
-    public override Type NodeType => typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>);
-    public SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
@@ -177,19 +177,19 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> : DataModelMet
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> typedNodeInstance = new SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> typedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>();
         TypedNodeInstance = typedNodeInstance;
         return typedNodeInstance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> typedInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult> typedInstance)
         {
             TypedNodeInstance = typedInstance;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, TResult>));
     }
 
     public override void ClearInstance()
@@ -289,8 +289,8 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
     public SyncRef<INodeValueOutput<T4>> Arg4;
     public SyncRef<INodeValueOutput<T5>> Arg5;
     public NodeObjectOutput<TResult> Result;
-    public override Type NodeType => typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
-    public SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
@@ -299,19 +299,19 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> : DataMode
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance = new SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> typedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>();
         TypedNodeInstance = typedNodeInstance;
         return typedNodeInstance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> typedInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult> typedInstance)
         {
             TypedNodeInstance = typedInstance;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, TResult>));
     }
 
     public override void ClearInstance()
@@ -417,8 +417,8 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Data
     public SyncRef<INodeValueOutput<T5>> Arg5;
     public SyncRef<INodeValueOutput<T6>> Arg6;
     public NodeObjectOutput<TResult> Result;
-    public override Type NodeType => typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
-    public SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
@@ -427,19 +427,19 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> : Data
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance = new SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> typedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>();
         TypedNodeInstance = typedNodeInstance;
         return typedNodeInstance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> typedInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult> typedInstance)
         {
             TypedNodeInstance = typedInstance;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, TResult>));
     }
 
     public override void ClearInstance()
@@ -551,8 +551,8 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : 
     public SyncRef<INodeValueOutput<T6>> Arg6;
     public SyncRef<INodeValueOutput<T7>> Arg7;
     public NodeObjectOutput<TResult> Result;
-    public override Type NodeType => typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
-    public SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
+    public override Type NodeType => typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>);
+    public global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> TypedNodeInstance { get; private set; }
     public override INode NodeInstance => TypedNodeInstance;
 
     public override N Instantiate<N>()
@@ -561,19 +561,19 @@ public class SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> : 
         {
             throw new InvalidOperationException("Node has already been instantiated");
         }
-        SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance = new SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
+        global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedNodeInstance = new global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>();
         TypedNodeInstance = typedNodeInstance;
         return typedNodeInstance as N;
     }
 
     protected override void AssociateInstanceInternal(INode node)
     {
-        if (node is SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance)
+        if (node is global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult> typedInstance)
         {
             TypedNodeInstance = typedInstance;
             return;
         }
-        throw new ArgumentException("Node instance is not of type " + typeof(SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
+        throw new ArgumentException("Node instance is not of type " + typeof(global::FrooxEngine.ProtoFlux.CoreNodes.SyncObjectFunctionProxy<T0, T1, T2, T3, T4, T5, T6, T7, TResult>));
     }
 
     public override void ClearInstance()
